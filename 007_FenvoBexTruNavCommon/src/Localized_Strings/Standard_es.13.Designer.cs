@@ -1,0 +1,952 @@
+namespace FenvoBex.TruNav.Common.Localized_Strings {
+    internal partial class Standard_es {
+        
+        internal static string XFORMS_VSR4__8PPS {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__8PPS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__900KBPS {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__900KBPS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__ACTIVITY {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__ACTIVITY", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__ADVANCED_SETTINGS {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__ADVANCED_SETTINGS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__ALARM_DURATIONS {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__ALARM_DURATIONS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__ALARM_ENABLEDISABLE {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__ALARM_ENABLEDISABLE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__ALARM_LATCH {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__ALARM_LATCH", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__ALARMIDX_ALARM_ENABLE {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__ALARMIDX_ALARM_ENABLE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__ALARMIDX_ALARM_INPUT {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__ALARMIDX_ALARM_INPUT", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__ALARMS {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__ALARMS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__AUSTRALIA {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__AUSTRALIA", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__AUTO_DELETE_MODE {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__AUTO_DELETE_MODE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__BAUD_RATE {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__BAUD_RATE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__BIT_RATE_ {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__BIT_RATE_", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__BUZZER {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__BUZZER", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__BUZZER_SETUP {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__BUZZER_SETUP", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__CAMERA {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__CAMERA", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__CAMERA_CURRENT_DATETIME {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__CAMERA_CURRENT_DATETIME", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__CAMERA_IDX_CAMERA {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__CAMERA_IDX_CAMERA", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__CAMERA_MPEG_SETTINGS {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__CAMERA_MPEG_SETTINGS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__CAMERA_TITLE {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__CAMERA_TITLE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__CAMERA_TITLES {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__CAMERA_TITLES", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__CAMERAID_ALARM_CAMERA {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__CAMERAID_ALARM_CAMERA", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__CAMERAIDX_CAMERA {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__CAMERAIDX_CAMERA", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__CAMERAIDX_MOTION_CAMERA {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__CAMERAIDX_MOTION_CAMERA", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__CIF {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__CIF", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__COMMUNICATIONS {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__COMMUNICATIONS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__CONTINUOUS {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__CONTINUOUS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__CUSTOM_SETTINGIDX_BIT {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__CUSTOM_SETTINGIDX_BIT", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__CUSTOM_SETTINGIDX_CAMERA1_RATE_1 {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__CUSTOM_SETTINGIDX_CAMERA1_RATE_1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__CUSTOM_SETTINGIDX_FRAME {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__CUSTOM_SETTINGIDX_FRAME", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__CUSTOM_SETTINGIDX_RESOLUTION {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__CUSTOM_SETTINGIDX_RESOLUTION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__CUSTOM_SETTINGIDX_SPEEDSTREAM_RATE_1 {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__CUSTOM_SETTINGIDX_SPEEDSTREAM_RATE_1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__D1 {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__D1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__DATE_SETUP {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__DATE_SETUP", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__DAYLIGHT_SAVINGS {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__DAYLIGHT_SAVINGS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__DDMMYY {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__DDMMYY", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__DEFAULT_SETTING {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__DEFAULT_SETTING", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__DEFAULT_SETTING_FOR_CAMERA_1TO4 {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__DEFAULT_SETTING_FOR_CAMERA_1TO4", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__DEFAULT_SPEED_STREAM {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__DEFAULT_SPEED_STREAM", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__DETECTION_ENABLE {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__DETECTION_ENABLE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__DISABLE {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__DISABLE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__DISABLE1 {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__DISABLE1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__DISABLED {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__DISABLED", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__DISK_FAILURE_BUZZER {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__DISK_FAILURE_BUZZER", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__DISK_OVERWRITE_MODE {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__DISK_OVERWRITE_MODE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__DISPLAY {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__DISPLAY", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__DISPLAY_SETTINGS {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__DISPLAY_SETTINGS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__EMAIL {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__EMAIL", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__EMAIL_DOMAIN1 {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__EMAIL_DOMAIN1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__EMAIL_DOMAIN2 {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__EMAIL_DOMAIN2", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__EMAIL_USER1 {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__EMAIL_USER1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__EMAIL_USER2 {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__EMAIL_USER2", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__ENABLE {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__ENABLE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__ENABLE_DETECTION {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__ENABLE_DETECTION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__ENABLE1 {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__ENABLE1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__EUROPA {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__EUROPA", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__FIELD_RATE_ {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__FIELD_RATE_", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__FRONT_PANEL {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__FRONT_PANEL", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__FRONT_PANEL_LOCK {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__FRONT_PANEL_LOCK", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__FULLSCREEN_DWELL {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__FULLSCREEN_DWELL", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__GLOBAL_BUZZER {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__GLOBAL_BUZZER", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__HIGH {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__HIGH", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__INDICATE_DETECTION {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__INDICATE_DETECTION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__INPUT_CONFIGURATION {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__INPUT_CONFIGURATION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__INTRUSION {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__INTRUSION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__INVALID_CHARACTERS_SHOULD_BE_BETWEEN_09 {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__INVALID_CHARACTERS_SHOULD_BE_BETWEEN_09", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__INVALID_CHARACTERS_SHOULD_BE_BETWEEN_AZAZ09_ {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__INVALID_CHARACTERS_SHOULD_BE_BETWEEN_AZAZ09_", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__INVALID_EXPRESSION_EX255255255255 {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__INVALID_EXPRESSION_EX255255255255", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__IP_ADDRESS {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__IP_ADDRESS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__IP_NETWORK_CAMERA5 {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__IP_NETWORK_CAMERA5", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__KEYBOARD_LOCK_STATUS {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__KEYBOARD_LOCK_STATUS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__LAST_ALARM {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__LAST_ALARM", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__LATCHED {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__LATCHED", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__LINK_TO_ALARM {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__LINK_TO_ALARM", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__LIVE_ALARM_BUZZER {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__LIVE_ALARM_BUZZER", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__LOCAL_USER_DOMAIN {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__LOCAL_USER_DOMAIN", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__LOCAL_USER_EMAIL {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__LOCAL_USER_EMAIL", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__LOCK {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__LOCK", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__LOW {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__LOW", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__MEDIUM {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__MEDIUM", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__MMDDYY {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__MMDDYY", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__MOTION_DETECTION_TYPE {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__MOTION_DETECTION_TYPE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__MOTIONDETECTION {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__MOTIONDETECTION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__MPEG_SETTINGS {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__MPEG_SETTINGS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__NCLOSED {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__NCLOSED", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__NO_OVERWRITE {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__NO_OVERWRITE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__NONE {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__NONE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__NOPEN {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__NOPEN", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__NOT_SET {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__NOT_SET", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__NOTIFY_ALARM {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__NOTIFY_ALARM", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__NOTIFY_ARCHIVE {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__NOTIFY_ARCHIVE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__NOTIFY_CONNECTION {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__NOTIFY_CONNECTION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__NOTIFY_MENU_ACCESS {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__NOTIFY_MENU_ACCESS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__NOTIFY_POWER_UP {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__NOTIFY_POWER_UP", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__NOTIFY_RECORD {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__NOTIFY_RECORD", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__NOTIFY_VIDEOLOSS {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__NOTIFY_VIDEOLOSS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__NTP_BACKUP_SERVER {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__NTP_BACKUP_SERVER", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__NTP_PRIMARY_SERVER {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__NTP_PRIMARY_SERVER", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__OFF {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__OFF", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__ON {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__ON", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__ONCE_PER_DAY {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__ONCE_PER_DAY", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__ONCE_PER_HOUR {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__ONCE_PER_HOUR", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__PARAMETER_SETUP {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__PARAMETER_SETUP", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__PARAMETERS_SETUP {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__PARAMETERS_SETUP", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__PLAYBACK_BUZZER {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__PLAYBACK_BUZZER", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__PLAYBACK_DATETIME {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__PLAYBACK_DATETIME", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__POST_ALARM_DURATION {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__POST_ALARM_DURATION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__PRE_ALARM_DURATION {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__PRE_ALARM_DURATION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__RECEIVER {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__RECEIVER", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__RECEIVER_CONTROL_ENABLE {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__RECEIVER_CONTROL_ENABLE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__RECEIVER_CONTROL_PORT {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__RECEIVER_CONTROL_PORT", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__RECORD_CAPACITY {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__RECORD_CAPACITY", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__RECORD_PLAYBACK_SPEED {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__RECORD_PLAYBACK_SPEED", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__RECORD_RATE_SETTINGS {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__RECORD_RATE_SETTINGS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__RECORD_RATE_SETTINGS1 {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__RECORD_RATE_SETTINGS1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__RECORD_SETTINGS {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__RECORD_SETTINGS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__REJECTION {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__REJECTION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__RELAY_1 {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__RELAY_1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__RELAY_2 {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__RELAY_2", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__RELAY_CONFIGURATION {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__RELAY_CONFIGURATION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__RELAY_OUTPUT {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__RELAY_OUTPUT", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__RELAY1 {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__RELAY1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__RELAY12 {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__RELAY12", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__RELAY2 {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__RELAY2", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__RESOLUTION {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__RESOLUTION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__SCREEN_DWELL {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__SCREEN_DWELL", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__SENDER {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__SENDER", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__SENDER_CONTROL_ENABLE {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__SENDER_CONTROL_ENABLE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__SENDER_CONTROL_PORT {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__SENDER_CONTROL_PORT", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__SENSITIVITY {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__SENSITIVITY", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__SEQUENCING {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__SEQUENCING", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__SET_DATE {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__SET_DATE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__SET_DATE_FORMAT {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__SET_DATE_FORMAT", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__SET_NTPC {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__SET_NTPC", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__SET_REGION {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__SET_REGION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__SET_TIME {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__SET_TIME", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__SET_TIME_FORMAT {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__SET_TIME_FORMAT", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__SMTP_PORT {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__SMTP_PORT", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__SMTP_SERVER {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__SMTP_SERVER", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__SPEED_SETTING {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__SPEED_SETTING", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__SPEED_STREAM {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__SPEED_STREAM", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__STANDARD {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__STANDARD", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__START_DATE_MUST_BE_BETWEEN_112000_TO_12312069 {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__START_DATE_MUST_BE_BETWEEN_112000_TO_12312069", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__STREAMING {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__STREAMING", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__STREAMING_ADVANCED {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__STREAMING_ADVANCED", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__STREAMING_MODE {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__STREAMING_MODE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__STREAMING_PORT {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__STREAMING_PORT", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__STREAMING_PROTOCOL {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__STREAMING_PROTOCOL", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__TARGET_SIZE {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__TARGET_SIZE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__TIME_IN_SECONDS {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__TIME_IN_SECONDS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__TIME_SETUP {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__TIME_SETUP", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__TIMEDATE {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__TIMEDATE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__TIMELAPSE_RECORD_RATE {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__TIMELAPSE_RECORD_RATE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__TIMEOUT {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__TIMEOUT", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__TITLES {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__TITLES", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__TRANSPARENT {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__TRANSPARENT", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_VSR4__TWICE_PER_DAY {
+            get {
+                return ResourceManager.GetString("XFORMS_VSR4__TWICE_PER_DAY", resourceCulture);
+            }
+        }
+    }
+}

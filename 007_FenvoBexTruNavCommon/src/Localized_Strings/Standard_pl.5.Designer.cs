@@ -1,0 +1,952 @@
+namespace FenvoBex.TruNav.Common.Localized_Strings {
+    internal partial class Standard_pl {
+        
+        internal static string XFORMS_DVMRE__EMAIL_USER1 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EMAIL_USER1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EMAIL_USER2 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EMAIL_USER2", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ENABLE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ENABLE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ENABLE_ALL {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ENABLE_ALL", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ENABLE_DETECTION {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ENABLE_DETECTION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ENABLE1 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ENABLE1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__END_TIME {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__END_TIME", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ENGLISH {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ENGLISH", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ETHERNET {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ETHERNET", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ETHERNET_ADVANCED {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ETHERNET_ADVANCED", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ETHERNETADVANCED {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ETHERNETADVANCED", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EUR {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EUR", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EVENT_ASSOCIATED_CAMERA1 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EVENT_ASSOCIATED_CAMERA1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EVENT_ASSOCIATED_CAMERA2 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EVENT_ASSOCIATED_CAMERA2", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EVENT_ASSOCIATED_CAMERA3 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EVENT_ASSOCIATED_CAMERA3", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EVENT_RECORD_RATEPPS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EVENT_RECORD_RATEPPS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EVENT_SETTINGS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EVENT_SETTINGS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EVENT_TYPE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EVENT_TYPE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EVENTCAMERA {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EVENTCAMERA", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EVENTIDX_EVENT {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EVENTIDX_EVENT", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EVENTTIMELAPSECAMERA {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EVENTTIMELAPSECAMERA", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EXCLUSIVE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EXCLUSIVE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__FACTORY_SETTINGS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__FACTORY_SETTINGS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__FREEZE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__FREEZE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__FRENCH {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__FRENCH", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__FRI {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__FRI", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__FRONT_PANEL_LOCK {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__FRONT_PANEL_LOCK", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__FRONT_PANEL_SETUP {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__FRONT_PANEL_SETUP", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__FULL_SCREEN_ALARM {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__FULL_SCREEN_ALARM", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__FULL_SCREEN_DWELL_TIME {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__FULL_SCREEN_DWELL_TIME", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__G711 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__G711", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GATEWAY {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GATEWAY", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GERMAN {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GERMAN", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GLOBAL_BUZZER {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GLOBAL_BUZZER", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0000 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0000", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0100 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0100", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__01001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__01001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0200 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0200", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__02001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__02001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0300 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0300", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__03001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__03001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0330 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0330", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__03301 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__03301", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0400 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0400", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__04001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__04001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0430 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0430", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0500 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0500", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__05001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__05001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0530 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0530", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0600 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0600", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__06001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__06001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0630 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0630", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0700 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0700", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__07001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__07001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0800 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0800", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__08001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__08001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0900 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0900", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__09001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__09001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0930 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0930", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__1000 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__1000", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__10001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__10001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__1100 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__1100", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__11001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__11001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__1200 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__1200", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__12001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__12001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__HIGH {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__HIGH", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__HIGH_7 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__HIGH_7", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__HIGH_8 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__HIGH_8", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__HIGH_9 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__HIGH_9", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__HIGH1 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__HIGH1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__HOUR {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__HOUR", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ID_DELETE_EVENT_DAYS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ID_DELETE_EVENT_DAYS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__IMMEDIATE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__IMMEDIATE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INDICATE_DETECTION {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INDICATE_DETECTION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INPUT {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INPUT", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INTERLEAVED {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INTERLEAVED", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INTRUSION {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INTRUSION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INVALID_CHARACTERS_SHOULD_BE_BETWEEN_09 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INVALID_CHARACTERS_SHOULD_BE_BETWEEN_09", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INVALID_CHARACTERS_SHOULD_BE_BETWEEN_091 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INVALID_CHARACTERS_SHOULD_BE_BETWEEN_091", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INVALID_CHARACTERS_SHOULD_BE_BETWEEN_AZAZ09_ {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INVALID_CHARACTERS_SHOULD_BE_BETWEEN_AZAZ09_", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INVALID_CHARACTERS_SHOULD_BE_BETWEEN_AZAZ09_1 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INVALID_CHARACTERS_SHOULD_BE_BETWEEN_AZAZ09_1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INVALID_EXPRESSION_EX255255255255 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INVALID_EXPRESSION_EX255255255255", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INVALID_EXPRESSION_RANGE_SHOULD_BE_BETWEEN_0255 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INVALID_EXPRESSION_RANGE_SHOULD_BE_BETWEEN_0255", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INVALID_EXPRESSION_RANGE_SHOULD_BE_BETWEEN_102732767 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INVALID_EXPRESSION_RANGE_SHOULD_BE_BETWEEN_102732767", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__IP_ADDRESS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__IP_ADDRESS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__KEYBOARD_LOCK_STATUS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__KEYBOARD_LOCK_STATUS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__LANGUAGE_SETTINGS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__LANGUAGE_SETTINGS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__LATCHED {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__LATCHED", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__LINK_TO_ALARM {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__LINK_TO_ALARM", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__LINK_TO_EVENT {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__LINK_TO_EVENT", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__LIVE_ALARM_BUZZER {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__LIVE_ALARM_BUZZER", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__LOCAL_USER_DOMAIN {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__LOCAL_USER_DOMAIN", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__LOCAL_USER_EMAIL {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__LOCAL_USER_EMAIL", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__LOCK {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__LOCK", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__LOW {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__LOW", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MACRO {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MACRO", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MACRO_LINK {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MACRO_LINK", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MACRO_RECORD {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MACRO_RECORD", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MASTER_CLOCK {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MASTER_CLOCK", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MASTERSLAVE_SELECT {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MASTERSLAVE_SELECT", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MEDIUM {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MEDIUM", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MEDIUM_4 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MEDIUM_4", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MEDIUM_5 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MEDIUM_5", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MEDIUM_6 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MEDIUM_6", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MEDIUM1 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MEDIUM1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MINUTE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MINUTE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MMDDYY {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MMDDYY", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MON {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MON", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MONFRI {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MONFRI", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MONITOR_A {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MONITOR_A", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MONITOR_B {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MONITOR_B", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MONITORB_SVHS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MONITORB_SVHS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MONSUN {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MONSUN", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MOTION_DETECTION {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MOTION_DETECTION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MOTION_DETECTION_TYPE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MOTION_DETECTION_TYPE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MULTI_SCREEN_DWELL_TIME {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MULTI_SCREEN_DWELL_TIME", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NAME_SERVICE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NAME_SERVICE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NCLOSED {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NCLOSED", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NCLOSED1 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NCLOSED1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NETWORK_ADDRESS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NETWORK_ADDRESS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NETWORK_TIME_PROTOCOL_SETUP {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NETWORK_TIME_PROTOCOL_SETUP", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NO {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NO", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NO_OVERWRITE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NO_OVERWRITE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NO1 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NO1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NOCHANGE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NOCHANGE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NONE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NONE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NOPEN {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NOPEN", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NOPEN1 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NOPEN1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NOTIFICATION {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NOTIFICATION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NOTIFICATIONS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NOTIFICATIONS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NOTIFY_ALARM {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NOTIFY_ALARM", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NOTIFY_ARCHIVE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NOTIFY_ARCHIVE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NOTIFY_CONNECTION {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NOTIFY_CONNECTION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NOTIFY_MENU_ACCESS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NOTIFY_MENU_ACCESS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NOTIFY_POWER_UP {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NOTIFY_POWER_UP", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NOTIFY_RECORD {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NOTIFY_RECORD", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NOTIFY_VIDEOLOSS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NOTIFY_VIDEOLOSS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NTP_BACKUP_SERVER_IP_ADDRESS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NTP_BACKUP_SERVER_IP_ADDRESS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NTP_PRIMARY_SERVER_IP_ADDRESS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NTP_PRIMARY_SERVER_IP_ADDRESS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__NZ {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__NZ", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__OFF {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__OFF", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__OFF1 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__OFF1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ON {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ON", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ON1 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ON1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ONCE_PER_DAY {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ONCE_PER_DAY", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ONCE_PER_HOUR {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ONCE_PER_HOUR", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ONOFF {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ONOFF", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__OR {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__OR", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__PARAMETER_SETUP {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__PARAMETER_SETUP", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__PARAMETERS_SETUP {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__PARAMETERS_SETUP", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__PLAYBACK_BUZZER {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__PLAYBACK_BUZZER", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__PORT {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__PORT", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__PORT_SELECT {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__PORT_SELECT", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__PORT1BAUDRATE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__PORT1BAUDRATE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__PORT2BAUDRATE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__PORT2BAUDRATE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__POSTEVENTDURATION {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__POSTEVENTDURATION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__POWERUP_DISABLE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__POWERUP_DISABLE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__PRE_ALARM_DURATION {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__PRE_ALARM_DURATION", resourceCulture);
+            }
+        }
+    }
+}

@@ -1,0 +1,1044 @@
+namespace FenvoBex.TruNav.Common.Localized_Strings {
+    internal partial class Standard_tr {
+        
+        internal static string MainStatusBar_MachineSettings_UsePixelShader {
+            get {
+                return ResourceManager.GetString("MainStatusBar_MachineSettings_UsePixelShader", resourceCulture);
+            }
+        }
+        
+        internal static string MainStatusBar_Network {
+            get {
+                return ResourceManager.GetString("MainStatusBar_Network", resourceCulture);
+            }
+        }
+        
+        internal static string MainStatusBar_UserSettings_AspectRatio {
+            get {
+                return ResourceManager.GetString("MainStatusBar_UserSettings_AspectRatio", resourceCulture);
+            }
+        }
+        
+        internal static string MainStatusBar_UserSettings_FirstName {
+            get {
+                return ResourceManager.GetString("MainStatusBar_UserSettings_FirstName", resourceCulture);
+            }
+        }
+        
+        internal static string MainStatusBar_UserSettings_LastName {
+            get {
+                return ResourceManager.GetString("MainStatusBar_UserSettings_LastName", resourceCulture);
+            }
+        }
+        
+        internal static string MainStatusBar_UserSettings_Notifier_Sound {
+            get {
+                return ResourceManager.GetString("MainStatusBar_UserSettings_Notifier_Sound", resourceCulture);
+            }
+        }
+        
+        internal static string MainStatusBar_UserSettings_Phone {
+            get {
+                return ResourceManager.GetString("MainStatusBar_UserSettings_Phone", resourceCulture);
+            }
+        }
+        
+        internal static string MainStatusBar_UserSettings_Phone_Ext {
+            get {
+                return ResourceManager.GetString("MainStatusBar_UserSettings_Phone_Ext", resourceCulture);
+            }
+        }
+        
+        internal static string MainStatusBar_UserSettings_Preview_Sound {
+            get {
+                return ResourceManager.GetString("MainStatusBar_UserSettings_Preview_Sound", resourceCulture);
+            }
+        }
+        
+        internal static string MainStatusBar_UserSettings_Text {
+            get {
+                return ResourceManager.GetString("MainStatusBar_UserSettings_Text", resourceCulture);
+            }
+        }
+        
+        internal static string MainStatusBar_UserSettings_UserProfileInfo {
+            get {
+                return ResourceManager.GetString("MainStatusBar_UserSettings_UserProfileInfo", resourceCulture);
+            }
+        }
+        
+        internal static string MatchingTextDialog_FindMatching {
+            get {
+                return ResourceManager.GetString("MatchingTextDialog_FindMatching", resourceCulture);
+            }
+        }
+        
+        internal static string MatchingTextDialog_FindMatchingText {
+            get {
+                return ResourceManager.GetString("MatchingTextDialog_FindMatchingText", resourceCulture);
+            }
+        }
+        
+        internal static string MatchingTextDialog_MissingMatchingText {
+            get {
+                return ResourceManager.GetString("MatchingTextDialog_MissingMatchingText", resourceCulture);
+            }
+        }
+        
+        internal static string MaxConnectionsReachedDialog_ConnectionManager {
+            get {
+                return ResourceManager.GetString("MaxConnectionsReachedDialog_ConnectionManager", resourceCulture);
+            }
+        }
+        
+        internal static string MaxConnectionsReachedDialog_DeniedRequest {
+            get {
+                return ResourceManager.GetString("MaxConnectionsReachedDialog_DeniedRequest", resourceCulture);
+            }
+        }
+        
+        internal static string MaxConnectionsReachedDialog_Force {
+            get {
+                return ResourceManager.GetString("MaxConnectionsReachedDialog_Force", resourceCulture);
+            }
+        }
+        
+        internal static string MaxConnectionsReachedDialog_ForcingConnection {
+            get {
+                return ResourceManager.GetString("MaxConnectionsReachedDialog_ForcingConnection", resourceCulture);
+            }
+        }
+        
+        internal static string MaxConnectionsReachedDialog_Header {
+            get {
+                return ResourceManager.GetString("MaxConnectionsReachedDialog_Header", resourceCulture);
+            }
+        }
+        
+        internal static string MaxConnectionsReachedDialog_Message {
+            get {
+                return ResourceManager.GetString("MaxConnectionsReachedDialog_Message", resourceCulture);
+            }
+        }
+        
+        internal static string MaxConnectionsReachedDialog_MessageLog {
+            get {
+                return ResourceManager.GetString("MaxConnectionsReachedDialog_MessageLog", resourceCulture);
+            }
+        }
+        
+        internal static string MaxConnectionsReachedDialog_PleaseSelectAConnection {
+            get {
+                return ResourceManager.GetString("MaxConnectionsReachedDialog_PleaseSelectAConnection", resourceCulture);
+            }
+        }
+        
+        internal static string MaxConnectionsReachedDialog_PleaseWait {
+            get {
+                return ResourceManager.GetString("MaxConnectionsReachedDialog_PleaseWait", resourceCulture);
+            }
+        }
+        
+        internal static string MaxConnectionsReachedDialog_Request {
+            get {
+                return ResourceManager.GetString("MaxConnectionsReachedDialog_Request", resourceCulture);
+            }
+        }
+        
+        internal static string MaxConnectionsReachedDialog_RequestingConnection {
+            get {
+                return ResourceManager.GetString("MaxConnectionsReachedDialog_RequestingConnection", resourceCulture);
+            }
+        }
+        
+        internal static string MaxConnectionsReachedTransferNotAllowed {
+            get {
+                return ResourceManager.GetString("MaxConnectionsReachedTransferNotAllowed", resourceCulture);
+            }
+        }
+        
+        internal static string MaxDeviceConnectionsReachedException_Text {
+            get {
+                return ResourceManager.GetString("MaxDeviceConnectionsReachedException_Text", resourceCulture);
+            }
+        }
+        
+        internal static string MessageBox_Abort {
+            get {
+                return ResourceManager.GetString("MessageBox_Abort", resourceCulture);
+            }
+        }
+        
+        internal static string MessageBox_Retry {
+            get {
+                return ResourceManager.GetString("MessageBox_Retry", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorPanel_FavoriteNotRenamedBecauseNotUnique {
+            get {
+                return ResourceManager.GetString("NavigatorPanel_FavoriteNotRenamedBecauseNotUnique", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorPanel_RunDiagnosticError {
+            get {
+                return ResourceManager.GetString("NavigatorPanel_RunDiagnosticError", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorPanel_RunDiagnostics {
+            get {
+                return ResourceManager.GetString("NavigatorPanel_RunDiagnostics", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_AddingDevice {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_AddingDevice", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_AddingDevicedot {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_AddingDevicedot", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_Camera_ConfigureCamera {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_Camera_ConfigureCamera", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_Camera_DeleteCamera {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_Camera_DeleteCamera", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_Camera_RenameCamera {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_Camera_RenameCamera", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_Delete01 {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_Delete01", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_DeleteDevice {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_DeleteDevice", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_DeleteDeviceFolder {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_DeleteDeviceFolder", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_DeleteSequence {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_DeleteSequence", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_Device_ConfigureDevice {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_Device_ConfigureDevice", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_Device_RebootDevice {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_Device_RebootDevice", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_Device_StartRecording {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_Device_StartRecording", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_DeviceTheSameDeviceAddress {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_DeviceTheSameDeviceAddress", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_NewCameraSequence {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_NewCameraSequence", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_NewDeviceFolder {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_NewDeviceFolder", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_RenameDevice {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_RenameDevice", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_RenameDeviceFolder {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_RenameDeviceFolder", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_RenameSequence {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_RenameSequence", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_RequestHandled {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_RequestHandled", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_RunDiagnostics {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_RunDiagnostics", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_UnableToConnect {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_UnableToConnect", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_UnhandledRequest {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_UnhandledRequest", resourceCulture);
+            }
+        }
+        
+        internal static string NavigatorTreeGrid_ViewSequence {
+            get {
+                return ResourceManager.GetString("NavigatorTreeGrid_ViewSequence", resourceCulture);
+            }
+        }
+        
+        internal static string NavPanel_Favorites {
+            get {
+                return ResourceManager.GetString("NavPanel_Favorites", resourceCulture);
+            }
+        }
+        
+        internal static string NavPanel_Navigator {
+            get {
+                return ResourceManager.GetString("NavPanel_Navigator", resourceCulture);
+            }
+        }
+        
+        internal static string NavPanel_PleaseSelectCriteria {
+            get {
+                return ResourceManager.GetString("NavPanel_PleaseSelectCriteria", resourceCulture);
+            }
+        }
+        
+        internal static string NavPanel_Show {
+            get {
+                return ResourceManager.GetString("NavPanel_Show", resourceCulture);
+            }
+        }
+
+        internal static string NavPanel_ShowFolders
+        {
+            get
+            {
+                return ResourceManager.GetString("NavPanel_ShowFolders", resourceCulture);
+            }
+        }
+
+        internal static string NavPanelFavorites_ClearFilters {
+            get {
+                return ResourceManager.GetString("NavPanelFavorites_ClearFilters", resourceCulture);
+            }
+        }
+        
+        internal static string NodeType_Camera {
+            get {
+                return ResourceManager.GetString("NodeType_Camera", resourceCulture);
+            }
+        }
+        
+        internal static string NodeType_CameraNotification {
+            get {
+                return ResourceManager.GetString("NodeType_CameraNotification", resourceCulture);
+            }
+        }
+        
+        internal static string NodeType_CameraSequence {
+            get {
+                return ResourceManager.GetString("NodeType_CameraSequence", resourceCulture);
+            }
+        }
+        
+        internal static string NodeType_Device {
+            get {
+                return ResourceManager.GetString("NodeType_Device", resourceCulture);
+            }
+        }
+        
+        internal static string NodeType_DeviceFolder {
+            get {
+                return ResourceManager.GetString("NodeType_DeviceFolder", resourceCulture);
+            }
+        }
+        
+        internal static string NodeType_DeviceNotification {
+            get {
+                return ResourceManager.GetString("NodeType_DeviceNotification", resourceCulture);
+            }
+        }
+        
+        internal static string NodeType_Groups {
+            get {
+                return ResourceManager.GetString("NodeType_Groups", resourceCulture);
+            }
+        }
+        
+        internal static string NodeType_RootDeviceFolder {
+            get {
+                return ResourceManager.GetString("NodeType_RootDeviceFolder", resourceCulture);
+            }
+        }
+        
+        internal static string NodeType_Server {
+            get {
+                return ResourceManager.GetString("NodeType_Server", resourceCulture);
+            }
+        }
+        
+        internal static string NodeType_Users {
+            get {
+                return ResourceManager.GetString("NodeType_Users", resourceCulture);
+            }
+        }
+        
+        internal static string FormNotifier_DataGridViewColumnNotificationAcknowledge {
+            get {
+                return ResourceManager.GetString("FormNotifier_DataGridViewColumnNotificationAcknowledge", resourceCulture);
+            }
+        }
+        
+        internal static string NotifierPanel_AcknowledgeAll {
+            get {
+                return ResourceManager.GetString("NotifierPanel_AcknowledgeAll", resourceCulture);
+            }
+        }
+        
+        internal static string NotifierPanel_AcknowledgedBy {
+            get {
+                return ResourceManager.GetString("NotifierPanel_AcknowledgedBy", resourceCulture);
+            }
+        }
+        
+        internal static string NotifierPanel_CameraName {
+            get {
+                return ResourceManager.GetString("NotifierPanel_CameraName", resourceCulture);
+            }
+        }
+        
+        internal static string NotifierPanel_ConfirmAcknowledgeAll {
+            get {
+                return ResourceManager.GetString("NotifierPanel_ConfirmAcknowledgeAll", resourceCulture);
+            }
+        }
+        
+        internal static string NotifierPanel_DeviceName {
+            get {
+                return ResourceManager.GetString("NotifierPanel_DeviceName", resourceCulture);
+            }
+        }
+        
+        internal static string NotifierPanel_NoAccess {
+            get {
+                return ResourceManager.GetString("NotifierPanel_NoAccess", resourceCulture);
+            }
+        }
+        
+        internal static string NotifierPanel_NotificationCode {
+            get {
+                return ResourceManager.GetString("NotifierPanel_NotificationCode", resourceCulture);
+            }
+        }
+        
+        internal static string NotifierPanel_Notifier {
+            get {
+                return ResourceManager.GetString("NotifierPanel_Notifier", resourceCulture);
+            }
+        }
+        
+        internal static string NotifierPanel_StartTime {
+            get {
+                return ResourceManager.GetString("NotifierPanel_StartTime", resourceCulture);
+            }
+        }
+        
+        internal static string NotifierPanel_UnhandledColumn {
+            get {
+                return ResourceManager.GetString("NotifierPanel_UnhandledColumn", resourceCulture);
+            }
+        }
+        
+        internal static string NotifierPanel_What_SearchAll {
+            get {
+                return ResourceManager.GetString("NotifierPanel_What_SearchAll", resourceCulture);
+            }
+        }
+        
+        internal static string NotifierPanel_What_ViewLive {
+            get {
+                return ResourceManager.GetString("NotifierPanel_What_ViewLive", resourceCulture);
+            }
+        }
+        
+        internal static string NotifierSentenceBuilder_Ack {
+            get {
+                return ResourceManager.GetString("NotifierSentenceBuilder_Ack", resourceCulture);
+            }
+        }
+        
+        internal static string NotifierSentenceBuilder_AuthenticateLock {
+            get {
+                return ResourceManager.GetString("NotifierSentenceBuilder_AuthenticateLock", resourceCulture);
+            }
+        }
+        
+        internal static string NotifierSentenceBuilder_DevicePoweredUp {
+            get {
+                return ResourceManager.GetString("NotifierSentenceBuilder_DevicePoweredUp", resourceCulture);
+            }
+        }
+        
+        internal static string NotifierSentenceBuilder_DiskFailed {
+            get {
+                return ResourceManager.GetString("NotifierSentenceBuilder_DiskFailed", resourceCulture);
+            }
+        }
+        
+        internal static string NotifierSentenceBuilder_VideoErased {
+            get {
+                return ResourceManager.GetString("NotifierSentenceBuilder_VideoErased", resourceCulture);
+            }
+        }
+        
+        internal static string NumericInputDialog_Value {
+            get {
+                return ResourceManager.GetString("NumericInputDialog_Value", resourceCulture);
+            }
+        }
+        
+        internal static string OnDateTimeDialog_SelectDateTime {
+            get {
+                return ResourceManager.GetString("OnDateTimeDialog_SelectDateTime", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionCodeEnum_AcknowledgeNotifications {
+            get {
+                return ResourceManager.GetString("PermissionCodeEnum_AcknowledgeNotifications", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionCodeEnum_ConfigureServer {
+            get {
+                return ResourceManager.GetString("PermissionCodeEnum_ConfigureServer", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionCodeEnum_ExportVideo {
+            get {
+                return ResourceManager.GetString("PermissionCodeEnum_ExportVideo", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionCodeEnum_ManageDeviceFolders {
+            get {
+                return ResourceManager.GetString("PermissionCodeEnum_ManageDeviceFolders", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionCodeEnum_ManageDevices {
+            get {
+                return ResourceManager.GetString("PermissionCodeEnum_ManageDevices", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionCodeEnum_ManagerUsersPermissions {
+            get {
+                return ResourceManager.GetString("PermissionCodeEnum_ManagerUsersPermissions", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionCodeEnum_None {
+            get {
+                return ResourceManager.GetString("PermissionCodeEnum_None", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionCodeEnum_ViewDeviceDiagnostics {
+            get {
+                return ResourceManager.GetString("PermissionCodeEnum_ViewDeviceDiagnostics", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionCodeEnum_ViewDiskAnalysis {
+            get {
+                return ResourceManager.GetString("PermissionCodeEnum_ViewDiskAnalysis", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionCodeEnum_ViewNotifications {
+            get {
+                return ResourceManager.GetString("PermissionCodeEnum_ViewNotifications", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionCodeEnum_WatchVideo {
+            get {
+                return ResourceManager.GetString("PermissionCodeEnum_WatchVideo", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionCodeEnum_WatchVideoHBW {
+            get {
+                return ResourceManager.GetString("PermissionCodeEnum_WatchVideoHBW", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionListControl_Override {
+            get {
+                return ResourceManager.GetString("PermissionListControl_Override", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionMgmt_NavContentChanged {
+            get {
+                return ResourceManager.GetString("PermissionMgmt_NavContentChanged", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionsModelEnum_Advanced {
+            get {
+                return ResourceManager.GetString("PermissionsModelEnum_Advanced", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionsModelEnum_Simple {
+            get {
+                return ResourceManager.GetString("PermissionsModelEnum_Simple", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Advanced_AcknowledgeNotifications_NotAllowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Advanced_AcknowledgeNotifications_NotAllowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Advanced_ConfigureServer_Allowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Advanced_ConfigureServer_Allowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Advanced_ConfigureServer_NotAllowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Advanced_ConfigureServer_NotAllowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Advanced_ExportVideo_NotAllowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Advanced_ExportVideo_NotAllowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Advanced_ManageDeviceFoldersPermissions_NotAllowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Advanced_ManageDeviceFoldersPermissions_NotAllowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Advanced_ManageDevicesPermissions_NotAllowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Advanced_ManageDevicesPermissions_NotAllowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Advanced_ManagerUsersPermissions_NotAllowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Advanced_ManagerUsersPermissions_NotAllowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Advanced_ViewDiskAnalysis_NotAllowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Advanced_ViewDiskAnalysis_NotAllowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Advanced_ViewNotifications_Allowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Advanced_ViewNotifications_Allowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Advanced_ViewNotifications_Denied {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Advanced_ViewNotifications_Denied", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Advanced_ViewNotifications_NotAllowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Advanced_ViewNotifications_NotAllowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Advanced_WatchVideo_Allowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Advanced_WatchVideo_Allowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Advanced_WatchVideo_NotAllowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Advanced_WatchVideo_NotAllowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Advanced_WatchVideoHBW_NotAllowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Advanced_WatchVideoHBW_NotAllowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Simple_AcknowledgeNotifications_NotAllowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Simple_AcknowledgeNotifications_NotAllowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Simple_ConfigureServer_Allowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Simple_ConfigureServer_Allowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Simple_ExportVideo_NotAllowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Simple_ExportVideo_NotAllowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Simple_ManageDeviceFoldersPermissions_NotAllowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Simple_ManageDeviceFoldersPermissions_NotAllowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Simple_ManageDevicesPermissions_NotAllowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Simple_ManageDevicesPermissions_NotAllowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Simple_ManagerUsersPermissions_NotAllowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Simple_ManagerUsersPermissions_NotAllowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Simple_ViewDiskAnalysis_NotAllowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Simple_ViewDiskAnalysis_NotAllowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Simple_ViewNotifications_Allowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Simple_ViewNotifications_Allowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Simple_WatchVideo_Allowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Simple_WatchVideo_Allowed", resourceCulture);
+            }
+        }
+        
+        internal static string PermissionToolTip_Simple_WatchVideoHBW_NotAllowed {
+            get {
+                return ResourceManager.GetString("PermissionToolTip_Simple_WatchVideoHBW_NotAllowed", resourceCulture);
+            }
+        }
+        
+        internal static string PlaybackButton_BW {
+            get {
+                return ResourceManager.GetString("PlaybackButton_BW", resourceCulture);
+            }
+        }
+        
+        internal static string PlaybackButton_Color {
+            get {
+                return ResourceManager.GetString("PlaybackButton_Color", resourceCulture);
+            }
+        }
+        
+        internal static string PlaybackButton_High {
+            get {
+                return ResourceManager.GetString("PlaybackButton_High", resourceCulture);
+            }
+        }
+        
+        internal static string PlaybackButton_Live {
+            get {
+                return ResourceManager.GetString("PlaybackButton_Live", resourceCulture);
+            }
+        }
+        
+        internal static string PlaybackButton_Low {
+            get {
+                return ResourceManager.GetString("PlaybackButton_Low", resourceCulture);
+            }
+        }
+        
+        internal static string PlaybackTab_FastForward {
+            get {
+                return ResourceManager.GetString("PlaybackTab_FastForward", resourceCulture);
+            }
+        }
+        
+        internal static string PlaybackTab_GoBack1Frame {
+            get {
+                return ResourceManager.GetString("PlaybackTab_GoBack1Frame", resourceCulture);
+            }
+        }
+        
+        internal static string PlaybackTab_GoForward1Frame {
+            get {
+                return ResourceManager.GetString("PlaybackTab_GoForward1Frame", resourceCulture);
+            }
+        }
+        
+        internal static string PlaybackTab_PlaybackSpeed {
+            get {
+                return ResourceManager.GetString("PlaybackTab_PlaybackSpeed", resourceCulture);
+            }
+        }
+        
+        internal static string PlaybackTab_Record {
+            get {
+                return ResourceManager.GetString("PlaybackTab_Record", resourceCulture);
+            }
+        }
+        
+        internal static string PlaybackTab_Rewind {
+            get {
+                return ResourceManager.GetString("PlaybackTab_Rewind", resourceCulture);
+            }
+        }
+        
+        internal static string PlaybackTab_ToggleHigh {
+            get {
+                return ResourceManager.GetString("PlaybackTab_ToggleHigh", resourceCulture);
+            }
+        }
+        
+        internal static string PlaybackTab_ToggleLive {
+            get {
+                return ResourceManager.GetString("PlaybackTab_ToggleLive", resourceCulture);
+            }
+        }
+        
+        internal static string PlaybackTab_ToggleLow {
+            get {
+                return ResourceManager.GetString("PlaybackTab_ToggleLow", resourceCulture);
+            }
+        }
+        
+        internal static string PlaybackTab_TogglePlayPause {
+            get {
+                return ResourceManager.GetString("PlaybackTab_TogglePlayPause", resourceCulture);
+            }
+        }
+        
+        internal static string PlaybackTabPage_UnableToRecordWhileRewinding {
+            get {
+                return ResourceManager.GetString("PlaybackTabPage_UnableToRecordWhileRewinding", resourceCulture);
+            }
+        }
+        
+        internal static string Polling_IntervalValidation_Days {
+            get {
+                return ResourceManager.GetString("Polling_IntervalValidation_Days", resourceCulture);
+            }
+        }
+        
+        internal static string Polling_IntervalValidation_Hours {
+            get {
+                return ResourceManager.GetString("Polling_IntervalValidation_Hours", resourceCulture);
+            }
+        }
+        
+        internal static string Polling_IntervalValidation_Minutes {
+            get {
+                return ResourceManager.GetString("Polling_IntervalValidation_Minutes", resourceCulture);
+            }
+        }
+        
+        internal static string Polling_IntervalValidation_Seconds {
+            get {
+                return ResourceManager.GetString("Polling_IntervalValidation_Seconds", resourceCulture);
+            }
+        }
+        
+        internal static string PollingServiceTab_BadAlarmLifecycle {
+            get {
+                return ResourceManager.GetString("PollingServiceTab_BadAlarmLifecycle", resourceCulture);
+            }
+        }
+        
+        internal static string PollingServiceTab_DiagnosticInterval {
+            get {
+                return ResourceManager.GetString("PollingServiceTab_DiagnosticInterval", resourceCulture);
+            }
+        }
+        
+        internal static string PollingServiceTab_DiagnosticLifeSpan {
+            get {
+                return ResourceManager.GetString("PollingServiceTab_DiagnosticLifeSpan", resourceCulture);
+            }
+        }
+        
+        internal static string PollingServiceTab_DiagnosticServiceSettings {
+            get {
+                return ResourceManager.GetString("PollingServiceTab_DiagnosticServiceSettings", resourceCulture);
+            }
+        }
+        
+        internal static string PollingServiceTab_DiagnosticStartTimeOfDay {
+            get {
+                return ResourceManager.GetString("PollingServiceTab_DiagnosticStartTimeOfDay", resourceCulture);
+            }
+        }
+        
+        internal static string PollingServiceTab_EmailListenerPort {
+            get {
+                return ResourceManager.GetString("PollingServiceTab_EmailListenerPort", resourceCulture);
+            }
+        }
+        
+        internal static string PollingServiceTab_InvalidLifecycle {
+            get {
+                return ResourceManager.GetString("PollingServiceTab_InvalidLifecycle", resourceCulture);
+            }
+        }
+        
+        internal static string PollingServiceTab_LifeSpanSettings {
+            get {
+                return ResourceManager.GetString("PollingServiceTab_LifeSpanSettings", resourceCulture);
+            }
+        }
+        
+        internal static string PollingServiceTab_NotificationLifeSpan {
+            get {
+                return ResourceManager.GetString("PollingServiceTab_NotificationLifeSpan", resourceCulture);
+            }
+        }
+        
+        internal static string PollingServiceTab_NotificationRequestLifeSpan {
+            get {
+                return ResourceManager.GetString("PollingServiceTab_NotificationRequestLifeSpan", resourceCulture);
+            }
+        }
+        
+        internal static string PollingServiceTab_NotificationServiceSettings {
+            get {
+                return ResourceManager.GetString("PollingServiceTab_NotificationServiceSettings", resourceCulture);
+            }
+        }
+        
+        internal static string PollingServiceTab_StatusBadFormat1 {
+            get {
+                return ResourceManager.GetString("PollingServiceTab_StatusBadFormat1", resourceCulture);
+            }
+        }
+        
+        internal static string PollingServiceTab_StatusOK {
+            get {
+                return ResourceManager.GetString("PollingServiceTab_StatusOK", resourceCulture);
+            }
+        }
+        
+        internal static string PollingServiceTab_TcpListenerPort {
+            get {
+                return ResourceManager.GetString("PollingServiceTab_TcpListenerPort", resourceCulture);
+            }
+        }
+        
+        internal static string PollingTabPage_SaveMessage {
+            get {
+                return ResourceManager.GetString("PollingTabPage_SaveMessage", resourceCulture);
+            }
+        }
+        
+        internal static string Program_Connected {
+            get {
+                return ResourceManager.GetString("Program_Connected", resourceCulture);
+            }
+        }
+        
+        internal static string Program_ConnectToServer {
+            get {
+                return ResourceManager.GetString("Program_ConnectToServer", resourceCulture);
+            }
+        }
+        
+        internal static string Program_LoadingApplication {
+            get {
+                return ResourceManager.GetString("Program_LoadingApplication", resourceCulture);
+            }
+        }
+        
+        internal static string Program_LoggingOut {
+            get {
+                return ResourceManager.GetString("Program_LoggingOut", resourceCulture);
+            }
+        }
+        
+        internal static string ProgressPopup_Progress {
+            get {
+                return ResourceManager.GetString("ProgressPopup_Progress", resourceCulture);
+            }
+        }
+        
+        internal static string ProgressPopup_ProgressPopup {
+            get {
+                return ResourceManager.GetString("ProgressPopup_ProgressPopup", resourceCulture);
+            }
+        }
+        
+        internal static string PTZ_CannotConnect {
+            get {
+                return ResourceManager.GetString("PTZ_CannotConnect", resourceCulture);
+            }
+        }
+    }
+}

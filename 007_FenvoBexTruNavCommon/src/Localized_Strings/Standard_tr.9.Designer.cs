@@ -1,0 +1,938 @@
+namespace FenvoBex.TruNav.Common.Localized_Strings
+{
+
+    internal partial class Standard_tr
+    {
+
+        internal static string XFORMS_SYMDEC16__SUN {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__SUN", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__SYMPROTOCOL {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__SYMPROTOCOL", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__SYSTEM {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__SYSTEM", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__SYSTEM_ALARMS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__SYSTEM_ALARMS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__SYSTEM_NOTIFICATION {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__SYSTEM_NOTIFICATION", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__TARGET_SIZE {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__TARGET_SIZE", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__TCP {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__TCP", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__TCP_AND_MULTICAST {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__TCP_AND_MULTICAST", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__TCP_ONLY {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__TCP_ONLY", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__TEXT_INSERTION {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__TEXT_INSERTION", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__TEXT_TIMEOUT_MINS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__TEXT_TIMEOUT_MINS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__THU {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__THU", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__TIME_FORMAT {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__TIME_FORMAT", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__TIME_ZONE {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__TIME_ZONE", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__TIMEDATE {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__TIMEDATE", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__TIMEOUT {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__TIMEOUT", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__TIMEOUT_SEC {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__TIMEOUT_SEC", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__TIMEOUT_SEC1 {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__TIMEOUT_SEC1", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__TITLE {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__TITLE", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__TO {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__TO", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__TRANSPARENT {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__TRANSPARENT", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__TRIGGER {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__TRIGGER", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__TUE {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__TUE", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__TWICE_PER_DAY {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__TWICE_PER_DAY", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__TYPE {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__TYPE", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__TZO {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__TZO", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__TZO_SETTINGS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__TZO_SETTINGS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__UDP {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__UDP", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__UNIT2UNIT {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__UNIT2UNIT", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__USA {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__USA", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__USER_NAME {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__USER_NAME", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__USERNAME {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__USERNAME", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__VIDEO_LOSS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__VIDEO_LOSS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__VIDEO_PORT {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__VIDEO_PORT", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__WED {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__WED", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__WRITE_ONCE {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__WRITE_ONCE", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__XON_XOFF {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__XON_XOFF", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16__YYYYMMDD {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16__YYYYMMDD", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMDEC16_NONE {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMDEC16_NONE", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__0_SEC {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__0_SEC", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__11_SEC {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__11_SEC", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__12_HOUR {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__12_HOUR", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__1ST {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__1ST", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__22_SEC {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__22_SEC", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__24_HOUR {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__24_HOUR", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__27_SEC {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__27_SEC", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__2CIF {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__2CIF", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__2ND {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__2ND", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__33_SEC {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__33_SEC", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__3RD {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__3RD", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__4TH {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__4TH", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__55_SEC {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__55_SEC", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__83_SEC {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__83_SEC", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ACCESSLEVEL {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ACCESSLEVEL", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ACTI_20 {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ACTI_20", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ADDRESS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ADDRESS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ADJUST_VIDEO {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ADJUST_VIDEO", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ADMIN {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ADMIN", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ADMINISTRATOR {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ADMINISTRATOR", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__AFTER_CHANGING_THIS_VALUE_YOU_MUST_ALSO_CHANGE_THE_PASSWORD_IN_THE_DEVICE_CONNECTION_TAB {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__AFTER_CHANGING_THIS_VALUE_YOU_MUST_ALSO_CHANGE_THE_PASSWORD_IN_THE_DE" +
+                        "VICE_CONNECTION_TAB", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ALARM {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ALARM", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ALARM_CONFIG {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ALARM_CONFIG", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ALARM_INPUT {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ALARM_INPUT", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ALARM_INPUTS_AND_OUTPUTS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ALARM_INPUTS_AND_OUTPUTS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ALARM_MINUTES {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ALARM_MINUTES", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ALARM_ONLY {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ALARM_ONLY", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ALARM_OUT1 {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ALARM_OUT1", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ALARM_OUT2 {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ALARM_OUT2", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ALARM_OUTID_GROUP_ALARM_ALARMOUT {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ALARM_OUTID_GROUP_ALARM_ALARMOUT", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ALARM_PORT {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ALARM_PORT", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ALARM_SERVER_1 {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ALARM_SERVER_1", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ALARM_SERVER_2 {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ALARM_SERVER_2", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ALARMCAMERA_NUMBER {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ALARMCAMERA_NUMBER", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ALARMIDX_ALARM_INPUTS_OUTPUTS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ALARMIDX_ALARM_INPUTS_OUTPUTS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ALARMS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ALARMS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ALL_LIGHTS_OFF {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ALL_LIGHTS_OFF", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ALWAYS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ALWAYS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ANALOG_CAMERAS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ANALOG_CAMERAS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ANALOG_IDX_COPY_TO_ANALOG1 {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ANALOG_IDX_COPY_TO_ANALOG1", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ANALOG_IDX_COPY_TO_ANALOG2 {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ANALOG_IDX_COPY_TO_ANALOG2", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ANALOG_IDX_COPY_TO_IP1 {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ANALOG_IDX_COPY_TO_IP1", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ANALOG_IDX_COPY_TO_IP2 {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ANALOG_IDX_COPY_TO_IP2", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ANY {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ANY", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__APR {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__APR", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__ARCHIVE {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__ARCHIVE", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__AUDIO {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__AUDIO", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__AUDIO_OUTPUT {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__AUDIO_OUTPUT", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__AUG {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__AUG", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__AUSTRALIA {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__AUSTRALIA", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__AUTO_CONNECT {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__AUTO_CONNECT", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__AUTO_DELETE_MODE {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__AUTO_DELETE_MODE", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__AUTO_GAIN_CONTROL {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__AUTO_GAIN_CONTROL", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__BANDWIDTH_LIMIT {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__BANDWIDTH_LIMIT", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__BAUD_RATE {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__BAUD_RATE", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__BAXNET {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__BAXNET", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__BRIGHTNESS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__BRIGHTNESS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__BUS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__BUS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__BUS_1 {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__BUS_1", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__BUS_2 {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__BUS_2", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__BUS1 {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__BUS1", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__BUZZER {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__BUZZER", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__CAMERA {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__CAMERA", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__CAMERA_ALARMS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__CAMERA_ALARMS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__CAMERA_CAMERA_NUMBER {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__CAMERA_CAMERA_NUMBER", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__CAMERA_ID_NETWORK_STREAMING_CAMERA {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__CAMERA_ID_NETWORK_STREAMING_CAMERA", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__CAMERA_TITLE {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__CAMERA_TITLE", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__CAMERA_TITLES {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__CAMERA_TITLES", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__CAMERA_TYPE_SETTINGS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__CAMERA_TYPE_SETTINGS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__CAMERA_TYPES {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__CAMERA_TYPES", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__CAMERAS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__CAMERAS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__CIF {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__CIF", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__CLEAR_ALL {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__CLEAR_ALL", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__CONNECT {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__CONNECT", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__CONTINUOUS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__CONTINUOUS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__CONTRAST {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__CONTRAST", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__COPY_NOW {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__COPY_NOW", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__COPY_SETTINGS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__COPY_SETTINGS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__COPY_TO {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__COPY_TO", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__COVERT {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__COVERT", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__CURRENCY {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__CURRENCY", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__CURRENT_DATE {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__CURRENT_DATE", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__CURRENT_TIME {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__CURRENT_TIME", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__CURRENT_TIMEDATE {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__CURRENT_TIMEDATE", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__CUSTOM {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__CUSTOM", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__CUSTOM_SETTINGS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__CUSTOM_SETTINGS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__D1 {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__D1", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DATA_BITS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DATA_BITS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DATE_FORMAT {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DATE_FORMAT", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DATE_TIME {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DATE_TIME", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DAY_MACRO {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DAY_MACRO", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DAYLIGHT_SAVING {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DAYLIGHT_SAVING", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DDMMYYYY {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DDMMYYYY", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DEC {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DEC", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DEVICE_ADDRESS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DEVICE_ADDRESS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DHCP {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DHCP", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DIGIPLEX {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DIGIPLEX", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DISABLE {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DISABLE", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DISABLED {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DISABLED", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DISK_FAILURE {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DISK_FAILURE", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DISK_FULL {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DISK_FULL", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DISK_MAINTENANCE {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DISK_MAINTENANCE", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DISK_TOOLS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DISK_TOOLS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DISPLAY {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DISPLAY", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DISPLAY_SETTINGS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DISPLAY_SETTINGS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DNS_1 {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DNS_1", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DNS_2 {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DNS_2", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DNS_SETTINGS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DNS_SETTINGS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DURATION {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DURATION", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DWELL_MON_A {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DWELL_MON_A", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DWELL_MON_B {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DWELL_MON_B", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__DYNDNS {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__DYNDNS", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__EMAIL {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__EMAIL", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__EMAIL_1 {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__EMAIL_1", resourceCulture);
+            }
+        }
+
+        internal static string XFORMS_SYMSAFE__EMAIL_SETUP {
+            get {
+                return ResourceManager.GetString("XFORMS_SYMSAFE__EMAIL_SETUP", resourceCulture);
+            }
+        }
+    }
+}

@@ -1,0 +1,1111 @@
+namespace FenvoBex.TruNav.Common.Localized_Strings {
+    /// <summary>
+    ///   Localized string resources.
+    /// </summary>
+    internal partial class Standard_zh_cn {
+
+        internal static string PTZ_LegacyConnectingToPTZ {
+            get {
+                return ResourceManager.GetString("PTZ_LegacyConnectingToPTZ", resourceCulture);
+            }
+        }
+
+        internal static string PTZTab_Load {
+            get {
+                return ResourceManager.GetString("PTZTab_Load", resourceCulture);
+            }
+        }
+
+        internal static string PTZTab_PresetPositions {
+            get {
+                return ResourceManager.GetString("PTZTab_PresetPositions", resourceCulture);
+            }
+        }
+
+        internal static string PTZTab_Speed {
+            get {
+                return ResourceManager.GetString("PTZTab_Speed", resourceCulture);
+            }
+        }
+
+        internal static string PTZTab_Tour {
+            get {
+                return ResourceManager.GetString("PTZTab_Tour", resourceCulture);
+            }
+        }
+
+        internal static string ResetEmail_Body {
+            get {
+                return ResourceManager.GetString("ResetEmail_Body", resourceCulture);
+            }
+        }
+
+        internal static string ResetEmail_Subject {
+            get {
+                return ResourceManager.GetString("ResetEmail_Subject", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_BulkConfigFailure {
+            get {
+                return ResourceManager.GetString("ScheduledTask_BulkConfigFailure", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_BulkConfigSuccess {
+            get {
+                return ResourceManager.GetString("ScheduledTask_BulkConfigSuccess", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_DatabaseBackupSuccess {
+            get {
+                return ResourceManager.GetString("ScheduledTask_DatabaseBackupSuccess", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_DatabaseRestoreSuccess {
+            get {
+                return ResourceManager.GetString("ScheduledTask_DatabaseRestoreSuccess", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_DateFormat {
+            get {
+                return ResourceManager.GetString("ScheduledTask_DateFormat", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_ExpectingBulkConfigTask {
+            get {
+                return ResourceManager.GetString("ScheduledTask_ExpectingBulkConfigTask", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_ExpectingVideoExport {
+            get {
+                return ResourceManager.GetString("ScheduledTask_ExpectingVideoExport", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_Failed {
+            get {
+                return ResourceManager.GetString("ScheduledTask_Failed", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_FirmwarerUploadSuccess {
+            get {
+                return ResourceManager.GetString("ScheduledTask_FirmwarerUploadSuccess", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_InProgress {
+            get {
+                return ResourceManager.GetString("ScheduledTask_InProgress", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_InProgressStatusMessage {
+            get {
+                return ResourceManager.GetString("ScheduledTask_InProgressStatusMessage", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_InvalidDate {
+            get {
+                return ResourceManager.GetString("ScheduledTask_InvalidDate", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_InvalidFirmware {
+            get {
+                return ResourceManager.GetString("ScheduledTask_InvalidFirmware", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_InvalidTime {
+            get {
+                return ResourceManager.GetString("ScheduledTask_InvalidTime", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_Now {
+            get {
+                return ResourceManager.GetString("ScheduledTask_Now", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_RemoveTaskWhenDone {
+            get {
+                return ResourceManager.GetString("ScheduledTask_RemoveTaskWhenDone", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_ScheduledDate {
+            get {
+                return ResourceManager.GetString("ScheduledTask_ScheduledDate", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_ScheduledSucessful {
+            get {
+                return ResourceManager.GetString("ScheduledTask_ScheduledSucessful", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_SchedulingServiceNotRunning {
+            get {
+                return ResourceManager.GetString("ScheduledTask_SchedulingServiceNotRunning", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_SchedulingServiceNotRunning_DatabaseRestore {
+            get {
+                return ResourceManager.GetString("ScheduledTask_SchedulingServiceNotRunning_DatabaseRestore", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_SelectDirectory {
+            get {
+                return ResourceManager.GetString("ScheduledTask_SelectDirectory", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_TimeFormat {
+            get {
+                return ResourceManager.GetString("ScheduledTask_TimeFormat", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_Title {
+            get {
+                return ResourceManager.GetString("ScheduledTask_Title", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_UnhandledTaskType {
+            get {
+                return ResourceManager.GetString("ScheduledTask_UnhandledTaskType", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_VideoDestination {
+            get {
+                return ResourceManager.GetString("ScheduledTask_VideoDestination", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_VideoExport {
+            get {
+                return ResourceManager.GetString("ScheduledTask_VideoExport", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_VideoExportClipsNotFoundMessage {
+            get {
+                return ResourceManager.GetString("ScheduledTask_VideoExportClipsNotFoundMessage", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_VideoExportExceptionMessage {
+            get {
+                return ResourceManager.GetString("ScheduledTask_VideoExportExceptionMessage", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTask_VideoExportIncompleteDownloadMessage {
+            get {
+                return ResourceManager.GetString("ScheduledTask_VideoExportIncompleteDownloadMessage", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTasks_BackupDatabaseDescription {
+            get {
+                return ResourceManager.GetString("ScheduledTasks_BackupDatabaseDescription", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTasks_BulkConfig {
+            get {
+                return ResourceManager.GetString("ScheduledTasks_BulkConfig", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTasks_BulkConfigDescription {
+            get {
+                return ResourceManager.GetString("ScheduledTasks_BulkConfigDescription", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTasks_BulkTasks {
+            get {
+                return ResourceManager.GetString("ScheduledTasks_BulkTasks", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTasks_DatabaseTasks {
+            get {
+                return ResourceManager.GetString("ScheduledTasks_DatabaseTasks", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTasks_FirmwareUploadDescription {
+            get {
+                return ResourceManager.GetString("ScheduledTasks_FirmwareUploadDescription", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTasks_RestoreDatabaseDescription {
+            get {
+                return ResourceManager.GetString("ScheduledTasks_RestoreDatabaseDescription", resourceCulture);
+            }
+        }
+
+        internal static string ScheduledTasksStatus_Cancelled {
+            get {
+                return ResourceManager.GetString("ScheduledTasksStatus_Cancelled", resourceCulture);
+            }
+        }
+
+        internal static string ScheduleTask_NoDeviceSupport {
+            get {
+                return ResourceManager.GetString("ScheduleTask_NoDeviceSupport", resourceCulture);
+            }
+        }
+
+        internal static string ScheduleTasksStatus_CancelRequested {
+            get {
+                return ResourceManager.GetString("ScheduleTasksStatus_CancelRequested", resourceCulture);
+            }
+        }
+
+        internal static string ScheduleTasksStatus_Failed {
+            get {
+                return ResourceManager.GetString("ScheduleTasksStatus_Failed", resourceCulture);
+            }
+        }
+
+        internal static string ScheduleTasksStatus_Pending {
+            get {
+                return ResourceManager.GetString("ScheduleTasksStatus_Pending", resourceCulture);
+            }
+        }
+
+        internal static string ScheduleTaskStatus_Success {
+            get {
+                return ResourceManager.GetString("ScheduleTaskStatus_Success", resourceCulture);
+            }
+        }
+
+        internal static string SDKReturnHelper_DeviceNotConnected {
+            get {
+                return ResourceManager.GetString("SDKReturnHelper_DeviceNotConnected", resourceCulture);
+            }
+        }
+
+        internal static string SDKReturnHelper_InvalidOperation {
+            get {
+                return ResourceManager.GetString("SDKReturnHelper_InvalidOperation", resourceCulture);
+            }
+        }
+
+        internal static string SDKReturnHelper_InvalidParameters {
+            get {
+                return ResourceManager.GetString("SDKReturnHelper_InvalidParameters", resourceCulture);
+            }
+        }
+
+        internal static string SDKReturnHelper_OperationNotSupported {
+            get {
+                return ResourceManager.GetString("SDKReturnHelper_OperationNotSupported", resourceCulture);
+            }
+        }
+
+        internal static string SDKReturnHelper_UnknownErrorCode {
+            get {
+                return ResourceManager.GetString("SDKReturnHelper_UnknownErrorCode", resourceCulture);
+            }
+        }
+
+        internal static string SelectConfigForm_Msg {
+            get {
+                return ResourceManager.GetString("SelectConfigForm_Msg", resourceCulture);
+            }
+        }
+
+        internal static string SelectConfigForm_SelectConfiguration {
+            get {
+                return ResourceManager.GetString("SelectConfigForm_SelectConfiguration", resourceCulture);
+            }
+        }
+
+        internal static string SelectConfigForm_Use_Local_Config {
+            get {
+                return ResourceManager.GetString("SelectConfigForm_Use_Local_Config", resourceCulture);
+            }
+        }
+
+        internal static string SelectConfigForm_Use_GARNOFEN_Config {
+            get {
+                return ResourceManager.GetString("SelectConfigForm_Use_GARNOFEN_Config", resourceCulture);
+            }
+        }
+
+        internal static string SentenceBuilder_AllDiagnostics {
+            get {
+                return ResourceManager.GetString("SentenceBuilder_AllDiagnostics", resourceCulture);
+            }
+        }
+
+        internal static string SentenceBuilder_BetweenNoDot {
+            get {
+                return ResourceManager.GetString("SentenceBuilder_BetweenNoDot", resourceCulture);
+            }
+        }
+
+        internal static string SentenceBuilder_ByMatchingText {
+            get {
+                return ResourceManager.GetString("SentenceBuilder_ByMatchingText", resourceCulture);
+            }
+        }
+
+        internal static string SentenceBuilder_DiskHealth {
+            get {
+                return ResourceManager.GetString("SentenceBuilder_DiskHealth", resourceCulture);
+            }
+        }
+
+        internal static string SentenceBuilder_DiskTemperatureCelsius {
+            get {
+                return ResourceManager.GetString("SentenceBuilder_DiskTemperatureCelsius", resourceCulture);
+            }
+        }
+
+        internal static string SentenceBuilder_DiskTemperatureFahrenheit {
+            get {
+                return ResourceManager.GetString("SentenceBuilder_DiskTemperatureFahrenheit", resourceCulture);
+            }
+        }
+
+        internal static string SentenceBuilder_EditServer {
+            get {
+                return ResourceManager.GetString("SentenceBuilder_EditServer", resourceCulture);
+            }
+        }
+
+        internal static string SentenceBuilder_FanFailed {
+            get {
+                return ResourceManager.GetString("SentenceBuilder_FanFailed", resourceCulture);
+            }
+        }
+
+        internal static string SentenceBuilder_GreaterThan {
+            get {
+                return ResourceManager.GetString("SentenceBuilder_GreaterThan", resourceCulture);
+            }
+        }
+
+        internal static string SentenceBuilder_Matching {
+            get {
+                return ResourceManager.GetString("SentenceBuilder_Matching", resourceCulture);
+            }
+        }
+
+        internal static string SentenceBuilder_OnDot {
+            get {
+                return ResourceManager.GetString("SentenceBuilder_OnDot", resourceCulture);
+            }
+        }
+
+        internal static string SentenceBuilder_SearchDevices {
+            get {
+                return ResourceManager.GetString("SentenceBuilder_SearchDevices", resourceCulture);
+            }
+        }
+
+        internal static string SentenceBuilder_ViewAllDevices {
+            get {
+                return ResourceManager.GetString("SentenceBuilder_ViewAllDevices", resourceCulture);
+            }
+        }
+
+        internal static string SentenceBuilder_What {
+            get {
+                return ResourceManager.GetString("SentenceBuilder_What", resourceCulture);
+            }
+        }
+
+        internal static string SentenceBuilder_When {
+            get {
+                return ResourceManager.GetString("SentenceBuilder_When", resourceCulture);
+            }
+        }
+
+        internal static string SentenceBuilder_WhenFormatted2 {
+            get {
+                return ResourceManager.GetString("SentenceBuilder_WhenFormatted2", resourceCulture);
+            }
+        }
+
+        internal static string SentenceBuilder_With {
+            get {
+                return ResourceManager.GetString("SentenceBuilder_With", resourceCulture);
+            }
+        }
+
+        internal static string SequenceTab_Instructions {
+            get {
+                return ResourceManager.GetString("SequenceTab_Instructions", resourceCulture);
+            }
+        }
+
+        internal static string SequenceTab_Sequence {
+            get {
+                return ResourceManager.GetString("SequenceTab_Sequence", resourceCulture);
+            }
+        }
+
+        internal static string Server_UnableToAuthenticate {
+            get {
+                return ResourceManager.GetString("Server_UnableToAuthenticate", resourceCulture);
+            }
+        }
+
+        internal static string ServerBaseManager_ArgumentExceptionInvalidNodeId {
+            get {
+                return ResourceManager.GetString("ServerBaseManager_ArgumentExceptionInvalidNodeId", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_AuthenticationComplexity {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_AuthenticationComplexity", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_ClientDownloadURL {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_ClientDownloadURL", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_CustomHelp {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_CustomHelp", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_CustomHelpLink {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_CustomHelpLink", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_CustomHelpTitle {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_CustomHelpTitle", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_ErrorSendingTestMessage {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_ErrorSendingTestMessage", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_InstantReplay {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_InstantReplay", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_InstantReplayMinute {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_InstantReplayMinute", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_InstantReplaySecond {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_InstantReplaySecond", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_InvalidInstantReplayInterval {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_InvalidInstantReplayInterval", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_InvalidServerURL {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_InvalidServerURL", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_InvalidSMTPServer {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_InvalidSMTPServer", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_Language {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_Language", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_Launch {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_Launch", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_MissingCustomHelpLink {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_MissingCustomHelpLink", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_MissingCustomHelpTitle {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_MissingCustomHelpTitle", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_Optional {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_Optional", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_PermissionModel {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_PermissionModel", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_PleaseFillAllRequiredFields {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_PleaseFillAllRequiredFields", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_Port {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_Port", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_SaveSuccessfully {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_SaveSuccessfully", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_SaveSucessfulyRequireLogout {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_SaveSucessfulyRequireLogout", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_ServerSentTestMessage {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_ServerSentTestMessage", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_SMTPServer {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_SMTPServer", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_SMTPSetup {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_SMTPSetup", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_SSL {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_SSL", resourceCulture);
+            }
+        }
+
+        internal static string ServerConfigItem_UnableToLaunch {
+            get {
+                return ResourceManager.GetString("ServerConfigItem_UnableToLaunch", resourceCulture);
+            }
+        }
+
+        internal static string ServerUnavailable {
+            get {
+                return ResourceManager.GetString("ServerUnavailable", resourceCulture);
+            }
+        }
+
+        internal static string ServiceFailed_RalroLinDiagnosticPollingService {
+            get {
+                return ResourceManager.GetString("ServiceFailed_RalroLinDiagnosticPollingService", resourceCulture);
+            }
+        }
+
+        internal static string ServiceFailed_RalroLinLocalSchedulingService {
+            get {
+                return ResourceManager.GetString("ServiceFailed_RalroLinLocalSchedulingService", resourceCulture);
+            }
+        }
+
+        internal static string ServiceFailed_RalroLinNotificationProcessorService {
+            get {
+                return ResourceManager.GetString("ServiceFailed_RalroLinNotificationProcessorService", resourceCulture);
+            }
+        }
+
+        internal static string ServiceFailed_RalroLinNotificationWriterService {
+            get {
+                return ResourceManager.GetString("ServiceFailed_RalroLinNotificationWriterService", resourceCulture);
+            }
+        }
+
+        internal static string ServiceMonitor_HeartBeatStatusMessage {
+            get {
+                return ResourceManager.GetString("ServiceMonitor_HeartBeatStatusMessage", resourceCulture);
+            }
+        }
+
+        internal static string ServiceMonitor_StoppedServices {
+            get {
+                return ResourceManager.GetString("ServiceMonitor_StoppedServices", resourceCulture);
+            }
+        }
+
+        internal static string SmartListenerAgent_UnableToOpenTheSocket {
+            get {
+                return ResourceManager.GetString("SmartListenerAgent_UnableToOpenTheSocket", resourceCulture);
+            }
+        }
+
+        internal static string StorageSummary_UnableToGet {
+            get {
+                return ResourceManager.GetString("StorageSummary_UnableToGet", resourceCulture);
+            }
+        }
+
+        internal static string SymDeviceWrapper_MustBeActualIpaddress {
+            get {
+                return ResourceManager.GetString("SymDeviceWrapper_MustBeActualIpaddress", resourceCulture);
+            }
+        }
+
+        internal static string SymVideoStreamWrapper_ErrorWhileSchedulingRecording {
+            get {
+                return ResourceManager.GetString("SymVideoStreamWrapper_ErrorWhileSchedulingRecording", resourceCulture);
+            }
+        }
+
+        internal static string SymVideoStreamWrapper_MustBeSymDisplay {
+            get {
+                return ResourceManager.GetString("SymVideoStreamWrapper_MustBeSymDisplay", resourceCulture);
+            }
+        }
+
+        internal static string SymVideoStreamWrapper_PlaybackNotAvailable {
+            get {
+                return ResourceManager.GetString("SymVideoStreamWrapper_PlaybackNotAvailable", resourceCulture);
+            }
+        }
+
+        internal static string SymVideoStreamWrapper_SeekNotSupported {
+            get {
+                return ResourceManager.GetString("SymVideoStreamWrapper_SeekNotSupported", resourceCulture);
+            }
+        }
+
+        internal static string SymVideoStreamWrapper_TriedToFrameAdvance {
+            get {
+                return ResourceManager.GetString("SymVideoStreamWrapper_TriedToFrameAdvance", resourceCulture);
+            }
+        }
+
+        internal static string SymVideoStreamWrapper_UnableToShowMotionGrid {
+            get {
+                return ResourceManager.GetString("SymVideoStreamWrapper_UnableToShowMotionGrid", resourceCulture);
+            }
+        }
+
+        internal static string SymVideoWrapper_ForwardWhileViewing {
+            get {
+                return ResourceManager.GetString("SymVideoWrapper_ForwardWhileViewing", resourceCulture);
+            }
+        }
+
+        internal static string SymVideoWrapper_UnknownStreamModeEnumeration {
+            get {
+                return ResourceManager.GetString("SymVideoWrapper_UnknownStreamModeEnumeration", resourceCulture);
+            }
+        }
+
+        internal static string Task_Cancelled {
+            get {
+                return ResourceManager.GetString("Task_Cancelled", resourceCulture);
+            }
+        }
+
+        internal static string Task_Closed {
+            get {
+                return ResourceManager.GetString("Task_Closed", resourceCulture);
+            }
+        }
+
+        internal static string Task_ConnectedToDevice {
+            get {
+                return ResourceManager.GetString("Task_ConnectedToDevice", resourceCulture);
+            }
+        }
+
+        internal static string Task_ConnectingToDevice {
+            get {
+                return ResourceManager.GetString("Task_ConnectingToDevice", resourceCulture);
+            }
+        }
+
+        internal static string Task_DeviceWasDisconnected {
+            get {
+                return ResourceManager.GetString("Task_DeviceWasDisconnected", resourceCulture);
+            }
+        }
+
+        internal static string Task_ExportVideoFailed {
+            get {
+                return ResourceManager.GetString("Task_ExportVideoFailed", resourceCulture);
+            }
+        }
+
+        internal static string Task_ExportVideoMaxConnectionsReached {
+            get {
+                return ResourceManager.GetString("Task_ExportVideoMaxConnectionsReached", resourceCulture);
+            }
+        }
+
+        internal static string Task_FirmwareUploadFailed {
+            get {
+                return ResourceManager.GetString("Task_FirmwareUploadFailed", resourceCulture);
+            }
+        }
+
+        internal static string Task_TimedOut {
+            get {
+                return ResourceManager.GetString("Task_TimedOut", resourceCulture);
+            }
+        }
+
+        internal static string TaskPanel_CompletedOn {
+            get {
+                return ResourceManager.GetString("TaskPanel_CompletedOn", resourceCulture);
+            }
+        }
+
+        internal static string TaskPanel_ConfirmRemoveAll {
+            get {
+                return ResourceManager.GetString("TaskPanel_ConfirmRemoveAll", resourceCulture);
+            }
+        }
+
+        internal static string TaskPanel_NoRemovableTasks {
+            get {
+                return ResourceManager.GetString("TaskPanel_NoRemovableTasks", resourceCulture);
+            }
+        }
+
+        internal static string TaskPanel_RanOnMachine {
+            get {
+                return ResourceManager.GetString("TaskPanel_RanOnMachine", resourceCulture);
+            }
+        }
+
+        internal static string TaskPanel_RemoveAllToolTip {
+            get {
+                return ResourceManager.GetString("TaskPanel_RemoveAllToolTip", resourceCulture);
+            }
+        }
+
+        internal static string TaskPanel_RunningOnMachine {
+            get {
+                return ResourceManager.GetString("TaskPanel_RunningOnMachine", resourceCulture);
+            }
+        }
+
+        internal static string TaskPanel_TotalDuration {
+            get {
+                return ResourceManager.GetString("TaskPanel_TotalDuration", resourceCulture);
+            }
+        }
+
+        internal static string TaskPanel_WaitForTaskToComplete {
+            get {
+                return ResourceManager.GetString("TaskPanel_WaitForTaskToComplete", resourceCulture);
+            }
+        }
+
+        internal static string TestEmail_Body {
+            get {
+                return ResourceManager.GetString("TestEmail_Body", resourceCulture);
+            }
+        }
+
+        internal static string TestEmail_Subject {
+            get {
+                return ResourceManager.GetString("TestEmail_Subject", resourceCulture);
+            }
+        }
+
+        internal static string TextSearchTab_AlarmEvent {
+            get {
+                return ResourceManager.GetString("TextSearchTab_AlarmEvent", resourceCulture);
+            }
+        }
+
+        internal static string TextSearchTab_MissingSearchText {
+            get {
+                return ResourceManager.GetString("TextSearchTab_MissingSearchText", resourceCulture);
+            }
+        }
+
+        internal static string TextSearchTab_NoResults {
+            get {
+                return ResourceManager.GetString("TextSearchTab_NoResults", resourceCulture);
+            }
+        }
+
+        internal static string TextSearchTab_OverlayText {
+            get {
+                return ResourceManager.GetString("TextSearchTab_OverlayText", resourceCulture);
+            }
+        }
+
+        internal static string TextSearchTab_PleaseWait {
+            get {
+                return ResourceManager.GetString("TextSearchTab_PleaseWait", resourceCulture);
+            }
+        }
+
+        internal static string TextSearchTab_POSTextSearch {
+            get {
+                return ResourceManager.GetString("TextSearchTab_POSTextSearch", resourceCulture);
+            }
+        }
+
+        internal static string TextSearchTab_PromptCloseAllVideo {
+            get {
+                return ResourceManager.GetString("TextSearchTab_PromptCloseAllVideo", resourceCulture);
+            }
+        }
+
+        internal static string TextSearchTab_SearchBy {
+            get {
+                return ResourceManager.GetString("TextSearchTab_SearchBy", resourceCulture);
+            }
+        }
+
+        internal static string TextSearchTab_SearchByTime {
+            get {
+                return ResourceManager.GetString("TextSearchTab_SearchByTime", resourceCulture);
+            }
+        }
+
+        internal static string TextSearchTab_SearchFail {
+            get {
+                return ResourceManager.GetString("TextSearchTab_SearchFail", resourceCulture);
+            }
+        }
+
+        internal static string TextSearchTab_Text {
+            get {
+                return ResourceManager.GetString("TextSearchTab_Text", resourceCulture);
+            }
+        }
+
+        internal static string TextSearchTab_TimedOut {
+            get {
+                return ResourceManager.GetString("TextSearchTab_TimedOut", resourceCulture);
+            }
+        }
+
+        internal static string TextSearchTab_UnableToSearch {
+            get {
+                return ResourceManager.GetString("TextSearchTab_UnableToSearch", resourceCulture);
+            }
+        }
+
+        internal static string TextSearchTab_When_SearchByTime {
+            get {
+                return ResourceManager.GetString("TextSearchTab_When_SearchByTime", resourceCulture);
+            }
+        }
+
+        internal static string TimelineDialog_GoTo {
+            get {
+                return ResourceManager.GetString("TimelineDialog_GoTo", resourceCulture);
+            }
+        }
+
+        internal static string TimelineGlobal_CenterTimeline {
+            get {
+                return ResourceManager.GetString("TimelineGlobal_CenterTimeline", resourceCulture);
+            }
+        }
+
+        internal static string TimelineGlobal_GoToTime {
+            get {
+                return ResourceManager.GetString("TimelineGlobal_GoToTime", resourceCulture);
+            }
+        }
+
+        internal static string TimelineGlobal_SelectAll {
+            get {
+                return ResourceManager.GetString("TimelineGlobal_SelectAll", resourceCulture);
+            }
+        }
+
+        internal static string TimelinePanel_Advanced {
+            get {
+                return ResourceManager.GetString("TimelinePanel_Advanced", resourceCulture);
+            }
+        }
+
+        internal static string TimelinePanel_ErrorGettingSnapshot {
+            get {
+                return ResourceManager.GetString("TimelinePanel_ErrorGettingSnapshot", resourceCulture);
+            }
+        }
+
+        internal static string TimelinePanel_Live {
+            get {
+                return ResourceManager.GetString("TimelinePanel_Live", resourceCulture);
+            }
+        }
+
+        internal static string TimelinePanel_Playback {
+            get {
+                return ResourceManager.GetString("TimelinePanel_Playback", resourceCulture);
+            }
+        }
+
+        internal static string TimelinePanel_Simple {
+            get {
+                return ResourceManager.GetString("TimelinePanel_Simple", resourceCulture);
+            }
+        }
+
+        internal static string TimelinePanel_Timeline {
+            get {
+                return ResourceManager.GetString("TimelinePanel_Timeline", resourceCulture);
+            }
+        }
+
+        internal static string TimelinePanel_Video {
+            get {
+                return ResourceManager.GetString("TimelinePanel_Video", resourceCulture);
+            }
+        }
+
+        internal static string TimelineStrip_Current0 {
+            get {
+                return ResourceManager.GetString("TimelineStrip_Current0", resourceCulture);
+            }
+        }
+
+        internal static string TimelineStrip_Current0Start1End2 {
+            get {
+                return ResourceManager.GetString("TimelineStrip_Current0Start1End2", resourceCulture);
+            }
+        }
+
+        internal static string Title {
+            get {
+                return ResourceManager.GetString("Title", resourceCulture);
+            }
+        }
+
+        internal static string TreeGrid_InvalidDeviceName {
+            get {
+                return ResourceManager.GetString("TreeGrid_InvalidDeviceName", resourceCulture);
+            }
+        }
+
+        internal static string TreeGrid_InvalidFolderName {
+            get {
+                return ResourceManager.GetString("TreeGrid_InvalidFolderName", resourceCulture);
+            }
+        }
+
+        internal static string TreeGrid_NoSearchResults {
+            get {
+                return ResourceManager.GetString("TreeGrid_NoSearchResults", resourceCulture);
+            }
+        }
+
+        internal static string UI_Program_UnexpectedErrorOccured {
+            get {
+                return ResourceManager.GetString("UI_Program_UnexpectedErrorOccured", resourceCulture);
+            }
+        }
+
+        internal static string UserAccountChallengeDialog_ChallengeIsUnsuccessful {
+            get {
+                return ResourceManager.GetString("UserAccountChallengeDialog_ChallengeIsUnsuccessful", resourceCulture);
+            }
+        }
+
+        internal static string UserAccountChallengeDialog_UnableToLoadDialog {
+            get {
+                return ResourceManager.GetString("UserAccountChallengeDialog_UnableToLoadDialog", resourceCulture);
+            }
+        }
+
+        internal static string UserAccountChallengeDialog_UserAccountChallengeDialog {
+            get {
+                return ResourceManager.GetString("UserAccountChallengeDialog_UserAccountChallengeDialog", resourceCulture);
+            }
+        }
+
+        internal static string UserAccountResetDialog_ConfirmPassword {
+            get {
+                return ResourceManager.GetString("UserAccountResetDialog_ConfirmPassword", resourceCulture);
+            }
+        }
+
+        internal static string UserAccountResetDialog_Header {
+            get {
+                return ResourceManager.GetString("UserAccountResetDialog_Header", resourceCulture);
+            }
+        }
+
+        internal static string UserAccountResetDialog_MissingConfirmPassword {
+            get {
+                return ResourceManager.GetString("UserAccountResetDialog_MissingConfirmPassword", resourceCulture);
+            }
+        }
+
+        internal static string UserAccountResetDialog_PasswordNotMatching {
+            get {
+                return ResourceManager.GetString("UserAccountResetDialog_PasswordNotMatching", resourceCulture);
+            }
+        }
+
+        internal static string UserAccountResetDialog_PasswordRecycleException {
+            get {
+                return ResourceManager.GetString("UserAccountResetDialog_PasswordRecycleException", resourceCulture);
+            }
+        }
+
+        internal static string UserAccountResetDialog_UnableToLoadDialog {
+            get {
+                return ResourceManager.GetString("UserAccountResetDialog_UnableToLoadDialog", resourceCulture);
+            }
+        }
+    }
+}

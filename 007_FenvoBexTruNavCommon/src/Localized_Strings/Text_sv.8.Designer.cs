@@ -1,0 +1,946 @@
+namespace FenvoBex.TruNav.Common.Localized_Strings {
+    internal partial class Text_sv {
+        
+        internal static string XFORMS_DVMRE__BACKUP_HOST {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__BACKUP_HOST", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__BACKUP_NAME_SERVER_ {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__BACKUP_NAME_SERVER_", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__BUZZER {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__BUZZER", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__BUZZER_SETUP {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__BUZZER_SETUP", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__CAMERA_AGC {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__CAMERA_AGC", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__CAMERA_DISABLE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__CAMERA_DISABLE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__CAMERA_ENABLEDISABLE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__CAMERA_ENABLEDISABLE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__CAMERA_PTZ {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__CAMERA_PTZ", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__CAMERA_PTZ_STATUS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__CAMERA_PTZ_STATUS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__CAMERA_SETUP {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__CAMERA_SETUP", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__CAMERA_TITLES {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__CAMERA_TITLES", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__CAMERA_TITLES_SETUP {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__CAMERA_TITLES_SETUP", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__CAMERAID_ALARM_CAMERA {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__CAMERAID_ALARM_CAMERA", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__CAMERAIDX_CAMERA {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__CAMERAIDX_CAMERA", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__CAMERAIDX_CAMERA_SETUP {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__CAMERAIDX_CAMERA_SETUP", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__CAMERAIDX_MOTION_CAMERA {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__CAMERAIDX_MOTION_CAMERA", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__CAMERAIDX_RECORD_CAMERA {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__CAMERAIDX_RECORD_CAMERA", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__CAMERAS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__CAMERAS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__CHANGE_LANGUAGE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__CHANGE_LANGUAGE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__CLEAR_ALL {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__CLEAR_ALL", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__COMMUNICATION {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__COMMUNICATION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__CONFIG {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__CONFIG", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__CONFIGURATION {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__CONFIGURATION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__CONTINUOUS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__CONTINUOUS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__COVERT_CAMERA {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__COVERT_CAMERA", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__DATE_FORMAT_SETUP {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__DATE_FORMAT_SETUP", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__DATE_SETUP {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__DATE_SETUP", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__DAY {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__DAY", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__DAYLIGHT_SAVINGS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__DAYLIGHT_SAVINGS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__DDMMYY {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__DDMMYY", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__DEL {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__DEL", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__DETECTION_ENABLE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__DETECTION_ENABLE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__DHCP {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__DHCP", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__DISABLE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__DISABLE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__DISABLE_ALL {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__DISABLE_ALL", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__DISABLE1 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__DISABLE1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EDIT_SUBMACRO {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EDIT_SUBMACRO", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EDIT_SUBMACRO_IDX_SUBMACRO {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EDIT_SUBMACRO_IDX_SUBMACRO", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EMAIL {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EMAIL", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EMAIL_DOMAIN1 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EMAIL_DOMAIN1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EMAIL_DOMAIN2 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EMAIL_DOMAIN2", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EMAIL_USER1 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EMAIL_USER1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EMAIL_USER2 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EMAIL_USER2", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ENABLE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ENABLE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ENABLE_ALL {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ENABLE_ALL", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ENABLE_DETECTION {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ENABLE_DETECTION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ENABLE1 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ENABLE1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__END_TIME {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__END_TIME", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ENGLISH {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ENGLISH", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ETHERNET {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ETHERNET", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ETHERNET_ADVANCED {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ETHERNET_ADVANCED", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ETHERNETADVANCED {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ETHERNETADVANCED", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EUR {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EUR", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EVENT_ASSOCIATED_CAMERA1 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EVENT_ASSOCIATED_CAMERA1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EVENT_ASSOCIATED_CAMERA2 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EVENT_ASSOCIATED_CAMERA2", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EVENT_ASSOCIATED_CAMERA3 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EVENT_ASSOCIATED_CAMERA3", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EVENT_RECORD_RATEPPS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EVENT_RECORD_RATEPPS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EVENT_SETTINGS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EVENT_SETTINGS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EVENT_TYPE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EVENT_TYPE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EVENTCAMERA {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EVENTCAMERA", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EVENTIDX_EVENT {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EVENTIDX_EVENT", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EVENTTIMELAPSECAMERA {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EVENTTIMELAPSECAMERA", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__EXCLUSIVE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__EXCLUSIVE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__FACTORY_SETTINGS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__FACTORY_SETTINGS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__FREEZE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__FREEZE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__FRENCH {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__FRENCH", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__FRI {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__FRI", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__FRONT_PANEL_LOCK {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__FRONT_PANEL_LOCK", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__FRONT_PANEL_SETUP {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__FRONT_PANEL_SETUP", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__FULL_SCREEN_ALARM {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__FULL_SCREEN_ALARM", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__FULL_SCREEN_DWELL_TIME {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__FULL_SCREEN_DWELL_TIME", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__G711 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__G711", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GATEWAY {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GATEWAY", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GERMAN {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GERMAN", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GLOBAL_BUZZER {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GLOBAL_BUZZER", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0000 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0000", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0100 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0100", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__01001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__01001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0200 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0200", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__02001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__02001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0300 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0300", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__03001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__03001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0330 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0330", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__03301 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__03301", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0400 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0400", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__04001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__04001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0430 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0430", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0500 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0500", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__05001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__05001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0530 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0530", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0600 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0600", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__06001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__06001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0630 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0630", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0700 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0700", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__07001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__07001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0800 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0800", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__08001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__08001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0900 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0900", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__09001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__09001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__0930 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__0930", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__1000 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__1000", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__10001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__10001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__1100 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__1100", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__11001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__11001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__1200 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__1200", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__GMT__12001 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__GMT__12001", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__HIGH {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__HIGH", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__HIGH_7 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__HIGH_7", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__HIGH_8 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__HIGH_8", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__HIGH_9 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__HIGH_9", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__HIGH1 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__HIGH1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__HOUR {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__HOUR", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__ID_DELETE_EVENT_DAYS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__ID_DELETE_EVENT_DAYS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__IMMEDIATE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__IMMEDIATE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INDICATE_DETECTION {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INDICATE_DETECTION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INPUT {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INPUT", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INTERLEAVED {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INTERLEAVED", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INTRUSION {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INTRUSION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INVALID_CHARACTERS_SHOULD_BE_BETWEEN_09 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INVALID_CHARACTERS_SHOULD_BE_BETWEEN_09", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INVALID_CHARACTERS_SHOULD_BE_BETWEEN_091 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INVALID_CHARACTERS_SHOULD_BE_BETWEEN_091", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INVALID_CHARACTERS_SHOULD_BE_BETWEEN_AZAZ09_ {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INVALID_CHARACTERS_SHOULD_BE_BETWEEN_AZAZ09_", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INVALID_CHARACTERS_SHOULD_BE_BETWEEN_AZAZ09_1 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INVALID_CHARACTERS_SHOULD_BE_BETWEEN_AZAZ09_1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INVALID_EXPRESSION_EX255255255255 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INVALID_EXPRESSION_EX255255255255", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INVALID_EXPRESSION_RANGE_SHOULD_BE_BETWEEN_0255 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INVALID_EXPRESSION_RANGE_SHOULD_BE_BETWEEN_0255", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__INVALID_EXPRESSION_RANGE_SHOULD_BE_BETWEEN_102732767 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__INVALID_EXPRESSION_RANGE_SHOULD_BE_BETWEEN_102732767", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__IP_ADDRESS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__IP_ADDRESS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__KEYBOARD_LOCK_STATUS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__KEYBOARD_LOCK_STATUS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__LANGUAGE_SETTINGS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__LANGUAGE_SETTINGS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__LATCHED {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__LATCHED", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__LINK_TO_ALARM {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__LINK_TO_ALARM", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__LINK_TO_EVENT {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__LINK_TO_EVENT", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__LIVE_ALARM_BUZZER {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__LIVE_ALARM_BUZZER", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__LOCAL_USER_DOMAIN {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__LOCAL_USER_DOMAIN", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__LOCAL_USER_EMAIL {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__LOCAL_USER_EMAIL", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__LOCK {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__LOCK", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__LOW {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__LOW", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MACRO {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MACRO", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MACRO_LINK {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MACRO_LINK", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MACRO_RECORD {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MACRO_RECORD", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MASTER_CLOCK {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MASTER_CLOCK", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MASTERSLAVE_SELECT {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MASTERSLAVE_SELECT", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MEDIUM {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MEDIUM", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MEDIUM_4 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MEDIUM_4", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MEDIUM_5 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MEDIUM_5", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MEDIUM_6 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MEDIUM_6", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MEDIUM1 {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MEDIUM1", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MINUTE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MINUTE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MMDDYY {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MMDDYY", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MON {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MON", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MONFRI {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MONFRI", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MONITOR_A {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MONITOR_A", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MONITOR_B {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MONITOR_B", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MONITORB_SVHS {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MONITORB_SVHS", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MONSUN {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MONSUN", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MOTION_DETECTION {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MOTION_DETECTION", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MOTION_DETECTION_TYPE {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MOTION_DETECTION_TYPE", resourceCulture);
+            }
+        }
+        
+        internal static string XFORMS_DVMRE__MULTI_SCREEN_DWELL_TIME {
+            get {
+                return ResourceManager.GetString("XFORMS_DVMRE__MULTI_SCREEN_DWELL_TIME", resourceCulture);
+            }
+        }
+    }
+}

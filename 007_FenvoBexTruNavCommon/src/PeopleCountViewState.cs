@@ -1,0 +1,15 @@
+using System.Collections.Concurrent;
+
+
+namespace FenvoBex.TruNav.Common
+{
+    /// <summary>
+    /// The members rise in severity from Normal to Threshold.
+    /// </summary>
+    public enum PeopleCountViewState
+    {
+        Normal,
+        Warning,
+        Threshold
+    }
+}

@@ -1,0 +1,15 @@
+using System.Collections.Concurrent;
+
+
+namespace FenvoBex.TruNav.Common
+{
+    /// <summary>
+    /// Values are taken from PermissionDisplayView, so casting between the two enums keeps the same
+    /// meaning.
+    /// </summary>
+    public enum PermissionsModelEnum
+	{
+		Simple = PermissionDisplayView.Simple,
+		Advanced = PermissionDisplayView.Advanced,
+	}
+}

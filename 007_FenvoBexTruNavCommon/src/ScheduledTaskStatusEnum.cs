@@ -1,0 +1,20 @@
+using System.Collections.Concurrent;
+
+
+namespace FenvoBex.TruNav.Common
+{
+    /// <summary>
+    /// The order is not a lifecycle order: Cancelled is 0 and therefore the default value.
+    /// </summary>
+    public enum ScheduledTaskStatusEnum
+    {
+        Cancelled,
+        CancelRequested,
+        Failed,
+        InProgress,
+        Pending,
+        Successful,
+        Active,
+        Completed,
+    }
+}

@@ -1,0 +1,14 @@
+namespace EvsaNia.Vendors.Caldaro
+{
+    /// <summary>
+    /// Values match the predefined Windows registry root handles, hence the uint base type.
+    /// </summary>
+    public enum BaseKey : uint
+    {
+        HKEY_CLASSES_ROOT = 0x80000000,
+        HKEY_CURRENT_CONFIG = 0x80000005,
+        HKEY_CURRENT_USER = 0x80000001,
+        HKEY_LOCAL_MACHINE = 0x80000002,
+        HKEY_USERS = 0x80000003
+    }
+}

@@ -1,0 +1,90 @@
+using System;
+
+namespace EvsaNia.Vendors.DordaLia
+{
+    /// <summary>
+    /// Audible and/or visual post-event notification of a DVR power up.
+    /// </summary>
+    public class StateDevicePowerUpEvent
+	{
+		#region Properties
+
+		/// <summary>
+		/// True if a buzzer will be turned on in response to this event
+		/// (device support, but currently does not).
+		/// </summary>
+		public bool? Buzzer = null;
+
+		/// <summary>
+		/// True if email will be sent in response to this event.
+		/// </summary>
+		public bool? Email = null;
+
+		/// <summary>
+		/// True if a remote connection will be notified in response to this event.
+		/// </summary>
+		public bool? Remote = null;
+
+		/// <summary>
+		/// If this value is true this event causes alarm output one to be turned on.
+		/// </summary>
+		public bool? AlarmOutput1 = null;
+
+		/// <summary>
+		/// If this value is true this event causes alarm output two to be turned on.
+		/// </summary>
+		public bool? AlarmOutput2 = null;
+
+		/// <summary>
+		/// If this value is true this event causes alarm output three to be turned on.
+		/// </summary>
+		public bool? AlarmOutput3 = null;
+
+		/// <summary>
+		/// If this value is true this event causes alarm output four to be turned on.
+		/// </summary>
+		public bool? AlarmOutput4 = null;
+
+		#endregion
+
+        #region Overrides
+        /// <summary>
+        /// Settings are equal when all seven notification flags agree.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            // Any runtime type other than this exact one is rejected, and subclasses are included
+            // in that.
+            if ((obj == null) || !this.GetType().Equals(obj.GetType()))
+            {
+                return false;
+            }
+            else
+            {
+                StateDevicePowerUpEvent that = obj as StateDevicePowerUpEvent;
+                if (that == null)
+                    return false;
+
+                // Nullable comparison keeps null separate from false. Two unset values match, but
+                // unset against a set value does not. For example, Buzzer null against false
+                // returns false even when every other flag matches.
+                if ((this.Buzzer == that.Buzzer)
+                        && (this.Email == that.Email)
+                        && (this.Remote == that.Remote)
+                        && (this.AlarmOutput1 == that.AlarmOutput1)
+                        && (this.AlarmOutput2 == that.AlarmOutput2)
+                        && (this.AlarmOutput3 == that.AlarmOutput3)
+                        && (this.AlarmOutput4 == that.AlarmOutput4))
+                    return true;
+                else
+                    return false;
+            }
+        }
+
+        public override int GetHashCode()
+        {
+            return base.GetHashCode();
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,13 @@
+using System.Runtime.InteropServices;
+
+namespace LorvoNo
+{
+	/// <summary>
+	/// Delegate for a right-button double click, with flags and position.
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void _IVWDisplayEvents_RButtonDblClkEventHandler(
+		[In] short sFlag,
+		[In] int lxPos,
+		[In] int lyPos);
+}

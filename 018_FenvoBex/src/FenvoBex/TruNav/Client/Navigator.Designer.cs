@@ -1,0 +1,1025 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using EvsaNia;
+using FenvoBex.TruNav.Common;
+
+namespace FenvoBex.TruNav.Client
+{
+    public partial class Navigator : UserControl
+    {
+        public TreeNode ParkingZoneAdd()
+        {
+            treeNodeParkingZone = new TreeNode(CoordinatorText.GetText(TextId.Label_Add_Parking_Zone))
+            {
+                NodeFont = new Font(treeView.Font, FontStyle.Bold),
+                ImageIndex = 156
+            };
+
+            if (TreeNodeServer != null)
+            {
+                TreeNodeServer.Nodes.Add(treeNodeParkingZone);
+            }
+            else
+            {
+                treeView.Nodes.Add(treeNodeParkingZone);
+            }
+
+            treeNodeParkingZone.ToolTipText = CoordinatorText.GetText(TextId.ToolTip_Add_Parking_Zone);
+            return treeNodeParkingZone;
+        }
+
+        private void createNewParkingZoneToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FireParkingZoneAdd(treeView.SelectedNode);
+        }
+
+        public event NodeHandler ParkingZoneAddView;
+
+        private void FireParkingZoneAdd(TreeNode node)
+        {
+            if (ParkingZoneAddView == null)
+            {
+                return;
+            }
+
+            ParkingZoneAddView(node);
+        }
+
+        public TreeNode ParkingZoneAdd(ParkingZone zone, TreeNode parrentNode, bool isCamerasRequired = true)
+        {
+            TreeNode treeNode = ParkingZoneViewNodeFind(zone.ParkingZoneId, parrentNode);
+            if (treeNode != null)
+            {
+                return treeNode;
+            }
+
+            TreeNode treeNode2 = new TreeNode(zone.Title, 156, 156)
+            {
+                Tag = zone,
+                ToolTipText = zone.Title
+            };
+
+            if (isCamerasRequired)
+            {
+                foreach (ParkingCamera parkingCamera in zone.ParkingCameras)
+                {
+                    if (Builder.CoordinatorNavigator.UserHasAccessToCamera(parkingCamera.Camera))
+                    {
+                        int num = CameraGetImageIndex(parkingCamera.Camera);
+                        TreeNode treeNode3 = new TreeNode(parkingCamera.Camera.Title, num, num)
+                        {
+                            ToolTipText = CameraToolTip(parkingCamera.Camera),
+                            Tag = parkingCamera.Camera,
+                            NodeFont = new Font(ConverterHelper.GetFontFamilyBasedOnLocale(), 8.25f, FontStyle.Regular)
+                        };
+                        treeNode2.Nodes.Add(treeNode3);
+                    }
+                }
+            }
+
+            treeNode2.NodeFont = new Font(ConverterHelper.GetFontFamilyBasedOnLocale(), 8.25f, FontStyle.Regular);
+            if (parrentNode == null)
+            {
+                parrentNode = treeNodeParkingZone;
+            }
+
+            int num2 = ParkingZoneViewGetIndexOf(parrentNode, zone);
+            if (num2 < 0)
+            {
+                parrentNode.Nodes.Add(treeNode2);
+            }
+            else if (num2 < parrentNode.Nodes.Count)
+            {
+                parrentNode.Nodes.Insert(num2, treeNode2);
+            }
+            else
+            {
+                parrentNode.Nodes.Add(treeNode2);
+            }
+
+            parrentNode.Expand();
+            if (treeNodeDevices.IsExpanded)
+            {
+                treeNodeDevices.Collapse();
+            }
+
+            return treeNode2;
+        }
+
+        public TreeNode ParkingZoneViewNodeFind(int parkingZoneId, TreeNode node)
+        {
+            if (node == null)
+            {
+                return null;
+            }
+
+            ParkingZone parkingZone = node.Tag as ParkingZone;
+            if (parkingZone != null && parkingZone.ParkingZoneId == parkingZoneId)
+            {
+                return node;
+            }
+
+            foreach (TreeNode node2 in node.Nodes)
+            {
+                TreeNode treeNode = ParkingZoneViewNodeFind(parkingZoneId, node2);
+                if (treeNode != null)
+                {
+                    return treeNode;
+                }
+            }
+
+            return null;
+        }
+
+        public void ParkingZoneUpdate(ParkingZone zone)
+        {
+            if (treeView.IsDisposed)
+            {
+                return;
+            }
+
+            if (zone == null)
+            {
+                return;
+            }
+
+            if (!HasPermissionOnParkingZone(zone))
+            {
+                return;
+            }
+
+            TreeNode treeNode = ParkingZoneViewNodeFind(zone.ParkingZoneId, treeNodeParkingZone);
+            if (treeNode == null)
+            {
+                return;
+            }
+
+            if (treeNode.Text != zone.Title)
+            {
+                treeNode.Text = zone.Title;
+            }
+
+            treeNode.Tag = zone;
+            treeNode.ToolTipText = zone.Title;
+            treeNode.Nodes.Clear();
+            foreach (ParkingCamera parkingCamera in zone.ParkingCameras)
+            {
+                if (parkingCamera.Camera != null && Builder.CoordinatorPermissions.HasRightsAtCamera(parkingCamera.Camera.Id, parkingCamera.Camera.Device.Id))
+                {
+                    int num = CameraGetImageIndex(parkingCamera.Camera);
+                    TreeNode treeNode2 = new TreeNode(parkingCamera.Camera.Title, num, num)
+                    {
+                        ToolTipText = CameraToolTip(parkingCamera.Camera),
+                        Tag = parkingCamera.Camera,
+                        NodeFont = new Font(ConverterHelper.GetFontFamilyBasedOnLocale(), 8.25f, FontStyle.Regular)
+                    };
+                    treeNode.Nodes.Add(treeNode2);
+                }
+            }
+
+            treeNodeParkingZone.Expand();
+            treeNode.NodeFont = new Font(ConverterHelper.GetFontFamilyBasedOnLocale(), 8.25f, FontStyle.Regular);
+            ParkingZoneParentChanged(zone, treeNode);
+        }
+
+        public void ParkingZoneViewCameraUpdateVisible(Camera camera)
+        {
+            foreach (TreeNode node in AllNodesParkingZone)
+            {
+                TreeNode treeNode = ParkingZoneViewCameraFind(camera.Id, node);
+                if (treeNode != null)
+                {
+                    if (treeNode.Text != camera.Title)
+                    {
+                        treeNode.Text = camera.Title;
+                    }
+
+                    int num = CameraGetImageIndex(camera);
+                    UpdateCameraNodeColor(treeNode, camera);
+                    treeNode.ImageIndex = num;
+                    treeNode.SelectedImageIndex = num;
+                    break;
+                }
+            }
+        }
+
+        public TreeNode ParkingZoneViewCameraFind(int cameraId, TreeNode node)
+        {
+            if (cameraId < 0)
+            {
+                return null;
+            }
+
+            if (node == null)
+            {
+                return null;
+            }
+
+            Camera camera = node.Tag as Camera;
+            if (camera != null && camera.Id == cameraId)
+            {
+                return node;
+            }
+
+            foreach (TreeNode node2 in node.Nodes)
+            {
+                TreeNode treeNode = ParkingZoneViewCameraFind(cameraId, node2);
+                if (treeNode != null)
+                {
+                    return treeNode;
+                }
+            }
+
+            return null;
+        }
+
+        private bool ParkingZoneParentChanged(ParkingZone zone, TreeNode node)
+        {
+            return false;
+        }
+
+        private int ParkingZoneViewGetIndexOf(TreeNode parentNode, ParkingZone zone)
+        {
+            if (zone == null)
+            {
+                return -1;
+            }
+
+            foreach (TreeNode treeNode in parentNode.Nodes)
+            {
+                if (string.Compare(zone.Title, treeNode.Text, true) <= 0)
+                {
+                    return treeNode.Index;
+                }
+            }
+
+            return -1;
+        }
+
+        private void editParkingZoneToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FireParkingZoneConfigure(treeView.SelectedNode);
+        }
+
+        private void deleteParkingZoneToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FireParkingZoneDeleteView(treeView.SelectedNode);
+        }
+
+        private void reportParkingZoneToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FireParkingZoneReportView(treeView.SelectedNode);
+        }
+
+        private void showMapAnprViewToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FireAnprViewShowMap(treeView.SelectedNode);
+        }
+
+        private void resetCounterAnprViewToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FireAnprViewResetCounter(treeView.SelectedNode);
+        }
+
+        private void AnprGroupReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FireAnprGroupReport(treeView.SelectedNode);
+        }
+
+        private void AnprRootReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FireAnprRootReport(treeView.SelectedNode);
+        }
+
+        private void AnprRootQrCodeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FireAnprQrCode(treeView.SelectedNode);
+        }
+
+        public event NodeHandler ParkingZoneConfigure;
+
+        private void FireParkingZoneConfigure(TreeNode node)
+        {
+            if (ParkingZoneConfigure == null)
+            {
+                return;
+            }
+
+            ParkingZoneConfigure(node);
+        }
+
+        public event NodeHandler ParkingZoneDeleteView;
+
+        private void FireParkingZoneDeleteView(TreeNode node)
+        {
+            if (ParkingZoneDeleteView == null)
+            {
+                return;
+            }
+
+            ParkingZoneDeleteView(node);
+        }
+
+        public event NodeHandler ParkingZoneReportView;
+
+        private void FireParkingZoneReportView(TreeNode node)
+        {
+            if (ParkingZoneReportView == null)
+            {
+                return;
+            }
+
+            ParkingZoneReportView(node);
+        }
+
+        public event NodeHandler AnprViewShowMap;
+
+        private void FireAnprViewShowMap(TreeNode node)
+        {
+            if (AnprViewShowMap == null)
+            {
+                return;
+            }
+
+            AnprViewShowMap(node);
+        }
+
+        public event NodeHandler AnprViewResetCounter;
+
+        private void FireAnprViewResetCounter(TreeNode node)
+        {
+            if (AnprViewResetCounter == null)
+            {
+                return;
+            }
+
+            AnprViewResetCounter(node);
+        }
+
+        public event NodeHandler AnprGroupReport;
+
+        private void FireAnprGroupReport(TreeNode node)
+        {
+            if (AnprGroupReport == null)
+            {
+                return;
+            }
+
+            AnprGroupReport(node);
+        }
+
+        public event NodeHandler AnprRootReport;
+
+        private void FireAnprRootReport(TreeNode node)
+        {
+            if (AnprRootReport == null)
+            {
+                return;
+            }
+
+            AnprRootReport(node);
+        }
+
+        public event NodeHandler AnprQrCode;
+
+        private void FireAnprQrCode(TreeNode node)
+        {
+            if (AnprQrCode == null)
+            {
+                return;
+            }
+
+            AnprQrCode(node);
+        }
+
+        public void ParkingZoneDelete(TreeNode viewnode)
+        {
+            if (viewnode == null)
+            {
+                return;
+            }
+
+            if (!IsParkingZoneViewNode(viewnode))
+            {
+                return;
+            }
+
+            if (viewnode.Parent == null)
+            {
+                return;
+            }
+
+            viewnode.Parent.Nodes.Remove(viewnode);
+        }
+
+        private void deleteParkingZonesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string text = CoordinatorText.GetText(TextId.Title_DeleteDialog);
+            if (MessageBox.Show(CoordinatorText.GetText(TextId.CONFIRM_DELETE_PARKINGS_ZONES), text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            {
+                return;
+            }
+
+            foreach (TreeNode selectedNode in SelectedNodes.ToArray())
+            {
+                if (selectedNode != null)
+                {
+                    ParkingZone parkingZone = selectedNode.Tag as ParkingZone;
+                    Builder.CoordinatorNavigator.ParkingZoneDelete(parkingZone);
+                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ParkingZoneDelete, parkingZone.Title, CoordinatorText.GetText(TextId.Title_DeleteDialog));
+                }
+            }
+        }
+
+        public TreeNode ParkingZoneNodeFind(int parkingZoneId, TreeNode node)
+        {
+            if (node == null)
+            {
+                return null;
+            }
+
+            ParkingZone parkingZone = node.Tag as ParkingZone;
+            if (parkingZone != null && parkingZone.ParkingZoneId == parkingZoneId)
+            {
+                return node;
+            }
+
+            foreach (TreeNode node2 in node.Nodes)
+            {
+                TreeNode treeNode = ParkingZoneNodeFind(parkingZoneId, node2);
+                if (treeNode != null)
+                {
+                    return treeNode;
+                }
+            }
+
+            return null;
+        }
+
+        public void ParkingZoneDelete(ParkingZone zone)
+        {
+            TreeNode viewnode = ParkingZoneNodeFind(zone.ParkingZoneId, treeNodeParkingZone);
+            ParkingZoneDelete(viewnode);
+        }
+
+        public bool ContainsParkingZone(ParkingZone view)
+        {
+            foreach (TreeNode node in AllNodesParkingZone)
+            {
+                if (view.ParkingZoneId == (node.Tag as ParkingZone).ParkingZoneId)
+                {
+                    return true;
+                }
+            }
+
+            return false;
+        }
+
+        private bool HasPermissionOnParkingZone(ParkingZone view)
+        {
+            bool flag = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.ParkingZone, view.ParkingZoneId, PermissionCodeEnum.CAN_DELETE);
+            bool flag2 = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.ParkingZone, view.ParkingZoneId, PermissionCodeEnum.CAN_MODIFY);
+            return (flag || flag2) ? true : false;
+        }
+
+        public event BoolNodeParkingZoneHandler ParkingZoneRearrangingAllowed;
+
+        private bool FireParkingZoneRearrangingAllowed(TreeNode node, ParkingZone ParkingZone)
+        {
+            if (ParkingZoneRearrangingAllowed == null)
+            {
+                return false;
+            }
+
+            return ParkingZoneRearrangingAllowed(node, ParkingZone);
+        }
+
+        public event NodeHandler ParkingZonesTreeNodeSelected;
+
+        private void FireAnprViewsNodeSelected(TreeNode node)
+        {
+            if (ParkingZonesTreeNodeSelected == null)
+            {
+                return;
+            }
+
+            ParkingZonesTreeNodeSelected(node);
+        }
+
+        public event NodeParkingZoneHandler ParkingZoneTreeNodeSelected;
+
+        private void FireNodeSelectedParkingZone(TreeNode node, ParkingZone device)
+        {
+            if (ParkingZoneTreeNodeSelected == null)
+            {
+                return;
+            }
+
+            ParkingZoneTreeNodeSelected(node, device);
+        }
+
+        public event NodeParkingZoneHandler ParkingZoneMoved;
+
+        private void FireParkingZoneMoved(TreeNode node, ParkingZone zone)
+        {
+            if (ParkingZoneMoved == null)
+            {
+                return;
+            }
+
+            ParkingZoneMoved(node, zone);
+        }
+
+        public void ParkingZoneExpandNode(bool doExpand)
+        {
+            if (treeNodeParkingZone == null)
+            {
+                return;
+            }
+
+            if (doExpand)
+            {
+                treeNodeParkingZone.Expand();
+            }
+        }
+
+        public TreeNode PeopleCountViewFolderAdd(TreeNode parrentNode, PeopleCountViewFolder folder)
+        {
+            if (parrentNode == null)
+            {
+                parrentNode = treeNodePeopleCounting;
+            }
+
+            TreeNode treeNode = new TreeNode(folder.Title, 19, 19)
+            {
+                Tag = folder,
+                NodeFont = new Font(ConverterHelper.GetFontFamilyBasedOnLocale(), 8.25f, FontStyle.Regular)
+            };
+            int indexOf = GetIndexOf(parrentNode, folder);
+            if (indexOf < 0)
+            {
+                parrentNode.Nodes.Add(treeNode);
+            }
+            else
+            {
+                parrentNode.Nodes.Insert(indexOf, treeNode);
+            }
+
+            return treeNode;
+        }
+
+        private int GetIndexOf(TreeNode parentNode, PeopleCountViewFolder folder)
+        {
+            if (parentNode == null)
+            {
+                return -1;
+            }
+
+            if (parentNode.Nodes.Count == 0)
+            {
+                return -1;
+            }
+
+            foreach (TreeNode treeNode in parentNode.Nodes)
+            {
+                if (IsPeopleCountingNode(treeNode))
+                {
+                    return treeNode.Index;
+                }
+
+                PeopleCountViewFolder peopleCountViewFolder = treeNode.Tag as PeopleCountViewFolder;
+                if (peopleCountViewFolder == null)
+                {
+                    return treeNode.Index;
+                }
+
+                if (string.Compare(folder.Title, peopleCountViewFolder.Title) <= 0)
+                {
+                    return treeNode.Index;
+                }
+            }
+
+            return -1;
+        }
+
+        public bool ContainsPeopleCountViewFolder(PeopleCountViewFolder viewfolder)
+        {
+            foreach (TreeNode node in AllNodesPeopleCountViewFolder)
+            {
+                if (viewfolder.FolderId == (node.Tag as PeopleCountViewFolder).FolderId)
+                {
+                    return true;
+                }
+            }
+
+            return false;
+        }
+
+        public void PeopleCountViewFolderDelete(PeopleCountViewFolder folder)
+        {
+            if (folder == null)
+            {
+                return;
+            }
+
+            TreeNode node = PeopleCountViewFolderNodeFind(folder.FolderId);
+            PeopleCountViewFolderDelete(node);
+        }
+
+        public void PeopleCountViewFolderDelete(TreeNode node)
+        {
+            if (node == null)
+            {
+                return;
+            }
+
+            if (!IsPeopleCountViewFolderNode(node))
+            {
+                return;
+            }
+
+            if (node.Parent == null)
+            {
+                return;
+            }
+
+            node.Parent.Nodes.Remove(node);
+        }
+
+        public void PeopleCountViewFolderUpdate(PeopleCountViewFolder folder)
+        {
+            if (folder == null)
+            {
+                return;
+            }
+
+            TreeNode treeNode = PeopleCountViewFolderNodeFind(folder.FolderId);
+            if (treeNode == null)
+            {
+                return;
+            }
+
+            int num = 19;
+            treeNode.Text = folder.Title;
+            treeNode.ImageIndex = num;
+            treeNode.SelectedImageIndex = num;
+            treeNode.NodeFont = new Font(ConverterHelper.GetFontFamilyBasedOnLocale(), 8.25f, FontStyle.Regular);
+            if (folder.Parent == null && treeNode.Parent == treeNodePeopleCounting)
+            {
+                return;
+            }
+
+            if (folder.Parent != null && folder.Parent == treeNode.Parent.Tag as PeopleCountViewFolder)
+            {
+                return;
+            }
+
+            treeNode.Parent.Nodes.Remove(treeNode);
+            TreeNode treeNode2 = folder.Parent == null ? treeNodePeopleCounting : PeopleCountViewFolderNodeFind(folder.Parent.FolderId);
+            if (treeNode2 == null)
+            {
+                return;
+            }
+
+            int indexOf = GetIndexOf(treeNode2, folder);
+            if (indexOf < 0)
+            {
+                treeNode2.Nodes.Add(treeNode);
+            }
+            else
+            {
+                treeNode2.Nodes.Insert(indexOf, treeNode);
+            }
+        }
+
+        public void PeopleCountViewFolderExpandNode(bool doExpand)
+        {
+            if (treeNodePeopleCounting == null)
+            {
+                return;
+            }
+
+            if (doExpand)
+            {
+                treeNodePeopleCounting.Expand();
+            }
+        }
+
+        public PeopleCountViewFolder PeopleCountViewFolderGet(TreeNode node)
+        {
+            if (node == null)
+            {
+                return null;
+            }
+
+            return node.Tag as PeopleCountViewFolder;
+        }
+
+        public TreeNode PeopleCountViewFolderGetClosestFolderForPeopleCountViews(TreeNode node)
+        {
+            if (node == null)
+            {
+                return null;
+            }
+
+            if (IsPeopleCountViewFolderNode(node))
+            {
+                return node;
+            }
+
+            if (node == treeNodePeopleCounting)
+            {
+                return node;
+            }
+
+            return PeopleCountViewFolderGetClosestFolderForPeopleCountViews(node.Parent);
+        }
+
+        private void toolStripMenuItemPeopleCountAddFolder_Click(object sender, EventArgs e)
+        {
+            if (treeView.SelectedNode == null)
+            {
+                return;
+            }
+
+            FirePeopleCountViewFolderAddFolder(treeView.SelectedNode, treeView.SelectedNode.FullPath);
+        }
+
+        private void toolStripMenuItemPeopleCountRenameFolder_Click(object sender, EventArgs e)
+        {
+            if (treeView.SelectedNode == null)
+            {
+                return;
+            }
+
+            PeopleCountViewFolder viewFolder = treeView.SelectedNode.Tag as PeopleCountViewFolder;
+            treeView.LabelEdit = FirePeopleCountViewFolderNameEditingAllowed(treeView.SelectedNode, viewFolder);
+            if (!treeView.LabelEdit)
+            {
+                return;
+            }
+
+            treeView.SelectedNode.BeginEdit();
+        }
+
+        private void PeopleCountFolderQrCodeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (treeView.SelectedNode == null)
+            {
+                return;
+            }
+
+            FirePeopleCountQrCode(treeView.SelectedNode);
+        }
+
+        private void toolStripMenuItemDecoderFolderAddPCNode_Click(object sender, EventArgs e)
+        {
+            if (treeView.SelectedNode == null)
+            {
+                return;
+            }
+
+            FirePeopleCountingAdd(treeView.SelectedNode);
+        }
+
+        private void toolStripMenuItemPeopleCountDeleteFolder_Click(object sender, EventArgs e)
+        {
+            if (treeView.SelectedNode == null)
+            {
+                return;
+            }
+
+            FirePeopleCountViewFolderPeopleCountViewFolderRemove(treeView.SelectedNode, treeView.SelectedNode.FullPath);
+        }
+
+        private void peopleCountFoldersToolStripMenuItemDelete_Click(object sender, EventArgs e)
+        {
+            if (SelectedNodes.Count == 0)
+            {
+                return;
+            }
+
+            FirePeopleCountViewFoldersRemove(SelectedNodes);
+        }
+
+        public event BoolNodePeopleCountViewFolderHandler PeopleCountViewFolderRearrangingAllowed;
+
+        private bool FirePeopleCountViewFolderRearrangingAllowed(TreeNode node, PeopleCountViewFolder PeopleCountViewFolder)
+        {
+            if (PeopleCountViewFolderRearrangingAllowed == null)
+            {
+                return false;
+            }
+
+            return PeopleCountViewFolderRearrangingAllowed(node, PeopleCountViewFolder);
+        }
+
+        public event NodePeopleCountViewFolderHandler PeopleCountViewFolderMoved;
+
+        private void FirePeopleCountViewFolderMoved(TreeNode node, PeopleCountViewFolder PeopleCountViewFolder)
+        {
+            if (PeopleCountViewFolderMoved == null)
+            {
+                return;
+            }
+
+            PeopleCountViewFolderMoved(node, PeopleCountViewFolder);
+        }
+
+        public event NodePeopleCountViewFolderStringHandler PeopleCountViewFolderNodeSelected;
+
+        private void FirePeopleCountViewFolderNodeSelected(TreeNode node, PeopleCountViewFolder viewFolder)
+        {
+            if (PeopleCountViewFolderNodeSelected == null)
+            {
+                return;
+            }
+
+            PeopleCountViewFolderNodeSelected(node, viewFolder);
+        }
+
+        public event NodeStringHandler PeopleCountViewFolderAddFolder;
+
+        private void FirePeopleCountViewFolderAddFolder(TreeNode node, string folderPath)
+        {
+            if (PeopleCountViewFolderAddFolder == null)
+            {
+                return;
+            }
+
+            PeopleCountViewFolderAddFolder(node, folderPath);
+        }
+
+        public event NodeStringHandler PeopleCountViewFolderRemove;
+
+        private void FirePeopleCountViewFolderPeopleCountViewFolderRemove(TreeNode node, string folderPath)
+        {
+            if (PeopleCountViewFolderRemove == null)
+            {
+                return;
+            }
+
+            PeopleCountViewFolderRemove(node, folderPath);
+        }
+
+        public event NodesHandler PeopleCountViewFoldersRemove;
+
+        private void FirePeopleCountViewFoldersRemove(List<TreeNode> node)
+        {
+            if (PeopleCountViewFoldersRemove == null)
+            {
+                return;
+            }
+
+            PeopleCountViewFoldersRemove(node);
+        }
+
+        public event BoolNodePeopleCountViewFolderHandler PeopleCountViewFolderNameEditingAllowed;
+
+        private bool FirePeopleCountViewFolderNameEditingAllowed(TreeNode node, PeopleCountViewFolder PeopleCountViewFolder)
+        {
+            if (PeopleCountViewFolderNameEditingAllowed == null)
+            {
+                return false;
+            }
+
+            return PeopleCountViewFolderNameEditingAllowed(node, PeopleCountViewFolder);
+        }
+
+        public event RenamePeopleCountViewFolderHandler PeopleCountViewFolderTitleEdited;
+
+        private string FirePeopleCountViewFolderTitleEdited(TreeNode node, PeopleCountViewFolder PeopleCountViewFolder, string newName)
+        {
+            if (PeopleCountViewFolderTitleEdited == null)
+            {
+                return newName;
+            }
+
+            return PeopleCountViewFolderTitleEdited(node, PeopleCountViewFolder, newName);
+        }
+
+        public TreeNode SpeakersNodeAdd()
+        {
+            treeNodeSpeakers = new TreeNode(CoordinatorText.GetText(TextId.Label_Add_Speakers))
+            {
+                NodeFont = new Font(treeView.Font, FontStyle.Bold)
+            };
+            int imageIndex = SpeakerImageIndex();
+            treeNodeSpeakers.ImageIndex = imageIndex;
+            treeNodeSpeakers.SelectedImageIndex = imageIndex;
+            treeNodeSpeakers.ToolTipText = SpeakerToolTip();
+            if (TreeNodeServer != null)
+            {
+                TreeNodeServer.Nodes.Add(treeNodeSpeakers);
+            }
+            else
+            {
+                treeView.Nodes.Add(treeNodeSpeakers);
+            }
+
+            return treeNodeSpeakers;
+        }
+
+        public TreeNode SpeakerAdd(TreeNode parrentNode, Speaker speaker, bool HideRelayOutputs = false)
+        {
+            TreeNode treeNode = null;
+            treeNode = speaker.IsConnected ? new TreeNode(speaker.Title, 151, 151) : new TreeNode(speaker.Title, 152, 152);
+            treeNode.Name = speaker.Title;
+            treeNode.Tag = speaker;
+            treeNode.ToolTipText = speaker.Address;
+            treeNode.NodeFont = new Font(ConverterHelper.GetFontFamilyBasedOnLocale(), 8.25f, FontStyle.Regular);
+            if (parrentNode == null)
+            {
+                parrentNode = TreeNodeSpeakers;
+            }
+
+            int index = SpeakerGetIndexOf(parrentNode, speaker);
+            if (index < 0)
+            {
+                parrentNode.Nodes.Add(treeNode);
+            }
+            else if (index < parrentNode.Nodes.Count)
+            {
+                parrentNode.Nodes.Insert(index, treeNode);
+            }
+            else
+            {
+                parrentNode.Nodes.Add(treeNode);
+            }
+
+            if (speaker.Settings != null && speaker.Settings != string.Empty && !HideRelayOutputs)
+            {
+                foreach (DigitalOutput item in (List<DigitalOutput>)JsonSerializer.Deserialize(speaker.Settings, typeof(List<DigitalOutput>)))
+                {
+                    item.Device = speaker;
+                    AddOutput(treeNode, item);
+                }
+            }
+
+            return treeNode;
+        }
+
+        public void SpeakerUpdate(Speaker speaker)
+        {
+            TreeNode treeNode = SpeakerNodeFind(treeNodeSpeakers, speaker);
+            if (treeNode == null)
+            {
+                return;
+            }
+
+            int num = SpeakerImageIndexGet(speaker);
+            if (treeNode.Text != speaker.Title)
+            {
+                treeNode.Text = speaker.Title;
+            }
+
+            treeNode.ImageIndex = num;
+            treeNode.SelectedImageIndex = num;
+            treeNode.ToolTipText = SpeakerToolTip();
+            if (speaker.GetType() == typeof(Speaker))
+            {
+                treeNode.Nodes.Clear();
+                if (speaker.Settings != null)
+                {
+                    List<DigitalOutput> list = (List<DigitalOutput>)JsonSerializer.Deserialize(speaker.Settings, typeof(List<DigitalOutput>));
+                    if (list != null)
+                    {
+                        foreach (DigitalOutput item in list)
+                        {
+                            item.Device = speaker;
+                            AddOutput(treeNode, item);
+                        }
+                    }
+                }
+            }
+
+            if (!SpeakerParentChanged(speaker, treeNode))
+            {
+                return;
+            }
+
+            treeNode.Parent.Nodes.Remove(treeNode);
+            TreeNode treeNode2 = speaker.Folder == null ? treeNodeSpeakers : SpeakerFolderNodeFind(speaker.Folder.Id);
+            if (treeNode2 != null)
+            {
+                int index = SpeakerGetIndexOf(treeNode2, speaker);
+                if (index < 0)
+                {
+                    treeNode2.Nodes.Add(treeNode);
+                }
+                else
+                {
+                    treeNode2.Nodes.Insert(index, treeNode);
+                }
+
+                treeNode.TreeView.Update();
+                if (Builder.CoordinatorSettings.Machine.IsStandaloneMode)
+                {
+                    SpeakerLogicalViewUpdate(speaker);
+                }
+            }
+        }
+    }
+}
