@@ -11,7 +11,7 @@ namespace VWVIDEOEQUIPMENTMANAGERCONTROLLERLib
     [global::System.Runtime.InteropServices.GuidAttribute("7985C86D-4A1D-49E5-B054-92FD0F5E957B")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("VWVIDEOEQUIPMENTMANAGERCONTROLLERLib._IVWVideoEquipmentManagerCtrlEvents\0\0")]
-    public class VWVideoEquipmentManagerCtrlClass : VWVIDEOEQUIPMENTMANAGERCONTROLLERLib.IVWVideoEquipmentManagerCtrl, VWVIDEOEQUIPMENTMANAGERCONTROLLERLib.VWVideoEquipmentManagerCtrl, VWVIDEOEQUIPMENTMANAGERCONTROLLERLib._IVWVideoEquipmentManagerCtrlEvents_Event
+    public partial class VWVideoEquipmentManagerCtrlClass : VWVIDEOEQUIPMENTMANAGERCONTROLLERLib.IVWVideoEquipmentManagerCtrl, VWVIDEOEQUIPMENTMANAGERCONTROLLERLib.VWVideoEquipmentManagerCtrl, VWVIDEOEQUIPMENTMANAGERCONTROLLERLib._IVWVideoEquipmentManagerCtrlEvents_Event
     {
         /// <summary>
         /// InternalCall externs have no managed body; the runtime forwards each call to the COM

@@ -127,7 +127,7 @@ namespace VWSTORAGEACCESSCONTROLLERLib
 		}
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseSinks();
 			// Cleanup has just run, so the finalizer is told not to run it again.
 			GC.SuppressFinalize(this);
 		}

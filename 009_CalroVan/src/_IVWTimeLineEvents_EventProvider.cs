@@ -160,7 +160,7 @@ namespace CalroVan
 
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseSinks();
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -251,7 +251,7 @@ namespace VWEVENTCONTROLLERLib
 
         public void Dispose()
         {
-            Finalize();
+            ReleaseSinks();
             // The finalizer is suppressed after cleanup so it does not run the same work a second
             // time.
             GC.SuppressFinalize(this);

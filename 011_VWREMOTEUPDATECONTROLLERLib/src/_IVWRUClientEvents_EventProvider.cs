@@ -266,7 +266,7 @@ namespace VWREMOTEUPDATECONTROLLERLib {
         {
             // Runs the finalizer logic now, then suppresses finalization so it does not run a
             // second time.
-            Finalize();
+            ReleaseSinks();
             GC.SuppressFinalize(this);
         }
     } 

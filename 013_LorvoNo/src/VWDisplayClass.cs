@@ -11,7 +11,7 @@ namespace LorvoNo {
     /// method without any compile-time error.
     /// </summary>
     [ComImport, Guid("6D1EE803-0CD7-4B74-BCF2-D101ECE3E790"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("LorvoNo._IVWDisplayEvents\x0\x0"), ClassInterface(ClassInterfaceType.None)]
-    public class VWDisplayClass : IVWDisplay, VWDisplay, _IVWDisplayEvents_Event {
+    public partial class VWDisplayClass : IVWDisplay, VWDisplay, _IVWDisplayEvents_Event {
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall), DispId(20)]
         [return: MarshalAs(UnmanagedType.BStr)]

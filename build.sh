@@ -1,0 +1,34 @@
+#!/usr/bin/env bash
+# Builds the whole suite and runs its tests under Mono (see README.md).
+set -euo pipefail
+cd "$(dirname "$0")"
+need=()
+for p in mono-devel xvfb xauth libgdiplus; do dpkg -s "$p" >/dev/null 2>&1 || need+=("$p"); done
+if [ ${#need[@]} -gt 0 ]; then
+  export DEBIAN_FRONTEND=noninteractive
+  apt-get update -qq
+  apt-get install -y -qq "${need[@]}" >/dev/null
+fi
+dotnet build FenvoBex.TruNav.sln -nologo -v:q -clp:ErrorsOnly
+nuget=${NUGET_PACKAGES:-$HOME/.nuget/packages}
+runner="$nuget/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+tests=tests/FenvoBex.TruNav.Tests/bin/FenvoBex.TruNav.Tests/FenvoBex.TruNav.Tests.dll
+display=:$((90 + RANDOM % 800))
+Xvfb "$display" -screen 0 1280x1024x24 >/dev/null 2>&1 &
+xvfb=$!
+trap 'kill $xvfb 2>/dev/null || true' EXIT
+export DISPLAY=$display MONO_IOMAP=all
+sleep 1
+set +e
+mono "$runner" "$tests" -noshadow -xml test-results.xml | tee test-output.txt
+code=${PIPESTATUS[0]}
+set -e
+python3 - <<'PY'
+import xml.etree.ElementTree as ET
+r = ET.parse("test-results.xml").getroot()
+p = f = 0
+for a in r.iter("assembly"):
+    p += int(a.get("passed", 0)); f += int(a.get("failed", 0)) + int(a.get("errors", 0))
+print(f"{p} passed, {f} failed")
+PY
+exit $code

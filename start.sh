@@ -1,0 +1,28 @@
+#!/usr/bin/env bash
+# Starts one program of the suite under Mono: ./start.sh NAME [ARGS]
+# NAME: client, server, webservice, testfixture, webpage64config, setup, clientsetup
+set -euo pipefail
+cd "$(dirname "$0")"
+name=${1:-}; shift || true
+case "$name" in
+  client)          exe=018_FenvoBex/bin/FenvoBex.TruNav.Client/FenvoBex.TruNav.Client.exe ;;
+  server)          exe=005_FenvoBexTruNavServer/bin/FenvoBex.TruNav.Server/FenvoBex.TruNav.Server.exe ;;
+  testfixture)     exe=017_TestFixture/bin/TestFixture/TestFixture.exe ;;
+  webpage64config) exe=019_WebPage64Config/bin/WebPage64Config/WebPage64Config.exe ;;
+  webservice)      exe=020_FenvoBexTruNavWebService/bin/FenvoBex.TruNav.WebService/FenvoBex.TruNav.WebService.dll ;;
+  *) echo "usage: $0 client|server NAME|webservice|testfixture|webpage64config URL TITLE [ARGS]" >&2; exit 2 ;;
+esac
+if ! grep -q "$(dirname "$exe" | cut -d/ -f1)" FenvoBex.TruNav.sln || [ ! -f "$exe" ]; then
+  echo "$name isn't built yet: its project is not in the solution or ./build.sh has not been run." >&2
+  exit 1
+fi
+export MONO_IOMAP=all
+if [ -z "${DISPLAY:-}" ]; then
+  display=:$((90 + RANDOM % 800))
+  Xvfb "$display" -screen 0 1280x1024x24 >/dev/null 2>&1 &
+  xvfb=$!
+  trap 'kill $xvfb 2>/dev/null || true' EXIT
+  export DISPLAY=$display
+  sleep 1
+fi
+mono --debug "$exe" "$@"
