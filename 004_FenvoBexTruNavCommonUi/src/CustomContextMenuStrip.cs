@@ -1,4 +1,4 @@
-using CommonUi.PopupControl;
+using FenvoBex.TruNav.CommonUi.PopupControl;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

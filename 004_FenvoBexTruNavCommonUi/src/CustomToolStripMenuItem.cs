@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using CommonUi.PopupControl;
+using FenvoBex.TruNav.CommonUi.PopupControl;
 
 namespace FenvoBex.TruNav.CommonUi
 {

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using CommonUi.PopupControl;
+using FenvoBex.TruNav.CommonUi.PopupControl;
 
 namespace FenvoBex.TruNav.CommonUi
 {

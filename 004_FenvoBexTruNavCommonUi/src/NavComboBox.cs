@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
-using CommonUi.PopupControl;
+using FenvoBex.TruNav.CommonUi.PopupControl;
 
 namespace FenvoBex.TruNav.CommonUi
 {
@@ -44,7 +44,7 @@ namespace FenvoBex.TruNav.CommonUi
             Rectangle r = this.ClientRectangle;
             using (Brush b = new SolidBrush(selectedColor))
             {
-                Image arrow = global::CommonUi.Properties.Resources.drop_down_arrow;
+                Image arrow = global::FenvoBex.TruNav.CommonUi.Properties.Resources.drop_down_arrow;
                 // arrowPoint is worked out but not drawn.
                 Point arrowPoint = new Point(r.Width - arrow.Width - 11, (r.Height - arrow.Height) / 2);
 

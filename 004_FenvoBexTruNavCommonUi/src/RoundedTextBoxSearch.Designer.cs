@@ -49,7 +49,7 @@ namespace FenvoBex.TruNav.CommonUi
             // pictureBoxIcon
             // 
             this.pictureBoxIcon.Dock = System.Windows.Forms.DockStyle.Right;
-            this.pictureBoxIcon.Image = global::CommonUi.Properties.Resources.search;
+            this.pictureBoxIcon.Image = global::FenvoBex.TruNav.CommonUi.Properties.Resources.search;
             this.pictureBoxIcon.Location = new System.Drawing.Point(272, 2);
             this.pictureBoxIcon.Name = "pictureBoxIcon";
             this.pictureBoxIcon.Size = new System.Drawing.Size(14, 13);

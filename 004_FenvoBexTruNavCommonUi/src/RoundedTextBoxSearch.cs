@@ -4,7 +4,7 @@ namespace FenvoBex.TruNav.CommonUi
     using System.Drawing;
     using System.Windows.Forms;
 
-    using global::CommonUi.Properties;
+    using global::FenvoBex.TruNav.CommonUi.Properties;
     
     /// <summary>
     /// Text box search
