@@ -25,4 +25,6 @@ if [ -z "${DISPLAY:-}" ]; then
   export DISPLAY=$display
   sleep 1
 fi
+# WebPage64Config reads its arguments only when three are given (URL TITLE CLOSE-TEXT).
+if [ "$name" = webpage64config ] && [ $# -eq 2 ]; then set -- "$1" "$2" Close; fi
 mono --debug "$exe" "$@"

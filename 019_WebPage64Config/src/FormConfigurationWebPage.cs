@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Runtime.InteropServices;
 using WebPage64Config.CommonUi;
+using NavModalForm = FenvoBex.TruNav.CommonUi.NavModalForm;
 
 #endregion
 
@@ -47,6 +48,7 @@ namespace WebPage64Config
 			InitializeComponent();
 			_url = url;
 			this.Text = title + " - Edge Browser";
+			buttonClose.Text = localizeClose;
 
 			_username = Environment.GetEnvironmentVariable("LOGIN_USER");
 			_password = Environment.GetEnvironmentVariable("LOGIN_PWD");
