@@ -1,7 +1,4 @@
 using System.Data.OleDb;
-using FenvoBex.TruNav.Data;
-using FenvoBex.TruNav.Logging;
-using FenvoBex.TruNav.Properties;
 
 namespace FenvoBex.TruNav.Common
 {

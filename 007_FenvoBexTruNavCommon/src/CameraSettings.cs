@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.IO;
 using System.Xml;
+using Hal = EvsaNia;
 
 namespace FenvoBex.TruNav.Common
 {

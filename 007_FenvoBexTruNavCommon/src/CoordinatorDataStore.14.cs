@@ -10,7 +10,6 @@ using System.Net.NetworkInformation;
 using System.Security.AccessControl;
 using System.Windows.Threading;
 using EvsaNia;
-using EvsaNia.DeviceInteraction;
 
 namespace FenvoBex.TruNav.Common
 {

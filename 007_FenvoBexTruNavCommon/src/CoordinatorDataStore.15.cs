@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using EvsaNia;
-using FenvoBex.Lpr;
-using FenvoBex.TruNav.Common.Plugin;
 using System.Windows.Media.Media3D;
-using FenvoBex.TruNav.Coordinator;
 
 
 namespace FenvoBex.TruNav.Common

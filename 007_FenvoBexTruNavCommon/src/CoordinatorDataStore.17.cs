@@ -505,7 +505,7 @@ namespace FenvoBex.TruNav.Common
 
             //Set Active and the UserName
             row._Active = 1;
-            row._rlmUserName = UserName;
+            row._RlmUserName = UserName;
         }
 
         /// <summary>

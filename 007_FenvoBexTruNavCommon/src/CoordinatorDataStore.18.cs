@@ -7,7 +7,6 @@ using System.Timers;
 using System.Xml;
 using System.Xml.Serialization;
 using Microsoft.SqlServer.Server;
-using FenvoBex.TruNav.DataAccess;
 
 namespace FenvoBex.TruNav.Common
 {
@@ -64,7 +63,7 @@ namespace FenvoBex.TruNav.Common
                     row.FailureReason = dr[DataStore.ScheduledTask.FailureReasonColumn.ColumnName].ToString();
                     row.RemoveTaskOnCompleted = Convert.ToByte(dr[DataStore.ScheduledTask.RemoveTaskOnCompletedColumn.ColumnName]);
                     row._Active = Convert.ToByte(dr[DataStore.ScheduledTask._ActiveColumn.ColumnName]);
-                    row._rlmUserName = dr[DataStore.ScheduledTask._RlmUserNameColumn.ColumnName].ToString();
+                    row._RlmUserName = dr[DataStore.ScheduledTask._RlmUserNameColumn.ColumnName].ToString();
 
                     // Every recurring task is read as a video export and cast without a check, so
                     // a recurring task of any other kind would throw here and stop the whole scan.

@@ -8,8 +8,6 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Xml;
-using FenvoBex.TruNav.Common.Annotations;
-using FenvoBex.TruNav.Common.Settings;
 
 namespace FenvoBex.TruNav.Common
 {

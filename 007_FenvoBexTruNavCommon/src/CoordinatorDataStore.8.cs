@@ -5,11 +5,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Text;
 using EvsaNia;
-using EvsaNia.Interface;
-using DataStoreAllTableAdapters;
 using System.Data;
-using EvsaNia.AccessControl;
-using EvsaNia.Interface.Client.Camera;
 using System.Linq;
 using Encoder = EvsaNia.Encoder;
 namespace FenvoBex.TruNav.Common

@@ -3,7 +3,6 @@ namespace FenvoBex.TruNav.Common {
 	using System.Data;
 	using EvsaNia;
 	using System.Windows;
-	using EvsaNia.Providers;
 	using System.Collections.Generic;
 	using System.Windows.Threading;
 	using System.Linq;

@@ -35,6 +35,17 @@ namespace FenvoBex.TruNav.Common
         private static string[] _languageResources = null;
         private static string _selectedCulture;
 
+        // Texts the client reads by these names: ids for GetText, and ready texts for its log lines.
+        public const TextId AccessControlPanels = TextId.AccessControlPanels;
+        public const TextId ButtonTextDeleteDevice = TextId.ButtonTextDeleteDevice;
+        public const TextId DoorToolTipSetPosition = TextId.DoorToolTipSetPosition;
+        public const TextId DropSearchDeleteDevice = TextId.DropSearchDeleteDevice;
+        public const TextId ToolTipAccessControlPanelToolTipNotActive = TextId.ToolTipAccessControlPanelToolTipNotActive;
+        public static string CannotRebootDevices { get { return GetText(TextId.CannotRebootDevices); } }
+        public static string ErrorDisplayingDiskAnalysis { get { return GetText(TextId.ErrorDisplayingDiskAnalysis); } }
+        public static string ErrorOpeningCamerasDownloadPlayback { get { return GetText(TextId.ErrorOpeningCamerasDownloadPlayback); } }
+        public static string ErrorRetrievingDiskAnalysisContents { get { return GetText(TextId.ErrorRetrievingDiskAnalysisContents); } }
+
         public static string GetText(TextId stringId)
         {
             if (_resourceManager == null)
@@ -71,6 +82,36 @@ namespace FenvoBex.TruNav.Common
                 // the caller shows blank text.
                 CoordinatorLogging.LogError(new Exception(string.Format("Localized string does not exist for id [{0}]", stringId)));
                 return "";
+            }
+        }
+
+        /// <summary>
+        /// The text of stringId with args placed into it, as the diagnostics processor calls it.
+        /// </summary>
+        public static string GetText(TextId stringId, params object[] args)
+        {
+            return string.Format(GetText(stringId), args);
+        }
+
+        /// <summary>
+        /// The text of the TextId with this value, as the services call it with a bare number.
+        /// </summary>
+        public static string GetText(int stringId)
+        {
+            return GetText((TextId)stringId);
+        }
+
+        /// <summary>
+        /// A fixed format string; these are not translated.
+        /// </summary>
+        public static string GetFormat(FormatId formatId)
+        {
+            switch (formatId)
+            {
+                case FormatId.GalteBexAuthenticationServerAddressFormat:
+                    return "https://{0}:{1}/TruNavWebServices/TruNavWebService.svc";
+                default:
+                    return string.Empty;
             }
         }
 
@@ -261,8 +302,8 @@ namespace FenvoBex.TruNav.Common
         }
 
         /// <summary>
-        /// Returns "en" when no manager has been loaded yet, or when the text after the "Lang."
-        /// marker in the base name is empty.
+        /// Returns "en" when no manager has been loaded yet, or when the text after the
+        /// "CoordinatorText." marker in the base name is empty.
         /// </summary>
         public static string LanguageCodeRetrieve()
         {
@@ -272,9 +313,9 @@ namespace FenvoBex.TruNav.Common
             }
 
             string basename = _resourceManager.BaseName;
-            // If "Lang." is absent, IndexOf returns -1, so startIndex is 4 and the base name is
-            // taken from its fifth character onwards.
-            int startIndex = basename.IndexOf("Lang.") + 5;
+            // The base name is "<namespace>.Resources.CoordinatorText.<code>" (see
+            // LoadResourceManager), so the code follows the "CoordinatorText." marker.
+            int startIndex = basename.IndexOf("CoordinatorText.") + "CoordinatorText.".Length;
             string languageCode = basename.Substring(startIndex);
 
             if (!string.IsNullOrEmpty(languageCode))

@@ -4,7 +4,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.SQLite;
-using FenvoBex.TruNav.ProtoctolHelper;
 #endregion
 
 namespace FenvoBex.TruNav.Common

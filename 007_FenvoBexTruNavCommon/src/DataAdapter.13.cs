@@ -3,8 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.SQLite;
 using FenvoBex.TruNav.Common.Properties;
-using FenvoBex.TruNav.Db;
-using FenvoBex.TruNav.Encryption;
 using Resources = FenvoBex.TruNav.Common.Properties.Resources;
 
 namespace FenvoBex.TruNav.Common

@@ -7,20 +7,6 @@ using System.Linq;
 using System.Management;
 using System.ServiceModel;
 using System.Windows;
-using FenvoBex.TruNav.Common.Enums;
-using FenvoBex.TruNav.LevelCaptureDevice;
-using FenvoBex.TruNav.Licensing;
-using FenvoBex.TruNav.NetworkSwitchDevice;
-using FenvoBex.TruNav.ProductConfiguration;
-using FenvoBex.TruNav.Root;
-using FenvoBex.TruNav.Security.Wpf;
-using FenvoBex.TruNav.Security.Xml;
-using FenvoBex.TruNav.SensorFirmware;
-using FenvoBex.TruNav.SensorProbe;
-using FenvoBex.TruNav.Settings;
-using FenvoBex.TruNav.SiteManagement;
-using FenvoBex.TruNav.Subnet;
-using FenvoBex.TruNav.UserManagement;
 
 namespace FenvoBex.TruNav.Common
 {

@@ -2,9 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.SQLite;
-using FenvoBex.TruNav.Common.Resource;
-using FenvoBex.TruNav.Common.Security;
-using FenvoBex.TruNav.Common.Security.Dataaccess;
 
 namespace FenvoBex.TruNav.Common
 {

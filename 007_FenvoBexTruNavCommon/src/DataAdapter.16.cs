@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Data.SQLite;
 using System.Linq;
 using System.Threading;
-using FenvoBex.TruNav.Common.Constants;
 
 namespace FenvoBex.TruNav.Common
 {

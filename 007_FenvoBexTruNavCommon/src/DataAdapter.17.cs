@@ -5,7 +5,6 @@ using System.Security.Cryptography;
 using System.Web;
 using Logger = Hal.Log;
 using Message = Hal.Log.Message;
-using FenvoBex.TruNav.CommonUi.Component;
 
 
 namespace FenvoBex.TruNav.Common

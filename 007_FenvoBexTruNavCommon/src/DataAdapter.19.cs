@@ -11,7 +11,7 @@ namespace FenvoBex.TruNav.Common
     /// SQLite file, a SQL Server database or the remote web service. The public methods refresh the
     /// matching last-activity marks after each write.
     /// </summary>
-    public class DataAdapter
+    public partial class DataAdapter
     {
         DataStore _dataStore;
         ClientWebService _clientWebService;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SQLite;
 using System.Data.SqlClient;
-using Pridevio.Hal;
 using SqlCommand = System.Data.SqlClient.SqlCommand;
 using SqlConnection = System.Data.SqlClient.SqlConnection;
 

@@ -752,8 +752,13 @@ namespace FenvoBex.TruNav.Common
                 // Journaling is off, so an interrupted write is not rolled back by a journal; the
                 // shared mutex is what keeps writers apart.
                 obj.JournalMode = SQLiteJournalModeEnum.Off;
+                var isNewDatabase = !File.Exists(obj.DataSource);
                 var connection = new SQLiteConnection(obj.ToString());
                 connection.Open();
+                if (isNewDatabase)
+                {
+                    SqliteSchemaCreate(connection);
+                }
                 return connection;
             }
             catch (Exception ex)

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
-using FenvoBex.TruNav.LanguagePack;
 
 namespace FenvoBex.TruNav.Common
 {

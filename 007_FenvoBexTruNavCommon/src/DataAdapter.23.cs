@@ -8,11 +8,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Data;
 using System.Threading;
-using FenvoBex.TruNav.Data;
-using FenvoBex.TruNav.Helpers;
-using FenvoBex.TruNav.Logging;
-using FenvoBex.TruNav.Properties;
-using FenvoBex.TruNav.DataProtection;
 using WaveformVoltageScaleAndOffset = FenvoBex.TruNav.Data.DataStore.WaveformVoltageScaleAndOffsetDataTable;
 
 #pragma warning disable 612,618

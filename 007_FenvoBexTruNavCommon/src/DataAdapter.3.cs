@@ -3,8 +3,6 @@ using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Data.SQLite;
-using FenvoBex.TruNav.Common.Dal;
-using FenvoBex.TruNav.Common.DataStores;
 
 namespace FenvoBex.TruNav.Common
 {

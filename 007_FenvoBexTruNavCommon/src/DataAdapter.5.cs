@@ -6,7 +6,6 @@ namespace FenvoBex.TruNav.Common
     using System.Data.SqlClient;
     using System.Text;
     using System.Windows;
-    using FenvoBex.TruNav.Services;
 
     /// <summary>
     /// Handles all database functions for the Entities.

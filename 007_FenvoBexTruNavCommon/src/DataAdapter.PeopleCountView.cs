@@ -20,9 +20,9 @@ namespace FenvoBex.TruNav.Common {
                 if (row.ParentFolderId < -1)
                     throw new DuplicateTitleException();
                 connection = SqlServerConnectionOpen(ConnectionString);
-                SqlCommand cmd = new SqlCommand(strings.DalSql.PeopleCountViewFolderCheckTitleQuery, connection);
-                SqlServerParameterAdd(cmd, strings.Sql.TitleParameter, SqlDbType.NVarChar, row.Title);
-                SqlServerParameterAdd(cmd, strings.Sql.ParentFolderIdParameter, SqlDbType.Int, row.ParentFolderId);
+                SqlCommand cmd = new SqlCommand(Sql.PeopleCountViewFolderCheckTitleQuery, connection);
+                SqlServerParameterAdd(cmd, Sql.TitleParameter, SqlDbType.NVarChar, row.Title);
+                SqlServerParameterAdd(cmd, Sql.ParentFolderIdParameter, SqlDbType.Int, row.ParentFolderId);
                 object result = cmd.ExecuteScalar();
                 // A non-null scalar means a folder with this title already exists under the same
                 // parent. Both add and update then raise DuplicateTitleException instead of
@@ -32,13 +32,13 @@ namespace FenvoBex.TruNav.Common {
                 // The title-check command is disposed before the variable is reused, so the insert
                 // runs on the same open connection without leaving the first command behind.
                 cmd.Dispose();
-                cmd = new SqlCommand(strings.DalSql.PeopleCountViewFolderAddQuery, connection);
-                SqlServerParameterAdd(cmd, strings.Sql.TitleParameter, SqlDbType.NVarChar, row.Title);
+                cmd = new SqlCommand(Sql.PeopleCountViewFolderAddQuery, connection);
+                SqlServerParameterAdd(cmd, Sql.TitleParameter, SqlDbType.NVarChar, row.Title);
                 // A null parent is sent as DBNull so the folder is stored at the root, not under
                 // an id of zero.
-                SqlServerParameterAdd(cmd, strings.Sql.ParentFolderIdParameter, SqlDbType.Int, row.IsParentFolderIdNull() && !parentId.HasValue ? System.Convert.DBNull : parentId);
-                SqlServerParameterAdd(cmd, strings.Sql.RlmUserNameParameter, SqlDbType.NVarChar, row._RlmUserName);
-                SqlServerParameterAdd(cmd, strings.Sql.RlmDateTimeParameter, SqlDbType.DateTime, row._RlmDateTime);
+                SqlServerParameterAdd(cmd, Sql.ParentFolderIdParameter, SqlDbType.Int, row.IsParentFolderIdNull() && !parentId.HasValue ? System.Convert.DBNull : parentId);
+                SqlServerParameterAdd(cmd, Sql.RlmUserNameParameter, SqlDbType.NVarChar, row._RlmUserName);
+                SqlServerParameterAdd(cmd, Sql.RlmDateTimeParameter, SqlDbType.DateTime, row._RlmDateTime);
                 // The insert query is expected to return the new identity as its scalar result.
                 // That value is written back into the caller's row so the in-memory row and the
                 // database agree on the key.
@@ -131,16 +131,16 @@ namespace FenvoBex.TruNav.Common {
                 if (IsDuplicatePeopleCountViewFolderTitle(connection, row))
                     throw new DuplicateTitleException();
                 command = SqliteCommandCreate(connection);
-                command.CommandText = strings.DalSql.PeopleCountViewFolderUpdateQuery;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.ParentFolderIdParameter));
+                command.CommandText = Sql.PeopleCountViewFolderUpdateQuery;
+                command.Parameters.Add(new SQLiteParameter(Sql.ParentFolderIdParameter));
                 // A null parent id leaves the folder at the root level.
-                command.Parameters[strings.Sql.ParentFolderIdParameter].Value = parentFolderId;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.TitleParameter));
-                command.Parameters[strings.Sql.TitleParameter].Value = row.Title;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.RlmUserNameParameter));
-                command.Parameters[strings.Sql.RlmUserNameParameter].Value = row._RlmUserName;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.PeopleCountViewFolderIdParameter));
-                command.Parameters[strings.Sql.PeopleCountViewFolderIdParameter].Value = row.PeopleCountViewFolderId;
+                command.Parameters[Sql.ParentFolderIdParameter].Value = parentFolderId;
+                command.Parameters.Add(new SQLiteParameter(Sql.TitleParameter));
+                command.Parameters[Sql.TitleParameter].Value = row.Title;
+                command.Parameters.Add(new SQLiteParameter(Sql.RlmUserNameParameter));
+                command.Parameters[Sql.RlmUserNameParameter].Value = row._RlmUserName;
+                command.Parameters.Add(new SQLiteParameter(Sql.PeopleCountViewFolderIdParameter));
+                command.Parameters[Sql.PeopleCountViewFolderIdParameter].Value = row.PeopleCountViewFolderId;
                 // The SQLite update passes no RLM date-time parameter, while the SQL Server update
                 // does.
                 command.ExecuteNonQuery();
@@ -158,23 +158,23 @@ namespace FenvoBex.TruNav.Common {
             int? parentFolderId = row.IsParentFolderIdNull() ? null : (int?)row.ParentFolderId;
             try {
                 connection = SqlServerConnectionOpen(ConnectionString);
-                SqlCommand cmd = new SqlCommand(strings.DalSql.PeopleCountViewFolderCheckTitleQuery, connection);
-                SqlServerParameterAdd(cmd, strings.Sql.TitleParameter, SqlDbType.NVarChar, row.Title);
+                SqlCommand cmd = new SqlCommand(Sql.PeopleCountViewFolderCheckTitleQuery, connection);
+                SqlServerParameterAdd(cmd, Sql.TitleParameter, SqlDbType.NVarChar, row.Title);
                 // The parent id is sent as DBNull when the row has none, so the title check looks
                 // among root folders.
-                SqlServerParameterAdd(cmd, strings.Sql.ParentFolderIdParameter, SqlDbType.Int, row.IsParentFolderIdNull() && !parentFolderId.HasValue ? System.Convert.DBNull : parentFolderId);
+                SqlServerParameterAdd(cmd, Sql.ParentFolderIdParameter, SqlDbType.Int, row.IsParentFolderIdNull() && !parentFolderId.HasValue ? System.Convert.DBNull : parentFolderId);
                 object result = cmd.ExecuteScalar();
                 if (result != null)
                     throw new DuplicateTitleException();
                 // The check command is disposed before the update command takes its place on the
                 // same connection.
                 cmd.Dispose();
-                cmd = new SqlCommand(strings.DalSql.PeopleCountViewFolderUpdateSqlServerQuery, connection);
-                SqlServerParameterAdd(cmd, strings.Sql.ParentFolderIdParameter, SqlDbType.Int, row.IsParentFolderIdNull() && !parentFolderId.HasValue ? System.Convert.DBNull : parentFolderId);
-                SqlServerParameterAdd(cmd, strings.Sql.TitleParameter, SqlDbType.NVarChar, row.Title);
-                SqlServerParameterAdd(cmd, strings.Sql.RlmUserNameParameter, SqlDbType.NVarChar, row._RlmUserName);
-                SqlServerParameterAdd(cmd, strings.Sql.RlmDateTimeParameter, SqlDbType.DateTime, row._RlmDateTime);
-                SqlServerParameterAdd(cmd, strings.Sql.PeopleCountViewFolderIdParameter, SqlDbType.Int, row.PeopleCountViewFolderId);
+                cmd = new SqlCommand(Sql.PeopleCountViewFolderUpdateSqlServerQuery, connection);
+                SqlServerParameterAdd(cmd, Sql.ParentFolderIdParameter, SqlDbType.Int, row.IsParentFolderIdNull() && !parentFolderId.HasValue ? System.Convert.DBNull : parentFolderId);
+                SqlServerParameterAdd(cmd, Sql.TitleParameter, SqlDbType.NVarChar, row.Title);
+                SqlServerParameterAdd(cmd, Sql.RlmUserNameParameter, SqlDbType.NVarChar, row._RlmUserName);
+                SqlServerParameterAdd(cmd, Sql.RlmDateTimeParameter, SqlDbType.DateTime, row._RlmDateTime);
+                SqlServerParameterAdd(cmd, Sql.PeopleCountViewFolderIdParameter, SqlDbType.Int, row.PeopleCountViewFolderId);
                 // The scalar result of the update is not used. Success is only the absence of an
                 // exception.
                 result = cmd.ExecuteScalar();
@@ -200,7 +200,7 @@ namespace FenvoBex.TruNav.Common {
             } catch (Exception ex) {
                 // The service reports a title clash only through its message text. Either known
                 // constraint text becomes DuplicateTitleException.
-                if (ex.Message.Contains(strings.Sql.DuplicateItemConstraint) || ex.Message.Contains(strings.Sql.UniqueConstraintViolation))
+                if (ex.Message.Contains(Sql.DuplicateItemConstraint) || ex.Message.Contains(Sql.UniqueConstraintViolation))
                     throw new DuplicateTitleException();
                 // Any other error is rethrown with its original message.
                 throw ex;
@@ -242,11 +242,11 @@ namespace FenvoBex.TruNav.Common {
             try {
                 connection = SqliteConnectionOpen();
                 command = connection.CreateCommand();
-                command.CommandText = strings.DalSql.PeopleCountViewFolderDeleteQuery;
+                command.CommandText = Sql.PeopleCountViewFolderDeleteQuery;
                 // SQLite and SQL Server both bind the id to the ViewFolderId parameter name used
                 // by the shared delete query.
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.ViewFolderIdParameter));
-                command.Parameters[strings.Sql.ViewFolderIdParameter].Value = viewFolderId;
+                command.Parameters.Add(new SQLiteParameter(Sql.ViewFolderIdParameter));
+                command.Parameters[Sql.ViewFolderIdParameter].Value = viewFolderId;
                 command.ExecuteNonQuery();
             } finally {
                 SqliteCommandDispose(command);
@@ -261,8 +261,8 @@ namespace FenvoBex.TruNav.Common {
             SqlConnection connection = null;
             try {
                 connection = SqlServerConnectionOpen(ConnectionString);
-                SqlCommand cmd = new SqlCommand(strings.DalSql.PeopleCountViewFolderDeleteQuery, connection);
-                SqlServerParameterAdd(cmd, strings.Sql.ViewFolderIdParameter, SqlDbType.Int, viewFolderId);
+                SqlCommand cmd = new SqlCommand(Sql.PeopleCountViewFolderDeleteQuery, connection);
+                SqlServerParameterAdd(cmd, Sql.ViewFolderIdParameter, SqlDbType.Int, viewFolderId);
                 // The delete is run through ExecuteScalar, and its result is ignored.
                 object result = cmd.ExecuteScalar();
             } catch (SqlException ex) {
@@ -310,11 +310,11 @@ namespace FenvoBex.TruNav.Common {
             try {
                 connection = SqliteConnectionOpen();
                 command = SqliteCommandCreate(connection);
-                command.CommandText = strings.DalSql.PeopleCountViewFolderGetAllQuery;
+                command.CommandText = Sql.PeopleCountViewFolderGetAllQuery;
                 // The first name is the default name of the result table and the second is the
                 // DataStore table it is paired with, so rows land under the PeopleCountViewFolder
                 // table name.
-                string[] tables = { strings.Sql.DefaultTableName, _dataStore.PeopleCountViewFolder.TableName };
+                string[] tables = { Sql.DefaultTableName, _dataStore.PeopleCountViewFolder.TableName };
                 dataSet = SqliteDataSetGet(command, tables);
             } finally {
                 SqliteCommandDispose(command);
@@ -333,10 +333,10 @@ namespace FenvoBex.TruNav.Common {
                 connection = SqlServerConnectionOpen(ConnectionString);
                 SqlCommand command = new SqlCommand();
                 command.Connection = connection;
-                command.CommandText = strings.DalSql.PeopleCountViewFolderGetAllQuery;
+                command.CommandText = Sql.PeopleCountViewFolderGetAllQuery;
                 // Same table-name pairing as the SQLite path, so both storage types give the
                 // DataSet the same shape.
-                string[] tables = { strings.Sql.DefaultTableName, _dataStore.PeopleCountViewFolder.TableName };
+                string[] tables = { Sql.DefaultTableName, _dataStore.PeopleCountViewFolder.TableName };
                 dataSet = SqlServerDataSetGet(command, tables);
             } finally {
                 SqlServerConnectionClose(connection);
@@ -411,10 +411,10 @@ namespace FenvoBex.TruNav.Common {
             try {
                 connection = SqliteConnectionOpen();
                 command = SqliteCommandCreate(connection);
-                command.CommandText = strings.DalSql.PeopleCountViewGetAllQuery;
+                command.CommandText = Sql.PeopleCountViewGetAllQuery;
                 // The result table is given the PeopleCountView table name so a later merge
                 // matches the DataStore table.
-                string[] tables = { strings.Sql.DefaultTableName, _dataStore.PeopleCountView.TableName };
+                string[] tables = { Sql.DefaultTableName, _dataStore.PeopleCountView.TableName };
                 dataSet = SqliteDataSetGet(command, tables);
             } finally {
                 SqliteCommandDispose(command);
@@ -436,8 +436,8 @@ namespace FenvoBex.TruNav.Common {
                 command.Connection = connection;
                 // SQL Server uses its own select query, while the table-name pairing stays the
                 // same as for SQLite.
-                command.CommandText = strings.DalSql.PeopleCountViewGetAllSqlServerQuery;
-                string[] tables = { strings.Sql.DefaultTableName, _dataStore.PeopleCountView.TableName };
+                command.CommandText = Sql.PeopleCountViewGetAllSqlServerQuery;
+                string[] tables = { Sql.DefaultTableName, _dataStore.PeopleCountView.TableName };
                 dataSet = SqlServerDataSetGet(command, tables);
             } finally {
                 SqlServerConnectionClose(connection);
@@ -499,65 +499,65 @@ namespace FenvoBex.TruNav.Common {
             try {
                 connection = SqliteConnectionOpen();
                 command = SqliteCommandCreate(connection);
-                command.CommandText = strings.DalSql.PeopleCountViewAddQuery;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.FolderIdParameter));
-                command.Parameters[strings.Sql.FolderIdParameter].Value = row.PeopleCountViewFolderId;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.TitleParameter));
-                command.Parameters[strings.Sql.TitleParameter].Value = row.Title;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.InitialCountParameter));
-                command.Parameters[strings.Sql.InitialCountParameter].Value = row.InitialCount;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.MaxAllowedCountParameter));
-                command.Parameters[strings.Sql.MaxAllowedCountParameter].Value = row.MaxAllowedCount;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.CurrentAllowedCountParameter));
-                command.Parameters[strings.Sql.CurrentAllowedCountParameter].Value = row.CurrentAllowedCount;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.WarningCountParameter));
-                command.Parameters[strings.Sql.WarningCountParameter].Value = row.WarningCount;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.CurrentInCountParameter));
-                command.Parameters[strings.Sql.CurrentInCountParameter].Value = row.CurrentInCount;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.DisabledParameter));
-                command.Parameters[strings.Sql.DisabledParameter].Value = row.Disabled;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.WebPageDisplayEnabledParameter));
-                command.Parameters[strings.Sql.WebPageDisplayEnabledParameter].Value = row.WebPageDisplayEnabled;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.AudibleWarningEnabledParameter));
-                command.Parameters[strings.Sql.AudibleWarningEnabledParameter].Value = row.AudibleWarningEnabled;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.EventMonitorOnWarningEnabledParameter));
-                command.Parameters[strings.Sql.EventMonitorOnWarningEnabledParameter].Value = row.EventMonitorOnWarningEnabled;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.EventMonitorOnThresholEnabledParameter));
-                command.Parameters[strings.Sql.EventMonitorOnThresholEnabledParameter].Value = row.EventMonitorOnThresholEnabled;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.ResetCountEnabledParameter));
-                command.Parameters[strings.Sql.ResetCountEnabledParameter].Value = row.ResetCountEnabled;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.ResetTimeParameter));
+                command.CommandText = Sql.PeopleCountViewAddQuery;
+                command.Parameters.Add(new SQLiteParameter(Sql.FolderIdParameter));
+                command.Parameters[Sql.FolderIdParameter].Value = row.PeopleCountViewFolderId;
+                command.Parameters.Add(new SQLiteParameter(Sql.TitleParameter));
+                command.Parameters[Sql.TitleParameter].Value = row.Title;
+                command.Parameters.Add(new SQLiteParameter(Sql.InitialCountParameter));
+                command.Parameters[Sql.InitialCountParameter].Value = row.InitialCount;
+                command.Parameters.Add(new SQLiteParameter(Sql.MaxAllowedCountParameter));
+                command.Parameters[Sql.MaxAllowedCountParameter].Value = row.MaxAllowedCount;
+                command.Parameters.Add(new SQLiteParameter(Sql.CurrentAllowedCountParameter));
+                command.Parameters[Sql.CurrentAllowedCountParameter].Value = row.CurrentAllowedCount;
+                command.Parameters.Add(new SQLiteParameter(Sql.WarningCountParameter));
+                command.Parameters[Sql.WarningCountParameter].Value = row.WarningCount;
+                command.Parameters.Add(new SQLiteParameter(Sql.CurrentInCountParameter));
+                command.Parameters[Sql.CurrentInCountParameter].Value = row.CurrentInCount;
+                command.Parameters.Add(new SQLiteParameter(Sql.DisabledParameter));
+                command.Parameters[Sql.DisabledParameter].Value = row.Disabled;
+                command.Parameters.Add(new SQLiteParameter(Sql.WebPageDisplayEnabledParameter));
+                command.Parameters[Sql.WebPageDisplayEnabledParameter].Value = row.WebPageDisplayEnabled;
+                command.Parameters.Add(new SQLiteParameter(Sql.AudibleWarningEnabledParameter));
+                command.Parameters[Sql.AudibleWarningEnabledParameter].Value = row.AudibleWarningEnabled;
+                command.Parameters.Add(new SQLiteParameter(Sql.EventMonitorOnWarningEnabledParameter));
+                command.Parameters[Sql.EventMonitorOnWarningEnabledParameter].Value = row.EventMonitorOnWarningEnabled;
+                command.Parameters.Add(new SQLiteParameter(Sql.EventMonitorOnThresholEnabledParameter));
+                command.Parameters[Sql.EventMonitorOnThresholEnabledParameter].Value = row.EventMonitorOnThresholEnabled;
+                command.Parameters.Add(new SQLiteParameter(Sql.ResetCountEnabledParameter));
+                command.Parameters[Sql.ResetCountEnabledParameter].Value = row.ResetCountEnabled;
+                command.Parameters.Add(new SQLiteParameter(Sql.ResetTimeParameter));
                 // The reset time, e-mail list, logo and note texts are bound straight from the row
                 // with no DBNull conversion. Only the SQL Server path maps a null logo to DBNull.
-                command.Parameters[strings.Sql.ResetTimeParameter].Value = row.ResetTime;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.EmailEnabledParameter));
-                command.Parameters[strings.Sql.EmailEnabledParameter].Value = row.EmailEnabled;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.EmailIdsParameter));
-                command.Parameters[strings.Sql.EmailIdsParameter].Value = row.EmailIds;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.ShowGroupNameEnabledParameter));
-                command.Parameters[strings.Sql.ShowGroupNameEnabledParameter].Value = row.ShowGroupNameEnabled;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.ShowCountEnabledParameter));
-                command.Parameters[strings.Sql.ShowCountEnabledParameter].Value = row.ShowCountEnabled;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.GraphViewEnabledParameter));
-                command.Parameters[strings.Sql.GraphViewEnabledParameter].Value = row.GraphViewEnabled;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.TextViewEnabledParameter));
-                command.Parameters[strings.Sql.TextViewEnabledParameter].Value = row.TextViewEnabled;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.ShowLogoEnabledParameter));
-                command.Parameters[strings.Sql.ShowLogoEnabledParameter].Value = row.ShowLogoEnabled;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.CustomLogoParameter));
-                command.Parameters[strings.Sql.CustomLogoParameter].Value = row.CustomLogo;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.HeaderTextParameter));
-                command.Parameters[strings.Sql.HeaderTextParameter].Value = row.HeaderText;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.NoteMessageParameter));
-                command.Parameters[strings.Sql.NoteMessageParameter].Value = row.NoteMessage;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.NoteWarningParameter));
-                command.Parameters[strings.Sql.NoteWarningParameter].Value = row.NoteWarning;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.NoteThresholdParameter));
-                command.Parameters[strings.Sql.NoteThresholdParameter].Value = row.NoteThreshold;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.SettingsParameter));
-                command.Parameters[strings.Sql.SettingsParameter].Value = row.Settings;
-                command.Parameters.Add(new SQLiteParameter(strings.Sql.RlmUserNameParameter));
-                command.Parameters[strings.Sql.RlmUserNameParameter].Value = row._RlmUserName;
+                command.Parameters[Sql.ResetTimeParameter].Value = row.ResetTime;
+                command.Parameters.Add(new SQLiteParameter(Sql.EmailEnabledParameter));
+                command.Parameters[Sql.EmailEnabledParameter].Value = row.EmailEnabled;
+                command.Parameters.Add(new SQLiteParameter(Sql.EmailIdsParameter));
+                command.Parameters[Sql.EmailIdsParameter].Value = row.EmailIds;
+                command.Parameters.Add(new SQLiteParameter(Sql.ShowGroupNameEnabledParameter));
+                command.Parameters[Sql.ShowGroupNameEnabledParameter].Value = row.ShowGroupNameEnabled;
+                command.Parameters.Add(new SQLiteParameter(Sql.ShowCountEnabledParameter));
+                command.Parameters[Sql.ShowCountEnabledParameter].Value = row.ShowCountEnabled;
+                command.Parameters.Add(new SQLiteParameter(Sql.GraphViewEnabledParameter));
+                command.Parameters[Sql.GraphViewEnabledParameter].Value = row.GraphViewEnabled;
+                command.Parameters.Add(new SQLiteParameter(Sql.TextViewEnabledParameter));
+                command.Parameters[Sql.TextViewEnabledParameter].Value = row.TextViewEnabled;
+                command.Parameters.Add(new SQLiteParameter(Sql.ShowLogoEnabledParameter));
+                command.Parameters[Sql.ShowLogoEnabledParameter].Value = row.ShowLogoEnabled;
+                command.Parameters.Add(new SQLiteParameter(Sql.CustomLogoParameter));
+                command.Parameters[Sql.CustomLogoParameter].Value = row.CustomLogo;
+                command.Parameters.Add(new SQLiteParameter(Sql.HeaderTextParameter));
+                command.Parameters[Sql.HeaderTextParameter].Value = row.HeaderText;
+                command.Parameters.Add(new SQLiteParameter(Sql.NoteMessageParameter));
+                command.Parameters[Sql.NoteMessageParameter].Value = row.NoteMessage;
+                command.Parameters.Add(new SQLiteParameter(Sql.NoteWarningParameter));
+                command.Parameters[Sql.NoteWarningParameter].Value = row.NoteWarning;
+                command.Parameters.Add(new SQLiteParameter(Sql.NoteThresholdParameter));
+                command.Parameters[Sql.NoteThresholdParameter].Value = row.NoteThreshold;
+                command.Parameters.Add(new SQLiteParameter(Sql.SettingsParameter));
+                command.Parameters[Sql.SettingsParameter].Value = row.Settings;
+                command.Parameters.Add(new SQLiteParameter(Sql.RlmUserNameParameter));
+                command.Parameters[Sql.RlmUserNameParameter].Value = row._RlmUserName;
                 // The add query is expected to return the new row id as its scalar result.
                 object result = command.ExecuteScalar();
                 if (result != null) {
@@ -583,41 +583,41 @@ namespace FenvoBex.TruNav.Common {
                 // Declared inside the try, so the value exists only on the success path.
                 int returnValue = 0;
                 connection = SqlServerConnectionOpen(ConnectionString);
-                SqlCommand cmd = new SqlCommand(strings.DalSql.PeopleCountViewAddSqlServerQuery, connection);
-                SqlServerParameterAdd(cmd, strings.Sql.FolderIdParameter, SqlDbType.Int, row.PeopleCountViewFolderId);
-                SqlServerParameterAdd(cmd, strings.Sql.TitleParameter, SqlDbType.NVarChar, row.Title);
-                SqlServerParameterAdd(cmd, strings.Sql.InitialCountParameter, SqlDbType.Int, row.InitialCount);
-                SqlServerParameterAdd(cmd, strings.Sql.MaxAllowedCountParameter, SqlDbType.Int, row.MaxAllowedCount);
+                SqlCommand cmd = new SqlCommand(Sql.PeopleCountViewAddSqlServerQuery, connection);
+                SqlServerParameterAdd(cmd, Sql.FolderIdParameter, SqlDbType.Int, row.PeopleCountViewFolderId);
+                SqlServerParameterAdd(cmd, Sql.TitleParameter, SqlDbType.NVarChar, row.Title);
+                SqlServerParameterAdd(cmd, Sql.InitialCountParameter, SqlDbType.Int, row.InitialCount);
+                SqlServerParameterAdd(cmd, Sql.MaxAllowedCountParameter, SqlDbType.Int, row.MaxAllowedCount);
                 // Parameters are bound by name, so their order here differs from the SQLite path
                 // without any effect.
-                SqlServerParameterAdd(cmd, strings.Sql.WarningCountParameter, SqlDbType.Int, row.WarningCount);
-                SqlServerParameterAdd(cmd, strings.Sql.CurrentAllowedCountParameter, SqlDbType.Int, row.CurrentAllowedCount);
-                SqlServerParameterAdd(cmd, strings.Sql.CurrentInCountParameter, SqlDbType.Int, row.CurrentInCount);
-                SqlServerParameterAdd(cmd, strings.Sql.DisabledParameter, SqlDbType.Bit, row.Disabled);
-                SqlServerParameterAdd(cmd, strings.Sql.WebPageDisplayEnabledParameter, SqlDbType.Bit, row.WebPageDisplayEnabled);
-                SqlServerParameterAdd(cmd, strings.Sql.AudibleWarningEnabledParameter, SqlDbType.Bit, row.AudibleWarningEnabled);
-                SqlServerParameterAdd(cmd, strings.Sql.EventMonitorOnWarningEnabledParameter, SqlDbType.Bit, row.EventMonitorOnWarningEnabled);
-                SqlServerParameterAdd(cmd, strings.Sql.EventMonitorOnThresholEnabledParameter, SqlDbType.Bit, row.EventMonitorOnThresholEnabled);
-                SqlServerParameterAdd(cmd, strings.Sql.ResetCountEnabledParameter, SqlDbType.Bit, row.ResetCountEnabled);
-                SqlServerParameterAdd(cmd, strings.Sql.ResetTimeParameter, SqlDbType.DateTime, row.ResetTime);
-                SqlServerParameterAdd(cmd, strings.Sql.EmailEnabledParameter, SqlDbType.Bit, row.EmailEnabled);
-                SqlServerParameterAdd(cmd, strings.Sql.EmailIdsParameter, SqlDbType.VarChar, row.EmailIds);
-                SqlServerParameterAdd(cmd, strings.Sql.ShowGroupNameEnabledParameter, SqlDbType.Bit, row.ShowGroupNameEnabled);
-                SqlServerParameterAdd(cmd, strings.Sql.ShowCountEnabledParameter, SqlDbType.Bit, row.ShowCountEnabled);
-                SqlServerParameterAdd(cmd, strings.Sql.GraphViewEnabledParameter, SqlDbType.Bit, row.GraphViewEnabled);
-                SqlServerParameterAdd(cmd, strings.Sql.TextViewEnabledParameter, SqlDbType.Bit, row.TextViewEnabled);
-                SqlServerParameterAdd(cmd, strings.Sql.ShowLogoEnabledParameter, SqlDbType.Bit, row.ShowLogoEnabled);
+                SqlServerParameterAdd(cmd, Sql.WarningCountParameter, SqlDbType.Int, row.WarningCount);
+                SqlServerParameterAdd(cmd, Sql.CurrentAllowedCountParameter, SqlDbType.Int, row.CurrentAllowedCount);
+                SqlServerParameterAdd(cmd, Sql.CurrentInCountParameter, SqlDbType.Int, row.CurrentInCount);
+                SqlServerParameterAdd(cmd, Sql.DisabledParameter, SqlDbType.Bit, row.Disabled);
+                SqlServerParameterAdd(cmd, Sql.WebPageDisplayEnabledParameter, SqlDbType.Bit, row.WebPageDisplayEnabled);
+                SqlServerParameterAdd(cmd, Sql.AudibleWarningEnabledParameter, SqlDbType.Bit, row.AudibleWarningEnabled);
+                SqlServerParameterAdd(cmd, Sql.EventMonitorOnWarningEnabledParameter, SqlDbType.Bit, row.EventMonitorOnWarningEnabled);
+                SqlServerParameterAdd(cmd, Sql.EventMonitorOnThresholEnabledParameter, SqlDbType.Bit, row.EventMonitorOnThresholEnabled);
+                SqlServerParameterAdd(cmd, Sql.ResetCountEnabledParameter, SqlDbType.Bit, row.ResetCountEnabled);
+                SqlServerParameterAdd(cmd, Sql.ResetTimeParameter, SqlDbType.DateTime, row.ResetTime);
+                SqlServerParameterAdd(cmd, Sql.EmailEnabledParameter, SqlDbType.Bit, row.EmailEnabled);
+                SqlServerParameterAdd(cmd, Sql.EmailIdsParameter, SqlDbType.VarChar, row.EmailIds);
+                SqlServerParameterAdd(cmd, Sql.ShowGroupNameEnabledParameter, SqlDbType.Bit, row.ShowGroupNameEnabled);
+                SqlServerParameterAdd(cmd, Sql.ShowCountEnabledParameter, SqlDbType.Bit, row.ShowCountEnabled);
+                SqlServerParameterAdd(cmd, Sql.GraphViewEnabledParameter, SqlDbType.Bit, row.GraphViewEnabled);
+                SqlServerParameterAdd(cmd, Sql.TextViewEnabledParameter, SqlDbType.Bit, row.TextViewEnabled);
+                SqlServerParameterAdd(cmd, Sql.ShowLogoEnabledParameter, SqlDbType.Bit, row.ShowLogoEnabled);
                 // A missing logo is sent as DBNull. The Image type carries the raw logo bytes.
-                SqlServerParameterAdd(cmd, strings.Sql.CustomLogoParameter, SqlDbType.Image, row.IsCustomLogoNull() ? System.Convert.DBNull : row.CustomLogo);
-                SqlServerParameterAdd(cmd, strings.Sql.HeaderTextParameter, SqlDbType.VarChar, row.HeaderText);
-                SqlServerParameterAdd(cmd, strings.Sql.NoteMessageParameter, SqlDbType.VarChar, row.NoteMessage);
-                SqlServerParameterAdd(cmd, strings.Sql.NoteWarningParameter, SqlDbType.VarChar, row.NoteWarning);
-                SqlServerParameterAdd(cmd, strings.Sql.NoteThresholdParameter, SqlDbType.VarChar, row.NoteThreshold);
-                SqlServerParameterAdd(cmd, strings.Sql.SettingsParameter, SqlDbType.VarChar, row.Settings);
-                SqlServerParameterAdd(cmd, strings.Sql.RlmUserNameParameter, SqlDbType.NVarChar, row._RlmUserName);
+                SqlServerParameterAdd(cmd, Sql.CustomLogoParameter, SqlDbType.Image, row.IsCustomLogoNull() ? System.Convert.DBNull : row.CustomLogo);
+                SqlServerParameterAdd(cmd, Sql.HeaderTextParameter, SqlDbType.VarChar, row.HeaderText);
+                SqlServerParameterAdd(cmd, Sql.NoteMessageParameter, SqlDbType.VarChar, row.NoteMessage);
+                SqlServerParameterAdd(cmd, Sql.NoteWarningParameter, SqlDbType.VarChar, row.NoteWarning);
+                SqlServerParameterAdd(cmd, Sql.NoteThresholdParameter, SqlDbType.VarChar, row.NoteThreshold);
+                SqlServerParameterAdd(cmd, Sql.SettingsParameter, SqlDbType.VarChar, row.Settings);
+                SqlServerParameterAdd(cmd, Sql.RlmUserNameParameter, SqlDbType.NVarChar, row._RlmUserName);
                 // SQL Server also stores the RLM timestamp from the row. The SQLite add does not
                 // pass one.
-                SqlServerParameterAdd(cmd, strings.Sql.RlmDateTimeParameter, SqlDbType.DateTime, row._RlmDateTime);
+                SqlServerParameterAdd(cmd, Sql.RlmDateTimeParameter, SqlDbType.DateTime, row._RlmDateTime);
                 returnValue = (int)cmd.ExecuteScalar();
                 row.PeopleCountViewId = returnValue;
                 return returnValue;

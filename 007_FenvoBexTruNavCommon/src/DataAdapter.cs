@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SQLite;
 using System.Data.SqlClient;
 using FenvoBex.TruNav.Common;
-using FenvoBex.TruNav.Common.ModelHelpers;
 
 namespace FenvoBex.TruNav.Common
 {

@@ -70,7 +70,7 @@ namespace FenvoBex.TruNav.Common
 				command.Parameters[Constants.SqliteParameterName.Active].Value = row._Active;
 
 				command.Parameters.Add(new SQLiteParameter(Constants.SqliteParameterName.rlmUserName));
-				command.Parameters[Constants.SqliteParameterName.rlmUserName].Value = row._rlmUserName;
+				command.Parameters[Constants.SqliteParameterName.rlmUserName].Value = row._RlmUserName;
 
 				// ExecuteScalar returns the first column of the first row; the id is only assigned
 				// when that value is non-null, otherwise the row keeps its prior id.
@@ -121,7 +121,7 @@ namespace FenvoBex.TruNav.Common
 				SqlServerParameterAdd(command, Constants.SqlServerParameterName.UserToken, SqlDbType.UniqueIdentifier, Guid.Empty);
 				SqlServerParameterAdd(command, Constants.SqlServerParameterName.MachineName, SqlDbType.VarChar, row.MachineName);
 				SqlServerParameterAdd(command, Constants.SqlServerParameterName.RemoveTaskOnCompleted, SqlDbType.TinyInt, row.RemoveTaskOnCompleted);
-				SqlServerParameterAdd(command, Constants.SqlServerParameterName.rlmUserName, SqlDbType.VarChar, row._rlmUserName);
+				SqlServerParameterAdd(command, Constants.SqlServerParameterName.rlmUserName, SqlDbType.VarChar, row._RlmUserName);
 				// Active is always sent as 1 on insert, regardless of the row's own Active value.
 				SqlServerParameterAdd(command, Constants.SqlServerParameterName.Active, SqlDbType.Bit, 1);
 				// The id is an input/output parameter seeded with -1; the procedure must set it,
@@ -227,7 +227,7 @@ namespace FenvoBex.TruNav.Common
 				command.Parameters[Constants.SqliteParameterName.Parameters].Value = parameters;
 
 				command.Parameters.Add(new SQLiteParameter(Constants.SqliteParameterName.rlmUserName));
-				command.Parameters[Constants.SqliteParameterName.rlmUserName].Value = row._rlmUserName;
+				command.Parameters[Constants.SqliteParameterName.rlmUserName].Value = row._RlmUserName;
 
 				command.Parameters.Add(new SQLiteParameter(Constants.SqliteParameterName.ScheduledTaskId));
 				command.Parameters[Constants.SqliteParameterName.ScheduledTaskId].Value = row.ScheduledTaskId;
@@ -261,7 +261,7 @@ namespace FenvoBex.TruNav.Common
 				SqlServerParameterAddNullable(command, Constants.SqlServerParameterName.EndTime, SqlDbType.DateTime, row.IsEndTimeNull() ? Convert.DBNull : row.EndTime);
 				SqlServerParameterAdd(command, Constants.SqlServerParameterName.Parameters, SqlDbType.Xml, row.ParametersXml);
 				SqlServerParameterAdd(command, Constants.SqlServerParameterName.RemoveTaskOnCompleted, SqlDbType.TinyInt, row.RemoveTaskOnCompleted);
-				SqlServerParameterAdd(command, Constants.SqlServerParameterName.rlmUserName, SqlDbType.VarChar, row._rlmUserName);
+				SqlServerParameterAdd(command, Constants.SqlServerParameterName.rlmUserName, SqlDbType.VarChar, row._RlmUserName);
 			
 				command.ExecuteNonQuery();
 			}

@@ -2,7 +2,6 @@ using System;
 
 namespace FenvoBex.TruNav.Common
 {
-    using Hal;
     using System.Data;
 
     public partial class DataAdapter

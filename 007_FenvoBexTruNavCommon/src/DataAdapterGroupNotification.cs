@@ -5,7 +5,6 @@ namespace FenvoBex.TruNav.Common
     using System.Data.SqlClient;
     using System.Data.SqlTypes;
 
-    using Hal;
 
     public partial class DataAdapter
     {

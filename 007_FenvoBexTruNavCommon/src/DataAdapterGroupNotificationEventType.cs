@@ -5,8 +5,6 @@ namespace FenvoBex.TruNav.Common
     using System.Data.SqlClient;
     using System.Data.SqlTypes;
 
-    using Hal;
-    using Hal.Comm.Services;
 
     using Common;
 

@@ -2,7 +2,6 @@ namespace FenvoBex.TruNav.Common
 {
     using System;
     using System.Data;
-    using Hal.Comm.Services;
 
     public partial class DataAdapter
     {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Runtime.Serialization.Json;
-using FenvoBex.Business;
 using DataStore = TruNavConfigDataStore;
 
 namespace FenvoBex.TruNav.Common

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using EvsaNia;
-using EvsaNia.Extensions;
 
 namespace FenvoBex.TruNav.Common
 {

@@ -1,5 +1,4 @@
 using EvsaNia;
-using EvsaNia.Extensions;
 
 namespace FenvoBex.TruNav.Common
 {

@@ -8,10 +8,8 @@ using System.Globalization;
 using System.Windows.Forms;
 using System.Xml;
 
-using FenvoBex.TruNav.Helpers;
 
 using Timer = System.Windows.Forms.Timer;
-using GroupControlsWF;
 
 namespace FenvoBex.TruNav.Common {
     public class Marker : UserControl{

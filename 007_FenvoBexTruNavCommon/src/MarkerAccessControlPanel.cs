@@ -4,7 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using FenvoBex.TruNav.CommonUi;
-using FenvoBex.TruNav.Localization;
 using static FenvoBex.TruNav.Common.Resources;
 
 namespace FenvoBex.TruNav.Common

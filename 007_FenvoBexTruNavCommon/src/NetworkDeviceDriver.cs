@@ -1,4 +1,3 @@
-using FenvoBex.TruNav.Network;
 
 namespace FenvoBex.TruNav.Common
 {

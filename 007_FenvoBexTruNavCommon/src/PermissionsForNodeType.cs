@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FenvoBex.TruNav.DataStore;
 
 namespace FenvoBex.TruNav.Common
 {

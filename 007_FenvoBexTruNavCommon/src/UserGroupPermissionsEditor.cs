@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FenvoBex.TruNav.DataStore;
 
 namespace FenvoBex.TruNav.Common
 {

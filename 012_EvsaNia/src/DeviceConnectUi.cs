@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 using FenvoBex.TruNav.CommonUi;
-using FenvoBex.TruNav.CoordinatorTTS;
 
 namespace EvsaNia
 {

@@ -1,17 +1,11 @@
-using Microsoft.Extensions.Logging.Abstractions;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Net.Http;
 using System.Threading;
-using System.Windows.Controls;
 using System.Windows.Forms;
 using System.Windows.Threading;
-using PRIDEVIO.Framework.Log;
-using PRIDEVIO.Framework.Shared;
-using PRIDEVIO.Framework.Util;
-using PRIDEVIO.Framework.Window;
 using Timer = System.Threading.Timer;
 
 namespace EvsaNia
@@ -149,7 +143,7 @@ namespace EvsaNia
 
         public bool IsDriverInstalled(DeviceType type)
         {
-            return true;
+            return _deviceDriverFactory.IsDriverInstalled(type);
         }
 
 

@@ -4,10 +4,8 @@ using System.Security.Authentication;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using System.Threading.Tasks;
-using FenvoBex.Coordinator.Resources;
 using Newtonsoft.Json;
 using System.Net.Http;
-using FenvoBex.UltraSync;
 
 namespace EvsaNia
 {

@@ -1,5 +1,4 @@
 using System;
-using FenvoBex.Coordinator.Resources;
 
 namespace EvsaNia
 {

@@ -2,7 +2,7 @@ namespace FenvoBex.TruNav.Common.Localized_Strings {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class Text_ar {
+    internal partial class Text_ar {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

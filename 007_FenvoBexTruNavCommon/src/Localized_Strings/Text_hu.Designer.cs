@@ -11,7 +11,7 @@ namespace FenvoBex.TruNav.Common.Localized_Strings {
     // with the /str option, or rebuild your VS project.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    internal class Text_hu {
+    internal partial class Text_hu {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

@@ -3,6 +3,7 @@ namespace FenvoBex.TruNav.Common.TruNavServer {
     using System;
     
     
+#if REFERENCE_REPEATED_ENUMS // Repeats of ArmActionType.cs, DatabaseConnectionResponseEnum.cs and TruNavServer_WS.cs (other members, unused): kept out of the build.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="DatabaseConnectionResponseEnum", Namespace="http://schemas.datacontract.org/2004/07/Fs.PRIDEVIO.TruNav.Server")]
@@ -53,6 +54,7 @@ namespace FenvoBex.TruNav.Common.TruNavServer {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         CancelMomentBypass = 3,
     }
+#endif
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
@@ -174,6 +176,7 @@ namespace FenvoBex.TruNav.Common.TruNavServer {
         Failed = 1,
     }
     
+#if REFERENCE_REPEATED_ENUMS
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="UserStatusField", Namespace="http://schemas.datacontract.org/2004/07/Fs.PRIDEVIO.TruNav.Server.Service")]
@@ -197,6 +200,7 @@ namespace FenvoBex.TruNav.Common.TruNavServer {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         ClosingException = 5,
     }
+#endif
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="TruNavServer.ITruNavWebService")]

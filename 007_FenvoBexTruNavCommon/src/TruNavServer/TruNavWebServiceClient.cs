@@ -3,6 +3,7 @@ namespace FenvoBex.TruNav.Common.TruNavServer
     using System;
     using System.Data;
     using System.Xml;
+    using Authentication = FenvoBex.TruNav.Common.TruNavServer;
 
 
     /// <summary>
@@ -10,7 +11,7 @@ namespace FenvoBex.TruNav.Common.TruNavServer
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class TruNavWebServiceClient : System.ServiceModel.ClientBase<ITruNavWebService>, ITruNavWebService
+    public partial class TruNavWebServiceClient : System.ServiceModel.ClientBase<ITruNavWebService>, ITruNavWebService
     {
         /// <summary>
         /// Constructor.

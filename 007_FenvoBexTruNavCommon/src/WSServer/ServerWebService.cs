@@ -4,10 +4,6 @@ namespace FenvoBex.TruNav.Common.WSServer {
     using System.ComponentModel;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
-    using FenvoBex.TruNav.Common.Data.DbData;
-    using FenvoBex.TruNav.Common.Data.DeviceData;
-    using FenvoBex.TruNav.Common.Data.UserData;
-    using FenvoBex.TruNav.Common.Data.WSServerData;
     
 
     /// <remarks/>

@@ -1,4 +1,3 @@
-using FenvoBex.TruNav.Common.Utilities;
 
 namespace FenvoBex.TruNav.Common.Dtos.Web
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FenvoBex.TruNav.Common.Utilities;
 
 namespace FenvoBex.TruNav.Common.Dtos.Web
 {

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using System.Text;
-using FenvoBex.TruNav.Compatibility;
 
 namespace FenvoBex.TruNav.Common.TruPortal.Json_Dtos
 {

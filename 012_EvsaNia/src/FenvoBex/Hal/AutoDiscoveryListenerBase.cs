@@ -1,6 +1,6 @@
 using System;
 
-namespace FenvoBex.Hal
+namespace EvsaNia
 {
     /// <summary>
     /// Base class for auto-discovery listeners

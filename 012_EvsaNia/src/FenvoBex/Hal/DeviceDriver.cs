@@ -12,7 +12,7 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Linq;
 
-namespace FenvoBex.Hal
+namespace EvsaNia
 {
     public class DeviceDriver
     {
@@ -1195,7 +1195,7 @@ namespace FenvoBex.Hal
         {
         }
 
-        public virtual FenvoBex.Hal.Vendors.Hikvision.Capabilities.StreamingChannel GetTranscodingCapabilities(Camera camera)
+        public virtual EvsaNia.Vendors.Hikvision.Capabilities.StreamingChannel GetTranscodingCapabilities(Camera camera)
         {
             throw new NotImplementedException();
         }
@@ -3025,8 +3025,8 @@ namespace FenvoBex.Hal
         public virtual bool LoadCameraAnprPlateList(Camera camera, string filePath) { throw new NotImplementedException(); }
         public virtual bool ImportDeviceAnprPlateList(Device device, string filePath) { throw new NotImplementedException(); }
         public virtual bool ImportCameraAnprPlateList(Camera camera, string filePath) { throw new NotImplementedException(); }
-        public virtual FenvoBex.Hal.Vendors.Hikvision.FaceDetection.FacePictureLibrary DeviceFacePictureLibraryRetrieve(Device device) { throw new NotImplementedException(); }
-        public virtual FenvoBex.Hal.Vendors.Hikvision.FaceDetection.FDSearchResult DeviceFacePictureRetrieve(Device device, string fdID) { throw new NotImplementedException(); }
+        public virtual EvsaNia.Vendors.Hikvision.FaceDetection.FacePictureLibrary DeviceFacePictureLibraryRetrieve(Device device) { throw new NotImplementedException(); }
+        public virtual EvsaNia.Vendors.Hikvision.FaceDetection.FDSearchResult DeviceFacePictureRetrieve(Device device, string fdID) { throw new NotImplementedException(); }
         public virtual string DeviceFacePictureLibraryAdd(Device device, string libraryName, string faceLibType) { throw new NotImplementedException(); }
         public virtual bool DeviceFacePictureLibraryUpdate(Device device, string fdId, string libraryName, string faceLibType = "blackList") { throw new NotImplementedException(); }
         public virtual bool DeviceFacePictureLibraryDelete(Device device, string fdId) { throw new NotImplementedException(); }
@@ -3035,7 +3035,7 @@ namespace FenvoBex.Hal
         public virtual bool DeviceFacePictureUpdate(Device device, string libraryId, string pictureId, byte[] imageData, string personName, string contactInfo = "", string birthDate = "", string gender = "", string idType = "", string idNumber = "") { throw new NotImplementedException(); }
         public virtual bool DeviceFacePictureDelete(Device device, string libraryId, string pictureId) { throw new NotImplementedException(); }
         public virtual Image DownloadPictureFromDevice(Device device, string pictureUrl) { throw new NotImplementedException(); }
-        public virtual FenvoBex.Hal.Vendors.Hikvision.FaceDetection.FCSearchResult DeviceFaceCaptureSearch(Device device, DateTime startTime, DateTime endTime, string matchLevel = "matched") { throw new NotImplementedException(); }
+        public virtual EvsaNia.Vendors.Hikvision.FaceDetection.FCSearchResult DeviceFaceCaptureSearch(Device device, DateTime startTime, DateTime endTime, string matchLevel = "matched") { throw new NotImplementedException(); }
 
         public virtual bool IsThermalStream(Camera camera) { throw new NotImplementedException(); }
 

@@ -6,10 +6,10 @@ using System.IO;
 using System.Security.Principal;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using FenvoBex.Hal.Vendors.Hikvision;
-using FenvoBex.Hal.Vendors.GalteBexIpSpeakers;
+using EvsaNia.Vendors.Hikvision;
+using EvsaNia.Vendors.GalteBexIpSpeakers;
 
-namespace FenvoBex.Hal
+namespace EvsaNia
 {
     public partial class HalFacade
     {

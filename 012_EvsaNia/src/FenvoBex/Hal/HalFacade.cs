@@ -5,11 +5,8 @@ using System.Windows.Threading;
 using System.Drawing;
 using System.Collections.Generic;
 using System.ComponentModel;
-using FenvoBex.XactTrax;
-using FenvoBex.Atm;
-using FenvoBex.Timeline;
 
-namespace FenvoBex.Hal
+namespace EvsaNia
 {
 	public partial class HalFacade
 	{
@@ -18,7 +15,7 @@ namespace FenvoBex.Hal
 		/// raiser runs. If it is null, each Invoke throws, FireException then fails as well and
 		/// swallows that, so the event is dropped without notice.
 		/// </summary>
-		Dispatcher _dispatcher;
+		HalDispatcher _dispatcher;
 		/// <summary>
 		/// Null or empty turns file logging off; the log events are still raised.
 		/// </summary>

@@ -398,10 +398,10 @@ namespace EvsaNia.Vendors.Caldaro
           return;
 
 
-        // The timeline's zone comes from the gap between the local clock and DateTime.PridevioNow,
+        // The timeline's zone comes from the gap between the local clock and DateTime.UtcNow,
         // truncated to whole hours. A 5.5 hour gap gives "Etc/GMT5". A negative gap gives a name
         // like "Etc/GMT-3", with no explicit plus sign for positive gaps.
-        TimeSpan delta = DateTime.Now - DateTime.PridevioNow;
+        TimeSpan delta = DateTime.Now - DateTime.UtcNow;
         int hoursDelta = (int)delta.TotalHours;
         this.Timeline.TimeZone = "Etc/GMT" + hoursDelta.ToString();
       }

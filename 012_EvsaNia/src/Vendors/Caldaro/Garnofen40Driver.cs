@@ -389,8 +389,9 @@ namespace EvsaNia.Vendors.Caldaro
 
         #region PTZ Controls
 
-        public override void PtzPresetSet(Camera camera, int presetIndex)
+        public override void PtzPresetSet(Video video, int presetIndex)
         {
+            Camera camera = video.Camera;
             CameraData cd = GetCameraData(camera);
 
             // Failed video or playback leaves presets untouched. Presets have no digital zoom
@@ -419,8 +420,9 @@ namespace EvsaNia.Vendors.Caldaro
             GuardSDKFailureStatus(sdkRet);
         }
 
-        public override void PtzPanLeft(Camera camera, int speed)
+        public override void PtzPanLeft(Video video, int speed)
         {
+            Camera camera = video.Camera;
             // Speeds below 4 are raised to 4, so every non-positive speed also becomes 4. No upper
             // limit is applied before the cast to short.
             if (speed < 4) speed = 4;
@@ -442,8 +444,9 @@ namespace EvsaNia.Vendors.Caldaro
             GuardSDKFailureStatus(sdkRet);
         }
 
-        public override void PtzPanRight(Camera camera, int speed)
+        public override void PtzPanRight(Video video, int speed)
         {
+            Camera camera = video.Camera;
             if (speed < 4) speed = 4;
             CameraData cd = GetCameraData(camera);
 
@@ -461,8 +464,9 @@ namespace EvsaNia.Vendors.Caldaro
             GuardSDKFailureStatus(sdkRet);
         }
 
-        public override void PtzTiltUp(Camera camera, int speed)
+        public override void PtzTiltUp(Video video, int speed)
         {
+            Camera camera = video.Camera;
             if (speed < 4) speed = 4;
 
             CameraData cd = GetCameraData(camera);
@@ -481,8 +485,9 @@ namespace EvsaNia.Vendors.Caldaro
             GuardSDKFailureStatus(sdkRet);
         }
 
-        public override void PtzTiltDown(Camera camera, int speed)
+        public override void PtzTiltDown(Video video, int speed)
         {
+            Camera camera = video.Camera;
             if (speed < 4) speed = 4;
             CameraData cd = GetCameraData(camera);
 
@@ -500,8 +505,9 @@ namespace EvsaNia.Vendors.Caldaro
             GuardSDKFailureStatus(sdkRet);
         }
 
-        public override void PtzZoomIn(Camera camera, int speed)
+        public override void PtzZoomIn(Video video, int speed)
         {
+            Camera camera = video.Camera;
             if (speed < 4) speed = 4;
             CameraData cd = GetCameraData(camera);
 
@@ -519,8 +525,9 @@ namespace EvsaNia.Vendors.Caldaro
             GuardSDKFailureStatus(sdkRet);
         }
 
-        public override void PtzZoomOut(Camera camera, int speed)
+        public override void PtzZoomOut(Video video, int speed)
         {
+            Camera camera = video.Camera;
             if (speed < 4) speed = 4;
             CameraData cd = GetCameraData(camera);
 
@@ -538,8 +545,9 @@ namespace EvsaNia.Vendors.Caldaro
             GuardSDKFailureStatus(sdkRet);
         }
 
-        public override void PtzIrisEnlarge(Camera camera, int speed)
+        public override void PtzIrisEnlarge(Video video, int speed)
         {
+            Camera camera = video.Camera;
             if (speed < 4) speed = 4;
             CameraData cd = GetCameraData(camera);
 
@@ -555,8 +563,9 @@ namespace EvsaNia.Vendors.Caldaro
             GuardSDKFailureStatus(sdkRet);
         }
 
-        public override void PtzIrisShrink(Camera camera, int speed)
+        public override void PtzIrisShrink(Video video, int speed)
         {
+            Camera camera = video.Camera;
             if (speed < 4) speed = 4;
             CameraData cd = GetCameraData(camera);
 
@@ -570,8 +579,9 @@ namespace EvsaNia.Vendors.Caldaro
             GuardSDKFailureStatus(sdkRet);
         }
 
-        public override void PtzFocusNear(Camera camera, int speed)
+        public override void PtzFocusNear(Video video, int speed)
         {
+            Camera camera = video.Camera;
             if (speed < 4) speed = 4;
             CameraData cd = GetCameraData(camera);
 
@@ -585,8 +595,9 @@ namespace EvsaNia.Vendors.Caldaro
             GuardSDKFailureStatus(sdkRet);
         }
 
-        public override void PtzFocusFar(Camera camera, int speed)
+        public override void PtzFocusFar(Video video, int speed)
         {
+            Camera camera = video.Camera;
             if (speed < 4) speed = 4;
             CameraData cd = GetCameraData(camera);
 
@@ -600,8 +611,9 @@ namespace EvsaNia.Vendors.Caldaro
             GuardSDKFailureStatus(sdkRet);
         }
 
-        public override void PtzStop(Camera camera)
+        public override void PtzStop(Video video)
         {
+            Camera camera = video.Camera;
             CameraData cd = GetCameraData(camera);
 
             if (cd.Video.State == VideoInputState.Failed) { return; }
@@ -617,8 +629,9 @@ namespace EvsaNia.Vendors.Caldaro
             cd.PtzController.StopMvt();
         }
 
-        public override void Ptz(Camera camera, int pan, int tilt, int zoom)
+        public override void Ptz(Video video, int pan, int tilt, int zoom)
         {
+            Camera camera = video.Camera;
             CameraData cd = GetCameraData(camera);
 
             if (cd.Video.State == VideoInputState.Failed) { return; }

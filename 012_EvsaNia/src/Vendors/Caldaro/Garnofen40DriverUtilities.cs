@@ -269,7 +269,7 @@ namespace EvsaNia.Vendors.Caldaro
             if (string.IsNullOrEmpty(pridevioStringtime))
             {
                 // An empty input yields the current local time rather than an error.
-                return DateTime.PridevioNow.ToLocalTime();
+                return DateTime.UtcNow.ToLocalTime();
             }
 
             // Take date and time parts only
@@ -302,7 +302,7 @@ namespace EvsaNia.Vendors.Caldaro
         {
             if (string.IsNullOrEmpty(pridevioStringtime))
             {
-                return DateTime.PridevioNow.ToLocalTime();
+                return DateTime.UtcNow.ToLocalTime();
             }
 
             // Take date and time parts only

@@ -20,7 +20,7 @@ namespace EvsaNia.Vendors.DordaLia
             // TicksPerSecond is a long, so the product is computed in 64 bits and cannot overflow
             // for any int input.
             long unixTimeStampInTicks = (long)(secondsSince1970 * TimeSpan.TicksPerSecond);
-            return new DateTime(unixTimeStampInTicks + unixStart.Ticks, DateTimeKind.Pridevio);
+            return new DateTime(unixTimeStampInTicks + unixStart.Ticks, DateTimeKind.Utc);
         }
 
         /// <summary>

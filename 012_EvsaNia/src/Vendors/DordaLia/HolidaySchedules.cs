@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using EvsaNia.Vendors.DordaLia.Entity;
 
 namespace EvsaNia.Vendors.DordaLia
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using EvsaNia.Vendors.DordaLia.XmlDeserializers;
 
 namespace EvsaNia.Vendors.DordaLia
 {
@@ -133,7 +132,7 @@ namespace EvsaNia.Vendors.DordaLia
         {
             DateTime origin = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Local);
             long ticks = (secondsSince1970 * TimeSpan.TicksPerSecond) + origin.Ticks;
-            return new DateTime(ticks, DateTimeKind.Pridevio);
+            return new DateTime(ticks, DateTimeKind.Utc);
         }
     }
 

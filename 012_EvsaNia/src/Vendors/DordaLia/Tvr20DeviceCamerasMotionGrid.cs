@@ -6,6 +6,7 @@ using System.IO;
 using System.Net;
 using System.Windows.Forms;
 using System.Xml;
+using EvsaNia.Vendors.Caldaro;
 
 namespace EvsaNia.Vendors.DordaLia
 {

@@ -1,4 +1,5 @@
 using EvsaNia.Vendors.DynaColor;
+using EvsaNia.Vendors.Caldaro;
 
 namespace EvsaNia.Vendors.DynaColor
 {

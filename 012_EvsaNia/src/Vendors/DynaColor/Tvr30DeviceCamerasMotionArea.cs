@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using EvsaNia.DataStructures;
 using EvsaNia.Vendors.DynaColor;
 
 namespace EvsaNia.Vendors.DynaColor

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
-using EvsaNia.Vendors.LG;
 
 namespace EvsaNia.Vendors.DynaColor
 {

@@ -1,5 +1,4 @@
 using EvsaNia;
-using PridevioCustomDialogs2005;
 
 using System;
 using System.Collections.Generic;
@@ -16,7 +15,7 @@ using System.Text.RegularExpressions;
 
 namespace EvsaNia.Vendors.DynaColor
 {
-	public class Tvr30Driver : DeviceDriver
+	public partial class Tvr30Driver : DeviceDriver
 	{
 		public class Tvr30DriverNotificationHandler
 		{
@@ -687,7 +686,7 @@ namespace EvsaNia.Vendors.DynaColor
 
 			if (video.IsAudioInputEnabled == true)
 			{
-				cameraData.AudioEnabled = Tvr30DriverInterop.Sound(cameraData.LiveHandle, video.Camera.Number, (int)AudioState.Enabled) == (int)AudioState.Enabled;
+				cameraData.AudioEnabled = Tvr30DriverInterop.Sound(cameraData.LiveHandle, video.Camera.Number, (int)Tvr30DriverEnums.AudioState.Enabled) == (int)Tvr30DriverEnums.AudioState.Enabled;
 			}
 
 			SetVideoState(video, VideoState.Live);
@@ -787,7 +786,7 @@ namespace EvsaNia.Vendors.DynaColor
 			{
 				if (cameraData.Video.IsAudioInputEnabled == true)
 				{
-					Tvr30DriverInterop.Sound(cameraData.LiveHandle, video.Camera.Number, (int)AudioState.Disabled);
+					Tvr30DriverInterop.Sound(cameraData.LiveHandle, video.Camera.Number, (int)Tvr30DriverEnums.AudioState.Disabled);
 				}
 				Tvr30DriverInterop.SetChannel(cameraData.LiveHandle, connectToChannels);
 				Tvr30DriverInterop.Set_DecodedVideoTypeByChannel(cameraData.LiveHandle, video.Camera.Number, (int)DecodedType.All);
@@ -815,7 +814,7 @@ namespace EvsaNia.Vendors.DynaColor
 			{
 				if (Tvr30DriverInterop.CheckConnectionActive(cameraData.LiveHandle) == 0)
 				{
-					result = Tvr30DriverInterop.SetBandWidth(cameraData.LiveHandle, (int)VStreamType.MainStreamD1);
+					result = Tvr30DriverInterop.SetBandWidth(cameraData.LiveHandle, (int)Tvr30DriverEnums.VStreamType.MainStreamD1);
 				}
 
 				foreach (CameraData data in _cameraData.Values)
@@ -831,7 +830,7 @@ namespace EvsaNia.Vendors.DynaColor
 			{
 				if (Tvr30DriverInterop.CheckConnectionActive(cameraData.PlaybackHandle) == 0)
 				{
-					result = Tvr30DriverInterop.SetBandWidth(cameraData.PlaybackHandle, (int)VStreamType.MainStreamD1);
+					result = Tvr30DriverInterop.SetBandWidth(cameraData.PlaybackHandle, (int)Tvr30DriverEnums.VStreamType.MainStreamD1);
 				}
 
 				foreach (CameraData data in _cameraData.Values)
@@ -864,7 +863,7 @@ namespace EvsaNia.Vendors.DynaColor
 			{
 				if (Tvr30DriverInterop.CheckConnectionActive(cameraData.LiveHandle) == 0)
 				{
-					result = Tvr30DriverInterop.SetBandWidth(cameraData.LiveHandle, (int)VStreamType.StreamC1);
+					result = Tvr30DriverInterop.SetBandWidth(cameraData.LiveHandle, (int)Tvr30DriverEnums.VStreamType.StreamC1);
 				}
 
 				foreach (CameraData data in _cameraData.Values)
@@ -880,7 +879,7 @@ namespace EvsaNia.Vendors.DynaColor
 			{
 				if (Tvr30DriverInterop.CheckConnectionActive(cameraData.PlaybackHandle) == 0)
 				{
-					result = Tvr30DriverInterop.SetBandWidth(cameraData.PlaybackHandle, (int)VStreamType.StreamC1);
+					result = Tvr30DriverInterop.SetBandWidth(cameraData.PlaybackHandle, (int)Tvr30DriverEnums.VStreamType.StreamC1);
 				}
 
 				foreach (CameraData data in _cameraData.Values)
@@ -2929,7 +2928,7 @@ namespace EvsaNia.Vendors.DynaColor
 		private DeviceDiagnostics GetDeviceDiagnostics()
 		{
 			DeviceDiagnostics diag = new DeviceDiagnostics(DateTime.Now);
-			diag.ConnectedStatus = "Not Connected";
+			diag.ConnectedStatus = ConnectionStatus.Offline;
 
 			CancelEventArgs cancelEventArgs=new CancelEventArgs();
 			FireDeviceConnecting(this.Device, ConnectionType.CommandAndControl, cancelEventArgs);
@@ -2958,7 +2957,7 @@ namespace EvsaNia.Vendors.DynaColor
 
 				diag.Disks = GetHddInfo();
 				
-				diag.ConnectedStatus = Tvr30DriverInterop.CheckConnectionActive(connectionHandle) == 0 ? "Connected" : "Not Connected";
+				diag.ConnectedStatus = Tvr30DriverInterop.CheckConnectionActive(connectionHandle) == 0 ? ConnectionStatus.Online : ConnectionStatus.Offline;
 				diag.DeviceDateTime = Converters.ConvertFromUnixTime(Tvr30DriverInterop.GetDVRTime(connectionHandle));
 				diag.Device = _device;
 				diag.Fans = new List<DeviceDiagnostics.Fan>();
@@ -2970,10 +2969,10 @@ namespace EvsaNia.Vendors.DynaColor
 				diag.RecordingEndTime = _deviceTimeData.EndRecTime;
 				diag.RecordingStartTime = _deviceTimeData.StartRecTime;
 				diag.RecordingStatus = (diag.Disks.Count > 0
-					&& diag.Disks[0].Health.Equals("Active", StringComparison.OrdinalIgnoreCase)) ? "Recording" : "Not Recording";
+					&& diag.Disks[0].Health == DiskStatus.Normal) ? RecordingStatus.Recording : RecordingStatus.NotRecording;
 				if (_configurationDevice.FreeSize.Equals("0GB", StringComparison.OrdinalIgnoreCase))
 				{
-					diag.RecordingStatus = "Disk Full";
+					diag.RecordingStatus = RecordingStatus.DiskFull;
 				}
 				diag.VideoFormat = _configurationDevice.IsPAL ? VideoStandard.PAL : VideoStandard.NTSC;
 				Device.SerialNumber = diag.SerialNumber;
@@ -3040,7 +3039,7 @@ namespace EvsaNia.Vendors.DynaColor
 					disk.Type = diskValues[1].Trim();
 					string capacity = diskValues[2].Trim().Replace("GB", string.Empty);
 					disk.CapacityTb = (float)(Converters.FloatParse(capacity) / 1000);
-					disk.Health = diskValues[3].Trim();
+					disk.Health = diskValues[3].Trim().Equals("Active", StringComparison.OrdinalIgnoreCase) ? DiskStatus.Normal : DiskStatus.Abnormal;
 					if (diskValues[4].Trim() != "N/A")
 					{
 						disk.TemperatureC = int.Parse(diskValues[4].Trim());
@@ -3421,7 +3420,7 @@ namespace EvsaNia.Vendors.DynaColor
 			if (video.IsLocalFilePlayback)
 			{
 				int fileHandle = cameraData.LocalFileHandle;
-				Tvr30DriverInterop.LocalPlayBackState(fileHandle, (int)Tvr30DriverEnums.LocalPlayBackState.Resume);
+				Tvr30DriverInterop.LocalPlayBackState(fileHandle, (int)Tvr30DriverEnums.LocalPlaybackState.Resume);
 			}
 			else
 			{
@@ -3469,7 +3468,7 @@ namespace EvsaNia.Vendors.DynaColor
 				}
 				else
 				{
-					Tvr30DriverInterop.LocalPlayBackState(fileHandle, (int)Tvr30DriverEnums.LocalPlayBackState.Play);
+					Tvr30DriverInterop.LocalPlayBackState(fileHandle, (int)Tvr30DriverEnums.LocalPlaybackState.Play);
 				}
 				
 				if (cameraData.AudioEnabled)
@@ -3566,7 +3565,7 @@ namespace EvsaNia.Vendors.DynaColor
 			if (video.IsLocalFilePlayback)
 			{
 				int fileHandle = cameraData.LocalFileHandle;
-				Tvr30DriverInterop.LocalPlayBackState(fileHandle, (int)Tvr30DriverEnums.LocalPlayBackState.Pause);
+				Tvr30DriverInterop.LocalPlayBackState(fileHandle, (int)Tvr30DriverEnums.LocalPlaybackState.Pause);
 			}
 			else
 			{
@@ -3604,7 +3603,7 @@ namespace EvsaNia.Vendors.DynaColor
 				{
 					PlaybackResume(video);
 				}
-				Tvr30DriverInterop.LocalPlayBackState(fileHandle, (int)Tvr30DriverEnums.LocalPlayBackState.Rewind);
+				Tvr30DriverInterop.LocalPlayBackState(fileHandle, (int)Tvr30DriverEnums.LocalPlaybackState.FastRewind);
 			}
 			else
 			{
@@ -3649,7 +3648,7 @@ namespace EvsaNia.Vendors.DynaColor
 				{
 					PlaybackResume(video);
 				}
-				Tvr30DriverInterop.LocalPlayBackState(fileHandle, (int)Tvr30DriverEnums.LocalPlayBackState.Forward);
+				Tvr30DriverInterop.LocalPlayBackState(fileHandle, (int)Tvr30DriverEnums.LocalPlaybackState.FastForward);
 				SetVideoState(video, VideoState.PlaybackFastForwarding);
 			}
 			else
@@ -3692,7 +3691,7 @@ namespace EvsaNia.Vendors.DynaColor
 				{
 					PlaybackPause(video);
 				}
-				Tvr30DriverInterop.LocalPlayBackState(fileHandle, (int)Tvr30DriverEnums.LocalPlayBackState.Preframe);
+				Tvr30DriverInterop.LocalPlayBackState(fileHandle, (int)Tvr30DriverEnums.LocalPlaybackState.StepRewind);
 			}
 			else
 			{
@@ -3736,7 +3735,7 @@ namespace EvsaNia.Vendors.DynaColor
 				{
 					PlaybackPause(video);
 				}
-				Tvr30DriverInterop.LocalPlayBackState(fileHandle, (int)Tvr30DriverEnums.LocalPlayBackState.Nextframe);
+				Tvr30DriverInterop.LocalPlayBackState(fileHandle, (int)Tvr30DriverEnums.LocalPlaybackState.StepForward);
 			}
 			else
 			{
@@ -4485,8 +4484,9 @@ namespace EvsaNia.Vendors.DynaColor
 		#endregion Configuration
 		#region PTZ
 
-		public override void PtzFocusFar(Camera camera, int speed)
+		public override void PtzFocusFar(Video video, int speed)
 		{
+			Camera camera = video.Camera;
 			if (speed < 0 || speed > 100)
 			{
 				throw new ArgumentOutOfRangeException("Invalid speed range. (0 - 100)");
@@ -4495,13 +4495,14 @@ namespace EvsaNia.Vendors.DynaColor
 			CameraData cameraData = GetCameraData(camera);
 			if (IsConnectionActive(cameraData.LiveHandle))
 			{
-			int result = Tvr30DriverInterop.SetDomeControl(cameraData.LiveHandle, (int)Tvr30DriverEnums.PTZMode.FocalFar, camera.Number, speed, 0);
+			int result = Tvr30DriverInterop.SetDomeControl(cameraData.LiveHandle, (int)Tvr30DriverEnums.PTZMode.FocusFar, camera.Number, speed, 0);
 			GuardApiFailureStatus(result);
 		}
 		}
 
-		public override void PtzFocusNear(Camera camera, int speed)
+		public override void PtzFocusNear(Video video, int speed)
 		{
+			Camera camera = video.Camera;
 			if (speed < 0 || speed > 100)
 			{
 				throw new ArgumentOutOfRangeException("Invalid speed range. (0 - 100)");
@@ -4510,13 +4511,14 @@ namespace EvsaNia.Vendors.DynaColor
 			CameraData cameraData = GetCameraData(camera);
 			if (IsConnectionActive(cameraData.LiveHandle))
 			{
-			int result = Tvr30DriverInterop.SetDomeControl(cameraData.LiveHandle, (int)Tvr30DriverEnums.PTZMode.FocalNear, camera.Number, speed, 0);
+			int result = Tvr30DriverInterop.SetDomeControl(cameraData.LiveHandle, (int)Tvr30DriverEnums.PTZMode.FocusNear, camera.Number, speed, 0);
 			GuardApiFailureStatus(result);
 		}
 		}
 
-		public override void PtzIrisEnlarge(Camera camera, int speed)
+		public override void PtzIrisEnlarge(Video video, int speed)
 		{
+			Camera camera = video.Camera;
 			if (speed < 0 || speed > 100)
 			{
 				throw new ArgumentOutOfRangeException("Invalid speed range. (0 - 100)");
@@ -4525,13 +4527,14 @@ namespace EvsaNia.Vendors.DynaColor
 			CameraData cameraData = GetCameraData(camera);
 			if (IsConnectionActive(cameraData.LiveHandle))
 			{
-			int result = Tvr30DriverInterop.SetDomeControl(cameraData.LiveHandle, (int)Tvr30DriverEnums.PTZMode.IrisEnlarge, camera.Number, speed, 0);
+			int result = Tvr30DriverInterop.SetDomeControl(cameraData.LiveHandle, (int)Tvr30DriverEnums.PTZMode.IrisOpen, camera.Number, speed, 0);
 			GuardApiFailureStatus(result);
 		}
 		}
 
-		public override void PtzIrisShrink(Camera camera, int speed)
+		public override void PtzIrisShrink(Video video, int speed)
 		{
+			Camera camera = video.Camera;
 			if (speed < 0 || speed > 100)
 			{
 				throw new ArgumentOutOfRangeException("Invalid speed range. (0 - 100)");
@@ -4540,13 +4543,14 @@ namespace EvsaNia.Vendors.DynaColor
 			CameraData cameraData = GetCameraData(camera);
 			if (IsConnectionActive(cameraData.LiveHandle))
 			{
-			int result = Tvr30DriverInterop.SetDomeControl(cameraData.LiveHandle, (int)Tvr30DriverEnums.PTZMode.IrisShrink, camera.Number, speed, 0);
+			int result = Tvr30DriverInterop.SetDomeControl(cameraData.LiveHandle, (int)Tvr30DriverEnums.PTZMode.IrisClose, camera.Number, speed, 0);
 			GuardApiFailureStatus(result);
 		}
 		}
 
-		public override void PtzPanLeft(Camera camera, int speed)
+		public override void PtzPanLeft(Video video, int speed)
 		{
+			Camera camera = video.Camera;
 			if (speed < 0 || speed > 100)
 			{
 				throw new ArgumentOutOfRangeException("Invalid speed range. (0 - 100)");
@@ -4560,8 +4564,9 @@ namespace EvsaNia.Vendors.DynaColor
 		}
 		}
 
-		public override void PtzPanRight(Camera camera, int speed)
+		public override void PtzPanRight(Video video, int speed)
 		{
+			Camera camera = video.Camera;
 			if (speed < 0 || speed > 100)
 			{
 				throw new ArgumentOutOfRangeException("Invalid speed range. (0 - 100)");
@@ -4591,8 +4596,9 @@ namespace EvsaNia.Vendors.DynaColor
 		}
 		}
 
-		public override void PtzPresetSet(Camera camera, int presetIndex)
+		public override void PtzPresetSet(Video video, int presetIndex)
 		{
+			Camera camera = video.Camera;
 			presetIndex++; // dc is 1 based preset index
 			if (presetIndex < 0 || presetIndex > 255)
 			{
@@ -4607,8 +4613,9 @@ namespace EvsaNia.Vendors.DynaColor
 		}
 		}
 
-		public override void PtzStop(Camera camera)
+		public override void PtzStop(Video video)
 		{
+			Camera camera = video.Camera;
 			CameraData cameraData = GetCameraData(camera);
 			if (IsConnectionActive(cameraData.LiveHandle))
 			{
@@ -4617,8 +4624,9 @@ namespace EvsaNia.Vendors.DynaColor
 		}
 		}
 
-		public override void PtzTiltDown(Camera camera, int speed)
+		public override void PtzTiltDown(Video video, int speed)
 		{
+			Camera camera = video.Camera;
 			if (speed < 0 || speed > 100)
 			{
 				throw new ArgumentOutOfRangeException("Invalid speed range. (0 - 100)");
@@ -4632,8 +4640,9 @@ namespace EvsaNia.Vendors.DynaColor
 		}
 		}
 
-		public override void PtzTiltUp(Camera camera, int speed)
+		public override void PtzTiltUp(Video video, int speed)
 		{
+			Camera camera = video.Camera;
 			if (speed < 0 || speed > 100)
 			{
 				throw new ArgumentOutOfRangeException("Invalid speed range. (0 - 100)");
@@ -4647,8 +4656,9 @@ namespace EvsaNia.Vendors.DynaColor
 		}
 		}
 
-		public override void PtzZoomIn(Camera camera, int speed)
+		public override void PtzZoomIn(Video video, int speed)
 		{
+			Camera camera = video.Camera;
 			if (speed < 0 || speed > 100)
 			{
 				throw new ArgumentOutOfRangeException("Invalid speed range. (0 - 100)");
@@ -4657,13 +4667,14 @@ namespace EvsaNia.Vendors.DynaColor
 			CameraData cameraData = GetCameraData(camera);
 			if (IsConnectionActive(cameraData.LiveHandle))
 			{
-			int result = Tvr30DriverInterop.SetDomeControl(cameraData.LiveHandle, (int)Tvr30DriverEnums.PTZMode.ZoomTele, camera.Number, speed, 0);
+			int result = Tvr30DriverInterop.SetDomeControl(cameraData.LiveHandle, (int)Tvr30DriverEnums.PTZMode.ZoomIn, camera.Number, speed, 0);
 			GuardApiFailureStatus(result);
 		}
 		}
 
-		public override void PtzZoomOut(Camera camera, int speed)
+		public override void PtzZoomOut(Video video, int speed)
 		{
+			Camera camera = video.Camera;
 			if (speed < 0 || speed > 100)
 			{
 				throw new ArgumentOutOfRangeException("Invalid speed range. (0 - 100)");
@@ -4672,13 +4683,14 @@ namespace EvsaNia.Vendors.DynaColor
 			CameraData cameraData = GetCameraData(camera);
 			if (IsConnectionActive(cameraData.LiveHandle))
 			{
-			int result = Tvr30DriverInterop.SetDomeControl(cameraData.LiveHandle, (int)Tvr30DriverEnums.PTZMode.ZoomWide, camera.Number, speed, 0);
+			int result = Tvr30DriverInterop.SetDomeControl(cameraData.LiveHandle, (int)Tvr30DriverEnums.PTZMode.ZoomOut, camera.Number, speed, 0);
 			GuardApiFailureStatus(result);
 		}
 		}
 
-		public override void Ptz(Camera camera, int pan, int tilt, int zoom)
+		public override void Ptz(Video video, int pan, int tilt, int zoom)
 		{
+			Camera camera = video.Camera;
 			CameraData cameraData = GetCameraData(camera);
 			Tvr30DriverEnums.PTZMode ptzMode = Tvr30DriverEnums.PTZMode.Stop;
 			int speed = 0;
@@ -4690,11 +4702,11 @@ namespace EvsaNia.Vendors.DynaColor
 			Tvr30DriverInterop.SetDomeControl(cameraData.LiveHandle, (int)ptzMode, camera.Number, speed, 0);
 			if (zoom < 0)
 			{
-				Tvr30DriverInterop.SetDomeControl(cameraData.LiveHandle, (int)Tvr30DriverEnums.PTZMode.ZoomWide, camera.Number, zoomSpeed, 0);
+				Tvr30DriverInterop.SetDomeControl(cameraData.LiveHandle, (int)Tvr30DriverEnums.PTZMode.ZoomOut, camera.Number, zoomSpeed, 0);
 			}
 			else if (zoom > 0)
 			{
-				Tvr30DriverInterop.SetDomeControl(cameraData.LiveHandle, (int)Tvr30DriverEnums.PTZMode.ZoomTele, camera.Number, zoomSpeed, 0);
+				Tvr30DriverInterop.SetDomeControl(cameraData.LiveHandle, (int)Tvr30DriverEnums.PTZMode.ZoomIn, camera.Number, zoomSpeed, 0);
 			}
 		}
 		}

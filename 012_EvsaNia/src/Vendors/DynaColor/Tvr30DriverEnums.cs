@@ -6,7 +6,7 @@ namespace EvsaNia.Vendors.DynaColor
     /// Value sets passed to or read from the TVR-30 library. Values with explicit numbers are wire
     /// values; reordering or renumbering the members changes what the library receives.
     /// </summary>
-    public class Tvr30DriverEnums
+    public partial class Tvr30DriverEnums
     {
         #region ENUMS
 
@@ -57,7 +57,11 @@ namespace EvsaNia.Vendors.DynaColor
             /// </summary>
             Error = -1,
             Completed = 0,
-            InProgress = 1
+            InProgress = 1,
+            Downloading = 2,
+            Downloaded = 3,
+            Processing = 4,
+            Success = 5
         }
         #endregion
 

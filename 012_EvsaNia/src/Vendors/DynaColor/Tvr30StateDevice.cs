@@ -4,8 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml.Serialization;
-using TVR20Advanced;
-using Tvr20Advanced;
 
 namespace EvsaNia.Vendors.DynaColor
 {

@@ -1,12 +1,4 @@
 using System.Xml.Serialization;
-using EvsaNia.Configuration;
-using EvsaNia.Configuration.Xml;
-using EvsaNia.Exceptions;
-using EvsaNia.IO;
-using EvsaNia.Media;
-using EvsaNia.Models;
-using EvsaNia.Net;
-using EvsaNia.ObjectModels;
 
 namespace EvsaNia.Vendors.DynaColor
 {

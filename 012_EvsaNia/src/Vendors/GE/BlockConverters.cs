@@ -1,7 +1,6 @@
 using System;
 using System.Net;
 using System.Text;
-using FenvoBex.Log;
 
 namespace EvsaNia.Vendors.GE
 {

@@ -7,7 +7,6 @@ namespace EvsaNia.Vendors.GE
     using System.Threading;
     using System.Collections.Generic;
 
-    using EvsaNia.Devices;
 
     /// <summary>
     /// Receives live video from one recorder either as UDP datagrams on a local port or as reads

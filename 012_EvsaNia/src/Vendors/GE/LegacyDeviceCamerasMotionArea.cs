@@ -3,6 +3,7 @@ namespace EvsaNia.Vendors.GE
     using System;
     using System.Drawing;
     using System.Windows.Forms;
+    using EvsaNia.Vendors.Caldaro;
 
     /// <summary>
     /// Dialog that shows a camera snapshot behind a grid of motion-detection cells; MotionScope
@@ -199,7 +200,7 @@ namespace EvsaNia.Vendors.GE
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SymDeviceCamerasMotionArea));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(LegacyDeviceCamerasMotionArea));
             this.buttonOk = new System.Windows.Forms.Button();
             this.buttonCancel = new System.Windows.Forms.Button();
             this.labelMessage = new System.Windows.Forms.Label();

@@ -7,9 +7,6 @@ using System.IO;
 using System.Net;
 using System.Threading;
 using System.Windows.Forms;
-using EvsaNia.Utilities;
-using EvsaNia.Video;
-using SymEnums = EvsaNia.SymbolEnumerations;
 
 namespace EvsaNia.Vendors.GE
 {
@@ -19,8 +16,9 @@ namespace EvsaNia.Vendors.GE
         /// <summary>
         /// This function moves the camera to left
         /// </summary>
-        public override void PtzPanLeft(Camera camera, int speed)
+        public override void PtzPanLeft(Video video, int speed)
         {
+            Camera camera = video.Camera;
             this._lastPtzCommand = SymEnums.PTZCommandType.PanLeft;
             ProcessGeneralPtzRequest(camera, speed, SymEnums.PTZCommandType.PanLeft);
         }
@@ -28,8 +26,9 @@ namespace EvsaNia.Vendors.GE
         /// <summary>
         /// This function moves the camera to right
         /// </summary>
-        public override void PtzPanRight(Camera camera, int speed)
+        public override void PtzPanRight(Video video, int speed)
         {
+            Camera camera = video.Camera;
             this._lastPtzCommand = SymEnums.PTZCommandType.PanRight;
             ProcessGeneralPtzRequest(camera, speed, SymEnums.PTZCommandType.PanRight);
         }
@@ -37,8 +36,9 @@ namespace EvsaNia.Vendors.GE
         /// <summary>
         /// This function moves the camera to upward
         /// </summary>
-        public override void PtzTiltUp(Camera camera, int speed)
+        public override void PtzTiltUp(Video video, int speed)
         {
+            Camera camera = video.Camera;
             this._lastPtzCommand = SymEnums.PTZCommandType.TiltUp;
             ProcessGeneralPtzRequest(camera, speed, SymEnums.PTZCommandType.TiltUp);
         }
@@ -46,8 +46,9 @@ namespace EvsaNia.Vendors.GE
         /// <summary>
         /// This function moves the camera downward
         /// </summary>
-        public override void PtzTiltDown(Camera camera, int speed)
+        public override void PtzTiltDown(Video video, int speed)
         {
+            Camera camera = video.Camera;
             this._lastPtzCommand = SymEnums.PTZCommandType.TiltDown;
             ProcessGeneralPtzRequest(camera, speed, SymEnums.PTZCommandType.TiltDown);
         }
@@ -56,8 +57,9 @@ namespace EvsaNia.Vendors.GE
         /// This function moves the camera zoom in 
         /// </summary>
         /// <param name="speed"></param>
-        public override void PtzZoomIn(Camera camera, int speed)
+        public override void PtzZoomIn(Video video, int speed)
         {
+            Camera camera = video.Camera;
             this._lastPtzCommand = SymEnums.PTZCommandType.ZoomIn;
             ProcessGeneralPtzRequest(camera, speed, SymEnums.PTZCommandType.ZoomIn);
         }
@@ -65,8 +67,9 @@ namespace EvsaNia.Vendors.GE
         /// <summary>
         /// This function moves the camera zoom out
         /// </summary>
-        public override void PtzZoomOut(Camera camera, int speed)
+        public override void PtzZoomOut(Video video, int speed)
         {
+            Camera camera = video.Camera;
             this._lastPtzCommand = SymEnums.PTZCommandType.ZoomOut;
             ProcessGeneralPtzRequest(camera, speed, SymEnums.PTZCommandType.ZoomOut);
         }
@@ -74,8 +77,9 @@ namespace EvsaNia.Vendors.GE
         /// <summary>
         /// This function close the iris camera
         /// </summary>
-        public override void PtzIrisEnlarge(Camera camera, int speed)
+        public override void PtzIrisEnlarge(Video video, int speed)
         {
+            Camera camera = video.Camera;
             this._lastPtzCommand = SymEnums.PTZCommandType.IrisClose;
             ProcessGeneralPtzRequest(camera, speed, SymEnums.PTZCommandType.IrisClose);
         }
@@ -83,8 +87,9 @@ namespace EvsaNia.Vendors.GE
         /// <summary>
         /// This function open the iris camera
         /// </summary>
-        public override void PtzIrisShrink(Camera camera, int speed)
+        public override void PtzIrisShrink(Video video, int speed)
         {
+            Camera camera = video.Camera;
             this._lastPtzCommand = SymEnums.PTZCommandType.IrisOpen;
             ProcessGeneralPtzRequest(camera, speed, SymEnums.PTZCommandType.IrisOpen);
         }
@@ -92,8 +97,9 @@ namespace EvsaNia.Vendors.GE
         /// <summary>
         /// This function focus camera near
         /// </summary>
-        public override void PtzFocusNear(Camera camera, int speed)
+        public override void PtzFocusNear(Video video, int speed)
         {
+            Camera camera = video.Camera;
             this._lastPtzCommand = SymEnums.PTZCommandType.FocusNear;
             ProcessGeneralPtzRequest(camera, speed, SymEnums.PTZCommandType.FocusNear);
         }
@@ -101,14 +107,16 @@ namespace EvsaNia.Vendors.GE
         /// <summary>
         /// This function focus camera far
         /// </summary>
-        public override void PtzFocusFar(Camera camera, int speed)
+        public override void PtzFocusFar(Video video, int speed)
         {
+            Camera camera = video.Camera;
             this._lastPtzCommand = SymEnums.PTZCommandType.FocusFar;
             ProcessGeneralPtzRequest(camera, speed, SymEnums.PTZCommandType.FocusFar);
         }
 
-        public override void PtzPresetSet(Camera camera, int presetIndex)
+        public override void PtzPresetSet(Video video, int presetIndex)
         {
+            Camera camera = video.Camera;
             this._lastPtzCommand = SymEnums.PTZCommandType.SetPreset;
             ProcessGeneralPtzRequest(camera, presetIndex, SymEnums.PTZCommandType.SetPreset);
         }
@@ -131,8 +139,9 @@ namespace EvsaNia.Vendors.GE
         /// <summary>
         /// This function takes last command and send opposite command based on last command
         /// </summary>
-        public override void PtzStop(Camera camera)
+        public override void PtzStop(Video video)
         {
+            Camera camera = video.Camera;
             GetCameraData(camera);
             // Stop depends on the last command recorded by the Ptz methods. After a preset, tour
             // or stop command, no case matches and nothing is sent. A stop also leaves

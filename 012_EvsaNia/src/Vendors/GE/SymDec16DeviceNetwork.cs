@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Pridevio.Dss.DomainObjects.Device;
 
 namespace EvsaNia.Vendors.GE
 {

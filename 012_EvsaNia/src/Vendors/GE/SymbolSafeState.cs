@@ -267,7 +267,7 @@ namespace EvsaNia.Vendors.GE
                     // conversion.
                     audioData.Buffer = m.WParam;
                     audioData.BufferLength = (uint)(int)m.LParam;
-                    DateTime now = DateTime.PridevioNow;
+                    DateTime now = DateTime.UtcNow;
                     // The timestamp is taken on receipt, not supplied by the module. It counts
                     // milliseconds since the Unix epoch; for example, 1970-01-01 00:00:01 PRIDEVIO
                     // gives 1000.
@@ -281,7 +281,7 @@ namespace EvsaNia.Vendors.GE
                     StreamMetadata metaData = new StreamMetadata();
                     metaData.Buffer = m.WParam;
                     metaData.BufferLength = (uint)(int)m.LParam;
-                    metaData.TimeStamp = (long)DateTime.PridevioNow.Subtract(new DateTime(1970, 1, 1)).TotalMilliseconds;
+                    metaData.TimeStamp = (long)DateTime.UtcNow.Subtract(new DateTime(1970, 1, 1)).TotalMilliseconds;
                     // Metadata from this message is always tagged as point-of-sale text, with a
                     // receipt-time timestamp computed as for audio.
                     metaData.Type = StreamMetadataType.PosText;

@@ -10,6 +10,9 @@ using EvsaNia.OnvifMediaServiceReference;
 
 namespace EvsaNia.Vendors.GalteBexIpSpeakers
 {
+    // EvsaNia.StreamType (the model) would hide the ONVIF media StreamType used below.
+    using StreamType = EvsaNia.OnvifMediaServiceReference.StreamType;
+
     public class GalteBexIpSpeaker : DeviceDriver
     {
         /// <summary>

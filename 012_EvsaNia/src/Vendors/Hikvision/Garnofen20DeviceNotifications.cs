@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using EvsaNia.Pages.Platform.Hikvision.Resources;
 
 namespace EvsaNia.Vendors.Hikvision
 {

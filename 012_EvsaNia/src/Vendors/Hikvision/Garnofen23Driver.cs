@@ -4,10 +4,8 @@ using System.Runtime.InteropServices;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
 using EvsaNia.Vendors.Hikvision.Capabilities;
-using EvsaNia.Vendors.Hikvision.DeviceCapabilities;
 using EvsaNia.Vendors.Hikvision.IsApi;
-using static EvsaNia.Text.CoordinatorText;
-using static EvsaNia.Vendors.Hikvision.HikvisionDevice;
+using static EvsaNia.CoordinatorText;
 using static EvsaNia.Vendors.Hikvision.HikvisionDriver;
 
 namespace EvsaNia.Vendors.Hikvision

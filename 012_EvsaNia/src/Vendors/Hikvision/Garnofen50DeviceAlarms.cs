@@ -3,10 +3,6 @@ using System.ComponentModel;
 using System.ServiceModel;
 using System.Windows.Forms;
 using EvsaNia.Vendors;
-using JALRAREL.Hal.API;
-using EvsaNia.Vendors.Hik.Entities;
-using HardwareAdapter.Vendors.Hikvision;
-using EvsaNia.Vendors.Hik;
 
 namespace EvsaNia.Vendors.Hikvision
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using JALRAREL.Hal.API;
 
 namespace EvsaNia.Vendors.Hikvision
 {

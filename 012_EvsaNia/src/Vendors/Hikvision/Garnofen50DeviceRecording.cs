@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using EvsaNia.Vendors;
 using Newtonsoft.Json.Linq;
 using System.IO;
-using HardwareAdapter.Vendors.Hikvision;
 
 namespace EvsaNia.Vendors.Hikvision
 {

@@ -10,14 +10,8 @@ using System.ServiceModel;
 using System.Threading;
 using System.Windows.Forms;
 
-using EvsaNia.Vendors.Common;
 using EvsaNia.Vendors.Hikvision.IsApi;
 
-using EvsaNia.Coordinator;
-using EvsaNia.Localization;
-using EvsaNia.Vendors.Hikvision.Utilities;
-using EvsaNia.Constants;
-using EvsaNia.Extensions;
 
 namespace EvsaNia.Vendors.Hikvision
 {

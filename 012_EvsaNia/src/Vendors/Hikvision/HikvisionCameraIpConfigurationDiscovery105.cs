@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using EvsaNia.Vendors.IndigoVision;
-using EvsaNia.Vendors.Axis;
 using EvsaNia.Properties;
 
 namespace EvsaNia.Vendors.Hikvision

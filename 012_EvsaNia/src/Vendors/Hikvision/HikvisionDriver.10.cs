@@ -6,7 +6,6 @@ namespace EvsaNia.Vendors.Hikvision
     using System.Text;
     using System.Threading;
 
-    using EvsaNia.Recorders.Hikvision;
 
     /// <summary>
     ///  Hikvision Sdk Driver Implementation.

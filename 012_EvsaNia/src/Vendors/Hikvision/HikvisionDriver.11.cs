@@ -11,8 +11,10 @@ namespace EvsaNia.Vendors.Hikvision
 	/// login handle in _userId, and each struct is marshalled into HGlobal memory that is freed in
 	/// a finally block.
 	/// </summary>
-	public class HikvisionDriver : DeviceDriver
+	public partial class HikvisionDriver : DeviceDriver
 	{
+		// Repeated members: the build uses the copies in HikvisionDriver.cs (fields) and HikvisionDriver.5.cs (_userId, IsConnected, Cameras).
+#if REPEATED_MEMBERS
 		protected ConfigurationDeviceInterop _configurationDevice;
 		protected HikvisionStateDevice _initialDeviceState;
 		protected HikvisionStateDevice _currentDeviceState;
@@ -21,6 +23,7 @@ namespace EvsaNia.Vendors.Hikvision
 		protected int _userId;
 		public override bool IsConnected { get; }
 		public List<Camera> Cameras { get; }
+#endif
 
 		#region Capabilities
 

@@ -5,9 +5,8 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Web;
-using EvsaNia.Vendors.Hikvision.ConfigRestore;
 
-using CommonUi;
+using FenvoBex.TruNav.CommonUi;
 using EvsaNia.Vendors.Hikvision;
 
 namespace EvsaNia.Vendors.Hikvision

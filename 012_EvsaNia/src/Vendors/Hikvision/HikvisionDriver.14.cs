@@ -9,15 +9,8 @@ namespace EvsaNia.Vendors.Hikvision
     using System.Threading;
     using System.Windows.Forms;
 
-    using EvsaNia.Entities.Enums;
-    using EvsaNia.Helpers;
-    using EvsaNia.Interfaces;
     using EvsaNia.Properties;
-    using EvsaNia.Vendors.Hikvision.Sdk;
 
-    using AudioFormatType = EvsaNia.Core.AudioFormatType;
-    using StreamType = RtspClientSharp.RawFrames.StreamType;
-    using VideoFormatType = EvsaNia.Core.VideoFormatType;
 
     public partial class HikvisionDriver : DeviceDriver
     {

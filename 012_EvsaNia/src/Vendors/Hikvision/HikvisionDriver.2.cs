@@ -5,10 +5,7 @@ using System.ComponentModel;
 using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using EvsaNia;
-using EvsaNia.Utility;
-using Microsoft.Extensions.Logging;
-using EvsaNia.CommonUi;
-using EvsaNia.LicensingLib;
+using FenvoBex.TruNav.CommonUi;
 
 namespace EvsaNia.Vendors.Hikvision
 {

@@ -1,14 +1,11 @@
 using System;
 using EvsaNia.Vendors.Hikvision;
-using static HKISDKParamPortal.HikvisionInputParameters;
 
 namespace EvsaNia.Vendors.Hikvision
 {
     using System;
     using System.Drawing;
     using System.Text;
-    using FS.HAL.Core;
-    using HKISDKParamPortal;
     using System.Runtime.InteropServices;
     using System.Xml.XPath;
     using System.Xml.Serialization;

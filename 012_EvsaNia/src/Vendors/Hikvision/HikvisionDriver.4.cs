@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Runtime;
 using System.Web.Script.Serialization;
-using EvsaNia.Configuration;
-using EvsaNia.DeviceConfiguration;
 
 namespace EvsaNia.Vendors.Hikvision
 {

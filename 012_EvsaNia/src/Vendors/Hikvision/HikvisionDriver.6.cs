@@ -7,11 +7,7 @@ using System.Threading;
 using EvsaNia.Properties;
 using System;
 using System.ComponentModel;
-using FieldServiceHal;
-using Pridevio.Hosting.CommonUi;
 using System.Drawing;
-using FieldServiceHal.DeviceManagementWcfService;
-using Angel;
 using EvsaNia;
 
 namespace EvsaNia.Vendors.Hikvision

@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using Notification = EvsaNia.Notification;
 using System.Linq;
-using FenvoBex.Dal;
 
 namespace EvsaNia.Vendors.Hikvision
 {

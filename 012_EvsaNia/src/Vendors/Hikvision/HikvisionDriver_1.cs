@@ -10,13 +10,9 @@ using System.Windows.Forms;
 using System.Timers;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
-using FenvoBex.Exceptions;
-using SharpRTSP;
-using SharpRTSP.Rtp;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Http;
-using FenvoBex.Logging;
 
 namespace EvsaNia.Vendors.Hikvision
 {

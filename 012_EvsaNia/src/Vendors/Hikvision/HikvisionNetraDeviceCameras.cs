@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using EvsaNia.Common;
-using EvsaNia.Common.Vendors.Hikvision;
-using EvsaNia.Common.Vendors.Hikvision.Domain;
 
 namespace EvsaNia.Vendors.Hikvision
 {

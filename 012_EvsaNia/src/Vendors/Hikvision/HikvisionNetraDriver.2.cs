@@ -14,7 +14,6 @@ using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using EvsaNia.Vendors.Hikvision.IsApi;
 using static System.Environment;
-using Microsoft.Extensions.Logging;
 
 #endregion
 

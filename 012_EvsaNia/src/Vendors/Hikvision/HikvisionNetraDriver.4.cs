@@ -9,21 +9,22 @@ using System.Windows.Forms;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-using CommonUi;
+using FenvoBex.TruNav.CommonUi;
 
 using Newtonsoft.Json.Linq;
 
-using RTSP;
 
-using EvsaNia.Vendors.Hikvision.DVR;
 
 using System.ServiceModel;
 
 namespace EvsaNia.Vendors.Hikvision
 {
-    public class HikvisionNetraDriver : HikvisionDriver
+    public partial class HikvisionNetraDriver : HikvisionDriver
     {
+        // Repeated member: the build uses the copy in HikvisionNetraDriver.cs.
+#if REPEATED_MEMBERS
         protected HikvisionNetraDeviceConfigurationUi _configurationNetraDeviceUiControl;
+#endif
 
         public override void ConfigurationDeviceSet()
         {

@@ -4,8 +4,6 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using HikvisionUi;
-using RTSP;
 using System.Linq;
 using System.ComponentModel;
 using EvsaNia.Vendors.Hikvision;

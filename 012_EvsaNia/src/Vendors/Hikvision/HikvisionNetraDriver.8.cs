@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
-using EvsaNia.Interfaces;
 
 namespace EvsaNia.Vendors.Hikvision {
     public partial class HikvisionNetraDriver : HikvisionDriver {

@@ -18,19 +18,12 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
-using EvsaNia.Vendors.Hikvision.Structures;
-using Search_Device;
-using EvsaNia.Vendors.Hikvision.CgiXmlObject;
 using System.Reflection.Emit;
 using System.Web.Script.Serialization;
 using Newtonsoft.Json;
-using EvsaNia.Vendors.Hikvision.Model;
 using System.ServiceModel;
 using Newtonsoft.Json.Linq;
-using Unit = EvsaNia.Vendors.Hikvision.Unit;
 using System.ComponentModel;
-using EvsaNia.Vendors.Hikvision.Helper;
-using Microsoft.Extensions.Logging;
 
 namespace EvsaNia.Vendors.Hikvision
 {

@@ -11,21 +11,21 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using EvsaNia;
 
-using HalAlarmIn = EvsaNia.AlarmIn;
-using HalAlarmOut = EvsaNia.AlarmOut;
-using FenvoBex.Core;
 
 namespace EvsaNia.Vendors.Hikvision
 {
     /// <summary>
     /// Driver implementation for NetraGarnofen encoder with hikvision sdk
     /// </summary>
-    class HikvisionNetraGarnofenDriver : HikvisionNetraDriver
+    partial class HikvisionNetraGarnofenDriver : HikvisionNetraDriver
     {
 
+        // Repeated members: the build uses the copies in HikvisionNetraGarnofenDriver.cs.
+#if REPEATED_MEMBERS
         float _posX;
         float _posY;
         uint _currentPtzPort = 0;
+#endif
 
         private bool DewarpPositionSet(VideoView video)
         {

@@ -11,7 +11,7 @@ namespace EvsaNia.Vendors.Hikvision
     using System.Windows.Forms;
     using EvsaNia;
     using EvsaNia.Vendors;
-    using CommonUi;
+    using FenvoBex.TruNav.CommonUi;
 
     internal partial class HikvisionNetraGarnofenDriver : HikvisionNetraDriver
 	{

@@ -8,8 +8,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Linq;
-using EvsaNia.Airport;
-using EvsaNia.Metadata;
 
 namespace EvsaNia.Vendors.Hikvision
 {

@@ -6,14 +6,13 @@ using System.Text;
 using System.Xml;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using CommonUi.Common;
+using FenvoBex.TruNav.CommonUi;
 using EvsaNia.Properties;
 
 using System.Collections.Concurrent;
 using System.Web.Script.Serialization;
 using System.Web;
 using System.Diagnostics.Contracts;
-using Microsoft.Extensions.Logging;
 
 namespace EvsaNia.Vendors.Hikvision
 {

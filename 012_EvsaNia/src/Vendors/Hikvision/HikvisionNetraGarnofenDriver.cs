@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using EvsaNia.Settings;
 
 namespace EvsaNia.Vendors.Hikvision
 {

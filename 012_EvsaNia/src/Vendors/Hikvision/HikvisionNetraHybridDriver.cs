@@ -8,9 +8,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using EvsaNia.Helpers;
 using EvsaNia.Properties;
-using FenvoBex.Core;
 
 #endregion Using Directives
 

@@ -1,11 +1,9 @@
 namespace EvsaNia.Vendors.Hikvision
 {
   using Capabilities;
-  using ConfigurationFileReader;
   using System;
   using System.Collections.Generic;
   using System.Windows.Forms;
-  using IsApi.Dtos;
   using System.Net;
   internal class TvDecoder13Driver : TvDecoderDriver
   {

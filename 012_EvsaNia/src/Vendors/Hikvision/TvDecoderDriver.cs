@@ -13,7 +13,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using EvsaNia.Properties;
-using EvsaNia.Vendors.Hikvision.IsApi.Dtos;
 
 namespace EvsaNia.Vendors.Hikvision
 {

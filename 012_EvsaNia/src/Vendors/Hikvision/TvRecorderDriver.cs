@@ -12,14 +12,10 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Linq;
 
-using EvsaNia.CoordinatorUi.Forms;
-using EvsaNia.HikvisionSdk;
 using EvsaNia.Properties;
 using EvsaNia.Vendors.Hikvision;
 using EvsaNia.Vendors.Hikvision.Capabilities;
 using EvsaNia.Vendors.Hikvision.IsApi;
-using EvsaNia.Vendors.Hikvision.IsApi.SmartRecorder;
-using EvsaNia.Vendors.Hikvision.Messages;
 using StreamingChannel = EvsaNia.Vendors.Hikvision.IsApi.StreamingChannel;
 
 namespace EvsaNia.Vendors.Hikvision

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using EvsaNia;
-using EvsaNia.Controls;
 
 namespace EvsaNia.Vendors.Hikvision
 {

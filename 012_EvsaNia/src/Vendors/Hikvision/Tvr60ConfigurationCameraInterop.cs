@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using EvsaNia.Helpers;
 using System.Resources;
 
 namespace EvsaNia.Vendors.Hikvision

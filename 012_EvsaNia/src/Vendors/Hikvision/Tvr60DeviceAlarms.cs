@@ -1,6 +1,5 @@
 namespace EvsaNia.Vendors.Hikvision
 {
-	using EvsaNia.Display;
 	using System;
 	using System.Collections.Generic;
 

@@ -7,9 +7,6 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using EvsaNia.Vendors.Hikvision.Capabilities;
-using EvsaNia.Vendors.Hikvision.Ip;
-using EvsaNia.Vendors.Hikvision_Common.Capabilities;
-using EvsaNia.Vendors.Interop;
 
 #endregion
 

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using EvsaNia.CameraConfig;
 
 namespace EvsaNia.Vendors.Hikvision
 {

@@ -1,4 +1,4 @@
-namespace FenvoBex.Hal.Localized_Strings {
+namespace EvsaNia.Localized_Strings {
     // ReSharper disable once CheckNamespace
     internal partial class Text_da {
         #region Properties

@@ -1,3 +1,4 @@
+using Hal = EvsaNia;
 using System;
 namespace EvsaNia.Vendors.DordaLia.Mv3Plus
 {

@@ -3,14 +3,7 @@ using System.Management;
 using System.Net.NetworkInformation;
 using System.Diagnostics.Contracts;
 
-using EvsaNia.Video;
-using Vid20Lib.Data;
 using EvsaNia;
-using EvsaNia.Vendors.Dordalia.Configurations.Data;
-using Vid20Lib;
-using EvsaNia.Live;
-using EvsaNia.Configuration;
-using EvsaNia.PointOfSaleIntegration;
 
 
 namespace EvsaNia.Vendors.DordaLia.Mv3Plus
@@ -72,8 +65,8 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
             this.SetSupportedFeaturesMaxConnections();
             this.SetSupportedFeaturesVideoDataActions();
 
-            this._deviceCapabilities.AutoDiscoverable = AutoDiscoverableType.Standard;
-            this._deviceCapabilities.AutoDiscoverableStatusChecking = StatusCheckingType.Standard;
+            this._deviceCapabilities.AutoDiscoverable = DeviceCapabilities.AutoDiscoverableType.Standard;
+            this._deviceCapabilities.AutoDiscoverableStatusChecking = DeviceCapabilities.StatusCheckingType.Standard;
             this._deviceCapabilities.SupportsGps = true;
             this._deviceCapabilities.HasAccelerometer = true;
             this._deviceCapabilities.PlaybackSynchronous = true;

@@ -70,10 +70,10 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
             //Supported Features For Video Data Actions
             SetSupportedFeaturesVideoDataActions();
             //Autodiscover
-            _deviceCapabilities.AutoDiscoverable = AutoDiscoverableType.Custom;
+            _deviceCapabilities.AutoDiscoverable = DeviceCapabilities.AutoDiscoverableType.Custom;
             // Custom discovery means drives are found by the SDK disk scan and mount callbacks,
             // not by a network search.
-            _deviceCapabilities.AutoDiscoverableStatusChecking = StatusCheckingType.Custom;
+            _deviceCapabilities.AutoDiscoverableStatusChecking = DeviceCapabilities.StatusCheckingType.Custom;
 
             _deviceCapabilities.SupportsGps = true;
             _deviceCapabilities.HasAccelerometer = true;

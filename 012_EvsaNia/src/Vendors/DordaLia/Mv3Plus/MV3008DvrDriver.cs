@@ -1,11 +1,6 @@
 using System;
 using System.Linq;
-using FenvoBex.Core.Common;
-using FenvoBex.Core.Diagnostics;
 using EvsaNia;
-using EvsaNia.Client;
-using EvsaNia.Plugin.Common;
-using HalErrorCodes = EvsaNia.Common.ErrorCodes;
 
 namespace EvsaNia.Vendors.DordaLia.Mv3Plus
 {
@@ -72,8 +67,8 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
 
 
             // Miscellaneous Capabilities
-            _deviceCapabilities.AutoDiscoverable = AutoDiscoverableType.Standard;
-            _deviceCapabilities.AutoDiscoverableStatusChecking = StatusCheckingType.Standard;
+            _deviceCapabilities.AutoDiscoverable = DeviceCapabilities.AutoDiscoverableType.Standard;
+            _deviceCapabilities.AutoDiscoverableStatusChecking = DeviceCapabilities.StatusCheckingType.Standard;
             _deviceCapabilities.SupportsGps = true;
             _deviceCapabilities.HasAccelerometer = true;
             _deviceCapabilities.PlaybackSynchronous = true;

@@ -103,7 +103,7 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
                 return;
             }
 
-            if (DeviceState.NetworkSettings.NetworkType == Mv3PlusHttpEnums.NetworkType.STATIC)
+            if (DeviceState.NetworkSettings.NetworkType == Mv3PlusHttpEnums.NetworkType.StaticIP)
                 LoadLanStaticSettings();
             else
                 LoadLanDhcpSettings();
@@ -415,7 +415,7 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
             // Switching to STATIC reloads the stored static values, so edits made in the boxes are
             // replaced.
             Mv3PlusHttpEnums.NetworkType networkType = (Mv3PlusHttpEnums.NetworkType)this.comboBoxNetworkType.SelectedIndex;
-            if (networkType == Mv3PlusHttpEnums.NetworkType.STATIC)
+            if (networkType == Mv3PlusHttpEnums.NetworkType.StaticIP)
             {
                 EnableLanStaticControls();
                 LoadLanStaticSettings();

@@ -1,12 +1,4 @@
 using System;
-using EvsaNia.Constants;
-using EvsaNia.DiskAnalysis;
-using EvsaNia.Exceptions;
-using EvsaNia.Information;
-using EvsaNia.Logging;
-using EvsaNia.Constants.Exception;
-using EvsaNia.Search;
-using EvsaNia.Timing;
 using System.Timers;
 using System.IO;
 using System.Collections.Generic;
@@ -14,13 +6,11 @@ using System.Collections;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Drawing;
-using Timer = EvsaNia.Timing.Timer;
 using System.Text;
 using System.Threading;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using System.Linq;
-using EvsaNia.Logging.Imports;
 
 
 namespace EvsaNia.Vendors.DordaLia.Mv3Plus
@@ -424,7 +414,7 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
             FireCommandVideoCompleted(video, Command.LocalRecordingStop);
         }
 
-        protected override void WriteVideoFileFooter(Video[] videos, VideoFile videoFile)
+        public override void WriteVideoFileFooter(Video[] videos, VideoFile videoFile)
         {
             Device device = null;
             int channel = 0;
@@ -2471,7 +2461,7 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
             return metaSearchParameters;
         }
 
-        protected virtual void DoSearch(IntPtr connectionPointer, EvsaNia.Search.SearchType type, BackgroundWorker worker)
+        protected virtual void DoSearch(IntPtr connectionPointer, SearchType type, BackgroundWorker worker)
         {                                 
             uint cameraMask = GetSearchMask();
             // Request dates are device-local, so they go through the daylight-saving aware

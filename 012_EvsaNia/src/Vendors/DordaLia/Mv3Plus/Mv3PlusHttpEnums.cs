@@ -9,7 +9,7 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
     /// the device reads and writes, so changing a name breaks serialization even if the member name
     /// stays the same.
     /// </summary>
-    public class Mv3PlusHttpEnums
+    public partial class Mv3PlusHttpEnums
     {
         public enum AlarmServerType
         {
@@ -70,7 +70,8 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
             /// <summary>
             /// -1 is a valid device value, so this enum cannot be stored as an unsigned type.
             /// </summary>
-            [XmlEnum(Name = "-1")] Failed = -1
+            [XmlEnum(Name = "-1")] Failed = -1,
+            [XmlEnum(Name = "2")] NOTFORMATTED = 2
         }
         public enum EventPriority
         {

@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
-using EvsaNia.Vendors.DordaLia.Mv3Plus.Mv3PlusHttpEnums;
 using System.Xml.XPath;
 
 
 namespace EvsaNia.Vendors.DordaLia.Mv3Plus
 {
+    using static EvsaNia.Vendors.DordaLia.Mv3Plus.Mv3PlusHttpEnums;
     // General classes
     [XmlRootAttribute(ElementName="GENERAL_SETTING", IsNullable=false)]
     public class GeneralDeserializedFromXml

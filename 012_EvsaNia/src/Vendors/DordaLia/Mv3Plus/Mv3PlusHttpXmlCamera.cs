@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
-using EvsaNia.Mock;
 
 namespace EvsaNia.Vendors.DordaLia.Mv3Plus
 {

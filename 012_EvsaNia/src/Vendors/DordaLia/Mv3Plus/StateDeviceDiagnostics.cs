@@ -1,6 +1,4 @@
 using System;
-using FenvoBex.Core.Common;
-using EvsaNia.Client;
 
 namespace EvsaNia.Vendors.DordaLia.Mv3Plus
 {

@@ -3,11 +3,10 @@ using System.Collections.Generic;
 using System.IO;
 using VWSTORAGEACCESSCONTROLLERLib;
 using VWVIDEOEQUIPMENTMANAGERCONTROLLERLib;
-using UnityNET;
-using FenvoBex.Hal.Properties;
+using EvsaNia.Properties;
 using System.Text;
 
-namespace FenvoBex.Hal.Vendors.Caldaro
+namespace EvsaNia.Vendors.Caldaro
 {
     public partial class Garnofen40Driver : DeviceDriver
     {

@@ -19,7 +19,7 @@ using FenvoBex.Hal.Vendors.Caldaro.Configuration.Garnofen40;
 using FenvoBex.Hal.Vendors.Caldaro.Configuration.Discovery105;
 using System.ComponentModel.Design;
 
-namespace FenvoBex.Hal.Vendors.Caldaro
+namespace EvsaNia.Vendors.Caldaro
 {
     public partial class Garnofen40Driver : DeviceDriver
     {
@@ -30,8 +30,8 @@ namespace FenvoBex.Hal.Vendors.Caldaro
 
         #region PerCamera Data Objects
 
-        private Dictionary<string, FenvoBex.Hal.Vendors.Caldaro.Garnofen40EventControllerEx> _garnofen40EventControllers = new Dictionary<string, FenvoBex.Hal.Vendors.Caldaro.Garnofen40EventControllerEx>();
-        private Dictionary<string, FenvoBex.Hal.Vendors.Caldaro.Garnofen40EventControllerEx> _dc105EventControllers = new Dictionary<string, FenvoBex.Hal.Vendors.Caldaro.Garnofen40EventControllerEx>();
+        private Dictionary<string, EvsaNia.Vendors.Caldaro.Garnofen40EventControllerEx> _garnofen40EventControllers = new Dictionary<string, EvsaNia.Vendors.Caldaro.Garnofen40EventControllerEx>();
+        private Dictionary<string, EvsaNia.Vendors.Caldaro.Garnofen40EventControllerEx> _dc105EventControllers = new Dictionary<string, EvsaNia.Vendors.Caldaro.Garnofen40EventControllerEx>();
 
         private Dictionary<string, VWVideoEquipmentManagerCtrlClass> _equipmentManagers = new Dictionary<string, VWVideoEquipmentManagerCtrlClass>();
         private Dictionary<string, Camera> _dc105CameraNumbers = new Dictionary<string, Camera>();
@@ -66,7 +66,7 @@ namespace FenvoBex.Hal.Vendors.Caldaro
                     
                     cd.Video.Camera.PtzAddress = cd.ConfigurationData.Discovery105Configuration[cd.Video.Camera.Address].VideoInputList[0].PtzControl.Address;
 
-                    cd.Video.Camera.PtzProtocol = FenvoBex.Hal.Configuration.ConfigUtilities.GetNameAttributeFromEnum(cd.ConfigurationData.Discovery105Configuration[cd.Video.Camera.Address].VideoInputList[0].PtzControl.PtzProtocol);
+                    cd.Video.Camera.PtzProtocol = ConfigUtilities.GetNameAttributeFromEnum(cd.ConfigurationData.Discovery105Configuration[cd.Video.Camera.Address].VideoInputList[0].PtzControl.PtzProtocol);
 
                     // DC IPCamera needs to be addressed directly
                     cd.PtzController.Server = cd.Video.Camera.Address;
@@ -119,7 +119,7 @@ namespace FenvoBex.Hal.Vendors.Caldaro
                 if (!string.IsNullOrEmpty(cd.Video.Camera.Device.Settings))
                 {
                     cd.ConfigurationData.VosConfig = (CaldaRoConfiguration)
-                    FenvoBex.Hal.Configuration.ConfigUtilities.GetDeserializedObjectFromXml
+                    ConfigUtilities.GetDeserializedObjectFromXml
                     (typeof(CaldaRoConfiguration), cd.Video.Camera.Device.Settings);
                 }
             }
@@ -129,7 +129,7 @@ namespace FenvoBex.Hal.Vendors.Caldaro
             if (cameraType == CaldaRoConfigurationVideoInputGeneralIpCameraType.DC105E)
             {
                 CaldaRoConfiguration vwConfig = (CaldaRoConfiguration)
-                FenvoBex.Hal.Configuration.ConfigUtilities.GetDeserializedObjectFromXml
+                ConfigUtilities.GetDeserializedObjectFromXml
                 (typeof(CaldaRoConfiguration), cd.Video.Camera.Settings);
                 // Replaces any existing entry so that the latest camera settings win. Add alone
                 // would throw on a duplicate address.
@@ -214,7 +214,7 @@ namespace FenvoBex.Hal.Vendors.Caldaro
             {
 
                 // The same settings are deserialized again on every pass of the camera loop.
-                CaldaRoConfiguration vwConfig = (CaldaRoConfiguration)FenvoBex.Hal.Configuration.ConfigUtilities.GetDeserializedObjectFromXml(typeof(CaldaRoConfiguration), Device.Settings);
+                CaldaRoConfiguration vwConfig = (CaldaRoConfiguration)ConfigUtilities.GetDeserializedObjectFromXml(typeof(CaldaRoConfiguration), Device.Settings);
 
                 // Stops for all cameras at once, not just the current one.
                 if (vwConfig.VideoInputList == null)
@@ -653,7 +653,7 @@ namespace FenvoBex.Hal.Vendors.Caldaro
         /// Failures while stopping are swallowed, so Closed and VideoClose completion are always
         /// reported, even for unknown cameras.
         /// </summary>
-        public override void VideoClose(FenvoBex.Hal.Video video)
+        public override void VideoClose(EvsaNia.Video video)
         {
             CameraData cd = GetCameraData(video);
 
@@ -695,7 +695,7 @@ namespace FenvoBex.Hal.Vendors.Caldaro
         /// Reconfigures the per-camera stream and bandwidth capabilities from the VOS configuration
         /// before every connect. A cancel by a listener, or an unknown camera, returns silently.
         /// </summary>
-        public override void LiveVideoShow(FenvoBex.Hal.Video video)
+        public override void LiveVideoShow(EvsaNia.Video video)
         {
             CancelEventArgs args = new CancelEventArgs();
             FireVideoOpening(video, ConnectionType.Live, args);
@@ -1092,7 +1092,7 @@ namespace FenvoBex.Hal.Vendors.Caldaro
         {
             if (string.IsNullOrEmpty(pridevioStringtime))
             {
-                return DateTime.PridevioNow.ToLocalTime();
+                return DateTime.UtcNow.ToLocalTime();
             }
             //remove PRIDEVIO from the string
             pridevioStringtime = pridevioStringtime.Replace("PRIDEVIO", string.Empty);

@@ -1,4 +1,4 @@
-namespace FenvoBex.Hal.Vendors.Caldaro
+namespace EvsaNia.Vendors.Caldaro
 {
     partial class Garnofen40SchedulingRecordingForm
     {
@@ -31,8 +31,8 @@ namespace FenvoBex.Hal.Vendors.Caldaro
             this.buttonCancel = new System.Windows.Forms.Button();
             this.buttonOK = new System.Windows.Forms.Button();
             this.labelDeselectMessage = new System.Windows.Forms.Label();
-            this.recordingSchedule = new FenvoBex.Hal.Vendors.Caldaro.SchedulerUI();
-            this.schedule = new FenvoBex.Hal.Vendors.Caldaro.SchedulerUI();
+            this.recordingSchedule = new EvsaNia.Vendors.Caldaro.SchedulerUI();
+            this.schedule = new EvsaNia.Vendors.Caldaro.SchedulerUI();
             this.SuspendLayout();
             // 
             // buttonCancel

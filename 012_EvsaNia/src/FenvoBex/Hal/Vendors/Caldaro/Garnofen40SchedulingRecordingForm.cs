@@ -3,7 +3,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Linq;
 
-namespace FenvoBex.Hal.Vendors.Caldaro
+namespace EvsaNia.Vendors.Caldaro
 {
     /// <summary>
     /// An utility form will be invoked to set the garnofen40's recording schedules.
@@ -60,7 +60,7 @@ namespace FenvoBex.Hal.Vendors.Caldaro
         {
             // Captured before the early returns so that SaveSchedule still has the offset when no
             // camera data is loaded.
-            _offset = TimeZone.CurrentTimeZone.GetPridevioOffset(DateTime.Now);
+            _offset = TimeZone.CurrentTimeZone.GetUtcOffset(DateTime.Now);
             if (_recordingRowInfo.CameraData == null) return;
             if (_recordingRowInfo.CameraData.ConfigurationData.VosConfig == null) return;
             if (_recordingRowInfo.CameraData.ConfigurationData.VosConfig.VideoInputList == null) return;

@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-namespace FenvoBex.Hal.Vendors.DordaLia
+namespace EvsaNia.Vendors.DordaLia
 {
     /// <summary>
     /// Holds one recorder's configuration in plain fields so it can be compared, edited and written

@@ -8,7 +8,7 @@ using System.Threading;
 
 #endregion
 
-namespace FenvoBex.Hal.Vendors.GE
+namespace EvsaNia.Vendors.GE
 {
     internal partial class LegacyMv3CaddyDriver : LegacyMv3Driver
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
-namespace FenvoBex.Hal.Vendors.GE
+namespace EvsaNia.Vendors.GE
 {
     public class LegacyMv3MiniHeader
     {

@@ -1,4 +1,4 @@
-namespace FenvoBex.Hal.Vendors.GE
+namespace EvsaNia.Vendors.GE
 {
     public partial class LegacyStoreSafeDeviceNetwork : LegacyDvmreCtDeviceNetwork
     {

@@ -6,7 +6,7 @@ using System.Security.Principal;
 using System.Threading;
 using System.Windows.Forms;
 
-namespace FenvoBex.Hal.Vendors.GE
+namespace EvsaNia.Vendors.GE
 {
     /// <summary>
     /// Recording page for a SymDec4 device. It edits device-wide disk, alarm, speed-stream, timer

@@ -7,7 +7,7 @@ using Control = System.Windows.Forms.Control;
 using HalResources = FenvoBex.Hal.Properties.Resources;
 using FenvoBex.TruNav.CommonUi;
 
-namespace FenvoBex.Hal.Vendors.Hikvision
+namespace EvsaNia.Vendors.Hikvision
 {
     partial class HikvisionDeviceNetworkStatistic
     {

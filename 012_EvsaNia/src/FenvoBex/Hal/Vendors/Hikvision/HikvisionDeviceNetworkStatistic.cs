@@ -2,11 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using FenvoBex.Hal.Config;
-using FenvoBex.Hal.Vendors.Hikvision.HikvisionSDKService;
 using FenvoBex.TruNav.CommonUi;
 
-namespace FenvoBex.Hal.Vendors.Hikvision
+namespace EvsaNia.Vendors.Hikvision
 {
     public partial class HikvisionDeviceNetworkStatistic : NavModalForm
     {

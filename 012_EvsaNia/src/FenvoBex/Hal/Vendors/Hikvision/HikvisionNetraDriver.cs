@@ -5,16 +5,11 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Linq;
 using Newtonsoft.Json;
-using FenvoBex.Console.ConfigurationUI;
-using FenvoBex.Hal.VideoPlugin;
-using FenvoBex.Hal.Vendors.Hikvision;
-using FenvoBex.Hal.Vendors.Hikvision.Anpr;
-using FenvoBex.Hal.Vendors.Hikvision.Jobs.Actions;
-using FenvoBex.Hal.Vendors.Hikvision.FaceDetection;
+using EvsaNia.Vendors.Hikvision.FaceDetection;
 using System.Xml.Serialization;
 
 
-namespace FenvoBex.Hal.Vendors.Hikvision
+namespace EvsaNia.Vendors.Hikvision
 {
     public partial class HikvisionNetraDriver : Hikvision.HikvisionDriver
     {       
@@ -22,7 +17,7 @@ namespace FenvoBex.Hal.Vendors.Hikvision
         /// Converts a report type and any date inside the period into the inclusive start and end
         /// of that period. Weekly periods start on Monday.
         /// </summary>
-        private void GetTimeIntervalParameters(Hikvision.ObjectCountingType type, DateTime selectedDate,
+        private void GetTimeIntervalParameters(ObjectCountingType type, DateTime selectedDate,
             out DateTime intervalStart, out DateTime intervalEnd)
         {
             if (type == ObjectCountingType.Daily)
@@ -442,7 +437,7 @@ namespace FenvoBex.Hal.Vendors.Hikvision
             return formCameraHeatMapStatistics;
         }
 
-        private void CameraSnapshotHeatMapDataRetrieve(Camera camera, Hikvision.ObjectCountingType type, DateTime selectedDate)
+        private void CameraSnapshotHeatMapDataRetrieve(Camera camera, ObjectCountingType type, DateTime selectedDate)
         {
             // Heat-map and intersection queries apply only to TV cameras; recorders get no data
             // and the form keeps its defaults.
@@ -464,7 +459,7 @@ namespace FenvoBex.Hal.Vendors.Hikvision
             formCameraHeatMapStatistics.CameraHeatMapImage = GetImageFromCmd(camera.Device, cmd2);
         }
 
-        private CountingStatisticsResult CameraTimeHeatMapDataRetrieve(Camera camera, Hikvision.ObjectCountingType type, 
+        private CountingStatisticsResult CameraTimeHeatMapDataRetrieve(Camera camera, ObjectCountingType type, 
             DateTime selectedDate, bool isPeopleCount)
         {
             if (camera.Device.Type != DeviceType.TvCamera)
@@ -509,7 +504,7 @@ namespace FenvoBex.Hal.Vendors.Hikvision
             return countingResult;
         }
 
-        private HeatMapPicInfo CameraHeatMapPicInfoRetrieve(Camera camera, Hikvision.ObjectCountingType type, bool isPeopleCount, 
+        private HeatMapPicInfo CameraHeatMapPicInfoRetrieve(Camera camera, ObjectCountingType type, bool isPeopleCount, 
             DateTime selectedDate)
         {
             if (camera.Device.Type != DeviceType.TvCamera)
@@ -609,7 +604,7 @@ namespace FenvoBex.Hal.Vendors.Hikvision
             return formCameraIntersectionAnalysis;
         }     
 
-        private void FormIntersectionAnalysis_IntersectionAnalysisDataRetrieve(Camera camera, Hikvision.ObjectCountingType type, DateTime selectedDate, Hikvision.FlowInType flowType)
+        private void FormIntersectionAnalysis_IntersectionAnalysisDataRetrieve(Camera camera, ObjectCountingType type, DateTime selectedDate, Hikvision.FlowInType flowType)
         {
             var intersectionData = CameraIntersectionAnalysisDataRetrieve(camera, formCameraIntersectionAnalysis.ReportType, formCameraIntersectionAnalysis.SelectedDate, formCameraIntersectionAnalysis.FlowType);
             
@@ -619,7 +614,7 @@ namespace FenvoBex.Hal.Vendors.Hikvision
             }
         }
 
-        private void CameraSnapshotIntersectionAnalysisRetrieve(Camera camera, Hikvision.ObjectCountingType type, DateTime selectedDate)
+        private void CameraSnapshotIntersectionAnalysisRetrieve(Camera camera, ObjectCountingType type, DateTime selectedDate)
         {
             if (camera.Device.Type != DeviceType.TvCamera)
             {
@@ -660,7 +655,7 @@ namespace FenvoBex.Hal.Vendors.Hikvision
             }
         }
 
-        private IntersectionResult CameraIntersectionAnalysisDataRetrieve(Camera camera, Hikvision.ObjectCountingType type, 
+        private IntersectionResult CameraIntersectionAnalysisDataRetrieve(Camera camera, ObjectCountingType type, 
             DateTime selectedDate, FlowInType flow)
         {
             if (camera.Device.Type != DeviceType.TvCamera)

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace FenvoBex.Hal.Vendors.Hikvision
+namespace EvsaNia.Vendors.Hikvision
 {
     /// <summary>
     /// Hikvision Netra driver with some dewarp customizations which aren't applicable to other

@@ -1,4 +1,4 @@
-namespace FenvoBex.Hal.Vendors.DordaLia.Mv3Plus
+namespace EvsaNia.Vendors.DordaLia.Mv3Plus
 {
     partial class Mv3PlusCameraConfigurationUi
     {

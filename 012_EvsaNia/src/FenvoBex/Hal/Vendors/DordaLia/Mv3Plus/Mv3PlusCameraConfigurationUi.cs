@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace FenvoBex.Hal.Vendors.DordaLia.Mv3Plus
+namespace EvsaNia.Vendors.DordaLia.Mv3Plus
 {
     public partial class Mv3PlusCameraConfigurationUi : UserControl
     {

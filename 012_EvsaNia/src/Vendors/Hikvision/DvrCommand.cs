@@ -1,0 +1,51 @@
+namespace EvsaNia.Vendors.Hikvision
+{
+    /// <summary>
+    /// Configuration command codes passed to NET_DVR_GetDVRConfig/NET_DVR_SetDVRConfig. The
+    /// values are those of the device manager's DeviceConfigCommand list for the same commands.
+    /// </summary>
+    public enum DvrCommand : uint
+    {
+        NET_DVR_GET_DEVICECFG = 100,
+        NET_DVR_SET_DEVICECFG = 101,
+        NET_DVR_GET_NETCFG = 102,
+        NET_DVR_SET_NETCFG = 103,
+        NET_DVR_SET_RECORDCFG = 109,
+        NET_DVR_SET_DECODERCFG = 111,
+        NET_DVR_SET_RS232CFG = 113,
+        NET_DVR_GET_ALARMINCFG = 114,
+        NET_DVR_SET_ALARMINCFG = 115,
+        NET_DVR_GET_ALARMOUTCFG = 116,
+        NET_DVR_SET_ALARMOUTCFG = 117,
+        NET_DVR_SET_TIMECFG = 119,
+        NET_DVR_SET_SHOWSTRING = 131,
+        NET_DVR_SET_FTPCFG = 135,
+        NET_DVR_GET_PICCFG_EX = 200,
+        NET_DVR_SET_COMPRESSCFG_EX = 205,
+        NET_DVR_SET_COMPRESSCFG_TIMELAPSE = 209,
+        NET_DVR_SET_NETAPPCFG = 223,
+        NET_DVR_GET_NTPCFG = 224,
+        NET_DVR_SET_NTPCFG = 225,
+        NET_DVR_GET_NFSCFG = 230,
+        NET_DVR_SET_NFSCFG = 231,
+        NET_DVR_SET_DDNSCFG_EX = 275,
+        NET_DVR_GET_NETCFG_V30 = 1000,
+        NET_DVR_SET_NETCFG_V30 = 1001,
+        NET_DVR_SET_RECORDCFG_V30 = 1005,
+        NET_DVR_SET_DDNSCFG_V30 = 1011,
+        NET_DVR_SET_EMAILCFG_V30 = 1013,
+        NET_DVR_GET_ALARMINCFG_V30 = 1024,
+        NET_DVR_SET_ALARMINCFG_V30 = 1025,
+        NET_DVR_GET_ALARMOUTCFG_V30 = 1026,
+        NET_DVR_SET_ALARMOUTCFG_V30 = 1027,
+        NET_DVR_SET_SHOWSTRING_V30 = 1031,
+        NET_DVR_SET_COMPRESSCFG_V30 = 1041,
+        NET_DVR_SET_DECODERCFG_V30 = 1043,
+        NET_DVR_GET_IPPARACFG = 1048,
+        NET_DVR_GET_IPPARACFG_V31 = 1060,
+        NET_DVR_SET_IPPARACFG_V31 = 1061,
+        NET_DVR_GET_IPPARACFG_V40 = 1062,
+        NET_DVR_GET_DEVICECFG_V40 = 1100,
+        NET_DVR_GET_ZEROCHANCFG = 1102,
+    }
+}
