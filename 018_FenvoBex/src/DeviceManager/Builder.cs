@@ -1,14 +1,3 @@
-using CommonUi.Native.Extensions;
-using DeviceManager.Provider;
-using DeviceManager.Provider.Interface;
-using Server;
-using Server.Extensions;
-using Common.Extensions;
-using DeviceManager.Connection;
-using Common.License;
-using Common;
-using Common.Crytography;
-
 namespace DeviceManager
 {
 	public static class Builder

@@ -95,13 +95,13 @@ namespace DeviceManager {
         private static Int32 IfsTimeZoneValue(TimeZoneInfo info) {
 
             //IFS 时区 600 = PRIDEVIO +1
-            Int32 outValue = info.BasePridevioOffset.Hours * 600;
+            Int32 outValue = info.BaseUtcOffset.Hours * 600;
             
             //处理几分超出数值计算
-            if (info.BasePridevioOffset.Minutes > 0)
-                outValue += info.BasePridevioOffset.Minutes *10;
+            if (info.BaseUtcOffset.Minutes > 0)
+                outValue += info.BaseUtcOffset.Minutes *10;
 
-            switch (info.BasePridevioOffset.Hours) {
+            switch (info.BaseUtcOffset.Hours) {
 
                 case -10:
                     if (info.DisplayName.Contains("Alaska"))
@@ -371,15 +371,15 @@ namespace DeviceManager {
         }
         private static Int32 IfsGMT_TimeZoneValue(TimeZoneInfo info) {
             //IFS 时区 600 = PRIDEVIO +1
-            Int32 pridevioV = info.BasePridevioOffset.Hours;
+            Int32 pridevioV = info.BaseUtcOffset.Hours;
             if (pridevioV > 12)
                 pridevioV = 12;
 
             Int32 outValue = pridevioV * 600;
 
             //处理几分超出数值计算
-            if ( info.BasePridevioOffset.Minutes > 0)
-                outValue += info.BasePridevioOffset.Minutes * 10;
+            if ( info.BaseUtcOffset.Minutes > 0)
+                outValue += info.BaseUtcOffset.Minutes * 10;
 
             switch (pridevioV) {
 
@@ -620,7 +620,7 @@ namespace DeviceManager {
         /// <returns></returns>
         private static Boolean SetNtpDstConfig(Device device, DateTimeInfo info) {
 
-            var timeValue = info.TimeZone.BasePridevioOffset.Hours;
+            var timeValue = info.TimeZone.BaseUtcOffset.Hours;
             if (timeValue > 12)
                 timeValue = 12;
 
