@@ -20,7 +20,7 @@ trap 'kill $xvfb 2>/dev/null || true' EXIT
 export DISPLAY=$display MONO_IOMAP=all
 sleep 1
 set +e
-mono "$runner" "$tests" -noshadow -xml test-results.xml | tee test-output.txt
+mono "$runner" "$tests" -noshadow -parallel none -xml test-results.xml | tee test-output.txt
 code=${PIPESTATUS[0]}
 set -e
 python3 - <<'PY'

@@ -108,7 +108,7 @@ namespace TestFixture
         {
             // Any completed command other than CmdPlaybackRecordStart hides the recording label,
             // so it reflects only the most recent command.
-            labelRecording.Visible = command == Command.CmdPlaybackRecordStart;
+            labelRecording.Visible = command == Command.LocalRecordingStart;
             Cursor = Cursors.Default;
         }
         private void Hal_Exception(Exception ex)
@@ -254,9 +254,10 @@ namespace TestFixture
             FireStatusMessage("Exporting snapshot...");
             // Live or playback video is captured through the video. Otherwise the camera is
             // captured directly and its timestamp is discarded.
+            DateTime timestamp = DateTime.MinValue;
             var bitmap = _video.IsLive || _video.IsPlayback
                         ? _hal.ExportSnapshot(_video)
-                        : (System.Drawing.Bitmap)_hal.ExportSnapshotLive(_video.Camera, out DateTime timestamp);
+                        : (System.Drawing.Bitmap)_hal.ExportSnapshotLive(_video.Camera, ref timestamp);
             // The wait cursor set above must be reset on every exit path.
             if (bitmap == null)
             {

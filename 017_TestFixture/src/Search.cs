@@ -209,7 +209,7 @@ namespace TestFixture
 
 				// Alarm
 				if (checkBoxAlarms.Checked)
-					request.IncludeEvent(SearchRequestType.Alarm);
+					request.IncludeEvent(SearchRequestType.Alarms);
 
 				// Text
 				if (checkBoxText.Checked)
@@ -220,7 +220,7 @@ namespace TestFixture
 
 				// Loss
 				if (checkBoxVideoLoss.Checked)
-					request.IncludeEvent(SearchRequestType.Loss);
+					request.IncludeEvent(SearchRequestType.VideoLoss);
 
 				// Motion region
 				if (checkBoxMotion.Checked)
@@ -239,7 +239,7 @@ namespace TestFixture
 
 				// Protection
 				if (checkBoxProtected.Checked)
-					request.IncludeEvent(SearchRequestType.Protection);
+					request.IncludeEvent(SearchRequestType.Protected);
 
 				// With no event type checked, the request asks for all types.
 				if (request.EventTypes.Count == 0)

@@ -369,7 +369,7 @@ namespace TestFixture
 
             // The local-recording flag follows only the RECORDING_LOCAL state. Any other state
             // clears it.
-            player.StatusBar.IsRecordingLocally = (video.State == VideoState.RECORDING_LOCAL);
+            player.StatusBar.IsRecordingLocally = (video.State == VideoState.RecordingLocally);
         }
 
         #endregion
