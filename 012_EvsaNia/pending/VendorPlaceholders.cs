@@ -33,13 +33,3 @@ namespace EvsaNia.Vendors.Hikvision.Capabilities
 {
     public class StreamingChannel { }
 }
-
-namespace EvsaNia.Vendors.GalteBexIpSpeakers
-{
-    public class GalteBexIpSpeaker : DeviceDriver { public GalteBexIpSpeaker(Device device) : base(device) { } }
-}
-
-namespace EvsaNia.Vendors.Hikvision.FaceDetection
-{
-    public class FaceSearchPictureRequest { }
-}

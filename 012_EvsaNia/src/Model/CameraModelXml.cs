@@ -61,7 +61,7 @@ namespace EvsaNia
         /// <summary>
         /// Parses a number written with a dot, whatever the machine's culture.
         /// </summary>
-        public static float FloatParse(string value)
+        public static float FloatParse(this string value)
         {
             return float.Parse(value, NumberStyles.Float, CultureInfo.InvariantCulture);
         }

@@ -14,7 +14,7 @@ using System.Xml.Linq;
 
 namespace EvsaNia
 {
-    public class DeviceDriver
+    public partial class DeviceDriver
     {
         protected SortedDictionary<EquipmentManufacturer, CameraManufacturerInfo> CamerasByManufacturer;
 

@@ -61,7 +61,7 @@ namespace EvsaNia.Vendors.DynaColor
             Downloading = 2,
             Downloaded = 3,
             Processing = 4,
-            Success = 5
+            Success = Completed
         }
         #endregion
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using EvsaNia.Configuration;
 
 namespace EvsaNia.Vendors.GE
 {

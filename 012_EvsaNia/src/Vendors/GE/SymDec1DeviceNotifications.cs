@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 
-using EvsaNia.Vendors.GE.SymDec4Configuration.SymDec4Enums;
-using EvsaNia.Vendors.GE.SymDec4Configuration.SymDec4DataStructures;
 
 namespace EvsaNia.Vendors.GE
 {

@@ -3,11 +3,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
-using EvsaNia.DataStructures;
-using EvsaNia.DataValidation;
-using EvsaNia.Vendors.GE.SymDec4Configuration;
-using EvsaNia.Vendors.GE.SymDec4Configuration.SymDec4Enums;
-using EvsaNia.Vendors.GE.SymDec4Configuration.SymDec4DataStructures;
 
 namespace EvsaNia.Vendors.GE
 {
@@ -110,25 +105,25 @@ namespace EvsaNia.Vendors.GE
             errorProvider.Clear();
             string error;
 
-            if (!DataValidation.DataValidation.IsValidEmailAddress(ConfigUtilities.GetValue(textBoxEmailAddress1), out error, true))
+            if (!DataValidation.IsValidEmailAddress(ConfigUtilities.GetValue(textBoxEmailAddress1), out error, true))
             {
                 errorProvider.SetError(textBoxEmailAddress1, error);
                 retVal = false;
             }
 
-            if (!DataValidation.DataValidation.IsValidEmailAddress(ConfigUtilities.GetValue(textBoxEmailAddress2), out error, true))
+            if (!DataValidation.IsValidEmailAddress(ConfigUtilities.GetValue(textBoxEmailAddress2), out error, true))
             {
                 errorProvider.SetError(textBoxEmailAddress2, error);
                 retVal = false;
             }
 
-            if (!DataValidation.DataValidation.IsValidEmailAddress(ConfigUtilities.GetValue(textBoxEmailAddress3), out error, true))
+            if (!DataValidation.IsValidEmailAddress(ConfigUtilities.GetValue(textBoxEmailAddress3), out error, true))
             {
                 errorProvider.SetError(textBoxEmailAddress3, error);
                 retVal = false;
             }
 
-            if (!DataValidation.DataValidation.IsValidIpAddress(ConfigUtilities.GetValue(textBoxSmtpServer), out error, false))
+            if (!DataValidation.IsValidIpAddress(ConfigUtilities.GetValue(textBoxSmtpServer), out error, false))
             {
                 if (!textBoxSmtpServer.Text.Equals("0.0.0.0"))
                 {

@@ -9,6 +9,15 @@ namespace EvsaNia.Vendors.GE
         public GeneralSetting GeneralSettings = new GeneralSetting();
         public RecordingSetting RecordingSettings = new RecordingSetting();
 
+        /// <summary>
+        /// Only a change of the camera's recording MPEG setting needs a restart of the recorder, as
+        /// for the system state's recording speed stream setting.
+        /// </summary>
+        public bool ShouldRebootDevice(SymDec4StateCamera cameraState)
+        {
+            return RecordingSettings.MpegSetting != cameraState.RecordingSettings.MpegSetting;
+        }
+
         public class GeneralSetting
         {
             public bool? ShowCameraInNavigator;

@@ -41,5 +41,14 @@ namespace EvsaNia.Vendors.GE
         {
             return DeviceEpoch.AddSeconds(seconds);
         }
+
+        /// <summary>
+        /// True for the SymSafe Basic models, whose model name says "Basic"; they have three alarm
+        /// groups and their own frame-rate tables.
+        /// </summary>
+        public static bool IsSymSafeBasic(string model)
+        {
+            return model != null && model.IndexOf("Basic", StringComparison.OrdinalIgnoreCase) >= 0;
+        }
     }
 }

@@ -24,19 +24,6 @@ namespace EvsaNia.Vendors.Hikvision
     {
     }
 
-    /// <summary>
-    /// How a configuration page was opened: one device, a device being added, a bulk edit starting
-    /// blank or from a device, or a state read from the device.
-    /// </summary>
-    public enum ConfigMode
-    {
-        Single,
-        Add,
-        BulkBlank,
-        BulkFromDevice,
-        StateFromDevice
-    }
-
     /// <summary>One row of the device log as the system log view shows it.</summary>
     public class HikvisionDriverSystemLogEntry
     {

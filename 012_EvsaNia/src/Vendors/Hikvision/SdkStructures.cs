@@ -401,7 +401,7 @@ namespace EvsaNia.Vendors.Hikvision
 		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 128)]
 		public byte[] Ipv6;
 
-		public string IpV4Address
+		public string IpAddress
 		{
 			get
 			{
@@ -534,7 +534,7 @@ namespace EvsaNia.Vendors.Hikvision
 		[MarshalAs(UnmanagedType.ByValArray, SizeConst = HikvisionInterop.MAX_IP_DEVICE_V40)]
 		public byte[] _analogChanEnable;
 		[MarshalAs(UnmanagedType.ByValArray, SizeConst = HikvisionInterop.MAX_IP_DEVICE_V40)]
-		public NET_DVR_IPDEVINFO_V31[] IpDevInfo;
+		public NET_DVR_IPDEVINFO_V31[] IPDevInfo;
 		[MarshalAs(UnmanagedType.ByValArray, SizeConst = HikvisionInterop.MAX_IP_DEVICE_V40)]
 		public NET_DVR_STREAM_MODE[] StreamMode;
 		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 20)]

@@ -336,7 +336,7 @@ namespace EvsaNia.Vendors.Hikvision
       // the device is set to use SSL.
       if (Device.Capabilities.SupportHttps && Device.UseSSL)
       {
-        HTTPS_PARAMS httpsConfig = GetHttpsConfig();
+        NET_DVR_HTTPS_CFG httpsConfig = GetHttpsConfig();
         port = httpsConfig.HttpsPort;
         prefix = "https";
       }

@@ -1,4 +1,3 @@
-using Hal = EvsaNia;
 using System;
 namespace EvsaNia.Vendors.DordaLia.Mv3Plus
 {
