@@ -36,7 +36,7 @@ namespace FenvoBex.TruNav.Common
         {
             get
             {
-                var baseTime = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Pridevio);
+                var baseTime = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
                 return baseTime.AddSeconds(Timestamp);
             }
         }

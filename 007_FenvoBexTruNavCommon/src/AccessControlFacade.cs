@@ -110,7 +110,7 @@ namespace FenvoBex.TruNav.Common
                 // The format arguments are the door title, then the panel type, address and port,
                 // then the failure message, in that order. They must match the placeholders in the
                 // resource string.
-                string message = string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Tru_CantUnlockTheDoor_Message, door.Title, door.Panel.Type, door.Panel.Address, door.Panel.Port, ex.Message);
+                string message = string.Format(CoordinatorText.Access_Drivers_Tru_CantUnlockTheDoor_Message, door.Title, door.Panel.Type, door.Panel.Address, door.Panel.Port, ex.Message);
                 // When the failure has an inner exception, its message replaces the formatted
                 // message entirely. The door, panel type, address and port then appear only when
                 // there is no inner exception. The original exception is still kept as the inner
@@ -156,7 +156,7 @@ namespace FenvoBex.TruNav.Common
             }
             catch (Exception ex)
             {
-                string message = string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Tru_CantLockTheDoor_Message, door.Title, door.Panel.Type, door.Panel.Address, door.Panel.Port, ex.Message);
+                string message = string.Format(CoordinatorText.Access_Drivers_Tru_CantLockTheDoor_Message, door.Title, door.Panel.Type, door.Panel.Address, door.Panel.Port, ex.Message);
                 if (ex.InnerException != null)
                 {
                     message = ex.InnerException.Message;
@@ -198,7 +198,7 @@ namespace FenvoBex.TruNav.Common
             }
             catch (Exception ex)
             {
-                string message = string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Tru_CantReinstateTheDoor_Message, door.Title, door.Panel.Type, door.Panel.Address, door.Panel.Port, ex.Message);
+                string message = string.Format(CoordinatorText.Access_Drivers_Tru_CantReinstateTheDoor_Message, door.Title, door.Panel.Type, door.Panel.Address, door.Panel.Port, ex.Message);
                 if (ex.InnerException != null)
                 {
                     message = ex.InnerException.Message;
@@ -240,7 +240,7 @@ namespace FenvoBex.TruNav.Common
             }
             catch (Exception ex)
             {
-                string message = string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Tru_CantReinstateTheDoor_Message, door.Title, door.Panel.Type, door.Panel.Address, door.Panel.Port, ex.Message);
+                string message = string.Format(CoordinatorText.Access_Drivers_Tru_CantReinstateTheDoor_Message, door.Title, door.Panel.Type, door.Panel.Address, door.Panel.Port, ex.Message);
                 if (ex.InnerException != null)
                 {
                     message = ex.InnerException.Message;
@@ -275,7 +275,7 @@ namespace FenvoBex.TruNav.Common
             {
                 // The format arguments here are the panel type, address and port, then the failure
                 // message. There is no door title, unlike the single-door methods.
-                string message = string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Tru_CantReinstateTheDoors_Message, panel.Type, panel.Address, panel.Port, ex.Message);
+                string message = string.Format(CoordinatorText.Access_Drivers_Tru_CantReinstateTheDoors_Message, panel.Type, panel.Address, panel.Port, ex.Message);
                 if (ex.InnerException != null)
                 {
                     message = ex.InnerException.Message;
@@ -308,7 +308,7 @@ namespace FenvoBex.TruNav.Common
             }
             catch (Exception ex)
             {
-                string message = string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Tru_CantLockTheDoors_Message, panel.Type, panel.Address, panel.Port, ex.Message);
+                string message = string.Format(CoordinatorText.Access_Drivers_Tru_CantLockTheDoors_Message, panel.Type, panel.Address, panel.Port, ex.Message);
                 if (ex.InnerException != null)
                 {
                     message = ex.InnerException.Message;
@@ -341,7 +341,7 @@ namespace FenvoBex.TruNav.Common
             }
             catch (Exception ex)
             {
-                string message = string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Tru_CantUnlockTheDoors_Message, panel.Type, panel.Address, panel.Port, ex.Message);
+                string message = string.Format(CoordinatorText.Access_Drivers_Tru_CantUnlockTheDoors_Message, panel.Type, panel.Address, panel.Port, ex.Message);
                 if (ex.InnerException != null)
                 {
                     message = ex.InnerException.Message;
@@ -383,7 +383,7 @@ namespace FenvoBex.TruNav.Common
             {
                 // Only the message of the original exception survives here. It is not attached as
                 // an inner exception, so its type and stack are not passed to the caller.
-                throw new Exception(string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Facade_CantRetrieveConfigurationForPanel, panel.Title, exp.Message));
+                throw new Exception(string.Format(CoordinatorText.Access_Drivers_Facade_CantRetrieveConfigurationForPanel, panel.Title, exp.Message));
             }
         }
 
@@ -417,7 +417,7 @@ namespace FenvoBex.TruNav.Common
             {
                 // The original exception is reduced to its message inside the panel-titled text.
                 // Callers receive a plain Exception whatever failed.
-                throw new Exception(string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Facade_CantRetrieveFormatsForPanel, panel.Title, exp.Message));
+                throw new Exception(string.Format(CoordinatorText.Access_Drivers_Facade_CantRetrieveFormatsForPanel, panel.Title, exp.Message));
             }
         }
 
@@ -451,7 +451,7 @@ namespace FenvoBex.TruNav.Common
             catch (Exception exp)
             {
                 // Only the message of the original failure is kept, together with the panel title.
-                throw new Exception(string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Facade_CantAddFormatToPanel, panel.Title, exp.Message));
+                throw new Exception(string.Format(CoordinatorText.Access_Drivers_Facade_CantAddFormatToPanel, panel.Title, exp.Message));
             }
 
         }
@@ -484,7 +484,7 @@ namespace FenvoBex.TruNav.Common
             }
             catch (Exception exp)
             {
-                throw new Exception(string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Facade_CantRetrieveAccessGroupsForPanel, panel.Title, exp.Message));
+                throw new Exception(string.Format(CoordinatorText.Access_Drivers_Facade_CantRetrieveAccessGroupsForPanel, panel.Title, exp.Message));
             }
         }
 
@@ -515,7 +515,7 @@ namespace FenvoBex.TruNav.Common
             }
             catch (Exception exp)
             {
-                throw new Exception(string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Facade_CantRetrievePersonDataForPanel, panel.Title, exp.Message));
+                throw new Exception(string.Format(CoordinatorText.Access_Drivers_Facade_CantRetrievePersonDataForPanel, panel.Title, exp.Message));
             }
         }
 
@@ -548,7 +548,7 @@ namespace FenvoBex.TruNav.Common
             }
             catch (Exception exp)
             {
-                throw new Exception(string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Facade_CantRetrieveUserForPanel, panel.Title, exp.Message));
+                throw new Exception(string.Format(CoordinatorText.Access_Drivers_Facade_CantRetrieveUserForPanel, panel.Title, exp.Message));
             }
         }
 
@@ -581,7 +581,7 @@ namespace FenvoBex.TruNav.Common
             }
             catch (Exception exp)
             {
-                throw new Exception(string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Facade_CantRetrieveUserForPanel, panel.Title, exp.Message));
+                throw new Exception(string.Format(CoordinatorText.Access_Drivers_Facade_CantRetrieveUserForPanel, panel.Title, exp.Message));
             }
         }
         /// <summary>
@@ -615,7 +615,7 @@ namespace FenvoBex.TruNav.Common
             {
                 // The person id from the driver is returned only on success. On failure the caller
                 // gets a plain Exception carrying the original message.
-                throw new Exception(string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Facade_CantAddTheUserToPanel, panel.Title, exp.Message));
+                throw new Exception(string.Format(CoordinatorText.Access_Drivers_Facade_CantAddTheUserToPanel, panel.Title, exp.Message));
             }
         }
 
@@ -647,7 +647,7 @@ namespace FenvoBex.TruNav.Common
             }
             catch (Exception exp)
             {
-                throw new Exception(string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Facade_CantRetrieveCardCredentialsForPanel, panel.Title, exp.Message));
+                throw new Exception(string.Format(CoordinatorText.Access_Drivers_Facade_CantRetrieveCardCredentialsForPanel, panel.Title, exp.Message));
             }
         }
 
@@ -680,7 +680,7 @@ namespace FenvoBex.TruNav.Common
             }
             catch (Exception exp)
             {
-                throw new Exception(string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Facade_CantRetrieveCardCredentialsForPanel, panel.Title, exp.Message));
+                throw new Exception(string.Format(CoordinatorText.Access_Drivers_Facade_CantRetrieveCardCredentialsForPanel, panel.Title, exp.Message));
             }
         }  
         
@@ -714,7 +714,7 @@ namespace FenvoBex.TruNav.Common
             catch (Exception exp)
             {
                 // This reuses the retrieve-credentials message text for an add failure.
-                throw new Exception(string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Facade_CantRetrieveCardCredentialsForPanel, panel.Title, exp.Message));
+                throw new Exception(string.Format(CoordinatorText.Access_Drivers_Facade_CantRetrieveCardCredentialsForPanel, panel.Title, exp.Message));
             }
         }
 
@@ -748,7 +748,7 @@ namespace FenvoBex.TruNav.Common
             catch (Exception exp)
             {
                 // This reuses the retrieve-credentials message text for an update failure.
-                throw new Exception(string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Facade_CantRetrieveCardCredentialsForPanel, panel.Title, exp.Message));
+                throw new Exception(string.Format(CoordinatorText.Access_Drivers_Facade_CantRetrieveCardCredentialsForPanel, panel.Title, exp.Message));
             }
         }
 
@@ -781,7 +781,7 @@ namespace FenvoBex.TruNav.Common
             {
                 // The original exception is folded into the message and is not attached as an
                 // inner exception.
-                throw new Exception(string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Facade_CantUpdateTheIPAddressForPanel, panel.Title, exp.Message));
+                throw new Exception(string.Format(CoordinatorText.Access_Drivers_Facade_CantUpdateTheIPAddressForPanel, panel.Title, exp.Message));
             }
         }
 
@@ -821,7 +821,7 @@ namespace FenvoBex.TruNav.Common
             {
                 // As in the door methods, an inner exception's message replaces the formatted one,
                 // which includes the panel type, address and port.
-                string message = string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Tru_CantConnectToDriver_Message, panel.Type, panel.Address, panel.Port, exp.Message);
+                string message = string.Format(CoordinatorText.Access_Drivers_Tru_CantConnectToDriver_Message, panel.Type, panel.Address, panel.Port, exp.Message);
                 if (exp.InnerException != null)
                 {
                     message = exp.InnerException.Message;
@@ -844,7 +844,7 @@ namespace FenvoBex.TruNav.Common
                     throw new ArgumentNullException("panel");
                 }
 
-                FireLogInfo(panel, string.Format(FenvoBex.TruNav.Common.Access.Drivers.AccessControlFacade_ConnectingToAccessControlPanel, GetDeviceTitleAndAddress(panel)));
+                FireLogInfo(panel, string.Format(CoordinatorText.AccessControlFacade_ConnectingToAccessControlPanel, GetDeviceTitleAndAddress(panel)));
 
                 // Unlike the door and access methods, connecting goes through the caching lookup.
                 // This is where a panel's driver is stored for later calls.
@@ -864,7 +864,7 @@ namespace FenvoBex.TruNav.Common
 
                 driver.ConnectSync();
 
-                FireLogInfo(panel, string.Format(FenvoBex.TruNav.Common.Access.Drivers.AccessControlFacade_ConnectedToAccessControlPanel, GetDeviceTitleAndAddress(panel)));
+                FireLogInfo(panel, string.Format(CoordinatorText.AccessControlFacade_ConnectedToAccessControlPanel, GetDeviceTitleAndAddress(panel)));
             }
             catch (NotSupportedException ex)
             {
@@ -894,7 +894,7 @@ namespace FenvoBex.TruNav.Common
                     throw new ArgumentNullException("panel");
                 }
 
-                FireLogInfo(panel, string.Format(FenvoBex.TruNav.Common.Access.Drivers.AccessControlFacade_DisconnectingAccessControlPanel, GetDeviceTitleAndAddress(panel)));
+                FireLogInfo(panel, string.Format(CoordinatorText.AccessControlFacade_DisconnectingAccessControlPanel, GetDeviceTitleAndAddress(panel)));
 
                 driver = GetDeviceDriverWithoutConnecting(panel);
 
@@ -915,7 +915,7 @@ namespace FenvoBex.TruNav.Common
             }
             catch (Exception ex)
             {
-                throw new Exception(string.Format(FenvoBex.TruNav.Common.Access.Drivers.AccessControlFacade_CantDisconnectFromAccessControlPanel, ex.Message), ex);
+                throw new Exception(string.Format(CoordinatorText.AccessControlFacade_CantDisconnectFromAccessControlPanel, ex.Message), ex);
             }
             finally
             {
@@ -925,7 +925,7 @@ namespace FenvoBex.TruNav.Common
                 // keeps pointing at the caller's instance.
                 if (driver != null)
                 {
-                    FireLogInfo(panel, string.Format(FenvoBex.TruNav.Common.Access.Drivers.AccessControlFacade_DisconnectedFromAccessControlPanel, GetDeviceTitleAndAddress(driver.Panel)));
+                    FireLogInfo(panel, string.Format(CoordinatorText.AccessControlFacade_DisconnectedFromAccessControlPanel, GetDeviceTitleAndAddress(driver.Panel)));
                 }
             }
         }
@@ -958,10 +958,10 @@ namespace FenvoBex.TruNav.Common
         {
             // A null panel yields the resource text rather than throwing, so the log calls in
             // ConnectSync and DisconnectSync can format a title before any panel check fails.
-            if (panel == null) return FenvoBex.TruNav.Common.Access.Drivers.AccessControlFacade_Null;
+            if (panel == null) return CoordinatorText.AccessControlFacade_Null;
             if (string.IsNullOrEmpty(panel.Title + panel.Address)) return string.Empty;
 
-            return string.Format(FenvoBex.TruNav.Common.Access.Drivers.AccessControlFacade_TitleAndAddress, panel.Title, panel.Address);
+            return string.Format(CoordinatorText.AccessControlFacade_TitleAndAddress, panel.Title, panel.Address);
         }
 
         /// <summary>
@@ -1323,7 +1323,7 @@ namespace FenvoBex.TruNav.Common
             {
                 // The connect-failure text is used for notification start and stop failures too.
                 // An inner exception's message again replaces it.
-                string message = string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Tru_CantConnectToDriver_Message, panel.Type, panel.Address, panel.Port, ex.Message);
+                string message = string.Format(CoordinatorText.Access_Drivers_Tru_CantConnectToDriver_Message, panel.Type, panel.Address, panel.Port, ex.Message);
                 if (ex.InnerException != null)
                 {
                     message = ex.InnerException.Message;
@@ -1367,7 +1367,7 @@ namespace FenvoBex.TruNav.Common
             }
             catch (Exception ex)
             {
-                string message = string.Format(FenvoBex.Tru.Languages.LanguageResources.Access_Drivers_Tru_CantConnectToDriver_Message, panel.Type, panel.Address, panel.Port, ex.Message);
+                string message = string.Format(CoordinatorText.Access_Drivers_Tru_CantConnectToDriver_Message, panel.Type, panel.Address, panel.Port, ex.Message);
                 if (ex.InnerException != null)
                 {
                     message = ex.InnerException.Message;

@@ -2,10 +2,11 @@ using System;
 using System.Xml.Serialization;
 using System.IO;
 using System.Xml;
-using Hal = EvsaNia;
 
 namespace FenvoBex.TruNav.Common
 {
+    using Hal = EvsaNia;
+
     /// <summary>
     /// Settings for one camera view, stored as XML; XmlSerializer needs the public parameterless
     /// constructor and public read/write properties kept.

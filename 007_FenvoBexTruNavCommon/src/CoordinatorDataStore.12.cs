@@ -10,7 +10,6 @@ using System.Text;
 using System.Threading;
 using System.Windows.Threading;
 using Newtonsoft.Json;
-using SlimDX.Direct3D9;
 using EvsaNia;
 
 

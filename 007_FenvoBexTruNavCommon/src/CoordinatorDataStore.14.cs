@@ -290,9 +290,9 @@ namespace FenvoBex.TruNav.Common
         /// A null door or panel gives null, not an empty list, unlike the intrusion area overload.
         /// A camera linked on several maps appears once per map.
         /// </summary>
-        public List<Hal.Camera> GetLinkedCameras(AccessControlDoor door)
+        public List<Camera> GetLinkedCameras(AccessControlDoor door)
         {
-            List<Hal.Camera> cameraList = new List<Hal.Camera>();
+            List<Camera> cameraList = new List<Camera>();
             if (door == null)
             {
                 return null;
@@ -308,7 +308,7 @@ namespace FenvoBex.TruNav.Common
                 {
                     foreach (int linkedId in marker.LinkedCameras)
                     {
-                        Hal.Camera camera = CameraGet(linkedId);
+                        Camera camera = CameraGet(linkedId);
                         if (camera != null)
                         {
                             cameraList.Add(camera);
@@ -323,9 +323,9 @@ namespace FenvoBex.TruNav.Common
         /// A null area or panel gives an empty list here, while the door and sensor overloads give
         /// null.
         /// </summary>
-        public List<Hal.Camera> GetLinkedCameras(IntrusionArea area)
+        public List<Camera> GetLinkedCameras(IntrusionArea area)
         {
-            List<Hal.Camera> cameraList = new List<Hal.Camera>();
+            List<Camera> cameraList = new List<Camera>();
             if (area == null)
             {
                 return cameraList;
@@ -341,7 +341,7 @@ namespace FenvoBex.TruNav.Common
                 {
                     foreach (int linkedId in marker.LinkedCameras)
                     {
-                        Hal.Camera camera = CameraGet(linkedId);
+                        Camera camera = CameraGet(linkedId);
                         if (camera != null)
                         {
                             cameraList.Add(camera);
@@ -355,9 +355,9 @@ namespace FenvoBex.TruNav.Common
         /// <summary>
         /// A null sensor or panel gives null. Callers must check for null before using the list.
         /// </summary>
-        public List<Hal.Camera> GetLinkedCameras(IntrusionSensor sensor)
+        public List<Camera> GetLinkedCameras(IntrusionSensor sensor)
         {
-            List<Hal.Camera> cameraList = new List<Hal.Camera>();
+            List<Camera> cameraList = new List<Camera>();
             if (sensor == null)
             {
                 return null;
@@ -373,7 +373,7 @@ namespace FenvoBex.TruNav.Common
                 {
                     foreach (int linkedId in marker.LinkedCameras)
                     {
-                        Hal.Camera camera = CameraGet(linkedId);
+                        Camera camera = CameraGet(linkedId);
                         if (camera != null)
                         {
                             cameraList.Add(camera);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using EvsaNia;
-using System.Windows.Media.Media3D;
 
 
 namespace FenvoBex.TruNav.Common

@@ -23,7 +23,7 @@ namespace FenvoBex.TruNav.Common
             // "ScheduledTaskStatusCode='1'".
             var scheduledTaskRows =
                 DataStore.ScheduledTask.Select(DataStore.ScheduledTask.ScheduledTaskStatusCodeColumn + "='" +
-                                               (int) ScheduledTaskStatus.Pending + "'") as DataStore.ScheduledTaskRow[];
+                                               (int) ScheduledTaskStatusEnum.Pending + "'") as DataStore.ScheduledTaskRow[];
 
             // DataTable.Select returns DataRow[], so the "as" cast to the typed row array can come
             // back null; that case is counted as zero pending tasks, the same as no matching rows.

@@ -207,7 +207,7 @@ namespace FenvoBex.TruNav.Common
             leaseTransferRequestRow.ResponseMessage = messageResponse;
             leaseTransferRequestRow._Active = Convert.ToByte(true);
             // The request time is stored in PRIDEVIO, while the website rows below use local time.
-            leaseTransferRequestRow._RlmDateTime = DateTime.PridevioNow;
+            leaseTransferRequestRow._RlmDateTime = DateTime.UtcNow;
 
             return leaseTransferRequestRow;
         }
@@ -956,11 +956,15 @@ namespace FenvoBex.TruNav.Common
         public delegate void NotificationHandler(Notification notification);
         public delegate void DeviceChangedHandler();
         public delegate void MapHandler(Map map);
+#if REPEATED_MEMBERS // declared again in CoordinatorDataStore.2.cs beside its events; one copy is built
         public delegate void LicensePlateWarningEmailHandler(ParkingZone parkingZone);
+#endif
         public delegate void ParkingZoneCountChangedHandler(ParkingZone parkingZone);
         public delegate void PeopleCountViewCountChangedHandler(PeopleCountView peopleCountView);
         public delegate void DashBoardUpdated();
+#if REPEATED_MEMBERS // declared again in CoordinatorDataStore.2.cs beside its events; one copy is built
         public delegate void UniversalHandler();
+#endif
 
         private delegate void DataSetHandler(DataSet dataSet);
 

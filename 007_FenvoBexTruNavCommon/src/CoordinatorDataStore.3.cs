@@ -7,7 +7,6 @@ using System.ServiceProcess;
 using System.Xml.Linq;
 using System.Security.Cryptography;
 using EvsaNia;
-using Portable.Licensing;
 using Newtonsoft.Json;
 
 namespace FenvoBex.TruNav.Common

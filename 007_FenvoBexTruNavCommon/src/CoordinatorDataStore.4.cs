@@ -423,7 +423,7 @@ namespace FenvoBex.TruNav.Common
                     // The cache is dropped so that the next access tries the database again
                     // instead of returning a partly filled list.
                     _bookmarks = null;
-                    throw new Exception(string.Format(Properties.Resources.CantRefreshBookMarks, ex.Message), ex);
+                    throw new Exception(string.Format(Resources.CantRefreshBookMarks, ex.Message), ex);
                 }
             }
         }
@@ -566,7 +566,7 @@ namespace FenvoBex.TruNav.Common
                 }
                 catch (Exception x)
                 {
-                    CoordinatorLogging.LogError(string.Format(Properties.Resources.CantDeleteBookmark, bookMark.Title), x);
+                    CoordinatorLogging.LogError(string.Format(Resources.CantDeleteBookmark, bookMark.Title), x);
                 }
             }
         }
@@ -979,7 +979,7 @@ namespace FenvoBex.TruNav.Common
                 catch (Exception ex)
                 {
                     _devices = null;
-                    throw new Exception(string.Format(Properties.Resources.CantRefreshDecoders, ex.Message), ex);
+                    throw new Exception(string.Format(Resources.CantRefreshDecoders, ex.Message), ex);
                 }
             }
         }

@@ -45,7 +45,7 @@ namespace FenvoBex.TruNav.Common
 
                 if (!certFound)
                 {
-                    CoordinatorLogging.LogError(new Exception(Resources.Resources.CoordinatorDataStore_ValidateTruNavCertificate_Truenav_has_not_been_installed_));
+                    CoordinatorLogging.LogError(new Exception(Resources.CoordinatorDataStore_ValidateTruNavCertificate_Truenav_has_not_been_installed_));
                     return false;
                 }
             }
@@ -60,7 +60,7 @@ namespace FenvoBex.TruNav.Common
             _isTrustedCertificate = storedTruNavCert.Equals(rootCert);
             if (!_isTrustedCertificate)
             {
-                CoordinatorLogging.LogError(new Exception(Resources.Resources.CoordinatorDataStore_ValidateTruNavCertificate_certificate_chain_is_not_signed_by_recognized_TruNav_authority));
+                CoordinatorLogging.LogError(new Exception(Resources.CoordinatorDataStore_ValidateTruNavCertificate_certificate_chain_is_not_signed_by_recognized_TruNav_authority));
             }
             return _isTrustedCertificate;
         }
@@ -93,9 +93,9 @@ namespace FenvoBex.TruNav.Common
 
         #region Offline storage
 
-        private string OfflineDbFilepath => Path.Combine(SettingsMachine.Folder, Resources.Resources.CoordinatorDataStore_OfflineDbFilepath_CoordinatorDataStore_OfflineDb_xml);
+        private string OfflineDbFilepath => Path.Combine(SettingsMachine.Folder, Resources.CoordinatorDataStore_OfflineDbFilepath_CoordinatorDataStore_OfflineDb_xml);
 
-        private string OfflineDbEncryptedFilepath => Path.Combine(SettingsMachine.Folder, Resources.Resources.CoordinatorDataStore_OfflineDbEncryptedFilepath_CoordinatorDataStore_OfflineDb_xml_Encrypted);
+        private string OfflineDbEncryptedFilepath => Path.Combine(SettingsMachine.Folder, Resources.CoordinatorDataStore_OfflineDbEncryptedFilepath_CoordinatorDataStore_OfflineDb_xml_Encrypted);
 
         /// <summary>
         /// Loads the database from the file.
@@ -130,7 +130,7 @@ namespace FenvoBex.TruNav.Common
 
                     // load it into an RSA key
                     var rsa = new RSACryptoServiceProvider(2048, cp);
-                    XmlEncrypt.Decrypt(xmlDocument, rsa, Resources.Resources.CoordinatorDataStore_LoadFromFile_ZtbMJA2HEY6mdNNRBAmV);
+                    XmlEncrypt.Decrypt(xmlDocument, rsa, Resources.CoordinatorDataStore_LoadFromFile_ZtbMJA2HEY6mdNNRBAmV);
 
                     xmlReader = new XmlNodeReader(xmlDocument);
                     _dataStore.Clear();
@@ -189,7 +189,7 @@ namespace FenvoBex.TruNav.Common
 
                 // load it into an RSA key
                 rsaProvider = new RSACryptoServiceProvider(2048, cp);
-                XmlEncrypt.Encrypt(xmlDocument, Resources.Resources.CoordinatorDataStore_SaveToFile_, Resources.Resources.CoordinatorDataStore_SaveToFile_1, rsaProvider, Resources.Resources.CoordinatorDataStore_LoadFromFile_ZtbMJA2HEY6mdNNRBAmV);
+                XmlEncrypt.Encrypt(xmlDocument, Resources.CoordinatorDataStore_SaveToFile_, Resources.CoordinatorDataStore_SaveToFile_1, rsaProvider, Resources.CoordinatorDataStore_LoadFromFile_ZtbMJA2HEY6mdNNRBAmV);
                 xmlDocument.Save(OfflineDbEncryptedFilepath);
                 File.Delete(OfflineDbFilepath);
             }
@@ -227,7 +227,7 @@ namespace FenvoBex.TruNav.Common
             {
                 byte num1 = (byte)((90 + split) % 127);
                 var ch = (char)((uint)t ^ num1);
-                cipherText.Append(Convert.ToByte(ch).ToString(Resources.Resources.CoordinatorDataStore_Encrypt_x2));
+                cipherText.Append(Convert.ToByte(ch).ToString(Resources.CoordinatorDataStore_Encrypt_x2));
                 split += 3;
             }
             return cipherText.ToString();
@@ -243,7 +243,7 @@ namespace FenvoBex.TruNav.Common
             {
                 byte num1 = (byte)((90 + split) % 127);
                 var ch = (char)((uint)t ^ num1);
-                cipherText.Append(Convert.ToByte(ch).ToString(Resources.Resources.CoordinatorDataStore_Encrypt_x2));
+                cipherText.Append(Convert.ToByte(ch).ToString(Resources.CoordinatorDataStore_Encrypt_x2));
                 split += 3;
             }
             return cipherText.ToString();
@@ -429,7 +429,7 @@ namespace FenvoBex.TruNav.Common
 
         public DataStore.AccessControlPanelFolderRow AccessControlPanelFolderGetRow(int accessControlPanelFolderId)
         {
-            var result = DataStore.AccessControlPanelFolder.Select(Resources.Resources.CoordinatorDataStore_AccessControlPanelFolderGetRow_AccessControlFolderId__ + accessControlPanelFolderId.ToString());
+            var result = DataStore.AccessControlPanelFolder.Select(Resources.CoordinatorDataStore_AccessControlPanelFolderGetRow_AccessControlFolderId__ + accessControlPanelFolderId.ToString());
             if (result == null) return null;
             if (result.Length == 0) return null;
             return result[0] as DataStore.AccessControlPanelFolderRow;
@@ -497,7 +497,7 @@ namespace FenvoBex.TruNav.Common
             {
                 var row = AccessControlPanelFolderGetRow(acpFolder.Id);
                 if (row == null)
-                    throw new Exception(Resources.Resources.CoordinatorDataStore_AccessControlPanelFolderUpdate_This_ACP_folder_does_not_exist_);
+                    throw new Exception(Resources.CoordinatorDataStore_AccessControlPanelFolderUpdate_This_ACP_folder_does_not_exist_);
                 if (acpFolder.Parent == null)
                 {
                     row.SetParentFolderIdNull();
@@ -517,7 +517,7 @@ namespace FenvoBex.TruNav.Common
         {
             var row = AccessControlPanelFolderGetRow(acpFolder.Id);
             if (row == null)
-                throw new Exception(Resources.Resources.CoordinatorDataStore_AccessControlPanelFolderUpdate_This_ACP_folder_does_not_exist_);
+                throw new Exception(Resources.CoordinatorDataStore_AccessControlPanelFolderUpdate_This_ACP_folder_does_not_exist_);
 
             foreach (var panel in AccessControlPanelsGetInFolder(acpFolder))
             {
@@ -638,7 +638,7 @@ namespace FenvoBex.TruNav.Common
         {
             var formattedMacAddress = macAddress;
             if (!string.IsNullOrEmpty(macAddress))
-                formattedMacAddress = macAddress.Replace(Resources.Resources.CoordinatorDataStore_AccessControlPanelValidate_, string.Empty).Replace(Resources.Resources.CoordinatorDataStore_AccessControlpanelGetByIpAddress_, string.Empty);
+                formattedMacAddress = macAddress.Replace(Resources.CoordinatorDataStore_AccessControlPanelValidate_, string.Empty).Replace(Resources.CoordinatorDataStore_AccessControlpanelGetByIpAddress_, string.Empty);
 
             foreach (var panel in AccessControlPanels)
             {
@@ -720,7 +720,7 @@ namespace FenvoBex.TruNav.Common
             lock (DataStore)
             {
                 if (acpId == -1) return null;
-                var result = DataStore.AccessControlPanel.Select(Resources.Resources.CoordinatorDataStore_GetAccessControlPanelRow_Id_ + acpId.ToString());
+                var result = DataStore.AccessControlPanel.Select(Resources.CoordinatorDataStore_GetAccessControlPanelRow_Id_ + acpId.ToString());
                 if (result == null) return null;
                 if (result.Length == 0) return null;
                 return result[0] as DataStore.AccessControlPanelRow;
@@ -732,7 +732,7 @@ namespace FenvoBex.TruNav.Common
             lock (DataStore)
             {
                 if (string.IsNullOrEmpty(mac)) return null;
-                var macWithNoHyphenAndUpperCase = mac.Replace(Resources.Resources.CoordinatorDataStore_AccessControlPanelValidate_, string.Empty).ToUpper();
+                var macWithNoHyphenAndUpperCase = mac.Replace(Resources.CoordinatorDataStore_AccessControlPanelValidate_, string.Empty).ToUpper();
                 var result = DataStore.AccessControlPanel.Where(a => a.MacAddress.ToUpper() == macWithNoHyphenAndUpperCase).ToArray();
                 if (result == null) return null;
                 if (result.Length == 0) return null;
@@ -829,7 +829,7 @@ namespace FenvoBex.TruNav.Common
                 }
                 catch (Exception ex)
                 {
-                    CoordinatorLogging.LogError(string.Format(Resources.Resources.CoordinatorDataStore_AccessControlPanelDelete_Error_deleting_ACP__0, panel.Title),ex);
+                    CoordinatorLogging.LogError(string.Format(Resources.CoordinatorDataStore_AccessControlPanelDelete_Error_deleting_ACP__0, panel.Title),ex);
                 }
             }
         }

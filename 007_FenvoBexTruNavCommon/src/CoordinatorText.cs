@@ -45,6 +45,29 @@ namespace FenvoBex.TruNav.Common
         public static string ErrorDisplayingDiskAnalysis { get { return GetText(TextId.ErrorDisplayingDiskAnalysis); } }
         public static string ErrorOpeningCamerasDownloadPlayback { get { return GetText(TextId.ErrorOpeningCamerasDownloadPlayback); } }
         public static string ErrorRetrievingDiskAnalysisContents { get { return GetText(TextId.ErrorRetrievingDiskAnalysisContents); } }
+        public static string Access_Drivers_Facade_CantAddFormatToPanel { get { return GetText(TextId.Access_Drivers_Facade_CantAddFormatToPanel); } }
+        public static string Access_Drivers_Facade_CantAddTheUserToPanel { get { return GetText(TextId.Access_Drivers_Facade_CantAddTheUserToPanel); } }
+        public static string Access_Drivers_Facade_CantRetrieveAccessGroupsForPanel { get { return GetText(TextId.Access_Drivers_Facade_CantRetrieveAccessGroupsForPanel); } }
+        public static string Access_Drivers_Facade_CantRetrieveCardCredentialsForPanel { get { return GetText(TextId.Access_Drivers_Facade_CantRetrieveCardCredentialsForPanel); } }
+        public static string Access_Drivers_Facade_CantRetrieveConfigurationForPanel { get { return GetText(TextId.Access_Drivers_Facade_CantRetrieveConfigurationForPanel); } }
+        public static string Access_Drivers_Facade_CantRetrieveFormatsForPanel { get { return GetText(TextId.Access_Drivers_Facade_CantRetrieveFormatsForPanel); } }
+        public static string Access_Drivers_Facade_CantRetrievePersonDataForPanel { get { return GetText(TextId.Access_Drivers_Facade_CantRetrievePersonDataForPanel); } }
+        public static string Access_Drivers_Facade_CantRetrieveUserForPanel { get { return GetText(TextId.Access_Drivers_Facade_CantRetrieveUserForPanel); } }
+        public static string Access_Drivers_Facade_CantUpdateTheIPAddressForPanel { get { return GetText(TextId.Access_Drivers_Facade_CantUpdateTheIPAddressForPanel); } }
+        public static string Access_Drivers_Tru_CantConnectToDriver_Message { get { return GetText(TextId.Access_Drivers_Tru_CantConnectToDriver_Message); } }
+        public static string Access_Drivers_Tru_CantLockTheDoor_Message { get { return GetText(TextId.Access_Drivers_Tru_CantLockTheDoor_Message); } }
+        public static string Access_Drivers_Tru_CantLockTheDoors_Message { get { return GetText(TextId.Access_Drivers_Tru_CantLockTheDoors_Message); } }
+        public static string Access_Drivers_Tru_CantReinstateTheDoor_Message { get { return GetText(TextId.Access_Drivers_Tru_CantReinstateTheDoor_Message); } }
+        public static string Access_Drivers_Tru_CantReinstateTheDoors_Message { get { return GetText(TextId.Access_Drivers_Tru_CantReinstateTheDoors_Message); } }
+        public static string Access_Drivers_Tru_CantUnlockTheDoor_Message { get { return GetText(TextId.Access_Drivers_Tru_CantUnlockTheDoor_Message); } }
+        public static string Access_Drivers_Tru_CantUnlockTheDoors_Message { get { return GetText(TextId.Access_Drivers_Tru_CantUnlockTheDoors_Message); } }
+        public static string AccessControlFacade_ConnectingToAccessControlPanel { get { return GetText(TextId.AccessControlFacade_ConnectingToAccessControlPanel); } }
+        public static string AccessControlFacade_ConnectedToAccessControlPanel { get { return GetText(TextId.AccessControlFacade_ConnectedToAccessControlPanel); } }
+        public static string AccessControlFacade_DisconnectingAccessControlPanel { get { return GetText(TextId.AccessControlFacade_DisconnectingAccessControlPanel); } }
+        public static string AccessControlFacade_CantDisconnectFromAccessControlPanel { get { return GetText(TextId.AccessControlFacade_CantDisconnectFromAccessControlPanel); } }
+        public static string AccessControlFacade_DisconnectedFromAccessControlPanel { get { return GetText(TextId.AccessControlFacade_DisconnectedFromAccessControlPanel); } }
+        public static string AccessControlFacade_Null { get { return GetText(TextId.AccessControlFacade_Null); } }
+        public static string AccessControlFacade_TitleAndAddress { get { return GetText(TextId.AccessControlFacade_TitleAndAddress); } }
 
         public static string GetText(TextId stringId)
         {

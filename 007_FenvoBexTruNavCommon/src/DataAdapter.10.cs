@@ -6,7 +6,6 @@ using System.Data.SQLite;
 using System.IO;
 using System.Text;
 using JetBrains.Annotations;
-using FenvoBex.TruNav.Common.Resources;
 
 namespace FenvoBex.TruNav.Common
 {

@@ -326,7 +326,7 @@ namespace FenvoBex.TruNav.Common
             // purging anything and without raising an error.
             switch (DatabaseType)
             {
-                case DatabaseType.Sqlite:
+                case DatabaseType.SqLite:
                     DiagnosticsPurgeSqlite(daysToRetain);
                     break;
 

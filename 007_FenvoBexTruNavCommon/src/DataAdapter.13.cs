@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.SQLite;
 using FenvoBex.TruNav.Common.Properties;
-using Resources = FenvoBex.TruNav.Common.Properties.Resources;
+using Resources = FenvoBex.TruNav.Common.Resources;
 
 namespace FenvoBex.TruNav.Common
 {

@@ -3,8 +3,6 @@ using System.Data;
 using System.Data.SQLite;
 using System.Security.Cryptography;
 using System.Web;
-using Logger = Hal.Log;
-using Message = Hal.Log.Message;
 
 
 namespace FenvoBex.TruNav.Common

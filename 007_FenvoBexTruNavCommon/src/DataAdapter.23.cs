@@ -8,7 +8,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Data;
 using System.Threading;
-using WaveformVoltageScaleAndOffset = FenvoBex.TruNav.Data.DataStore.WaveformVoltageScaleAndOffsetDataTable;
+using WaveformVoltageScaleAndOffset = FenvoBex.TruNav.Common.DataStore.WaveformVoltageScaleAndOffsetDataTable;
 
 #pragma warning disable 612,618
 #pragma warning disable 0219

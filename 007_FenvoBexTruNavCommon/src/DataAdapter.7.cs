@@ -6,7 +6,6 @@ using System.Data.SQLite;
 using FenvoBex.TruNav;
 using FenvoBex.TruNav.Common;
 using System.Windows.Forms;
-using SlimDX;
 using System.Windows;
 using System.Reflection.Emit;
 using Image = System.Drawing.Image;

@@ -33,10 +33,10 @@ namespace FenvoBex.TruNav.Common
                 // Each parameter is keyed by the ordinal of its column in the typed table. The
                 // placeholders in the SQL text must follow that same column order, or values land
                 // in the wrong columns.
-                this.SqlServerParameterAdd(command, DataStore.PeopleCountViewCamera.CameraIdColumn.Ordinal, SqlDbType.Int, row.CameraId);
-                this.SqlServerParameterAdd(command, DataStore.PeopleCountViewCamera.PeopleCountViewIdColumn.Ordinal, SqlDbType.Int, row.PeopleCountViewId);
-                this.SqlServerParameterAdd(command, DataStore.PeopleCountViewCamera._RlmUserNameColumn.Ordinal, SqlDbType.NVarChar, row._RlmUserName);
-                this.SqlServerParameterAdd(command, DataStore.PeopleCountViewCamera._RlmDateTimeColumn.Ordinal, SqlDbType.DateTime, row._RlmDateTime);
+                this.SqlServerParameterAdd(command, "@" + DataStore.PeopleCountViewCamera.CameraIdColumn.ColumnName, SqlDbType.Int, row.CameraId);
+                this.SqlServerParameterAdd(command, "@" + DataStore.PeopleCountViewCamera.PeopleCountViewIdColumn.ColumnName, SqlDbType.Int, row.PeopleCountViewId);
+                this.SqlServerParameterAdd(command, "@" + DataStore.PeopleCountViewCamera._RlmUserNameColumn.ColumnName, SqlDbType.NVarChar, row._RlmUserName);
+                this.SqlServerParameterAdd(command, "@" + DataStore.PeopleCountViewCamera._RlmDateTimeColumn.ColumnName, SqlDbType.DateTime, row._RlmDateTime);
                 // The direct cast needs the add statement to return an int in its first column. A
                 // null or DBNull result throws here instead of yielding an id, so
                 // row.PeopleCountViewCameraId is left as it was.
@@ -122,16 +122,16 @@ namespace FenvoBex.TruNav.Common
                 connection = this.SqliteConnectionOpen();
                 command = this.SqliteCommandCreate(connection);
                 command.CommandText = DataStore.PeopleCountViewCamera.UpdateSql;
-                command.Parameters.Add(new SQLiteParameter(DataStore.PeopleCountViewCamera.CameraIdColumn.Ordinal));
-                command.Parameters[DataStore.PeopleCountViewCamera.CameraIdColumn.Ordinal].Value = row.CameraId;
-                command.Parameters.Add(new SQLiteParameter(DataStore.PeopleCountViewCamera.PeopleCountViewIdColumn.Ordinal));
-                command.Parameters[DataStore.PeopleCountViewCamera.PeopleCountViewIdColumn.Ordinal].Value = row.PeopleCountViewId;
-                command.Parameters.Add(new SQLiteParameter(DataStore.PeopleCountViewCamera._RlmUserNameColumn.Ordinal));
-                command.Parameters[DataStore.PeopleCountViewCamera._RlmUserNameColumn.Ordinal].Value = row._RlmUserName;
+                command.Parameters.Add(new SQLiteParameter("@" + DataStore.PeopleCountViewCamera.CameraIdColumn.ColumnName));
+                command.Parameters["@" + DataStore.PeopleCountViewCamera.CameraIdColumn.ColumnName].Value = row.CameraId;
+                command.Parameters.Add(new SQLiteParameter("@" + DataStore.PeopleCountViewCamera.PeopleCountViewIdColumn.ColumnName));
+                command.Parameters["@" + DataStore.PeopleCountViewCamera.PeopleCountViewIdColumn.ColumnName].Value = row.PeopleCountViewId;
+                command.Parameters.Add(new SQLiteParameter("@" + DataStore.PeopleCountViewCamera._RlmUserNameColumn.ColumnName));
+                command.Parameters["@" + DataStore.PeopleCountViewCamera._RlmUserNameColumn.ColumnName].Value = row._RlmUserName;
                 // The key parameter is added last, so in the SQL text it must be the placeholder
                 // for the WHERE clause.
-                command.Parameters.Add(new SQLiteParameter(DataStore.PeopleCountViewCamera.PeopleCountViewCameraIdColumn.Ordinal));
-                command.Parameters[DataStore.PeopleCountViewCamera.PeopleCountViewCameraIdColumn.Ordinal].Value = row.PeopleCountViewCameraId;
+                command.Parameters.Add(new SQLiteParameter("@" + DataStore.PeopleCountViewCamera.PeopleCountViewCameraIdColumn.ColumnName));
+                command.Parameters["@" + DataStore.PeopleCountViewCamera.PeopleCountViewCameraIdColumn.ColumnName].Value = row.PeopleCountViewCameraId;
                 command.ExecuteNonQuery();
             }
             finally
@@ -154,11 +154,11 @@ namespace FenvoBex.TruNav.Common
 
                 connection = this.SqlServerConnectionOpen(this.ConnectionString);
                 var command = new SqlCommand(DataStore.PeopleCountViewCamera.Update, connection);
-                this.SqlServerParameterAdd(command, DataStore.PeopleCountViewCamera.CameraIdColumn.Ordinal, SqlDbType.Int, row.CameraId);
-                this.SqlServerParameterAdd(command, DataStore.PeopleCountViewCamera.PeopleCountViewIdColumn.Ordinal, SqlDbType.Int, row.PeopleCountViewId);
-                this.SqlServerParameterAdd(command, DataStore.PeopleCountViewCamera._RlmUserNameColumn.Ordinal, SqlDbType.NVarChar, row._RlmUserName);
-                this.SqlServerParameterAdd(command, DataStore.PeopleCountViewCamera._RlmDateTimeColumn.Ordinal, SqlDbType.DateTime, row._RlmDateTime);
-                this.SqlServerParameterAdd(command, DataStore.PeopleCountViewCamera.PeopleCountViewCameraIdColumn.Ordinal, SqlDbType.Int, row.PeopleCountViewCameraId);
+                this.SqlServerParameterAdd(command, "@" + DataStore.PeopleCountViewCamera.CameraIdColumn.ColumnName, SqlDbType.Int, row.CameraId);
+                this.SqlServerParameterAdd(command, "@" + DataStore.PeopleCountViewCamera.PeopleCountViewIdColumn.ColumnName, SqlDbType.Int, row.PeopleCountViewId);
+                this.SqlServerParameterAdd(command, "@" + DataStore.PeopleCountViewCamera._RlmUserNameColumn.ColumnName, SqlDbType.NVarChar, row._RlmUserName);
+                this.SqlServerParameterAdd(command, "@" + DataStore.PeopleCountViewCamera._RlmDateTimeColumn.ColumnName, SqlDbType.DateTime, row._RlmDateTime);
+                this.SqlServerParameterAdd(command, "@" + DataStore.PeopleCountViewCamera.PeopleCountViewCameraIdColumn.ColumnName, SqlDbType.Int, row.PeopleCountViewCameraId);
                 // Any result is discarded; the call is used only to run the statement.
                 command.ExecuteScalar();
 
@@ -222,10 +222,10 @@ namespace FenvoBex.TruNav.Common
                 command.CommandText = DataStore.PeopleCountViewCamera.DeleteSql;
                 // Both parameters are added before either value is set. The indexer then looks
                 // them up by the column ordinals, which must match the positions just added.
-                command.Parameters.Add(new SQLiteParameter(DataStore.PeopleCountViewCamera.PeopleCountViewIdColumn.Ordinal));
-                command.Parameters.Add(new SQLiteParameter(DataStore.PeopleCountViewCamera.CameraIdColumn.Ordinal));
-                command.Parameters[DataStore.PeopleCountViewCamera.PeopleCountViewIdColumn.Ordinal].Value = PeopleCountViewId;
-                command.Parameters[DataStore.PeopleCountViewCamera.CameraIdColumn.Ordinal].Value = cameraId;
+                command.Parameters.Add(new SQLiteParameter("@" + DataStore.PeopleCountViewCamera.PeopleCountViewIdColumn.ColumnName));
+                command.Parameters.Add(new SQLiteParameter("@" + DataStore.PeopleCountViewCamera.CameraIdColumn.ColumnName));
+                command.Parameters["@" + DataStore.PeopleCountViewCamera.PeopleCountViewIdColumn.ColumnName].Value = PeopleCountViewId;
+                command.Parameters["@" + DataStore.PeopleCountViewCamera.CameraIdColumn.ColumnName].Value = cameraId;
                 command.ExecuteNonQuery();
             }
             finally
@@ -246,8 +246,8 @@ namespace FenvoBex.TruNav.Common
             {
                 connection = this.SqlServerConnectionOpen(this.ConnectionString);
                 var command = new SqlCommand(DataStore.PeopleCountViewCamera.Delete, connection);
-                this.SqlServerParameterAdd(command, DataStore.PeopleCountViewCamera.PeopleCountViewIdColumn.Ordinal, SqlDbType.Int, PeopleCountViewId);
-                this.SqlServerParameterAdd(command, DataStore.PeopleCountViewCamera.CameraIdColumn.Ordinal, SqlDbType.Int, cameraId);
+                this.SqlServerParameterAdd(command, "@" + DataStore.PeopleCountViewCamera.PeopleCountViewIdColumn.ColumnName, SqlDbType.Int, PeopleCountViewId);
+                this.SqlServerParameterAdd(command, "@" + DataStore.PeopleCountViewCamera.CameraIdColumn.ColumnName, SqlDbType.Int, cameraId);
                 // The scalar result is not used.
                 var id = command.ExecuteScalar();
             }
@@ -294,8 +294,8 @@ namespace FenvoBex.TruNav.Common
                 connection = this.SqliteConnectionOpen();
                 command = connection.CreateCommand();
                 command.CommandText = DataStore.PeopleCountViewCamera.DeleteAllSql;
-                command.Parameters.Add(new SQLiteParameter(DataStore.PeopleCountViewCamera.PeopleCountViewIdColumn.Ordinal));
-                command.Parameters[DataStore.PeopleCountViewCamera.PeopleCountViewIdColumn.Ordinal].Value = PeopleCountViewId;
+                command.Parameters.Add(new SQLiteParameter("@" + DataStore.PeopleCountViewCamera.PeopleCountViewIdColumn.ColumnName));
+                command.Parameters["@" + DataStore.PeopleCountViewCamera.PeopleCountViewIdColumn.ColumnName].Value = PeopleCountViewId;
                 command.ExecuteNonQuery();
             }
             finally
@@ -314,7 +314,7 @@ namespace FenvoBex.TruNav.Common
             {
                 connection = this.SqlServerConnectionOpen(this.ConnectionString);
                 var command = new SqlCommand(DataStore.PeopleCountViewCamera.DeleteAll, connection);
-                this.SqlServerParameterAdd(command, DataStore.PeopleCountViewCamera.PeopleCountViewIdColumn.Ordinal, SqlDbType.Int, PeopleCountViewId);
+                this.SqlServerParameterAdd(command, "@" + DataStore.PeopleCountViewCamera.PeopleCountViewIdColumn.ColumnName, SqlDbType.Int, PeopleCountViewId);
                 var id = command.ExecuteScalar();
             }
             finally
@@ -379,7 +379,7 @@ namespace FenvoBex.TruNav.Common
                 // LogicalView's name is read from the static DataStore member, while the link
                 // table's name comes from the instance _dataStore. Both must resolve to the names
                 // the merge target uses.
-                string[] tableNameList = { DataStore.LogicalView.TableName, this._dataStore.LogicalViewDecoder.TableName};
+                string[] tableNameList = { Sql.DefaultTableName, this._dataStore.LogicalViewDecoder.TableName};
                 dataSet = this.SqliteDataSetGet(command, tableNameList);
             }
             finally
@@ -404,7 +404,7 @@ namespace FenvoBex.TruNav.Common
                 var command = new SqlCommand();
                 command.Connection = connection;
                 command.CommandText = DataStore.LogicalViewDecoder.SelectAllSql;
-                string[] tableNameList = { DataStore.LogicalView.TableName, this._dataStore.LogicalViewDecoder.TableName };
+                string[] tableNameList = { Sql.DefaultTableName, this._dataStore.LogicalViewDecoder.TableName };
                 dataSet = this.SqlServerDataSetGet(command, tableNameList);
             }
             finally
@@ -453,14 +453,14 @@ namespace FenvoBex.TruNav.Common
                 connection = this.SqliteConnectionOpen();
                 command = this.SqliteCommandCreate(connection);
                 command.CommandText = DataStore.LogicalViewDecoder.AddSql;
-                command.Parameters.Add(new SQLiteParameter(DataStore.LogicalViewDecoder.SceneViewIdColumn.Ordinal));
-                command.Parameters[DataStore.LogicalViewDecoder.SceneViewIdColumn.Ordinal].Value = row.SceneViewId;
-                command.Parameters.Add(new SQLiteParameter(DataStore.LogicalViewDecoder.DeviceIdColumn.Ordinal));
-                command.Parameters[DataStore.LogicalViewDecoder.DeviceIdColumn.Ordinal].Value = row.DeviceId;
-                command.Parameters.Add(new SQLiteParameter(DataStore.LogicalViewDecoder.LogicalViewIdColumn.Ordinal));
-                command.Parameters[DataStore.LogicalViewDecoder.LogicalViewIdColumn.Ordinal].Value = row.LogicalViewId;
-                command.Parameters.Add(new SQLiteParameter(DataStore.LogicalViewDecoder._RlmUserNameColumn.Ordinal));
-                command.Parameters[DataStore.LogicalViewDecoder._RlmUserNameColumn.Ordinal].Value = row._RlmUserName;
+                command.Parameters.Add(new SQLiteParameter("@" + DataStore.LogicalViewDecoder.SceneViewIdColumn.ColumnName));
+                command.Parameters["@" + DataStore.LogicalViewDecoder.SceneViewIdColumn.ColumnName].Value = row.SceneViewId;
+                command.Parameters.Add(new SQLiteParameter("@" + DataStore.LogicalViewDecoder.DeviceIdColumn.ColumnName));
+                command.Parameters["@" + DataStore.LogicalViewDecoder.DeviceIdColumn.ColumnName].Value = row.DeviceId;
+                command.Parameters.Add(new SQLiteParameter("@" + DataStore.LogicalViewDecoder.LogicalViewIdColumn.ColumnName));
+                command.Parameters["@" + DataStore.LogicalViewDecoder.LogicalViewIdColumn.ColumnName].Value = row.LogicalViewId;
+                command.Parameters.Add(new SQLiteParameter("@" + DataStore.LogicalViewDecoder._RlmUserNameColumn.ColumnName));
+                command.Parameters["@" + DataStore.LogicalViewDecoder._RlmUserNameColumn.ColumnName].Value = row._RlmUserName;
                 // Convert.ToInt32 accepts the long that SQLite returns for integer keys, where a
                 // direct int cast would fail.
                 var externalIdResult = command.ExecuteScalar();
@@ -495,11 +495,11 @@ namespace FenvoBex.TruNav.Common
                 var id = 0;
                 connection = this.SqlServerConnectionOpen(this.ConnectionString);
                 var command = new SqlCommand(DataStore.LogicalViewDecoder.Add, connection);
-                this.SqlServerParameterAdd(command, DataStore.LogicalViewDecoder.SceneViewIdColumn.Ordinal, SqlDbType.Int, row.SceneViewId);
-                this.SqlServerParameterAdd(command, DataStore.LogicalViewDecoder.DeviceIdColumn.Ordinal, SqlDbType.Int, row.DeviceId);
-                this.SqlServerParameterAdd(command, DataStore.LogicalViewDecoder.LogicalViewIdColumn.Ordinal, SqlDbType.Int, row.LogicalViewId);
-                this.SqlServerParameterAdd(command, DataStore.LogicalViewDecoder._RlmUserNameColumn.Ordinal, SqlDbType.NVarChar, row._RlmUserName);
-                this.SqlServerParameterAdd(command, DataStore.LogicalViewDecoder._RlmDateTimeColumn.Ordinal, SqlDbType.DateTime, row._RlmDateTime);
+                this.SqlServerParameterAdd(command, "@" + DataStore.LogicalViewDecoder.SceneViewIdColumn.ColumnName, SqlDbType.Int, row.SceneViewId);
+                this.SqlServerParameterAdd(command, "@" + DataStore.LogicalViewDecoder.DeviceIdColumn.ColumnName, SqlDbType.Int, row.DeviceId);
+                this.SqlServerParameterAdd(command, "@" + DataStore.LogicalViewDecoder.LogicalViewIdColumn.ColumnName, SqlDbType.Int, row.LogicalViewId);
+                this.SqlServerParameterAdd(command, "@" + DataStore.LogicalViewDecoder._RlmUserNameColumn.ColumnName, SqlDbType.NVarChar, row._RlmUserName);
+                this.SqlServerParameterAdd(command, "@" + DataStore.LogicalViewDecoder._RlmDateTimeColumn.ColumnName, SqlDbType.DateTime, row._RlmDateTime);
                 id = (int)command.ExecuteScalar();
                 row.Id = id;
                 return id;
@@ -567,8 +567,8 @@ namespace FenvoBex.TruNav.Common
                 connection = this.SqliteConnectionOpen();
                 command = connection.CreateCommand();
                 command.CommandText = DataStore.LogicalViewDecoder.DeleteAllSql;
-                command.Parameters.Add(new SQLiteParameter(DataStore.LogicalViewDecoder.LogicalViewIdColumn.Ordinal));
-                command.Parameters[DataStore.LogicalViewDecoder.LogicalViewIdColumn.Ordinal].Value = logicalViewId;
+                command.Parameters.Add(new SQLiteParameter("@" + DataStore.LogicalViewDecoder.LogicalViewIdColumn.ColumnName));
+                command.Parameters["@" + DataStore.LogicalViewDecoder.LogicalViewIdColumn.ColumnName].Value = logicalViewId;
                 command.ExecuteNonQuery();
             }
             finally
@@ -587,7 +587,7 @@ namespace FenvoBex.TruNav.Common
             {
                 connection = this.SqlServerConnectionOpen(this.ConnectionString);
                 var command = new SqlCommand(DataStore.LogicalViewDecoder.DeleteAll, connection);
-                this.SqlServerParameterAdd(command, DataStore.LogicalViewDecoder.LogicalViewIdColumn.Ordinal, SqlDbType.Int, logicalViewId);
+                this.SqlServerParameterAdd(command, "@" + DataStore.LogicalViewDecoder.LogicalViewIdColumn.ColumnName, SqlDbType.Int, logicalViewId);
                 var externalId = command.ExecuteScalar();
             }
             finally
@@ -644,7 +644,7 @@ namespace FenvoBex.TruNav.Common
                 connection = this.SqliteConnectionOpen();
                 command = this.SqliteCommandCreate(connection);
                 command.CommandText = DataStore.LogicalViewIntrusionArea.SelectAllSql;
-                string[] tableNameList = { DataStore.LogicalView.TableName, this._dataStore.LogicalViewIntrusionArea.TableName };
+                string[] tableNameList = { Sql.DefaultTableName, this._dataStore.LogicalViewIntrusionArea.TableName };
                 dataSet = this.SqliteDataSetGet(command, tableNameList);
             }
             finally
@@ -669,7 +669,7 @@ namespace FenvoBex.TruNav.Common
                 var command = new SqlCommand();
                 command.Connection = connection;
                 command.CommandText = DataStore.LogicalViewIntrusionArea.SelectAll;
-                string[] tableNameList = { DataStore.LogicalView.TableName, this._dataStore.LogicalViewIntrusionArea.TableName };
+                string[] tableNameList = { Sql.DefaultTableName, this._dataStore.LogicalViewIntrusionArea.TableName };
                 dataSet = this.SqlServerDataSetGet(command, tableNameList);
             }
             finally
@@ -719,14 +719,14 @@ namespace FenvoBex.TruNav.Common
                 connection = this.SqliteConnectionOpen();
                 command = this.SqliteCommandCreate(connection);
                 command.CommandText = DataStore.LogicalViewIntrusionArea.AddSql;
-                command.Parameters.Add(new SQLiteParameter(DataStore.LogicalViewIntrusionArea.AreaIdColumn.Ordinal));
-                command.Parameters[DataStore.LogicalViewIntrusionArea.AreaIdColumn.Ordinal].Value = row.AreaId;
-                command.Parameters.Add(new SQLiteParameter(DataStore.LogicalViewIntrusionArea.PanelIdColumn.Ordinal));
-                command.Parameters[DataStore.LogicalViewIntrusionArea.PanelIdColumn.Ordinal].Value = row.PanelId;
-                command.Parameters.Add(new SQLiteParameter(DataStore.LogicalViewIntrusionArea.LogicalViewIdColumn.Ordinal));
-                command.Parameters[DataStore.LogicalViewIntrusionArea.LogicalViewIdColumn.Ordinal].Value = row.LogicalViewId;
-                command.Parameters.Add(new SQLiteParameter(DataStore.LogicalViewIntrusionArea._RlmUserNameColumn.Ordinal));
-                command.Parameters[DataStore.LogicalViewIntrusionArea._RlmUserNameColumn.Ordinal].Value = row._RlmUserName;
+                command.Parameters.Add(new SQLiteParameter("@" + DataStore.LogicalViewIntrusionArea.AreaIdColumn.ColumnName));
+                command.Parameters["@" + DataStore.LogicalViewIntrusionArea.AreaIdColumn.ColumnName].Value = row.AreaId;
+                command.Parameters.Add(new SQLiteParameter("@" + DataStore.LogicalViewIntrusionArea.PanelIdColumn.ColumnName));
+                command.Parameters["@" + DataStore.LogicalViewIntrusionArea.PanelIdColumn.ColumnName].Value = row.PanelId;
+                command.Parameters.Add(new SQLiteParameter("@" + DataStore.LogicalViewIntrusionArea.LogicalViewIdColumn.ColumnName));
+                command.Parameters["@" + DataStore.LogicalViewIntrusionArea.LogicalViewIdColumn.ColumnName].Value = row.LogicalViewId;
+                command.Parameters.Add(new SQLiteParameter("@" + DataStore.LogicalViewIntrusionArea._RlmUserNameColumn.ColumnName));
+                command.Parameters["@" + DataStore.LogicalViewIntrusionArea._RlmUserNameColumn.ColumnName].Value = row._RlmUserName;
                 // A null scalar leaves id at -1 and row.Id untouched.
                 var externalIdResult = command.ExecuteScalar();
                 if ((externalIdResult != null))
@@ -757,11 +757,11 @@ namespace FenvoBex.TruNav.Common
                 var id = 0;
                 connection = this.SqlServerConnectionOpen(this.ConnectionString);
                 var command = new SqlCommand(DataStore.LogicalViewIntrusionArea.Add, connection);
-                this.SqlServerParameterAdd(command, DataStore.LogicalViewIntrusionArea.AreaIdColumn.Ordinal, SqlDbType.Int, row.AreaId);
-                this.SqlServerParameterAdd(command, DataStore.LogicalViewIntrusionArea.PanelIdColumn.Ordinal, SqlDbType.Int, row.PanelId);
-                this.SqlServerParameterAdd(command, DataStore.LogicalViewIntrusionArea.LogicalViewIdColumn.Ordinal, SqlDbType.Int, row.LogicalViewId);
-                this.SqlServerParameterAdd(command, DataStore.LogicalViewIntrusionArea._RlmUserNameColumn.Ordinal, SqlDbType.NVarChar, row._RlmUserName);
-                this.SqlServerParameterAdd(command, DataStore.LogicalViewIntrusionArea._RlmDateTimeColumn.Ordinal, SqlDbType.DateTime, row._RlmDateTime);
+                this.SqlServerParameterAdd(command, "@" + DataStore.LogicalViewIntrusionArea.AreaIdColumn.ColumnName, SqlDbType.Int, row.AreaId);
+                this.SqlServerParameterAdd(command, "@" + DataStore.LogicalViewIntrusionArea.PanelIdColumn.ColumnName, SqlDbType.Int, row.PanelId);
+                this.SqlServerParameterAdd(command, "@" + DataStore.LogicalViewIntrusionArea.LogicalViewIdColumn.ColumnName, SqlDbType.Int, row.LogicalViewId);
+                this.SqlServerParameterAdd(command, "@" + DataStore.LogicalViewIntrusionArea._RlmUserNameColumn.ColumnName, SqlDbType.NVarChar, row._RlmUserName);
+                this.SqlServerParameterAdd(command, "@" + DataStore.LogicalViewIntrusionArea._RlmDateTimeColumn.ColumnName, SqlDbType.DateTime, row._RlmDateTime);
                 id = (int)command.ExecuteScalar();
                 row.Id = id;
                 return id;
@@ -830,8 +830,8 @@ namespace FenvoBex.TruNav.Common
                 connection = this.SqliteConnectionOpen();
                 command = connection.CreateCommand();
                 command.CommandText = DataStore.LogicalViewIntrusionArea.DeleteAllSql;
-                command.Parameters.Add(new SQLiteParameter(DataStore.LogicalViewIntrusionArea.LogicalViewIdColumn.Ordinal));
-                command.Parameters[DataStore.LogicalViewIntrusionArea.LogicalViewIdColumn.Ordinal].Value = logicalViewId;
+                command.Parameters.Add(new SQLiteParameter("@" + DataStore.LogicalViewIntrusionArea.LogicalViewIdColumn.ColumnName));
+                command.Parameters["@" + DataStore.LogicalViewIntrusionArea.LogicalViewIdColumn.ColumnName].Value = logicalViewId;
                 command.ExecuteNonQuery();
             }
             finally
@@ -850,7 +850,7 @@ namespace FenvoBex.TruNav.Common
             {
                 connection = this.SqlServerConnectionOpen(this.ConnectionString);
                 var command = new SqlCommand(DataStore.LogicalViewIntrusionArea.DeleteAll, connection);
-                this.SqlServerParameterAdd(command, DataStore.LogicalViewIntrusionArea.LogicalViewIdColumn.Ordinal, SqlDbType.Int, logicalViewId);
+                this.SqlServerParameterAdd(command, "@" + DataStore.LogicalViewIntrusionArea.LogicalViewIdColumn.ColumnName, SqlDbType.Int, logicalViewId);
                 var externalId = command.ExecuteScalar();
             }
             finally
@@ -911,7 +911,7 @@ namespace FenvoBex.TruNav.Common
                 connection = this.SqliteConnectionOpen();
                 command = this.SqliteCommandCreate(connection);
                 command.CommandText = DataStore.LogicalViewNetworkSwitch.SelectSqlServers;
-                string[] tableNameList = { DataStore.LogicalView.TableName, this._dataStore.LogicalViewNetworkSwitch.TableName };
+                string[] tableNameList = { Sql.DefaultTableName, this._dataStore.LogicalViewNetworkSwitch.TableName };
                 dataSet = this.SqliteDataSetGet(command, tableNameList);
             }
             finally
@@ -932,7 +932,7 @@ namespace FenvoBex.TruNav.Common
                 var command = new SqlCommand();
                 command.Connection = connection;
                 command.CommandText = DataStore.LogicalViewNetworkSwitch.SelectSqlServers;
-                string[] tableNameList = { DataStore.LogicalView.TableName, this._dataStore.LogicalViewNetworkSwitch.TableName };
+                string[] tableNameList = { Sql.DefaultTableName, this._dataStore.LogicalViewNetworkSwitch.TableName };
                 dataSet = this.SqlServerDataSetGet(command, tableNameList);
             }
             finally

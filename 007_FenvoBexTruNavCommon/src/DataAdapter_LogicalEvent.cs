@@ -24,35 +24,35 @@ namespace FenvoBex.TruNav.Common
                 conn = SqliteConnectionOpen();
                 command = SqliteCommandCreate(conn);
 
-                command.CommandText = global::FenvoBex.TruNav.Common.h.cb.agm();
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.agn()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.agn()].Value = row.Id;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.yi()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.yi()].Value = row.Title;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.agg()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.agg()].Value = row.TimeSpanInSeconds;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.agh()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.agh()].Value = row.IsAllEventsRequired;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.agi()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.agi()].Value = row.IsCustomEvent;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.abp()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.abp()].Value = row.EmailIds;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.agj()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.agj()].Value = row.PhoneNumbers;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.agf()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.agf()].Value = row.IsEnabled;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.zl()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.zl()].Value = row.IsDateRange;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.agk()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.agk()].Value = row.IsTimeRange;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.abg()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.abg()].Value = row.StartDate;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.abh()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.abh()].Value = row.EndDate;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.xg()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.xg()].Value = row._RlmUserName;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.yk()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.yk()].Value = row.Settings;
+                command.CommandText = global::h.cb.agm();
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.agn()));
+                command.Parameters[global::h.cb.agn()].Value = row.Id;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.yi()));
+                command.Parameters[global::h.cb.yi()].Value = row.Title;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.agg()));
+                command.Parameters[global::h.cb.agg()].Value = row.TimeSpanInSeconds;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.agh()));
+                command.Parameters[global::h.cb.agh()].Value = row.IsAllEventsRequired;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.agi()));
+                command.Parameters[global::h.cb.agi()].Value = row.IsCustomEvent;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.abp()));
+                command.Parameters[global::h.cb.abp()].Value = row.EmailIds;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.agj()));
+                command.Parameters[global::h.cb.agj()].Value = row.PhoneNumbers;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.agf()));
+                command.Parameters[global::h.cb.agf()].Value = row.IsEnabled;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.zl()));
+                command.Parameters[global::h.cb.zl()].Value = row.IsDateRange;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.agk()));
+                command.Parameters[global::h.cb.agk()].Value = row.IsTimeRange;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.abg()));
+                command.Parameters[global::h.cb.abg()].Value = row.StartDate;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.abh()));
+                command.Parameters[global::h.cb.abh()].Value = row.EndDate;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.xg()));
+                command.Parameters[global::h.cb.xg()].Value = row._RlmUserName;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.yk()));
+                command.Parameters[global::h.cb.yk()].Value = row.Settings;
                 command.ExecuteNonQuery();
             }
             finally
@@ -75,34 +75,34 @@ namespace FenvoBex.TruNav.Common
             {
                 conn = SqlServerConnectionOpen(ConnectionString);
 
-                var command = new SqlCommand(global::FenvoBex.TruNav.Common.h.cb.ago(), conn);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.agn(), SqlDbType.Int, row.Id);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.yi(), SqlDbType.VarChar, row.Title);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.agg(), SqlDbType.Int, row.TimeSpanInSeconds);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.agh(), SqlDbType.Bit, row.IsAllEventsRequired);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.agi(), SqlDbType.Bit, row.IsCustomEvent);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.abp(), SqlDbType.VarChar, row.EmailIds);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.agj(), SqlDbType.VarChar, row.PhoneNumbers);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.agf(), SqlDbType.Bit, row.IsEnabled);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.zl(), SqlDbType.Bit, row.IsDateRange);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.agk(), SqlDbType.Bit, row.IsTimeRange);
+                var command = new SqlCommand(global::h.cb.ago(), conn);
+                SqlServerParameterAdd(command, global::h.cb.agn(), SqlDbType.Int, row.Id);
+                SqlServerParameterAdd(command, global::h.cb.yi(), SqlDbType.VarChar, row.Title);
+                SqlServerParameterAdd(command, global::h.cb.agg(), SqlDbType.Int, row.TimeSpanInSeconds);
+                SqlServerParameterAdd(command, global::h.cb.agh(), SqlDbType.Bit, row.IsAllEventsRequired);
+                SqlServerParameterAdd(command, global::h.cb.agi(), SqlDbType.Bit, row.IsCustomEvent);
+                SqlServerParameterAdd(command, global::h.cb.abp(), SqlDbType.VarChar, row.EmailIds);
+                SqlServerParameterAdd(command, global::h.cb.agj(), SqlDbType.VarChar, row.PhoneNumbers);
+                SqlServerParameterAdd(command, global::h.cb.agf(), SqlDbType.Bit, row.IsEnabled);
+                SqlServerParameterAdd(command, global::h.cb.zl(), SqlDbType.Bit, row.IsDateRange);
+                SqlServerParameterAdd(command, global::h.cb.agk(), SqlDbType.Bit, row.IsTimeRange);
                 // SQL Server gets NULL when the start date is unset or equals DateTime.MinValue,
                 // because DateTime.MinValue (year 1) is below the earliest value
                 // SqlDbType.DateTime accepts (1753) and would be rejected. The SQLite path passes
                 // StartDate as it is.
-                SqlServerParameterAddNullable(command, global::FenvoBex.TruNav.Common.h.cb.abg(), SqlDbType.DateTime, row.IsStartDateNull() || row.StartDate == DateTime.MinValue ? DBNull.Value : (object)row.StartDate);
+                SqlServerParameterAddNullable(command, global::h.cb.abg(), SqlDbType.DateTime, row.IsStartDateNull() || row.StartDate == DateTime.MinValue ? DBNull.Value : (object)row.StartDate);
                 // Same rule as the start date: an unset end date or DateTime.MinValue is sent as
                 // NULL so the DateTime parameter never carries a value outside its range.
-                SqlServerParameterAddNullable(command, global::FenvoBex.TruNav.Common.h.cb.abh(), SqlDbType.DateTime, row.IsEndDateNull() || row.EndDate == DateTime.MinValue ? DBNull.Value : (object)row.EndDate);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.yk(), SqlDbType.VarChar, row.Settings);
+                SqlServerParameterAddNullable(command, global::h.cb.abh(), SqlDbType.DateTime, row.IsEndDateNull() || row.EndDate == DateTime.MinValue ? DBNull.Value : (object)row.EndDate);
+                SqlServerParameterAdd(command, global::h.cb.yk(), SqlDbType.VarChar, row.Settings);
                 // The user name is bound after Settings here, while the SQLite path binds it
                 // before. Order only matters if the command binds by position; these parameters
                 // are named.
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.xg(), SqlDbType.VarChar, row._RlmUserName);
+                SqlServerParameterAdd(command, global::h.cb.xg(), SqlDbType.VarChar, row._RlmUserName);
                 // The SQL Server update is stamped with the local clock time of this process, not
                 // a PRIDEVIO time, so stamps from machines in different time zones are not comparable.
                 // The SQLite update sends no such stamp.
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.ym(), SqlDbType.DateTime, DateTime.Now);
+                SqlServerParameterAdd(command, global::h.cb.ym(), SqlDbType.DateTime, DateTime.Now);
                 command.ExecuteScalar();
             }
             catch (SqlException exc)
@@ -184,9 +184,9 @@ namespace FenvoBex.TruNav.Common
                 // other methods use, so any setup that helper applies is skipped here.
                 command = conn.CreateCommand();
 
-                command.CommandText = global::FenvoBex.TruNav.Common.h.cb.agp();
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.agn()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.agn()].Value = logicalEventId;
+                command.CommandText = global::h.cb.agp();
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.agn()));
+                command.Parameters[global::h.cb.agn()].Value = logicalEventId;
                 command.ExecuteNonQuery();
             }
             finally
@@ -204,8 +204,8 @@ namespace FenvoBex.TruNav.Common
             {
                 conn = SqlServerConnectionOpen(ConnectionString);
 
-                var command = new SqlCommand(global::FenvoBex.TruNav.Common.h.cb.agq(), conn);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.agn(), SqlDbType.Int, logicalEventId);
+                var command = new SqlCommand(global::h.cb.agq(), conn);
+                SqlServerParameterAdd(command, global::h.cb.agn(), SqlDbType.Int, logicalEventId);
                 // ExecuteScalar is used only to run the statement; its result is discarded.
                 command.ExecuteScalar();
             }
@@ -276,11 +276,11 @@ namespace FenvoBex.TruNav.Common
                 conn = SqliteConnectionOpen();
                 command = SqliteCommandCreate(conn);
 
-                command.CommandText = global::FenvoBex.TruNav.Common.h.cb.agr();
+                command.CommandText = global::h.cb.agr();
 
                 // The mapping pairs a source table name with the in-memory table name, so the
                 // loaded rows land in the LogicalEvent table when merged.
-                string[] tableMappings = { global::FenvoBex.TruNav.Common.h.cb.xl(), _dataStore.LogicalEvent.TableName };
+                string[] tableMappings = { global::h.cb.xl(), _dataStore.LogicalEvent.TableName };
                 dataSet = SqliteDataSetGet(command, tableMappings);
             }
             finally
@@ -303,9 +303,9 @@ namespace FenvoBex.TruNav.Common
                 var command = new SqlCommand();
                 command.Connection = conn;
 
-                command.CommandText = global::FenvoBex.TruNav.Common.h.cb.ags();
+                command.CommandText = global::h.cb.ags();
 
-                string[] tableMappings = { global::FenvoBex.TruNav.Common.h.cb.xl(), _dataStore.LogicalEvent.TableName };
+                string[] tableMappings = { global::h.cb.xl(), _dataStore.LogicalEvent.TableName };
                 dataSet = SqlServerDataSetGet(command, tableMappings);
             }
             finally
@@ -358,21 +358,21 @@ namespace FenvoBex.TruNav.Common
                 conn = SqliteConnectionOpen();
                 command = SqliteCommandCreate(conn);
 
-                command.CommandText = global::FenvoBex.TruNav.Common.h.cb.agt();
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.agn()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.agn()].Value = row.LogicalEventId;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.zd()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.zd()].Value = row.DeviceId;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.agu()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.agu()].Value = row.SubDeviceId;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.agv()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.agv()].Value = row.DeviceGroup;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.agw()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.agw()].Value = row.ActionType;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.yk()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.yk()].Value = row.Settings;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.xg()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.xg()].Value = row._RlmUserName;
+                command.CommandText = global::h.cb.agt();
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.agn()));
+                command.Parameters[global::h.cb.agn()].Value = row.LogicalEventId;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.zd()));
+                command.Parameters[global::h.cb.zd()].Value = row.DeviceId;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.agu()));
+                command.Parameters[global::h.cb.agu()].Value = row.SubDeviceId;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.agv()));
+                command.Parameters[global::h.cb.agv()].Value = row.DeviceGroup;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.agw()));
+                command.Parameters[global::h.cb.agw()].Value = row.ActionType;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.yk()));
+                command.Parameters[global::h.cb.yk()].Value = row.Settings;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.xg()));
+                command.Parameters[global::h.cb.xg()].Value = row._RlmUserName;
 
                 // The insert returns the new id as a scalar. When it yields null, row.Id keeps
                 // whatever value it had before, so the return value may be a stale or default id.
@@ -405,18 +405,18 @@ namespace FenvoBex.TruNav.Common
                 conn = SqlServerConnectionOpen(ConnectionString);
 
                 var command = new SqlCommand(
-                    global::FenvoBex.TruNav.Common.h.cb.agx(), conn);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.agn(), SqlDbType.Int,
+                    global::h.cb.agx(), conn);
+                SqlServerParameterAdd(command, global::h.cb.agn(), SqlDbType.Int,
                     row.LogicalEventId);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.zd(), SqlDbType.Int, row.DeviceId);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.agu(), SqlDbType.Int, row.SubDeviceId);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.agv(), SqlDbType.VarChar, row.DeviceGroup);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.agw(), SqlDbType.VarChar, row.ActionType);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.yk(), SqlDbType.VarChar, row.Settings);
+                SqlServerParameterAdd(command, global::h.cb.zd(), SqlDbType.Int, row.DeviceId);
+                SqlServerParameterAdd(command, global::h.cb.agu(), SqlDbType.Int, row.SubDeviceId);
+                SqlServerParameterAdd(command, global::h.cb.agv(), SqlDbType.VarChar, row.DeviceGroup);
+                SqlServerParameterAdd(command, global::h.cb.agw(), SqlDbType.VarChar, row.ActionType);
+                SqlServerParameterAdd(command, global::h.cb.yk(), SqlDbType.VarChar, row.Settings);
                 // The user name goes under a different parameter name here than in the SQLite
                 // insert, which uses the same name as the rule update.
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.agy(), SqlDbType.VarChar, row._RlmUserName);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.ym(), SqlDbType.DateTime, DateTime.Now);
+                SqlServerParameterAdd(command, global::h.cb.agy(), SqlDbType.VarChar, row._RlmUserName);
+                SqlServerParameterAdd(command, global::h.cb.ym(), SqlDbType.DateTime, DateTime.Now);
                 // The direct cast requires the scalar to be a boxed int. A null result or a
                 // differently typed value such as decimal throws here, and the id is not written
                 // back.
@@ -489,9 +489,9 @@ namespace FenvoBex.TruNav.Common
                 conn = SqliteConnectionOpen();
                 command = conn.CreateCommand();
 
-                command.CommandText = global::FenvoBex.TruNav.Common.h.cb.agz();
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.agn()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.agn()].Value = logicalEventId;
+                command.CommandText = global::h.cb.agz();
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.agn()));
+                command.Parameters[global::h.cb.agn()].Value = logicalEventId;
                 command.ExecuteNonQuery();
             }
             finally
@@ -509,8 +509,8 @@ namespace FenvoBex.TruNav.Common
             {
                 conn = SqlServerConnectionOpen(ConnectionString);
 
-                var command = new SqlCommand(global::FenvoBex.TruNav.Common.h.cb.aha(), conn);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.agn(), SqlDbType.Int, logicalEventId);
+                var command = new SqlCommand(global::h.cb.aha(), conn);
+                SqlServerParameterAdd(command, global::h.cb.agn(), SqlDbType.Int, logicalEventId);
                 command.ExecuteScalar();
             }
             finally
@@ -577,9 +577,9 @@ namespace FenvoBex.TruNav.Common
                 conn = SqliteConnectionOpen();
                 command = SqliteCommandCreate(conn);
 
-                command.CommandText = global::FenvoBex.TruNav.Common.h.cb.ahb();
+                command.CommandText = global::h.cb.ahb();
 
-                string[] tableMappings = { global::FenvoBex.TruNav.Common.h.cb.xl(), _dataStore.LogicalEventAction.TableName };
+                string[] tableMappings = { global::h.cb.xl(), _dataStore.LogicalEventAction.TableName };
                 dataSet = SqliteDataSetGet(command, tableMappings);
             }
             finally
@@ -604,9 +604,9 @@ namespace FenvoBex.TruNav.Common
 
                 // The same command text is used for SQLite and SQL Server, so that query must run
                 // on both engines.
-                command.CommandText = global::FenvoBex.TruNav.Common.h.cb.ahb();
+                command.CommandText = global::h.cb.ahb();
 
-                string[] tableMappings = { global::FenvoBex.TruNav.Common.h.cb.xl(), _dataStore.LogicalEventAction.TableName };
+                string[] tableMappings = { global::h.cb.xl(), _dataStore.LogicalEventAction.TableName };
                 dataSet = SqlServerDataSetGet(command, tableMappings);
             }
             finally
@@ -659,21 +659,21 @@ namespace FenvoBex.TruNav.Common
                 conn = SqliteConnectionOpen();
                 command = SqliteCommandCreate(conn);
 
-                command.CommandText = global::FenvoBex.TruNav.Common.h.cb.ahc();
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.agn()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.agn()].Value = row.LogicalEventId;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.zd()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.zd()].Value = row.DeviceId;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.agu()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.agu()].Value = row.SubDeviceId;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.agv()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.agv()].Value = row.DeviceGroup;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.yv()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.yv()].Value = row.NotificationType;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.yk()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.yk()].Value = row.Settings;
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.xg()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.xg()].Value = row._RlmUserName;
+                command.CommandText = global::h.cb.ahc();
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.agn()));
+                command.Parameters[global::h.cb.agn()].Value = row.LogicalEventId;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.zd()));
+                command.Parameters[global::h.cb.zd()].Value = row.DeviceId;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.agu()));
+                command.Parameters[global::h.cb.agu()].Value = row.SubDeviceId;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.agv()));
+                command.Parameters[global::h.cb.agv()].Value = row.DeviceGroup;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.yv()));
+                command.Parameters[global::h.cb.yv()].Value = row.NotificationType;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.yk()));
+                command.Parameters[global::h.cb.yk()].Value = row.Settings;
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.xg()));
+                command.Parameters[global::h.cb.xg()].Value = row._RlmUserName;
 
                 var obj = command.ExecuteScalar();
 
@@ -703,15 +703,15 @@ namespace FenvoBex.TruNav.Common
                 conn = SqlServerConnectionOpen(ConnectionString);
 
                 var command = new SqlCommand(
-                    global::FenvoBex.TruNav.Common.h.cb.ahd(), conn);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.agn(), SqlDbType.Int, row.LogicalEventId);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.zd(), SqlDbType.Int, row.DeviceId);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.agu(), SqlDbType.Int, row.SubDeviceId);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.agv(), SqlDbType.VarChar, row.DeviceGroup);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.yv(), SqlDbType.VarChar, row.NotificationType);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.yk(), SqlDbType.VarChar, row.Settings);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.agy(), SqlDbType.VarChar, row._RlmUserName);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.ym(), SqlDbType.DateTime, DateTime.Now);
+                    global::h.cb.ahd(), conn);
+                SqlServerParameterAdd(command, global::h.cb.agn(), SqlDbType.Int, row.LogicalEventId);
+                SqlServerParameterAdd(command, global::h.cb.zd(), SqlDbType.Int, row.DeviceId);
+                SqlServerParameterAdd(command, global::h.cb.agu(), SqlDbType.Int, row.SubDeviceId);
+                SqlServerParameterAdd(command, global::h.cb.agv(), SqlDbType.VarChar, row.DeviceGroup);
+                SqlServerParameterAdd(command, global::h.cb.yv(), SqlDbType.VarChar, row.NotificationType);
+                SqlServerParameterAdd(command, global::h.cb.yk(), SqlDbType.VarChar, row.Settings);
+                SqlServerParameterAdd(command, global::h.cb.agy(), SqlDbType.VarChar, row._RlmUserName);
+                SqlServerParameterAdd(command, global::h.cb.ym(), SqlDbType.DateTime, DateTime.Now);
                 // The cast throws unless the scalar is a boxed int, for example when the insert
                 // returns nothing.
                 id = (int)command.ExecuteScalar();
@@ -782,9 +782,9 @@ namespace FenvoBex.TruNav.Common
                 conn = SqliteConnectionOpen();
                 command = conn.CreateCommand();
 
-                command.CommandText = global::FenvoBex.TruNav.Common.h.cb.ahe();
-                command.Parameters.Add(new SQLiteParameter(global::FenvoBex.TruNav.Common.h.cb.agn()));
-                command.Parameters[global::FenvoBex.TruNav.Common.h.cb.agn()].Value = logicalEventId;
+                command.CommandText = global::h.cb.ahe();
+                command.Parameters.Add(new SQLiteParameter(global::h.cb.agn()));
+                command.Parameters[global::h.cb.agn()].Value = logicalEventId;
                 command.ExecuteNonQuery();
             }
             finally
@@ -802,8 +802,8 @@ namespace FenvoBex.TruNav.Common
             {
                 conn = SqlServerConnectionOpen(ConnectionString);
 
-                var command = new SqlCommand(global::FenvoBex.TruNav.Common.h.cb.ahf(), conn);
-                SqlServerParameterAdd(command, global::FenvoBex.TruNav.Common.h.cb.agn(), SqlDbType.Int, logicalEventId);
+                var command = new SqlCommand(global::h.cb.ahf(), conn);
+                SqlServerParameterAdd(command, global::h.cb.agn(), SqlDbType.Int, logicalEventId);
                 command.ExecuteScalar();
             }
             finally
@@ -870,9 +870,9 @@ namespace FenvoBex.TruNav.Common
                 conn = SqliteConnectionOpen();
                 command = SqliteCommandCreate(conn);
 
-                command.CommandText = global::FenvoBex.TruNav.Common.h.cb.ahg();
+                command.CommandText = global::h.cb.ahg();
 
-                string[] tableMappings = { global::FenvoBex.TruNav.Common.h.cb.xl(), _dataStore.LogicalEventCondition.TableName };
+                string[] tableMappings = { global::h.cb.xl(), _dataStore.LogicalEventCondition.TableName };
                 dataSet = SqliteDataSetGet(command, tableMappings);
             }
             finally
@@ -897,9 +897,9 @@ namespace FenvoBex.TruNav.Common
 
                 // This query text is shared with the SQLite path and must be valid on both
                 // engines.
-                command.CommandText = global::FenvoBex.TruNav.Common.h.cb.ahg();
+                command.CommandText = global::h.cb.ahg();
 
-                string[] tableMappings = { global::FenvoBex.TruNav.Common.h.cb.xl(), _dataStore.LogicalEventCondition.TableName };
+                string[] tableMappings = { global::h.cb.xl(), _dataStore.LogicalEventCondition.TableName };
                 dataSet = SqlServerDataSetGet(command, tableMappings);
             }
             finally
@@ -966,11 +966,11 @@ namespace FenvoBex.TruNav.Common
                 conn = SqliteConnectionOpen();
                 command = SqliteCommandCreate(conn);
 
-                command.CommandText = global::FenvoBex.TruNav.Common.h.cb.ahh();
+                command.CommandText = global::h.cb.ahh();
 
                 // Rows are mapped into the Speaker table, so the merge fills that table in the
                 // in-memory DataStore.
-                string[] tableMappings = { global::FenvoBex.TruNav.Common.h.cb.xl(), _dataStore.Speaker.TableName };
+                string[] tableMappings = { global::h.cb.xl(), _dataStore.Speaker.TableName };
                 dataSet = SqliteDataSetGet(command, tableMappings);
             }
             finally

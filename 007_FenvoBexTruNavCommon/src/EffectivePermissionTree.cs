@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Runtime.Serialization.Json;
-using DataStore = TruNavConfigDataStore;
+using DataStore = FenvoBex.TruNav.Common.DataStore;
 
 namespace FenvoBex.TruNav.Common
 {

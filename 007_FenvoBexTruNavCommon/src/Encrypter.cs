@@ -30,7 +30,8 @@ namespace FenvoBex.TruNav.Common
             return ProtectedData.Unprotect(Convert.FromBase64String(value), null, DataProtectionScope.LocalMachine);
         }
 
-        public static string Encrypt(string plainText)
+        /// <summary>The encrypted bytes of plainText, as the data adapter hands them to the web service.</summary>
+        public static byte[] Encrypt(string plainText)
         {
             using (var aes = CreateAlgorithm())
             using (var output = new MemoryStream())
@@ -40,14 +41,21 @@ namespace FenvoBex.TruNav.Common
                     byte[] bytes = Encoding.UTF8.GetBytes(plainText);
                     stream.Write(bytes, 0, bytes.Length);
                 }
-                return Convert.ToBase64String(output.ToArray());
+                return output.ToArray();
             }
         }
 
+        /// <summary>The text of base64 encrypted bytes.</summary>
         public static string Decrypt(string cipherText)
         {
+            return Decrypt(Convert.FromBase64String(cipherText));
+        }
+
+        /// <summary>The text of encrypted bytes, as a remote client reads them from the web service.</summary>
+        public static string Decrypt(byte[] cipherBytes)
+        {
             using (var aes = CreateAlgorithm())
-            using (var stream = new CryptoStream(new MemoryStream(Convert.FromBase64String(cipherText)), aes.CreateDecryptor(), CryptoStreamMode.Read))
+            using (var stream = new CryptoStream(new MemoryStream(cipherBytes), aes.CreateDecryptor(), CryptoStreamMode.Read))
             using (var reader = new StreamReader(stream, Encoding.UTF8))
             {
                 return reader.ReadToEnd();

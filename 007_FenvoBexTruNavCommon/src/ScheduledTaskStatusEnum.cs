@@ -16,5 +16,10 @@ namespace FenvoBex.TruNav.Common
         Successful,
         Active,
         Completed,
+
+        // Other names the callers (005, 018) use for the same states.
+        Scheduled = Pending,
+        InProgressCancelRequest = CancelRequested,
+        Canceled = Cancelled,
     }
 }

@@ -13,6 +13,11 @@ namespace FenvoBex.TruNav.Common
         FirmwareUpload,
         DatabaseBackUp,
         DatabaseRestore,
-        VideoExportRecurring
+        VideoExportRecurring,
+
+        // Other names the callers (005, 018) use for the same task types.
+        BulkConfiguration = BulkConfig,
+        DatabaseBackup = DatabaseBackUp,
+        Firmware = FirmwareUpload,
     }
 }

@@ -16,6 +16,8 @@ namespace FenvoBex.TruNav.Common
 {
     public class UltraSyncDriver : IntrusionDriver
     {
+        private static readonly JavaScriptSerializer JsonSerializer = new JavaScriptSerializer();
+
         public class UltraSyncAreaStatus
         {
             public AreaStatus Status { get; set; }

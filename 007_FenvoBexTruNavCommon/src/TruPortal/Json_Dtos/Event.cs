@@ -34,7 +34,7 @@ namespace FenvoBex.TruNav.Common.TruPortal.Json_Dtos
 		{
 			get
 			{
-				DateTime dt = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Pridevio);
+				DateTime dt = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
 				return dt.AddSeconds(timestamp);
 			}
 		}

@@ -55,7 +55,7 @@ namespace EvsaNia.Vendors.Hikvision
                 // silently and leaves the caller to decide.
                 if (cameraData.PlaybackHandle < 0)
                 {
-                    switch (this.GetErrorCode())
+                    switch (GetErrorCode())
                     {
                         case ErrorCodeHikSdk.VideoConnectionsMaxedOut:
                         case ErrorCodeHikSdk.NetworkReceiveError:
@@ -240,7 +240,7 @@ namespace EvsaNia.Vendors.Hikvision
             {
                 if (!HikvisionInterop.NET_DVR_PlayBackControl(cd.PlaybackHandle, 6, 0, 0))
                 {
-                    this.FireLogWarning("PlaybackSpeedReset - SDK call failed" + this.GetErrorMessage());
+                    this.FireLogWarning("PlaybackSpeedReset - SDK call failed" + GetErrorMessage());
                 }
             }
 
@@ -727,7 +727,7 @@ namespace EvsaNia.Vendors.Hikvision
                     // level chosen from the integer part of the speed.
                     if (!HikvisionInterop.NET_DVR_PlayBackControl(cameraData.PlaybackHandle, 5, 0, 0))
                     {
-                        this.FireLogWarning("PlaybackFastForward - SDK call failed: " + this.GetErrorMessage());
+                        this.FireLogWarning("PlaybackFastForward - SDK call failed: " + GetErrorMessage());
                     }
 
                     cameraData.ForwardMultiplier = speed;
@@ -820,7 +820,7 @@ namespace EvsaNia.Vendors.Hikvision
                 {
                     if (!HikvisionInterop.NET_DVR_PlayBackControl(cameraData.PlaybackHandle, 8, 0, 0))
                     {
-                        this.FireLogWarning(string.Format("SDK call failed. SDK Error message: {0}", this.GetErrorMessage()));
+                        this.FireLogWarning(string.Format("SDK call failed. SDK Error message: {0}", GetErrorMessage()));
                     }
                 }
                 else
@@ -996,7 +996,7 @@ namespace EvsaNia.Vendors.Hikvision
                             0))
                     {
                         this.FireLogWarning(
-                            "PlaybackFramePrevious - SDK call failed: " + this.GetErrorMessage());
+                            "PlaybackFramePrevious - SDK call failed: " + GetErrorMessage());
                     }
                 }
 
@@ -1011,7 +1011,7 @@ namespace EvsaNia.Vendors.Hikvision
                         this.FireLogWarning(
                             string.Format(
                                 "SDK call failed. SDK Error message: {0}",
-                                this.GetErrorMessage()));
+                                GetErrorMessage()));
                     }
 
                     cameraData.ForwardMultiplier = 1;
@@ -1097,14 +1097,14 @@ namespace EvsaNia.Vendors.Hikvision
                 cameraData.PlaybackHandle = HikvisionInterop.NET_DVR_PlayBackByTime_V40(this._userId, structIntPtr);
                 if (cameraData.PlaybackHandle < 0)
                 {
-                    if (this.GetErrorCode() == ErrorCodeHikSdk.VideoConnectionsMaxedOut)
+                    if (GetErrorCode() == ErrorCodeHikSdk.VideoConnectionsMaxedOut)
                     {
                         throw new HalException(
                             CoordinatorText.GetText(TextId.CommonErrorMessageDeviceConnectionLimitReached),
                             ErrorCode.ConnectionsMaxedOut);
                     }
 
-                    if (this.GetErrorCode() == ErrorCodeHikSdk.NetworkConnectionFailed)
+                    if (GetErrorCode() == ErrorCodeHikSdk.NetworkConnectionFailed)
                     {
                         throw new HalException(
                             CoordinatorText.GetText(TextId.HikvisionCommonTextMessageNetworkFailure),
@@ -1246,14 +1246,14 @@ namespace EvsaNia.Vendors.Hikvision
                 cameraData.PlaybackHandle = HikvisionInterop.NET_DVR_PlayBackByTime_V40(this._userId, structIntPtr);
                 if (cameraData.PlaybackHandle < 0)
                 {
-                    if (this.GetErrorCode() == ErrorCodeHikSdk.VideoConnectionsMaxedOut)
+                    if (GetErrorCode() == ErrorCodeHikSdk.VideoConnectionsMaxedOut)
                     {
                         throw new HalException(
                             CoordinatorText.GetText(TextId.CommonErrorMessageDeviceConnectionLimitReached),
                             ErrorCode.ConnectionsMaxedOut);
                     }
 
-                    if (this.GetErrorCode() == ErrorCodeHikSdk.NetworkConnectionFailed)
+                    if (GetErrorCode() == ErrorCodeHikSdk.NetworkConnectionFailed)
                     {
                         throw new HalException(
                             CoordinatorText.GetText(TextId.HikvisionCommonTextMessageNetworkFailure),

@@ -983,7 +983,7 @@ namespace EvsaNia.Vendors.Hikvision
 
                 if (!ok)
                 {
-                    string errorMessage = this.GetErrorMessage();
+                    string errorMessage = GetErrorMessage();
                     throw new Exception(string.Format("Couldn't logout - {0}.", errorMessage));
                 }
             }
@@ -1066,7 +1066,7 @@ namespace EvsaNia.Vendors.Hikvision
             // If the device cannot be reached, the SDK's last error is returned as the message.
             if (!TestConnectionSync())
             {
-                errormsg = this.GetErrorMessage();
+                errormsg = GetErrorMessage();
                 return false;
             }
 

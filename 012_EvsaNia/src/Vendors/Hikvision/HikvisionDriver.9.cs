@@ -511,7 +511,7 @@ namespace EvsaNia.Vendors.Hikvision
                 pointerToPtrDevCfg = Marshal.AllocHGlobal(structSize);
                 if (!NET_DVR_GetDVRConfig(this._userId, NET_DVR_GET_DEVICECFG, 0, pointerToPtrDevCfg, (UInt32)structSize, out _))
                 {
-                    throw new Exception("SDK call failed - Can't get Device Configuration - " + this.GetErrorMessage());
+                    throw new Exception("SDK call failed - Can't get Device Configuration - " + GetErrorMessage());
                 }
                 else
                 {
@@ -537,7 +537,7 @@ namespace EvsaNia.Vendors.Hikvision
                 pointerToPtrDevCfg = Marshal.AllocHGlobal(structSize);
                 if (!NET_DVR_GetDVRConfig(this._userId, NET_DVR_GET_DEVICECFG_V40, 0, pointerToPtrDevCfg, (UInt32)structSize, out _))
                 {
-                    throw new Exception("SDK call failed - Can't get Device Configuration - " + this.GetErrorMessage());
+                    throw new Exception("SDK call failed - Can't get Device Configuration - " + GetErrorMessage());
                 }
                 else
                 {
@@ -567,7 +567,7 @@ namespace EvsaNia.Vendors.Hikvision
                 ptrIncfg = Marshal.AllocHGlobal(incfgStructSize);
                 if (!NET_DVR_GetDVRConfig(this._userId, NET_DVR_GET_ALARMINCFG_V30, alarmInNumber, ptrIncfg, (UInt32)incfgStructSize, out _))
                 {
-                    throw new Exception("SDK call failed - Can't get Alarm Input configuration - " + this.GetErrorMessage());
+                    throw new Exception("SDK call failed - Can't get Alarm Input configuration - " + GetErrorMessage());
                 }
                 else
                 {
@@ -592,7 +592,7 @@ namespace EvsaNia.Vendors.Hikvision
                 ptrIncfg = Marshal.AllocHGlobal(incfgStructSize);
                 if (!NET_DVR_GetDVRConfig(this._userId, NET_DVR_GET_ALARMINCFG, alarmInNumber, ptrIncfg, (UInt32)incfgStructSize, out _))
                 {
-                    throw new Exception("SDK call failed - Can't get Alarm Input configuration - " + this.GetErrorMessage());
+                    throw new Exception("SDK call failed - Can't get Alarm Input configuration - " + GetErrorMessage());
                 }
                 else
                 {
@@ -668,7 +668,7 @@ namespace EvsaNia.Vendors.Hikvision
                 pointerToBuffer = Marshal.AllocHGlobal(structSize);
                 if (!NET_DVR_GetDVRConfig(this._userId, NET_DVR_GET_ALARMOUTCFG, outputAlarmNumber, pointerToBuffer, (UInt32)structSize, out _))
                 {
-                    throw new Exception("SDK call failed - Can't get Alarm Out configuration - " + this.GetErrorMessage());
+                    throw new Exception("SDK call failed - Can't get Alarm Out configuration - " + GetErrorMessage());
                 }
                 else
                 {
@@ -693,7 +693,7 @@ namespace EvsaNia.Vendors.Hikvision
                 // with a different structure.
                 if (!NET_DVR_GetDVRConfig(this._userId, 126, 0, pointerNotificationConfiguration, (UInt32)structSize, out _))
                 {
-                    throw new Exception("SDK call failed - Can't get Notification configuration - " + this.GetErrorMessage());
+                    throw new Exception("SDK call failed - Can't get Notification configuration - " + GetErrorMessage());
                 }
 
                 return (NotificationConfig)Marshal.PtrToStructure(pointerNotificationConfiguration, typeof(NotificationConfig));
@@ -713,7 +713,7 @@ namespace EvsaNia.Vendors.Hikvision
                 pointerNotificationConfiguration = Marshal.AllocHGlobal(structSize);
                 if (!NET_DVR_GetDVRConfig(this._userId, 1034, 0, pointerNotificationConfiguration, (UInt32)structSize, out _))
                 {
-                    throw new Exception("SDK call failed - Can't get Notification configuration - " + this.GetErrorMessage());
+                    throw new Exception("SDK call failed - Can't get Notification configuration - " + GetErrorMessage());
                 }
 
                 return (NotificationConfig_V30)Marshal.PtrToStructure(pointerNotificationConfiguration, typeof(NotificationConfig_V30));
@@ -736,7 +736,7 @@ namespace EvsaNia.Vendors.Hikvision
                 pointerConfiguration = Marshal.AllocHGlobal(structSize);
                 if (!NET_DVR_GetDVRConfig(this._userId, NET_DVR_GET_ZEROCHANCFG, 1, pointerConfiguration, (UInt32)structSize, out _))
                 {
-                    throw new Exception("SDK call failed - Can't get Notification configuration - " + this.GetErrorMessage());
+                    throw new Exception("SDK call failed - Can't get Notification configuration - " + GetErrorMessage());
                 }
 
                 return (NET_DVR_ZEROCHANCFG)Marshal.PtrToStructure(pointerConfiguration, typeof(NET_DVR_ZEROCHANCFG));
@@ -787,7 +787,7 @@ namespace EvsaNia.Vendors.Hikvision
                 // channelIndex unchanged; for example, index 0 is requested as channel 1.
                 if (!NET_DVR_GetDVRConfig(this._userId, 108, channelIndex + 1, pointerRecordConfiguration, (UInt32)structSize, out _))
                 {
-                    throw new Exception("SDK call failed - Can't get Recording configuration - " + this.GetErrorMessage());
+                    throw new Exception("SDK call failed - Can't get Recording configuration - " + GetErrorMessage());
                 }
 
                 return (NET_DVR_RECORD_V30)Marshal.PtrToStructure(pointerRecordConfiguration, typeof(NET_DVR_RECORD_V30));
@@ -808,7 +808,7 @@ namespace EvsaNia.Vendors.Hikvision
                 // This read also passes channelIndex + 1 as the channel.
                 if (!NET_DVR_GetDVRConfig(this._userId, 106, channelIndex + 1, pointerCompressionConfiguration, (UInt32)structSize, out _))
                 {
-                    throw new Exception("SDK call failed - Can't get Compression configuration - " + this.GetErrorMessage());
+                    throw new Exception("SDK call failed - Can't get Compression configuration - " + GetErrorMessage());
                 }
 
                 return (NET_DVR_COMPRESSIONCFG_V30)Marshal.PtrToStructure(pointerCompressionConfiguration, typeof(NET_DVR_COMPRESSIONCFG_V30));
@@ -835,7 +835,7 @@ namespace EvsaNia.Vendors.Hikvision
                 // Here the channel index is passed without an offset.
                 if (!NET_DVR_GetDVRConfig(this._userId, NET_DVR_GET_PICCFG_EX, channelIndex, ptrToPIcCfg, (UInt32)structSize, out _))
                 {
-                    throw new Exception("SDK call failed - Can't Picture configuration - " + this.GetErrorMessage());
+                    throw new Exception("SDK call failed - Can't Picture configuration - " + GetErrorMessage());
                 }
                 else
                 {
@@ -861,7 +861,7 @@ namespace EvsaNia.Vendors.Hikvision
                 // argument is 0.
                 if (!NET_DVR_GetDVRConfig(this._userId, 112, 0, pointerSerialConfig, (UInt32)structSize, out _))
                 {
-                    throw new Exception("SDK call failed - Can't get Serial configuration - " + this.GetErrorMessage());
+                    throw new Exception("SDK call failed - Can't get Serial configuration - " + GetErrorMessage());
                 }
 
                 return (NET_DVR_RS232CFG)Marshal.PtrToStructure(pointerSerialConfig, typeof(NET_DVR_RS232CFG));
@@ -884,7 +884,7 @@ namespace EvsaNia.Vendors.Hikvision
                 // be at least as large as the structure the SDK writes.
                 if (!NET_DVR_ClientGetframeformat(this._userId, pointerToFRamformat_V30))
                 {
-                    throw new Exception($"SDK call failed - Can't get POS configuration - {this.GetErrorMessage()}");
+                    throw new Exception($"SDK call failed - Can't get POS configuration - {GetErrorMessage()}");
                 }
 
                 fsInfo = (NET_DVR_FRAMEFORMAT_V30)Marshal.PtrToStructure(pointerToFRamformat_V30, typeof(NET_DVR_FRAMEFORMAT_V30));
@@ -910,7 +910,7 @@ namespace EvsaNia.Vendors.Hikvision
                 pointerToptrToNetCfg_V30 = Marshal.AllocHGlobal(structSize);
                 if (!NET_DVR_GetDVRConfig(this._userId, NET_DVR_GET_NETCFG_V30, 0, pointerToptrToNetCfg_V30, (UInt32)structSize, out _))
                 {
-                    throw new Exception("SDK call failed - Can't get network configuration - " + this.GetErrorMessage());
+                    throw new Exception("SDK call failed - Can't get network configuration - " + GetErrorMessage());
                 }
 
                 networkCfg = (NET_DVR_NETCFG_V30)Marshal.PtrToStructure(pointerToptrToNetCfg_V30, typeof(NET_DVR_NETCFG_V30));
@@ -932,7 +932,7 @@ namespace EvsaNia.Vendors.Hikvision
                 pointerToptrToNetCfg = Marshal.AllocHGlobal(structSize);
                 if (!NET_DVR_GetDVRConfig(this._userId, NET_DVR_GET_NETCFG, 0, pointerToptrToNetCfg, (UInt32)structSize, out _))
                 {
-                    throw new Exception("SDK call failed - Can't get network configuration - " + this.GetErrorMessage());
+                    throw new Exception("SDK call failed - Can't get network configuration - " + GetErrorMessage());
                 }
 
                 networkCfg = (NET_DVR_NETCFG)Marshal.PtrToStructure(pointerToptrToNetCfg, typeof(NET_DVR_NETCFG));
@@ -954,7 +954,7 @@ namespace EvsaNia.Vendors.Hikvision
                 pointerToNFS_CFG = Marshal.AllocHGlobal(structSize);
                 if (!NET_DVR_GetDVRConfig(this._userId, NET_DVR_GET_NFSCFG, 0, pointerToNFS_CFG, (UInt32)structSize, out _))
                 {
-                    throw new Exception("SDK call failed - Can't get NFS configuration - " + this.GetErrorMessage());
+                    throw new Exception("SDK call failed - Can't get NFS configuration - " + GetErrorMessage());
                 }
                 nfsCfg = (NET_DVR_NFSCFG)Marshal.PtrToStructure(pointerToNFS_CFG, typeof(NET_DVR_NFSCFG));
             }
@@ -975,7 +975,7 @@ namespace EvsaNia.Vendors.Hikvision
                 ptrNtpCfg = Marshal.AllocHGlobal(ntpCfgStructSize);
                 if (!NET_DVR_GetDVRConfig(this._userId, NET_DVR_GET_NTPCFG, 0, ptrNtpCfg, (UInt32)ntpCfgStructSize, out _))
                 {
-                    throw new Exception("SDK call failed - Can't get network NTP configuration - " + this.GetErrorMessage());
+                    throw new Exception("SDK call failed - Can't get network NTP configuration - " + GetErrorMessage());
                 }
                 ntpCfg = (NET_DVR_NTPPARA)Marshal.PtrToStructure(ptrNtpCfg, typeof(NET_DVR_NTPPARA));
             }

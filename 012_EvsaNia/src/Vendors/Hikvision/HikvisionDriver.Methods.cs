@@ -993,7 +993,7 @@ namespace EvsaNia.Vendors.Hikvision
                 else
                 {
                     string errorMessage = String.Format(CoordinatorText.GetText(TextId.CommonErrorMessageCannotSeek), time);
-                    string sdkErrorMessage = this.GetErrorMessage();
+                    string sdkErrorMessage = GetErrorMessage();
                     if (!String.IsNullOrEmpty(sdkErrorMessage))
                         errorMessage += String.Format(" ({0})", sdkErrorMessage);
 
@@ -1034,7 +1034,7 @@ namespace EvsaNia.Vendors.Hikvision
                     // the failure is reported.
                     this.LiveVideoShow(video);
                     string errorMessage = String.Format(CoordinatorText.GetText(TextId.CommonErrorMessageCannotSeek), time);
-                    string sdkErrorMessage = this.GetErrorMessage();
+                    string sdkErrorMessage = GetErrorMessage();
                     if (!String.IsNullOrEmpty(sdkErrorMessage))
                         errorMessage += String.Format(" ({0})", sdkErrorMessage);
 

@@ -26,10 +26,22 @@ namespace EvsaNia.Vendors.Hikvision
         public const int MAX_BOND_NUM = 2;
         public const int MAX_ANALOG_CHANNUM = 32;
         public const int MAX_IP_CHANNEL = 32;
+        public const int MAX_IP_DEVICE = 32;
+        public const int MAX_ETHERNET = 2;
+        public const int MAX_SHELTERNUM = 4;
+        public const int MAX_TIMESEGMENT_V30 = 8;
+        public const int MAX_DAYS = 7;
+        public const int MAX_DAYS_WITHHOLIDAY = MAX_DAYS + 1;
         public const int MAX_CHANNUM_V30 = MAX_ANALOG_CHANNUM + MAX_IP_CHANNEL;
         public const int MAX_DISKNUM_V30 = 33;
         public const int MAX_ANALOG_ALARMIN = 32;
         public const int MAX_IP_ALARMIN = 128;
+        public const int MAX_ALARMIN = 16;
+        public const int MAX_ALARMOUT = 4;
+        public const int MAX_ALARMOUT_V30 = 96;
+        public const int MAX_CHANNUM = 16;
+        public const int MAX_PATHNAME_LEN = 128;
+        public const int MAX_IPCAM_MODEL_LEN = 48;
         public const int MAX_ALARMIN_V30 = MAX_IP_ALARMIN + MAX_ANALOG_ALARMIN;
         public const int LOG_INFO_LEN = 11840;
 
@@ -223,8 +235,8 @@ namespace EvsaNia.Vendors.Hikvision
         [DllImport(SdkDll)] public static extern bool NET_DVR_ClientAudioStop();
         [DllImport(SdkDll)] public static extern bool NET_DVR_CaptureJPEGPicture_NEW(int userId, int channel, IntPtr jpegPara, byte[] buffer, int bufferSize, out int sizeReturned);
 
-        [DllImport(SdkDll)] public static extern bool NET_DVR_PTZControl(int realHandle, uint command, uint stop);
-        [DllImport(SdkDll)] public static extern bool NET_DVR_PTZControlWithSpeed(int realHandle, uint command, uint stop, int speed);
+        [DllImport(SdkDll)] public static extern bool NET_DVR_PTZControl(int realHandle, int command, uint stop);
+        [DllImport(SdkDll)] public static extern bool NET_DVR_PTZControlWithSpeed(int realHandle, int command, uint stop, int speed);
         [DllImport(SdkDll)] public static extern bool NET_DVR_PTZPreset(int realHandle, uint command, int presetIndex);
         [DllImport(SdkDll)] public static extern bool NET_DVR_PTZPreset_Other(int userId, int channel, uint command, int presetIndex);
         [DllImport(SdkDll)] public static extern bool NET_DVR_PTZTrack(int realHandle, uint command);

@@ -119,3 +119,32 @@ namespace EvsaNia.Vendors.Hikvision
         public byte FindChanByCond;
     }
 }
+
+namespace EvsaNia.Vendors.Hikvision
+{
+    /// <summary>IP channel configuration (V31): the IP devices, the analog channels' enable flags and the IP channels.</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct NET_DVR_IPPARACFG_V31
+    {
+        public uint Size;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = HikvisionInterop.MAX_IP_DEVICE)]
+        public NET_DVR_IPDEVINFO_V31[] IPDevInfo;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = HikvisionInterop.MAX_ANALOG_CHANNUM)]
+        public byte[] AnalogChanEnable;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = HikvisionInterop.MAX_IP_CHANNEL)]
+        public NET_DVR_IPCHANINFO[] IPChanInfo;
+    }
+
+    /// <summary>IP channel configuration of older recorders.</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct NET_DVR_IPPARACFG
+    {
+        public uint Size;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = HikvisionInterop.MAX_IP_DEVICE)]
+        public NET_DVR_IPDEVINFO[] IPDevInfo;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = HikvisionInterop.MAX_ANALOG_CHANNUM)]
+        public byte[] AnalogChanEnable;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = HikvisionInterop.MAX_IP_CHANNEL)]
+        public NET_DVR_IPCHANINFO[] IPChanInfo;
+    }
+}

@@ -16,9 +16,9 @@ namespace EvsaNia.Vendors.Hikvision
         public int StreamType;
         public IntPtr WindowHandle;
         /// <summary>0 TCP, 1 UDP, 2 multicast, 3 RTP, 4 RTSP, 5 HTTP.</summary>
-        public int LinkMode;
-        public int Blocked;
-        public int PassbackRecord;
+        public uint LinkMode;
+        public uint Blocked;
+        public uint PassbackRecord;
         public byte PreviewMode;
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32)]
         public byte[] StreamId;
@@ -126,5 +126,14 @@ namespace EvsaNia.Vendors.Hikvision
         public uint dwSize;
         public byte byRetAlarmTypeV40;
         public byte bySubScription;
+    }
+
+    /// <summary>The span a channel has recordings for (NetDvrGetRecordTime_Ex).</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct NET_DVR_RECORD_TIME
+    {
+        public uint dwSize;
+        public DvrTime BeginRecTime;
+        public DvrTime EndRecTime;
     }
 }

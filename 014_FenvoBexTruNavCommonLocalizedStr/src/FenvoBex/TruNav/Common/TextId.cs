@@ -4842,7 +4842,30 @@ namespace FenvoBex.TruNav.Common
         CannotRebootDevices,
         ErrorDisplayingDiskAnalysis,
         ErrorOpeningCamerasDownloadPlayback,
-        ErrorRetrievingDiskAnalysisContents
+        ErrorRetrievingDiskAnalysisContents,
+        Access_Drivers_Facade_CantAddFormatToPanel,
+        Access_Drivers_Facade_CantAddTheUserToPanel,
+        Access_Drivers_Facade_CantRetrieveAccessGroupsForPanel,
+        Access_Drivers_Facade_CantRetrieveCardCredentialsForPanel,
+        Access_Drivers_Facade_CantRetrieveConfigurationForPanel,
+        Access_Drivers_Facade_CantRetrieveFormatsForPanel,
+        Access_Drivers_Facade_CantRetrievePersonDataForPanel,
+        Access_Drivers_Facade_CantRetrieveUserForPanel,
+        Access_Drivers_Facade_CantUpdateTheIPAddressForPanel,
+        Access_Drivers_Tru_CantConnectToDriver_Message,
+        Access_Drivers_Tru_CantLockTheDoor_Message,
+        Access_Drivers_Tru_CantLockTheDoors_Message,
+        Access_Drivers_Tru_CantReinstateTheDoor_Message,
+        Access_Drivers_Tru_CantReinstateTheDoors_Message,
+        Access_Drivers_Tru_CantUnlockTheDoor_Message,
+        Access_Drivers_Tru_CantUnlockTheDoors_Message,
+        AccessControlFacade_ConnectingToAccessControlPanel,
+        AccessControlFacade_ConnectedToAccessControlPanel,
+        AccessControlFacade_DisconnectingAccessControlPanel,
+        AccessControlFacade_CantDisconnectFromAccessControlPanel,
+        AccessControlFacade_DisconnectedFromAccessControlPanel,
+        AccessControlFacade_Null,
+        AccessControlFacade_TitleAndAddress
     }
 
     #endregion

@@ -1,0 +1,31 @@
+using System.Data.SQLite;
+using System.IO;
+
+namespace FenvoBex.TruNav.Common
+{
+    public partial class DataAdapter
+    {
+        /// <summary>The CREATE TABLE statements of the DataStore tables, embedded in this assembly.</summary>
+        private const string SqliteSchemaResourceName = "FenvoBex.TruNav.Common.DataStore.sqlite.sql";
+
+        /// <summary>
+        /// Gives a database file that was just created its tables, so a new standalone database
+        /// starts in its plainest working form.
+        /// </summary>
+        private static void SqliteSchemaCreate(SQLiteConnection connection)
+        {
+            string script;
+            using (var stream = typeof(DataAdapter).Assembly.GetManifestResourceStream(SqliteSchemaResourceName))
+            using (var reader = new StreamReader(stream))
+            {
+                script = reader.ReadToEnd();
+            }
+
+            using (var command = connection.CreateCommand())
+            {
+                command.CommandText = script;
+                command.ExecuteNonQuery();
+            }
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+
+namespace FenvoBex.TruNav.Common
+{
+    /// <summary>
+    /// A web page in the device tree, or the web page of a panel or switch built on the fly.
+    /// PostData, when set, is sent with the first request (a panel's session id).
+    /// </summary>
+    public class Website
+    {
+        /// <summary>-1 means not stored (a page built for a panel or switch).</summary>
+        public int Id = -1;
+        public WebsiteFolder Parent;
+        public string Title = string.Empty;
+        public string Url = string.Empty;
+        public string PostData;
+
+        private bool _hasPermission;
+        public bool HasPermission
+        {
+            get { return _hasPermission; }
+            set { _hasPermission = value; }
+        }
+    }
+
+    /// <summary>
+    /// Folder of web sites; a null Parent is the top level.
+    /// </summary>
+    public class WebsiteFolder
+    {
+        public int Id = -1;
+        public WebsiteFolder Parent;
+        public string Title = string.Empty;
+
+        private bool _hasPermissions;
+        public bool HasPermissions
+        {
+            get { return _hasPermissions; }
+            set { _hasPermissions = value; }
+        }
+    }
+}
