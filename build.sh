@@ -3,7 +3,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 need=()
-for p in mono-devel xvfb xauth libgdiplus; do dpkg -s "$p" >/dev/null 2>&1 || need+=("$p"); done
+for p in mono-devel xvfb xauth libgdiplus gcc; do dpkg -s "$p" >/dev/null 2>&1 || need+=("$p"); done
 if [ ${#need[@]} -gt 0 ]; then
   export DEBIAN_FRONTEND=noninteractive
   apt-get update -qq

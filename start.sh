@@ -10,7 +10,9 @@ case "$name" in
   testfixture)     exe=017_TestFixture/bin/TestFixture/TestFixture.exe ;;
   webpage64config) exe=019_WebPage64Config/bin/WebPage64Config/WebPage64Config.exe ;;
   webservice)      exe=020_FenvoBexTruNavWebService/bin/FenvoBex.TruNav.WebService/FenvoBex.TruNav.WebService.dll ;;
-  *) echo "usage: $0 client|server NAME|webservice|testfixture|webpage64config URL TITLE [ARGS]" >&2; exit 2 ;;
+  setup)           exe=stubs/Burn/bin/BurnStandIn/BurnStandIn.exe; set -- 016_SetupUi/bin/SetupUi/SetupUi.dll --package Setup.msi "$@" ;;
+  clientsetup)     exe=stubs/Burn/bin/BurnStandIn/BurnStandIn.exe; set -- 003_ClientOnlySetupUi/bin/ClientOnlySetupUi/ClientOnlySetupUi.dll --package ClientOnlySetup.msi "$@" ;;
+  *) echo "usage: $0 client|server NAME|webservice|testfixture|webpage64config URL TITLE|setup|clientsetup [ARGS]" >&2; exit 2 ;;
 esac
 if ! grep -q "$(dirname "$exe" | cut -d/ -f1)" FenvoBex.TruNav.sln || [ ! -f "$exe" ]; then
   echo "$name isn't built yet: its project is not in the solution or ./build.sh has not been run." >&2

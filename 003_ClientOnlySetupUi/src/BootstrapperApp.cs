@@ -8,6 +8,7 @@ using System.Runtime.CompilerServices;
 using System.Security.Principal;
 using System.Threading;
 using System.Windows.Forms;
+using LogLevel = Microsoft.Tools.WindowsInstallerXml.Bootstrapper.LogLevel;
 
 namespace ClientOnlySetupUi
 {

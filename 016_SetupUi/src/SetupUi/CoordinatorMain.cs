@@ -200,7 +200,7 @@ namespace SetupUi
             if (File.Exists(SettingsMachine.FilePath))
             {
                 settings = SettingsMachine.Load();
-                if (settings.DatabaseTypeClient == CustomActionLibrary.DatabaseType.Sqlite || settings.DatabaseTypeServer == CustomActionLibrary.DatabaseType.Sqlite)
+                if (settings.DatabaseTypeClient == CustomActionLibrary.DatabaseType.SqLite || settings.DatabaseTypeServer == CustomActionLibrary.DatabaseType.SqLite)
                 {
                     // Counts the parts of the old connection string before it is overwritten. A
                     // two-part string, such as "path;password", gets a second part again after the
