@@ -1,4 +1,3 @@
-using FenvoBex.TruNav.Client;
 
 namespace SelfHostWebServiceTestFixture
 {
