@@ -112,7 +112,7 @@ namespace FenvoBex.TruNav.Server
 
             CoordinatorPermissions = CoordinatorDataStore.CoordinatorPermissions;
 
-            if (CoordinatorSettings.Machine.DatabaseTypeServer == DatabaseType.MSSqlServer)
+            if (CoordinatorSettings.Machine.DatabaseTypeServer == DatabaseType.SqlServer)
             {
                 CoordinatorLogging.LogInfo("Waiting for SQL Server to run...");
                 while (true)

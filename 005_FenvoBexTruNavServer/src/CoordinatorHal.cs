@@ -8,7 +8,6 @@ namespace FenvoBex.TruNav.Server
     using EvsaNia;
     using System.Security.Cryptography;
     using FenvoBex.TruNav.Common;
-    using EvsaNia.Data;
 
 
     /// <summary>
@@ -99,6 +98,15 @@ namespace FenvoBex.TruNav.Server
         public void NotificationsStart(List<Device> devices)
         {
             this._hal.NotificationsStart(devices);
+        }
+
+        /// <summary>
+        /// Flushes the HAL's cached driver of the specified device.
+        /// </summary>
+        /// <param name="device">The device whose driver cache is flushed</param>
+        public void FlushCache(Device device)
+        {
+            this._hal.FlushCache(device);
         }
 
         /// <summary>

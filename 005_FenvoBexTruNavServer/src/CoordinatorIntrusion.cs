@@ -6,7 +6,6 @@ using System.Threading;
 using System.Windows.Threading;
 
 using EvsaNia;
-using EvsaNia.Data;
 using FenvoBex.TruNav.Common;
 
 namespace  FenvoBex.TruNav.Server

@@ -8,6 +8,7 @@ using System.Windows.Threading;
 using EvsaNia;
 using FenvoBex.TruNav.Common;
 using System.Text;
+using Decoder = EvsaNia.Decoder;
 
 namespace FenvoBex.TruNav.Server
 {
@@ -112,7 +113,8 @@ namespace FenvoBex.TruNav.Server
             _diagnosticsProcessor.diagnosticDispatcherThread = new Thread(() =>
             {
                 _diagnosticsProcessor.Dispatcher = Dispatcher.CurrentDispatcher;
-                Dispatcher.Run();
+                // What Dispatcher.Run() does on .NET; Mono's Run pushes one shared frame, so a second thread's Run throws.
+                Dispatcher.PushFrame(new DispatcherFrame());
             });
             _diagnosticsProcessor.diagnosticDispatcherThread.Name = Resources.Str.F_CoordinatorServerAddedDiagnosticsRunner;
             // As a background thread it does not keep the process alive after the foreground
@@ -127,7 +129,8 @@ namespace FenvoBex.TruNav.Server
             _parkingManagementProcessor.diagnosticDispatcherThread = new Thread(() =>
             {
                 _parkingManagementProcessor.Dispatcher = Dispatcher.CurrentDispatcher;
-                Dispatcher.Run();
+                // What Dispatcher.Run() does on .NET; Mono's Run pushes one shared frame, so a second thread's Run throws.
+                Dispatcher.PushFrame(new DispatcherFrame());
             });
             _parkingManagementProcessor.diagnosticDispatcherThread.Name = Resources.Str.F_CoordinatorServerAddedParkingRunner;
             _parkingManagementProcessor.diagnosticDispatcherThread.IsBackground = true;

@@ -5,10 +5,10 @@ using System.Net.NetworkInformation;
 using System.Threading;
 using System.Text;
 using System.Windows.Threading;
-using FenvoBex.Hal;
+using EvsaNia;
 using FenvoBex.TruNav.Common;
 using System.IO;
-using Decoder = FenvoBex.Hal.Decoder;
+using Decoder = EvsaNia.Decoder;
 
 
 namespace FenvoBex.TruNav.Server
@@ -1949,7 +1949,7 @@ namespace FenvoBex.TruNav.Server
 							// Only disks whose health ranks above Ok are listed. A disk with no
 							// usable name is labelled by its running index, which only advances
 							// for disks that are listed.
-							if (disk.Health > DiskHealth.Ok)
+							if (disk.Health > DiskStatus.Normal)
 							{
 								if (first)
 								{

@@ -1,7 +1,6 @@
 #region Using Directives
 
 using FenvoBex.TruNav.Common;
-using FenvoBex.TruNav.Common.Configuration.SettingsServer;
 
 #endregion
 
@@ -29,7 +28,7 @@ namespace FenvoBex.TruNav.Server
             base.InitializeServiceInstance();
 
             // Configure email notifications with the coordinator's settings.
-            SettingsServerEmail email = Builder.CoordinatorEmail;
+            CoordinatorEmail email = Builder.CoordinatorEmail;
             // The coordinator's own SMTP values are passed back in so its e-mail settings are
             // configured before any alert can be sent.
             email.SetSmtpConfiguration(email.SmtpAddress, email.SmtpPort, email.SmtpUsername,

@@ -37,7 +37,7 @@ namespace FenvoBex.TruNav.Server {
             }
             catch(Exception ex)
             {
-                CoordinatorLogging.LogError(System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType, ex);
+                CoordinatorLogging.LogError(System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType.ToString(), ex);
                 // Any failure is logged and reported as not a duplicate, so the e-mail still goes
                 // out.
                 return false;

@@ -627,13 +627,13 @@ namespace FenvoBex.TruNav.Server
                         switch ( scheduledTask.Type )
                         {
                             case ScheduledTaskTypeEnum.BulkConfiguration:
-                                camControllerDevice = Builder.CoordinatorDataStore.GetDeviceByAddress( ( scheduledTask as ScheduledTaskBulkConfiguration ).Device.Address );
+                                camControllerDevice = Builder.CoordinatorDataStore.GetDeviceByAddressOrMacAddress( ( scheduledTask as ScheduledTaskBulkConfiguration ).Device.Address, string.Empty );
                                 break;
                             case ScheduledTaskTypeEnum.FirmwareUpload:
-                                camControllerDevice = Builder.CoordinatorDataStore.GetDeviceByAddress( ( scheduledTask as ScheduledTaskFirmwareUpload ).Device.Address );
+                                camControllerDevice = Builder.CoordinatorDataStore.GetDeviceByAddressOrMacAddress( ( scheduledTask as ScheduledTaskFirmwareUpload ).Device.Address, string.Empty );
                                 break;
                             case ScheduledTaskTypeEnum.VideoExport:
-                                camControllerDevice = Builder.CoordinatorDataStore.GetDeviceByAddress( ( scheduledTask as ScheduledTaskVideoExport ).Video.Camera.Device.Address );
+                                camControllerDevice = Builder.CoordinatorDataStore.GetDeviceByAddressOrMacAddress( ( scheduledTask as ScheduledTaskVideoExport ).Video.Camera.Device.Address, string.Empty );
                                 break;
                             // Other task types get a placeholder device so they never fall into
                             // the unreachable branch.

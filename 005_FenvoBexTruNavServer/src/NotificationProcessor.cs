@@ -14,7 +14,6 @@ using System.Data;
 
 using EvsaNia;
 using FenvoBex.TruNav.Common;
-using EvsaNia.LanguagePack;
 using System.Windows.Threading;
 using Decoder = EvsaNia.Decoder;
 using Encoder = EvsaNia.Encoder;
@@ -2319,7 +2318,7 @@ namespace FenvoBex.TruNav.Server
                     Builder.CoordinatorDataStore.NotificationsDeleteForPurge(Builder.CoordinatorDataStore.Settings.Server.Service.NotificationProcessor_NotificationLifeSpan.Days);
                     Builder.CoordinatorDataStore.NotificationsDeleteForParkingManagementPurge(Builder.CoordinatorDataStore.Settings.Server.Service.NotificationProcessor_NotificationLifeSpan.Days);
                     Builder.CoordinatorDataStore.Settings.Server.Service.NotificationProcessor_LastNotificationPurgeTime = DateTime.Now;
-                    Builder.CoordinatorDataStore.Settings.SettingsServerSave();
+                    Builder.CoordinatorDataStore.SettingsServerSave();
                 }
             }
             finally

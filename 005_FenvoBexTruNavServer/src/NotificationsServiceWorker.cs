@@ -30,7 +30,7 @@ namespace FenvoBex.TruNav.Server
             );
 
             _notificationProcessor = new NotificationProcessor();
-            _notificationProcessor.NotificationsStart();
+            _notificationProcessor.Start();
 
             // Note: Avoid adding a while loop here. It keeps the MailMessage & SMTP streams open indefinately.
             //       Instead, refresh the service then those will reinitialize.

@@ -9,6 +9,8 @@ using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Server
 {
+    using Hal = EvsaNia;
+
     /// <summary>
     /// Polls parking cameras one device at a time on the scheduler's timer and raises its events by
     /// invoking them on Dispatcher, so Dispatcher must be set before Start or any event fires.

@@ -4,20 +4,14 @@ using System.Linq;
 
 using FenvoBex.TruNav;
 using FenvoBex.TruNav.Common;
-using FenvoBex.TruNav.Data;
-using FenvoBex.TruNav.Logging;
-using FenvoBex.TruNav.NetworkProgramming;
-using FenvoBex.TruNav.Security;
 using FenvoBex.TruNav.Server;
-using FenvoBex.TruNav.Server.Data;
-using FenvoBex.TruNav.Server.Egress;
-using FenvoBex.TruNav.Server.Exceptions;
 
-using Hal = EvsaNia;
 using TruNav = FenvoBex.TruNav;
 
 namespace FenvoBex.TruNav.Server
 {
+    using Hal = EvsaNia;
+
     /// <summary>
     /// ScheduledTaskProcessor checks that the current user may run a scheduled task.
     /// </summary>
@@ -39,7 +33,7 @@ namespace FenvoBex.TruNav.Server
                 // existence check below is skipped for them.
                 switch (scheduledTask.Type)
                 {
-                    case ScheduledTaskTypeEnum.UploadConfig:
+                    case ScheduledTaskTypeEnum.BulkConfiguration:
                         // If the task is not of the expected class, "as" yields null and the
                         // dereference throws; the general catch below then marks the task failed.
                         device = (scheduledTask as ScheduledTaskBulkConfiguration).Device;

@@ -10,7 +10,7 @@ namespace FenvoBex.TruNav.Server
     #region WindowsServiceBase
 
     /// <summary>Generic class for a windows service.</summary>
-    public class WindowsServiceBase : ServiceBase
+    public partial class WindowsServiceBase : ServiceBase
     {
         #region fields
 

@@ -1,14 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using FenvoBex.TruNav.Client.Controls;
-using FenvoBex.TruNav.Client.Data;
-using FenvoBex.TruNav.Client.Forms;
-using FenvoBex.TruNav.Client.Forms.AppFormDialog;
-using FenvoBex.TruNav.Client.General;
-using FenvoBex.TruNav.Tools;
-using FenvoBex.TruNav.Tools.Eventing;
-using FenvoBex.TruNav.Tools.Forms;
 
 namespace FenvoBex.TruNav.Client
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using FenvoBex.TruNav.Common;
-using FenvoBex.TruNav.Client.Forms;
 
 namespace FenvoBex.TruNav.Client
 {

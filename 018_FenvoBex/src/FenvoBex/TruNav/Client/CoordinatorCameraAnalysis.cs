@@ -6,6 +6,7 @@ using EvsaNia;
 
 namespace FenvoBex.TruNav.Client
 {
+    using Hal = EvsaNia;
     public class CoordinatorCameraAnalysis
     {
         //************************CameraAnalysis Request***************************************

@@ -12,6 +12,8 @@ using FenvoBex.TruNav.Client.Properties;
 
 namespace FenvoBex.TruNav.Client
 {
+    using Hal = EvsaNia;
+    using StreamType = EvsaNia.StreamType;
     /// <summary>
 	/// Implements high level functions to support the Client Coordinator's view of the VMS.
 	/// </summary>

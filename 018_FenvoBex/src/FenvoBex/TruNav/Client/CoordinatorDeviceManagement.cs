@@ -1,5 +1,6 @@
 namespace FenvoBex.TruNav.Client
 {
+    using Hal = EvsaNia;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -12,7 +13,7 @@ namespace FenvoBex.TruNav.Client
     using System.Text;
     using System.Windows.Forms;
     using Common;
-    using Hal;
+    using EvsaNia;
 
     public class CoordinatorDeviceManagement : IDisposable
     {

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 
 using EvsaNia;
-using EvsaNia.DeviceDriver;
 using EvsaNia.Vendors.Hikvision.Capabilities;
 using EvsaNia.Vendors.Hikvision.FaceDetection;
 using FenvoBex.TruNav.Common;
@@ -713,7 +712,7 @@ namespace FenvoBex.TruNav.Client
         #endregion Search
 
         #region Search Analysis
-        public DeviceCapabilities GetDeviceCapabilities(DeviceType deviceType)
+        public EvsaNia.DeviceCapabilities GetDeviceCapabilities(DeviceType deviceType)
         {
             return _hal.GetDeviceCapabilities(deviceType);
         }

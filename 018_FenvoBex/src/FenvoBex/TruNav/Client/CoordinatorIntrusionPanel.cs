@@ -3,6 +3,7 @@ using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client
 {
+    using Hal = EvsaNia;
     public class CoordinatorIntrusionPanel
     {
         bool IsStandAloneMode = true;

@@ -5,6 +5,7 @@ using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client
 {
+    using Hal = EvsaNia;
     /// <summary>
     /// Handles the management of licenses to independentally connect to systems.
     /// </summary>

@@ -1,7 +1,5 @@
 using DeviceManager;
-using DeviceManager.Common;
 using MigraDoc.DocumentObjectModel;
-using Server;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using EvsaNia;
-using FenvoBex.TruNav.Client.Coordinator.ServiceReference;
 using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using EvsaNia;
 using FenvoBex.TruNav.Common;
 using FenvoBex.TruNav.CommonUi;
-using FenvoBex.TruNav.WinUi;
 
 namespace FenvoBex.TruNav.Client
 {

@@ -13,6 +13,9 @@ using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client
 {
+    using Camera = EvsaNia.Camera;
+    using Device = EvsaNia.Device;
+    using DeviceType = EvsaNia.DeviceType;
     /// <summary>
     /// Coordinator of the TruNav navigator.
     /// </summary>

@@ -10,6 +10,7 @@ using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client
 {
+    using Hal = EvsaNia;
     public partial class CoordinatorNavigator
     {
         #region Navigator Event Handlers

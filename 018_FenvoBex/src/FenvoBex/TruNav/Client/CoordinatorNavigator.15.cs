@@ -2,9 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Windows.Forms;
 using EvsaNia;
-using EvsaNia.Jpeg;
-using EvsaNia.Onvif;
-using EvsaNia.Rtsp;
 using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client

@@ -1,6 +1,4 @@
 using EvsaNia;
-using EvsaNia.Events;
-using EvsaNia.Scheduler;
 using FenvoBex.TruNav.Common;
 using System;
 using System.Collections.Generic;

@@ -6,6 +6,7 @@ using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client
 {
+    using Hal = EvsaNia;
     public partial class CoordinatorNavigator
     {
         #region Data store

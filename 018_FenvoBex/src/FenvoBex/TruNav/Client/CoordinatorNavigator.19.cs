@@ -9,10 +9,10 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 
 using Common = FenvoBex.TruNav.Common;
-using Hal = EvsaNia;
 
 namespace FenvoBex.TruNav.Client
 {
+    using Hal = EvsaNia;
     public partial class CoordinatorNavigator
     {
         #region -- ...Get2... --

@@ -5,9 +5,8 @@ namespace FenvoBex.TruNav.Client
     using System.Windows.Forms;
     using EvsaNia;
     using FenvoBex.TruNav.Common;
-    using FenvoBex.TruNav.GraphicalUi;
     using DeviceManager;
-    using Hal;
+    using EvsaNia;
 
     public partial class CoordinatorNavigator
     {

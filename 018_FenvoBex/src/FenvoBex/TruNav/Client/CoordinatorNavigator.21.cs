@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using EvsaNia;
 using FenvoBex.TruNav.Common;
-using FenvoBex.TruNav.HalWrapper;
 using System.Windows.Forms;
 
 namespace FenvoBex.TruNav.Client

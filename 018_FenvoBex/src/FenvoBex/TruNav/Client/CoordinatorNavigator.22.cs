@@ -1,9 +1,10 @@
 using System.Windows.Forms;
-using FenvoBex.Hal;
+using EvsaNia;
 using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client
 {
+    using Hal = EvsaNia;
     public partial class CoordinatorNavigator
     {
         #region Websites and Access Control Panels

@@ -3,25 +3,7 @@ using System.Management;
 using FenvoBex.TruNav.Common;
 using System.Windows.Forms;
 using EvsaNia;
-using FenvoBex.TruNav.Common.XportConsts;
-using FenvoBex.Trunav.Data.Logic;
-using FenvoBex.TruNav.Client.Builder;
-using FenvoBex.TruNav.Client.ClientServer.Discovery;
-using FenvoBex.TruNav.Client.Dialogs;
-using FenvoBex.TruNav.Client.Dialogs.Graphics;
-using FenvoBex.TruNav.Client.Dialogs.Graphics.Map;
-using FenvoBex.TruNav.Client.Dialogs.Health;
-using FenvoBex.TruNav.Client.Dialogs.Layout;
-using FenvoBex.TruNav.Client.Dialogs.License;
-using FenvoBex.TruNav.Client.Dialogs.Log;
-using FenvoBex.TruNav.Client.Dialogs.Recording;
 using FenvoBex.TruNav.Client.Properties;
-using FenvoBex.TruNav.Common.CacheServerClient;
-using FenvoBex.TruNav.Common.DataClasses;
-using FenvoBex.TruNav.Client.Dialogs.Gallery;
-using FenvoBex.TruNav.Client.Dialogs.Playback;
-using FenvoBex.TruNav.Client.Dialogs.Playback.Config;
-using SourceNotificationEvent = FenvoBex.Trunav.Data.Logic.SourceNotificationEvent;
 
 namespace FenvoBex.TruNav.Client
 {

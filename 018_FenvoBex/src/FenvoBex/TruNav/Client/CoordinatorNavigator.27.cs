@@ -1,23 +1,7 @@
 using System.Windows.Forms;
 
 using EvsaNia;
-using FenvoBex.Ksx141;
-using FenvoBex.TruNav.Audit;
-using FenvoBex.TruNav.Client.Builder;
-using FenvoBex.TruNav.Client.Common;
-using FenvoBex.TruNav.Client.Controls;
-using FenvoBex.TruNav.Client.Dialogs;
-using FenvoBex.TruNav.Client.Discovery;
-using FenvoBex.TruNav.Client.Sound;
-using FenvoBex.TruNav.Client.Subsystems.Forecasting;
 using FenvoBex.TruNav.Common;
-using FenvoBex.TruNav.Planning.Locator;
-using FenvoBex.TruNav.Security;
-using FenvoBex.TruNav.Streaming;
-using FenvoBex.TruNav.TrainingRecords;
-using FenvoBex.TruNav.Web.Service;
-using FenvoBex.Utilities;
-using FenvoBex.Winforms.Dialogs;
 
 namespace FenvoBex.TruNav.Client
 {

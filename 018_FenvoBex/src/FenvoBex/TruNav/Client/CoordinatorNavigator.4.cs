@@ -1,5 +1,6 @@
 namespace FenvoBex.TruNav.Client
 {
+    using Decoder = EvsaNia.Decoder;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -8,7 +9,6 @@ namespace FenvoBex.TruNav.Client
     using System.Resources;
     using System.Text;
     using System.Windows.Forms;
-    using Jupiter;
     using EvsaNia;
     using FenvoBex.TruNav.Common;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using EvsaNia;
-using EvsaNia.Snmp;
 using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client

@@ -8,35 +8,12 @@ using System.Net;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
-using Common.Service.TamperCore;
 using EvsaNia;
-using EvsaNia.ServiceWrap;
-using FenvoBex.TruNav.AccessControlPanel;
-using FenvoBex.TruNav.Address;
-using FenvoBex.TruNav.CompactMultiSensor;
-using FenvoBex.TruNav.ControlPane;
-using FenvoBex.TruNav.DataStore;
-using FenvoBex.TruNav.DirectView;
-using FenvoBex.TruNav.ExtendedLicense;
-using FenvoBex.TruNav.Firmware;
 using FenvoBex.TruNav.Common;
-using FenvoBex.TruNav.HealthMonitoringServices;
-using FenvoBex.TruNav.IntrusionPanel;
-using FenvoBex.TruNav.LanguagePack;
-using FenvoBex.TruNav.Licensing;
-using FenvoBex.TruNav.LogicalView;
-using FenvoBex.TruNav.MassStorage;
-using FenvoBex.TruNav.NetworkSwitch;
-using FenvoBex.TruNav.PeopleCount;
-using FenvoBex.TruNav.Properties;
-using FenvoBex.TruNav.RecordingReport;
-using FenvoBex.TruNav.ServerLicense;
-using FenvoBex.TruNav.SpeakerDevice;
-using FenvoBex.TruNav.Userauthentication;
-using Pridevio.TruNav;
 
 namespace FenvoBex.TruNav.Client
 {
+    using Decoder = EvsaNia.Decoder;
 	/// <summary>
 	/// The Coordinator navigator
 	/// </summary>

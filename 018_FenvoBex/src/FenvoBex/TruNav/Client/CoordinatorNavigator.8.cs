@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Xml;
 using EvsaNia;
 using FenvoBex.TruNav.Common;
-using FenvoBex.TruNav.Common.Interfaces;
-using FenvoBex.TruNav.Common.Utilities;
 
 namespace FenvoBex.TruNav.Client
 {

@@ -6,6 +6,7 @@ using FenvoBex.TruNav.Client.Properties;
 using FenvoBex.TruNav.Common;
 namespace FenvoBex.TruNav.Client
 {
+    using Encoder = EvsaNia.Encoder;
 	public partial class CoordinatorNavigator
 	{
 		/// <summary>

@@ -6,8 +6,6 @@ using System.Linq;
 
 using System.Windows.Forms;
 using FenvoBex.TruNav.Common;
-using FenvoBex.TruNav.Language;
-using FenvoBex.TruNav.SdkException;
 using Application = System.Windows.Forms.Application;
 using Camera = EvsaNia.Camera;
 

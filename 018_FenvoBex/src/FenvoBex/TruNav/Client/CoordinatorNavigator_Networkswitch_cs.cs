@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using FenvoBex.Hal;
+using EvsaNia;
 using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client

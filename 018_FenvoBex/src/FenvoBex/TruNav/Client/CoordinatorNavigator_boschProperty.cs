@@ -6,13 +6,10 @@ using System.Linq;
 using System.Net.NetworkInformation;
 using System.Threading;
 using System.Windows.Forms;
-using CognitiveServices.LanguagePack;
 using DeviceManager;
 using EvsaNia;
 using FenvoBex.TruNav.Common;
-using AlarmPriority = FenvoBex.TruNav.Common.AlarmPriority;
 using Device = DeviceManager.Device;
-using TechInfo = FenvoBex.TruNav.Common.TechInfo;
 using Timer = System.Windows.Forms.Timer;
 
 namespace FenvoBex.TruNav.Client

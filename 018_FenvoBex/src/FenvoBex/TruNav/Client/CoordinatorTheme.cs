@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Serialization;
 using FenvoBex.TruNav.Common;
-using Builder = FenvoBex.TruNav.UI.Builder;
 
 namespace FenvoBex.TruNav.Client
 {

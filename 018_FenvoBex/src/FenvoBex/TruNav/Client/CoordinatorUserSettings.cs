@@ -1,6 +1,4 @@
 using FenvoBex.TruNav.Common;
-using FenvoBex.TruNav.Common.Configuration;
-using FenvoBex.TruNav.Util.Security;
 using System.Windows.Forms;
 
 namespace FenvoBex.TruNav.Client

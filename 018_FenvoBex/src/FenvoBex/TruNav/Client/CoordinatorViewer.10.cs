@@ -8,6 +8,7 @@ using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client
 {
+    using Hal = EvsaNia;
 	public partial class CoordinatorViewer
 	{
 		public void VideoPlayersDisableClose()

@@ -7,13 +7,7 @@ namespace FenvoBex.TruNav.Client
     using System.Windows.Forms;
     using EvsaNia;
     using FenvoBex.TruNav.Common;
-    using FenvoBex.TruNav.Common.ServiceDiscovery;
-    using FenvoBex.TruNav.Data;
-    using FenvoBex.TruNav.Drawings;
-    using FenvoBex.TruNav.Navigator;
     using FenvoBex.TruNav.Server;
-    using FenvoBex.TruNav.Server.ServiceDiscovery;
-    using FenvoBex.TruNav.Util;
     using DewarpDisplayType = EvsaNia.DewarpDisplayType;
     using DewarpMountType = EvsaNia.DewarpMountType;
     using Video = EvsaNia.Video;
@@ -22,7 +16,6 @@ namespace FenvoBex.TruNav.Client
     using Camera = EvsaNia.Camera;
     using Device = EvsaNia.Device;
     using BookmarkInfo = EvsaNia.BookmarkInfo;
-    using FenvoBex.TruNav.Data.Cameras;
 
     public partial class CoordinatorViewer
     {

@@ -5,12 +5,8 @@ using System.Drawing.Text;
 using System.Linq;
 using System.Windows.Forms;
 using EvsaNia;
-using FenvoBex.TruNav.Client.Log;
-using FenvoBex.TruNav.Client.Modules;
 using FenvoBex.TruNav.Common;
 using FenvoBex.TruNav.CommonUi;
-using FenvoBex.TruNav.Components.SharpSnmpLib;
-using FenvoBex.TruNav.IO.Export;
 using FenvoBex.TruNav.Server;
 using MessageBox = System.Windows.Forms.MessageBox;
 using TextId = FenvoBex.TruNav.Common.TextId;
@@ -18,6 +14,7 @@ using System.Xml.Serialization;
 
 namespace FenvoBex.TruNav.Client
 {
+    using Hal = EvsaNia;
     public partial class CoordinatorViewer
     {
 

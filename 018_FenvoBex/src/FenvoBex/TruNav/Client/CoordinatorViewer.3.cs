@@ -6,10 +6,10 @@ using System.Drawing.Imaging;
 using EvsaNia;
 using FenvoBex.TruNav.Common;
 using FenvoBex.TruNav.Server;
-using FenvoBex.TruNav.Utility;
 
 namespace FenvoBex.TruNav.Client
 {
+    using StreamType = EvsaNia.StreamType;
     public partial class CoordinatorViewer
     {
         #region Event Handlers

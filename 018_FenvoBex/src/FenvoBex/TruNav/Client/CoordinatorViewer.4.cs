@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using EvsaNia;
 using FenvoBex.TruNav.Common;
-using Server;
 
 namespace FenvoBex.TruNav.Client
 {

@@ -10,7 +10,6 @@ using System.Windows.Threading;
 using FenvoBex.TruNav.Common;
 using FenvoBex.TruNav.CommonUi;
 using EvsaNia;
-using FenvoBex.TruNav.RemoteClient.Common;
 
 namespace FenvoBex.TruNav.Client
 {

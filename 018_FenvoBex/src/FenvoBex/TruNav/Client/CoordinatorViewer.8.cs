@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using EvsaNia;
 using FenvoBex.TruNav.Common;
 using FenvoBex.TruNav.CommonUi;
-using FenvoBex.TruNav.CommonUi.Controls;
 
 namespace FenvoBex.TruNav.Client
 {

@@ -1,19 +1,15 @@
 using System;
 using System.Collections.Generic;
-using General;
-using General.Extensions;
 using EvsaNia;
 using FenvoBex.TruNav.Common;
 using FenvoBex.TruNav.Client.Properties;
 using FenvoBex.TruNav.CommonUi;
-using FenvoBex.TruNav.Discovery;
-using FenvoBex.TruNav.Common.Constants;
 using System.Linq;
 using System.Windows.Forms;
-using FenvoBex.TruNav.Service.ServiceInterface;
 
 namespace FenvoBex.TruNav.Client
 {
+    using Hal = EvsaNia;
     public partial class CoordinatorViewer
     {
         private void DeselectAllMaps()

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using EvsaNia;
 using FenvoBex.TruNav.Common;
-using Software.Framework;
-using FenvoBex.TruNav.Services.Credentials;
 
 namespace FenvoBex.TruNav.Client
 {

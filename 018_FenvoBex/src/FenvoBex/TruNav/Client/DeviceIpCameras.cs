@@ -6,10 +6,11 @@ using DeviceManager;
 using EvsaNia;
 using FenvoBex.TruNav.CommonUi;
 using FenvoBex.TruNav.Common;
-using Builder;
 
 namespace FenvoBex.TruNav.Client
 {
+    using Camera = EvsaNia.Camera;
+    using Device = EvsaNia.Device;
     /// <summary>
     /// Editable snapshot of one camera's settings as shown in one grid row. Changes reach the
     /// camera only through CopyTo.

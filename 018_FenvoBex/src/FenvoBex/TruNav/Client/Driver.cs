@@ -5,6 +5,7 @@ using System.Net.NetworkInformation;
 using System.Text;
 using System.Windows.Forms;
 
+using EvsaNia;
  namespace FenvoBex.TruNav.Client
 {
     /// <summary>
@@ -117,7 +118,7 @@ using System.Windows.Forms;
             return String.Empty;
         }
 
-        public virtual void ChangeIpAddress(FenvoBex.Server.DeviceManager.Device device, string testIP)
+        public virtual void ChangeIpAddress(DeviceManager.Device device, string testIP)
         {
         }
 

@@ -1,5 +1,5 @@
-using FenvoBex.TruNav.DriverRelated.Properties;
 
+using EvsaNia;
 namespace FenvoBex.TruNav.Client
 {
     public class EquipmentManufacturerConverter

@@ -4,7 +4,6 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
 using FenvoBex.TruNav.CommonUi;
-using FenvoBex.TruNav.Enums;
 
 namespace FenvoBex.TruNav.Client
 {

@@ -6,7 +6,7 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
-using Hal;
+using EvsaNia;
 using EvsaNia.Vendors.Hikvision.FaceDetection;
 using FenvoBex.TruNav.CommonUi;
 using FenvoBex.TruNav.Common;

@@ -7,6 +7,7 @@ using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client
 {
+    using Hal = EvsaNia;
     public partial class FormNotifier : Form
     {
         #region Events

@@ -2,6 +2,7 @@ using System;
 using System.Net;
 using System.Net.NetworkInformation;
 
+using EvsaNia;
 namespace FenvoBex.TruNav.Client
 {
     /// <summary>

@@ -6,15 +6,12 @@ using FenvoBex.TruNav.CommonUi;
 using FenvoBex.TruNav.Common;
 using EvsaNia;
 using System.Text.RegularExpressions;
-using FenvoBex.TruNav.Presenters;
-using FenvoBex.TruNav.Views;
-using EvsaNia.Cat.Presenters;
 using System.ServiceModel.Discovery;
-using EvsaNia.Interfaces;
 
 /*! The FenvoBex.TruNav.Client namespace contains the client-side .NET Windows Forms based code for the Galtebex Navigator. */
 namespace FenvoBex.TruNav.Client
 {
+    using Group = FenvoBex.TruNav.Common.Group;
     public partial class Navigator : UserControl
     {
         #region [ Devices ]

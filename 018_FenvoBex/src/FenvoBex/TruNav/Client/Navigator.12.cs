@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using EvsaNia;
 using FenvoBex.TruNav.Common;
-using FenvoBex.TruNav.Resources;
 
 namespace FenvoBex.TruNav.Client
 {

@@ -3,34 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Timers;
 using System.Windows.Forms;
-using FenvoBex.TruNav.Client.Security;
-using FenvoBex.TruNav.Client.Util;
 using FenvoBex.TruNav.CommonUi;
-using FenvoBex.TruNav.GetPosition;
-using FenvoBex.TruNav.MappingControl;
-using FenvoBex.TruNav.Messages;
-using FenvoBex.TruNav.NativeVideoClient.Core;
-using FenvoBex.TruNav.PeopleCountConfiguration;
-using FenvoBex.TruNav.Player.Clients;
-using FenvoBex.TruNav.Server.DataAccessObjects;
-using FenvoBex.TruNav.Server.Interface;
-using NavDevice = FenvoBex.TruNav.Client.NavDevice; //Needed to distinquish between old and new Device classes
-using FenvoBex.TruNav.Client.Settings.Presentation;
-using FenvoBex.TruNav.HalWinform;
-using FenvoBex.TruNav.FireSystem;
-using FenvoBex.TruNav.Reporting.Engine;
-using FenvoBex.TruNav.Reporting;
-using FenvoBex.TruNav.Client.Sdk.BaseSdkMessages;
 using System.Xml.Serialization;
-using FenvoBex.TruNav.CommonUi.Reporting;
-using FenvoBex.TruHal;
-using FenvoBex.TruNav.IntrusionSystem.Reporting;
-using FenvoBex.TruNav.Client.NewConfig;
-using FenvoBex.TruNav.Client.NewConfig.Providers;
-using FenvoBex.TruNav.Client.NewConfig.Converters;
-using Device = FenvoBex.TruNav.Client.NewConfig.Device;
-using FenvoBex.TruNav.Client.Provider;
-using FenvoBex.TruNav.Client.Map;
 
 namespace FenvoBex.TruNav.Client
 {

@@ -13,35 +13,10 @@ namespace FenvoBex.TruNav.Client
     using System.Security.Principal;
     using System.Windows.Forms;
 
-    using Hal;
-    using Hal.Companion;
-    using Hal.Conex;
-    using Hal.Conex.Commands;
-    using Hal.Conex.DataObjects;
-    using Hal.Conex.Enums;
-    using Hal.Conex.StreamParserEventArgs;
-    using Hal.Conex.Util;
-    using Hal.Enums;
-    using Hal.GrandSTREAM;
-    using Hal.GrandSTREAM.Commands;
-    using Hal.GrandSTREAM.DataObjects;
-    using Hal.GrandSTREAM.Enums;
-    using Hal.GrandSTREAM.Exceptions;
-    using Hal.GrandSTREAM.StreamParserEventArgs;
-    using Hal.GrandSTREAM.Util;
-    using Hal.Interfaces;
-    using Hal.Streamline.Commands;
+    using EvsaNia;
 
-    using static Hal.Conex.Commands.ConexCommandUtils;
-    using static Hal.Conex.Util.ConexUtils;
 
-    using FenvoBex.TruNav.Btp.Enums;
-    using FenvoBex.TruNav.Btp.StreamParserEventArgs;
-    using FenvoBex.TruNav.Client.Resources;
     using FenvoBex.TruNav.CommonUi;
-    using FenvoBex.TruNav.CommonUi.Controls;
-    using FenvoBex.TruNav.CommonUi.Enums;
-    using FenvoBex.TruNav.CommonUi.Interfaces;
 
     #endregion
 

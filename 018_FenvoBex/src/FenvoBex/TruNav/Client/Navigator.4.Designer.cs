@@ -2,8 +2,6 @@
 
 using System.Windows.Forms;
 using FenvoBex.TruNav.CommonUi;
-using FenvoBex.TruNav.Client.Utilities;
-using h = FenvoBex.TruNav.Client.Hash;
 
 #endregion
 

@@ -9,18 +9,12 @@ using Microsoft.Win32;
 
 using FenvoBex.TruNav;
 using FenvoBex.TruNav.CommonUi;
-using EventReportManager;
-using FenvoBex.TruNav.DataModel;
 using FenvoBex.TruNav.Client;
-using FenvoBex.TruNav.Status;
-using FenvoBex.TruNav.DiscoveryTool;
 using FenvoBex.TruNav.Server;
 using System.ServiceModel.Discovery;
-using FenvoBex.TruNav.DiscoveryTool.Client;
 
 namespace FenvoBex.TruNav.Client
 {
-	using FenvoBex.TruNav.DataModel.Map;
 
     public partial class Navigator : UserControl
     {

@@ -6,10 +6,11 @@ using System.Text;
 using System.Windows.Forms;
 using EvsaNia;
 using FenvoBex.TruNav.Common;
-using FenvoBex.TruNav.Common.Logging;
 
 namespace FenvoBex.TruNav.Client
 {
+    using Hal = EvsaNia;
+    using Decoder = EvsaNia.Decoder;
     /// <summary>Coordinator navigator</summary>
     public partial class Navigator
     {

@@ -1,4 +1,5 @@
 namespace FenvoBex.TruNav.Client {
+    using Hal = EvsaNia;
     partial class Navigator {
         #region Nested type: ImageIndex
         public class ImageIndex {

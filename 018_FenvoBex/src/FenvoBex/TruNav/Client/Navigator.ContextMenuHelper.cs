@@ -7,8 +7,6 @@ using EvsaNia;
 using FenvoBex.TruNav.Common;
 using FenvoBex.TruNav.CommonUi;
 using FenvoBex.TruNav.Client.Properties;
-using FenvoBex.TruNav.Coordination;
-using FenvoBex.TruNav.Formats;
 
 namespace FenvoBex.TruNav.Client
 {

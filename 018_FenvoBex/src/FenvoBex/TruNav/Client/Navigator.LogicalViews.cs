@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using LanguagePack;
 using EvsaNia;
-using FenvoBex.TruNav.ClientBase;
 using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using CommonUi.PopupControl;
+using PopupControl = FenvoBex.TruNav.CommonUi.PopupControl;
 using FenvoBex.TruNav.Common;
 using FenvoBex.TruNav.CommonUi;
 using FenvoBex.TruNav.Client.Properties;

@@ -3,7 +3,6 @@ using System.Threading;
 using System.Windows.Forms;
 using FenvoBex.TruNav.Common;
 using System.Runtime.InteropServices;
-using Hal.Common;
 using PdfSharp.Fonts;
 
 namespace FenvoBex.TruNav.Client

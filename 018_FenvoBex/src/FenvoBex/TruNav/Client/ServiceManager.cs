@@ -7,7 +7,6 @@ using System.Security.Cryptography;
 using System.Threading;
 using System.Windows.Forms;
 using FenvoBex.TruNav.Common;
-using FenvoBex.TruNav.WinClient;
 
 namespace FenvoBex.TruNav.Client
 {

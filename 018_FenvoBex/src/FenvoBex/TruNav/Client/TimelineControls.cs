@@ -5,7 +5,7 @@ using System.Linq;
 using System.Resources;
 using System.Text;
 using System.Windows.Forms;
-using FenvoBex.Hal;
+using EvsaNia;
 using FenvoBex.TruNav.Common;
 using FenvoBex.TruNav.CommonUi;
 using FenvoBex.TruNav.Client.Properties;

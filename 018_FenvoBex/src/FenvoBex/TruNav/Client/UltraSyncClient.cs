@@ -9,7 +9,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Linq;
-using FenvoBex.Hal;
+using EvsaNia;
 using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client

@@ -5,9 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using FenvoBex.TruNav.Common;
 using FenvoBex.TruNav.CommonUi;
-using FenvoBex.Hal;
+using EvsaNia;
 using Label = System.Windows.Forms.Label;
-using Camera = FenvoBex.Hal.Camera;
+using Camera = EvsaNia.Camera;
 
 namespace FenvoBex.TruNav.Client
 {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using EvsaNia.VideoPlayer;
 using FenvoBex.TruNav.Common;
 using FenvoBex.TruNav.CommonUi;
 

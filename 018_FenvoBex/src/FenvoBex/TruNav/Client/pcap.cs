@@ -258,6 +258,7 @@ namespace FenvoBex.TruNav.Client
         CredentialsNotValid = 2147023570
     }
 
+#if PCAP_OWN_EQUIPMENT_MANUFACTURER // kept out: EvsaNia.EquipmentManufacturer holds the same members (plus two) and is the one the device layer takes
     /// <summary>
     /// Unknown is 0 and the default; the others follow declaration order, so appending keeps
     /// existing values.
@@ -293,6 +294,7 @@ namespace FenvoBex.TruNav.Client
         Vivotek,
         Zenitel
     }
+#endif
 
     public enum EquipmentType
     {
