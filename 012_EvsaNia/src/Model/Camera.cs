@@ -117,7 +117,7 @@ namespace EvsaNia
         public bool SupportAutoNumberPlateRecognitionV2 { get; set; }
         public bool SupportHeatMap { get; set; }
         public bool SupportIntersectionAnalysis { get; set; }
-        public int SupportObjectCounting { get; set; }
+        public bool SupportObjectCounting { get; set; }
         public bool SupportsQuality { get; set; }
         public bool SupportsRotation { get; set; }
         public bool VideoFormatMotionJpeg { get; set; }

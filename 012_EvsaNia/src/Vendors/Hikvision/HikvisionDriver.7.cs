@@ -49,10 +49,10 @@ namespace EvsaNia.Vendors.Hikvision
 		    // The current rule is saved first, because turning all rules off below may change
 		    // cd.DisplayRule. The saved rule is then applied again on the new stream.
 		    var vsPrev = cd.DisplayRule;
-		    SetDisplayVideoAnalyticsRules(cd.Video, AnalyticsDisplayRule.All, displayEnabled: false);
+		    SetDisplayVideoAnalyticsRules(cd.Video, AnalyticsDisplayRule.All, show: false);
 		    if (vsPrev != AnalyticsDisplayRule.None)
 		    {
-		        SetDisplayVideoAnalyticsRules(cd.Video, vsPrev, displayEnabled: true);
+		        SetDisplayVideoAnalyticsRules(cd.Video, vsPrev, show: true);
 		    }
         }
 

@@ -57,4 +57,18 @@ namespace EvsaNia.Vendors.Hikvision
         public DateTime dateTime { get; set; }
         public JsonXmlEventType eventType { get; set; }
     }
+
+    /// <summary>
+    /// A device's JSON event message (vibration detection and the like), as JavaScriptSerializer
+    /// reads it; the event type is kept as the text the device sends.
+    /// </summary>
+    public class NotificationJson
+    {
+        public string ipAddress { get; set; }
+        public string macAddress { get; set; }
+        public int channelID { get; set; }
+        public DateTime dateTime { get; set; }
+        public string eventType { get; set; }
+        public string eventDescription { get; set; }
+    }
 }

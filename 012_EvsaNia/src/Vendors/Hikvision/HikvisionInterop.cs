@@ -32,6 +32,10 @@ namespace EvsaNia.Vendors.Hikvision
         public const int MAX_TIMESEGMENT_V30 = 8;
         public const int MAX_DAYS = 7;
         public const int MAX_DAYS_WITHHOLIDAY = MAX_DAYS + 1;
+        public const int MAX_CHANNUM_V40 = 512;
+        public const int MAX_IP_ALARMOUT = 64;
+        public const int MAX_IP_ALARMIN_V40 = 4096;
+        public const int MAX_IP_ALARMOUT_V40 = 4096;
         public const int MAX_CHANNUM_V30 = MAX_ANALOG_CHANNUM + MAX_IP_CHANNEL;
         public const int MAX_DISKNUM_V30 = 33;
         public const int MAX_ANALOG_ALARMIN = 32;

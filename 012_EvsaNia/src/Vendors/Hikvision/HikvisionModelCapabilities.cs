@@ -86,3 +86,34 @@ namespace EvsaNia.Vendors.Hikvision
         TVE800V2 = 92
     }
 }
+
+namespace EvsaNia.Vendors.Hikvision
+{
+    /// <summary>
+    /// A channel's frame-rate code as the device reports it. Each FrameN member is code N (the
+    /// drivers map Frame5..Frame17 to 1..25 fps); FullFrame is 0 and the fractional rates take the
+    /// codes before Frame5; MAX is the code after the named ones, which the drivers show as 30 fps.
+    /// </summary>
+    public enum VideoFramerateType
+    {
+        FullFrame = 0,
+        Frame1_16 = 1,
+        Frame1_8 = 2,
+        Frame1_4 = 3,
+        Frame1_2 = 4,
+        Frame5 = 5,
+        Frame6 = 6,
+        Frame7 = 7,
+        Frame8 = 8,
+        Frame9 = 9,
+        Frame10 = 10,
+        Frame11 = 11,
+        Frame12 = 12,
+        Frame13 = 13,
+        Frame14 = 14,
+        Frame15 = 15,
+        Frame16 = 16,
+        Frame17 = 17,
+        MAX = 18
+    }
+}

@@ -55,17 +55,17 @@ namespace EvsaNia.Vendors.Hikvision
             }
             if (SnmpConfigurationChanged)
             {
-                SnmpSetting config = networkConfig.SNMPConfig;
+                NET_DVR_SNMPCFG config = networkConfig.SNMPConfig;
                 SetConfigurationForNetworSNMP(config);
             }
             if (FTPConfigurationChanged)
             {
-                FtpConfiguration config = networkConfig.FTPConfig;
+                NET_DVR_FTPCFG config = networkConfig.FTPConfig;
                 SetConfigurationForNetworkFTP(config);
             }
             if (UPnPConfigurationChanged)
             {
-                UPnPConfiguration config = networkConfig.UPnPConfig;
+                NET_DVR_UPNP_CFG config = networkConfig.UPnPConfig;
                 SetUPnPConfiguration(config);
             }
 

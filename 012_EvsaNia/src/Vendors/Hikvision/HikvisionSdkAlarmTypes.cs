@@ -134,3 +134,41 @@ namespace EvsaNia.Vendors.Hikvision
         }
     }
 }
+
+namespace EvsaNia.Vendors.Hikvision
+{
+    /// <summary>Frame mode of a people-counting report: the frame's relative time.</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct NET_DVR_PDC_FRAME
+    {
+        public int RelativeTime;
+    }
+
+    /// <summary>Statistics-time mode of a people-counting report: the span counted.</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct NET_DVR_PDC_STATTIME
+    {
+        public NET_DVR_TIME tmStart;
+        public NET_DVR_TIME tmEnd;
+    }
+
+    /// <summary>The mode-dependent part of a people-counting report (a union: Mode 0 the frame time, otherwise the statistics time).</summary>
+    [StructLayout(LayoutKind.Explicit)]
+    public struct NET_DVR_PDC_STATMODE
+    {
+        [FieldOffset(0)] public NET_DVR_PDC_FRAME FrameTime;
+        [FieldOffset(0)] public NET_DVR_PDC_STATTIME StaticTime;
+    }
+
+    /// <summary>People-counting (PDC) alarm: people in and out on a channel.</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct NET_DVR_PDC_ALARM_INFO
+    {
+        public uint Size;
+        public byte Mode;
+        public int Channel;
+        public int EnterNum;
+        public int LeaveNum;
+        public NET_DVR_PDC_STATMODE StatModeParam;
+    }
+}

@@ -136,4 +136,79 @@ namespace EvsaNia.Vendors.Hikvision
         public DvrTime BeginRecTime;
         public DvrTime EndRecTime;
     }
+
+    /// <summary>Event search by alarm input: one flag byte per input.</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct NET_DVR_SEARCH_ALARM_PARAM
+    {
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = HikvisionInterop.MAX_ALARMIN_V30)]
+        public byte[] AlarmInNumber;
+    }
+
+    /// <summary>Event search by motion: one flag byte per channel.</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct NET_DVR_SEARCH_MOTION_PARAM
+    {
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = HikvisionInterop.MAX_CHANNUM_V30)]
+        public byte[] MotDectectChanNum;
+    }
+
+    /// <summary>Search for behaviour-analysis (VCA) events: one flag byte per channel, 255 for all rules.</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct NET_DVR_SEARCH_VCA_PARAM
+    {
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = HikvisionInterop.MAX_CHANNUM_V30)]
+        public byte[] ChannelNumber;
+        public byte RuleId;
+    }
+
+    /// <summary>Search for VCA detection events: one flag byte per channel (up to 256 channels).</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct NET_DVR_SEARCH_VCA_DETECT
+    {
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 256)]
+        public byte[] ChannelNumber;
+    }
+
+    /// <summary>The alarm outputs' states: 1 for an output that is on.</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct NET_DVR_ALARMOUTSTATUS_V30
+    {
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = HikvisionInterop.MAX_ALARMOUT_V30)]
+        public byte[] Output;
+    }
+
+    /// <summary>Text (POS) search by time on one channel (NET_DVR_FindFileByText).</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct NET_DVR_FIND_TEXT_COND
+    {
+        public int Channel;
+        public byte Protocol;
+        /// <summary>1 matches the key words' case.</summary>
+        public byte MatchCase;
+        public DvrTime struStartTime;
+        public DvrTime struStopTime;
+        public UTEXT_PROTOCOL UTextPro;
+    }
+
+    /// <summary>The key words of a transparent-text event search and whether their case must match.</summary>
+    [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
+    public struct NET_DVR_TEXTIN_COND
+    {
+        public byte MatchCase;
+        /// <summary>Length chosen here; no caller shows the SDK's.</summary>
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 128)]
+        public string KeyWords;
+    }
+
+    /// <summary>Event search by transparent text (POS): text type and protocol, key words, one flag byte per channel.</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct NET_DVR_SEARCH_TEXTIN_PARAM
+    {
+        public byte Type;
+        public byte Protocol;
+        public NET_DVR_TEXTIN_COND TextCond;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = HikvisionInterop.MAX_CHANNUM_V30)]
+        public byte[] ChannelNumber;
+    }
 }

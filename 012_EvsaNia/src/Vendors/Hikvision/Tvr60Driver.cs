@@ -1952,7 +1952,7 @@ namespace EvsaNia.Vendors.Hikvision
                 SetTextOverlay_V30(textOverlayConfig, ptrChannel);
             }
 
-            INET_DVR_RECORD_V30 recordConfig = cameraConfig.DvrRecord;
+            INET_DVR_RECORD recordConfig = cameraConfig.DvrRecord;
             SetConfigurationForRecord_V30(recordConfig, ptrChannel);
 
             var videoParms = cameraConfig.CompressionConfig;

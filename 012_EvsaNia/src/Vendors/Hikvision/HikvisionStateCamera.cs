@@ -1,0 +1,123 @@
+// DRAFT for src/Vendors/Hikvision (issue D, next pass): the camera part of the device state, written
+// from the drivers' and configuration pages' uses. Compiles on its own; open points are marked.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Xml.Serialization;
+
+namespace EvsaNia.Vendors.Hikvision
+{
+    /// <summary>
+    /// One camera's settings snapshot; the configuration pages edit it and the driver compares the
+    /// initial and the current snapshot (by XML, see ConfigUtilities.GetXML) to decide what to write.
+    /// </summary>
+    public class HikvisionStateCamera
+    {
+        public int CameraIndex;
+        public string Title;
+        public bool? Enabled;
+        public bool? EnabledNewValue;
+        public bool? IsVisible;
+        public bool IsIPCamera;
+        public bool IsEncoderCamera;
+        public bool IsPanoramicCamera;
+
+        // Picture
+        public int? VideoFormat;
+        public int? VideoInputMode;
+        public int? Brightness;
+        public int? Contrast;
+        public int? Saturation;
+        public int? Hue;
+
+        // On-screen display
+        public bool? IsDisplayTitle;
+        public bool? IsShowDateTime;
+        public bool? IsDisplayWeek;
+        public int? DateTimeFormat;
+        public int? TimeFormat;
+        public int? DateTimeDisplaySetting;
+        public List<CameraTextOverlay> TextOverlayList = new List<CameraTextOverlay>();
+
+        // Audio, covert, PTZ
+        public bool? IsAudioOuputEnabled1;
+        public bool? IsAudioOuputEnabled2;
+        public bool? IsCovert;
+        public bool? IsPtzEnabled;
+        public int? PtzDecoderType;
+        public int? PtzDecoderAddress;
+
+        // Motion, video loss, tampering, privacy
+        public bool? IsMotionDetectionEnabled;
+        public int? MotionDetectionSensitivity;
+        public int? MotionDetectionTargetSize;
+        /// <summary>The motion grid, one byte per cell (the motion grid pages' MotionScope).</summary>
+        public byte[] MotionScope;
+        public bool? IsVideoLossEnabled;
+        /// <summary>0 off; 1 and up the tampering sensitivity.</summary>
+        public int? CameraTampering;
+        public Rectangle? CamerTamperingArea;
+        /// <summary>0 off, 1 on.</summary>
+        public int? PrivacyMask;
+        public PictureConfigShelter[] PrivacyZones;
+
+        public EventRule MotionEventRule = new EventRule();
+        public EventRule VideoLossEventRule = new EventRule();
+
+        public List<HikvisionStateCameraSchedule> MotionSchedules = new List<HikvisionStateCameraSchedule>();
+        public List<HikvisionStateCameraSchedule> VideoLossSchedules = new List<HikvisionStateCameraSchedule>();
+        public List<HikvisionStateCameraSchedule> CameraTamperingSchedules = new List<HikvisionStateCameraSchedule>();
+        public List<HikvisionStateCameraSchedule> RecordingSchedules = new List<HikvisionStateCameraSchedule>();
+        public List<HikvisionStateCameraCompression> Compressions = new List<HikvisionStateCameraCompression>();
+
+        /// <summary>What an IP camera allows (OPEN: the type's real name and source are not shown by the callers).</summary>
+        [XmlIgnore]
+        public IpCameraAbilities IPCameraAbilities;
+
+        public class IpCameraAbilities
+        {
+            public bool IsMDAllowed;
+            public int HideAreaNum;
+            /// <summary>Display positions of the channel name / OSD the camera offers (value -> label).</summary>
+            public Dictionary<int, string> ChannelNamePosAbilities = new Dictionary<int, string>();
+            public Dictionary<int, string> OSDPosAbilities = new Dictionary<int, string>();
+        }
+
+        /// <summary>What an event (motion, video loss) triggers.</summary>
+        public class EventRule
+        {
+            public bool? IsFullScreenOn;
+            public bool? IsBuzzerOn;
+            public bool? IsNotifyMeOn;
+            public bool? IsEmailOn;
+            public bool? IsUploadFTPOn;
+            public bool? IsPlayAudioOn;
+            public bool? IsTriggerIPAlmOut;
+            public bool? IsTriggerAlarm1On;
+            public bool? IsTriggerAlarm2On;
+            public bool? IsTriggerAlarm3On;
+            public bool? IsTriggerAlarm4On;
+            /// <summary>OPEN: used 5 times (IsTriggerAlarm); per-output flags assumed.</summary>
+            public List<bool?> IsTriggerAlarm = new List<bool?>();
+        }
+
+        /// <summary>One schedule period (OPEN: its fields are read only by the missing schedule pages).</summary>
+        public class HikvisionStateCameraSchedule
+        {
+            public void Copy(HikvisionStateCameraSchedule source)
+            {
+            }
+        }
+
+        /// <summary>One stream's compression settings as the recording pages edit them.</summary>
+        public class HikvisionStateCameraCompression
+        {
+            public bool? IsAudioOn;
+            public int? Resolution;
+            public int? ImageQuality;
+            public int? BitrateType;
+            public int? MaxBitrate;
+            public int? FrameRate;
+        }
+    }
+}
