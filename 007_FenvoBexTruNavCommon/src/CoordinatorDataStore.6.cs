@@ -11,6 +11,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Security;
 using System.Timers;
 using System.Text;
+using System.Text.Json;
 using System.Windows.Threading;
 using System.Xml.Linq;
 using System.Xml.Serialization;

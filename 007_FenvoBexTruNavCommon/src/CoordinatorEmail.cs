@@ -116,6 +116,14 @@ namespace FenvoBex.TruNav.Common
         }
 
         /// <summary>
+        /// The form the services and the server properties dialog call: the sender address and name stay as stored.
+        /// </summary>
+        public void SetSmtpConfiguration(string address, int port, string username, string password, bool smtpSSL)
+        {
+            SetSmtpConfiguration(AutoEmailAddress, address, port, username, password, SmtpSendername, smtpSSL);
+        }
+
+        /// <summary>
         /// Credentials are encrypted before being stored; the port is stored as given, so 0 later
         /// reads back as 25.
         /// </summary>

@@ -555,7 +555,7 @@ namespace FenvoBex.TruNav.Common
 			{
 				// Only failures whose message has one of the two duplicate-title texts are turned
 				// into DuplicateTitleException; all others are rethrown.
-				if (e.Message.Contains(Exception.DuplicateTitleInRootFolder) || e.Message.Contains(Exception.DuplicateTitleInFolder))
+				if (e.Message.Contains(ExceptionTitle.DuplicateTitleInRootFolder) || e.Message.Contains(ExceptionTitle.DuplicateTitleInFolder))
 				{
 					throw new DuplicateTitleException();
 				}

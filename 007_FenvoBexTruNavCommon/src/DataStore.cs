@@ -63,6 +63,25 @@ namespace FenvoBex.TruNav.Common
             public const string PTZSEQUENCEID = "PtzSequenceId";
         }
 
+        // Columns named the way the permission tree (EffectivePermissionTree) reads them, for its row filters.
+        public static class DeviceTable { public static readonly DataColumn PARENTFOLDERID_COLUMN = new DeviceDataTable().DeviceFolderIdColumn; }
+        public static class DeviceFolderTable { public static readonly DataColumn PARENTFOLDERID_COLUMN = new DeviceFolderDataTable().ParentFolderIdColumn; }
+        public static class MapTable
+        {
+            public static readonly DataColumn MAPFOLDERID_COLUMN = new MapDataTable().MapFolderIdColumn;
+            /// <summary>Read against the WebSite table.</summary>
+            public static readonly DataColumn WEBSITEFOLDERID_COLUMN = new WebSiteDataTable().WebSiteFolderIdColumn;
+        }
+        public static class MapFolderTable { public static readonly DataColumn PARENTFOLDERID_COLUMN = new MapFolderDataTable().ParentFolderIdColumn; }
+        public static class AccessControlPanelTable { public static readonly DataColumn ACCESSCONTROLFOLDERID_COLUMN = new AccessControlPanelDataTable().AccessControlFolderIdColumn; }
+        public static class IntrusionPanelTable { public static readonly DataColumn IntrusionPanelFolderIdColumn = new IntrusionPanelDataTable().IntrusionPanelFolderIdColumn; }
+        public static class NetworkSwitchDeviceTable { public static readonly DataColumn SwitchFolderIdColumn = new NetworkSwitchDeviceDataTable().SwitchFolderIdColumn; }
+        public static class DecoderTable { public static readonly DataColumn DecoderFolderIdColumn = new DecoderDataTable().DecoderFolderIdColumn; }
+        public static class PeopleCountViewTable { public static readonly DataColumn ParentFolderIdColumn = new PeopleCountViewDataTable().PeopleCountViewFolderIdColumn; }
+        public static class SpeakerTable { public static readonly DataColumn SpeakerFolderIdColumn = new SpeakerDataTable().SpeakerFolderIdColumn; }
+        public static class ParkingZoneTable { public static readonly DataColumn ParkingZoneIdColumn = new ParkingZoneDataTable().ParkingZoneIdColumn; }
+        public static class UserGroupMemberTable { public static readonly DataColumn USERGROUPID_COLUMN = new UserGroupMemberDataTable().UserGroupIdColumn; }
+
         public DataColumn DeviceColumnDeviceId => Device.DeviceIdColumn;
 
         public DataColumn DeviceColumnParentDeviceId => Device.ParentDeviceIdColumn;
@@ -179,6 +198,65 @@ namespace FenvoBex.TruNav.Common
                 "VALUES (@AreaId, @PanelId, @LogicalViewId, 1, @_RlmUserName, @_RlmDateTime); SELECT CAST(SCOPE_IDENTITY() AS int);";
             public string DeleteAllSql => "DELETE FROM LogicalViewIntrusionArea WHERE LogicalViewId = @LogicalViewId";
             public string DeleteAll => DeleteAllSql;
+        }
+
+        /// <summary>
+        /// Adds a permission under a group's directory entry in the form the permission code calls:
+        /// directory, code, allowed, active flag, audit user and time, row version (none for a new row).
+        /// </summary>
+        public partial class UserGroupRightPermissionDataTable
+        {
+            public UserGroupRightPermissionRow AddUserGroupRightPermissionRow(UserGroupRightDirectoryRow directoryRow, string permissionCode,
+                byte allowed, byte active, string rlmUserName, System.DateTime rlmDateTime, byte[] version)
+            {
+                UserGroupRightPermissionRow row = NewUserGroupRightPermissionRow();
+                row.UserGroupRightDirectoryId = directoryRow.UserGroupRightDirectoryId;
+                row.PermissionCode = permissionCode;
+                row.Allowed = allowed;
+                row._Active = active;
+                row._RlmUserName = rlmUserName;
+                row._RlmDateTime = rlmDateTime;
+                AddUserGroupRightPermissionRow(row);
+                return row;
+            }
+        }
+
+        /// <summary>As UserGroupRightPermission, for a user's directory entry; the permission takes the entry's DataId.</summary>
+        public partial class UserRightPermissionDataTable
+        {
+            public UserRightPermissionRow AddUserRightPermissionRow(UserRightDirectoryRow directoryRow, string permissionCode,
+                byte allowed, byte active, string rlmUserName, System.DateTime rlmDateTime, byte[] version)
+            {
+                UserRightPermissionRow row = NewUserRightPermissionRow();
+                row.UserRightDirectoryId = directoryRow.UserRightDirectoryId;
+                if (!directoryRow.IsDataIdNull())
+                    row.DataId = directoryRow.DataId;
+                row.PermissionCode = permissionCode;
+                row.Allowed = allowed;
+                row._Active = active;
+                row._RlmUserName = rlmUserName;
+                row._RlmDateTime = rlmDateTime;
+                AddUserRightPermissionRow(row);
+                return row;
+            }
+        }
+
+        /// <summary>Adds a user to a group: group, user, active flag, LDAP flag, audit user and time, row version.</summary>
+        public partial class UserGroupMemberDataTable
+        {
+            public UserGroupMemberRow AddUserGroupMemberRow(UserGroupRow userGroupRow, UserRow userRow, int active, bool isLdapGroupUser,
+                string rlmUserName, System.DateTime rlmDateTime, byte[] version)
+            {
+                UserGroupMemberRow row = NewUserGroupMemberRow();
+                row.UserGroupId = userGroupRow.UserGroupId;
+                row.UserId = userRow.UserId;
+                row._Active = active;
+                row.IsLdapGroupUser = isLdapGroupUser;
+                row._RlmUserName = rlmUserName;
+                row._RlmDateTime = rlmDateTime;
+                AddUserGroupMemberRow(row);
+                return row;
+            }
         }
 
         /// <summary>SQL of the LogicalViewNetworkSwitch table.</summary>

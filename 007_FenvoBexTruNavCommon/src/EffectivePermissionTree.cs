@@ -2,8 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Text.Json;
 using System.Runtime.Serialization.Json;
-using DataStore = FenvoBex.TruNav.Common.DataStore;
+using TruNavConfigDataStore = FenvoBex.TruNav.Common.DataStore;
 
 namespace FenvoBex.TruNav.Common
 {

@@ -142,11 +142,11 @@ namespace FenvoBex.TruNav.Common
             // State is not written. A marker rebuilt by FromXml keeps its current State, which is
             // Online for a new instance.
             StringBuilder markerBuilder = new StringBuilder();
-            markerBuilder.Append(XmlTags.Node_Marker);
+            markerBuilder.Append(XmlTags.Node_MarkerAccessControlPanel);
             markerBuilder.AppendFormat(XmlTags.Text_MarkerName, Text);
             markerBuilder.AppendFormat(XmlTags.Node_MarkerCenter, NormalizedCenter.X, NormalizedCenter.Y);
             markerBuilder.AppendFormat(XmlTags.Node_MarkerId, Id);
-            markerBuilder.Append(XmlTags.Node_MarkerEnd);
+            markerBuilder.Append(XmlTags.Node_MarkerAccessControlPanelEnd);
             return markerBuilder.ToString();
         }
 

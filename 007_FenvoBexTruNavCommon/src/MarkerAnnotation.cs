@@ -325,7 +325,7 @@ namespace FenvoBex.TruNav.Common
         {
             var xmlMarker = new StringBuilder();
 
-            xmlMarker.Append(@"<Marker type=""MarkerAnnotation"">");
+            xmlMarker.Append(@"<MarkerAnnotation>");
             // Escapes the text so characters such as < or & do not break the XML.
             xmlMarker.AppendFormat(@"<Text>{0}</Text>", SecurityElement.Escape(Text));
             // Values are formatted with the current culture, while FromXml reads them in en-US
@@ -356,7 +356,7 @@ namespace FenvoBex.TruNav.Common
 
             xmlMarker.Append
             (
-                 "</Marker>"
+                 "</MarkerAnnotation>"
             );
 
             return xmlMarker.ToString();
@@ -391,7 +391,7 @@ namespace FenvoBex.TruNav.Common
             Magnification = ParseFloatInEnUsFormat(annotationNode.InnerText);
             annotationNode = annotationNode.NextSibling;
 
-            BorderStyle = (BorderStyle)Enum.Parse(typeof(BorderStyle), annotationNode.InnerText);
+            BorderStyle = (BorderStyle)Enum.Parse(typeof(BorderStyle), annotationNode.Attributes["style"].Value);
             annotationNode = annotationNode.NextSibling;
 
             BackColor = Color.FromArgb(Int32.Parse(annotationNode.InnerText));

@@ -19,7 +19,7 @@ namespace FenvoBex.TruNav.Common
         /// <summary>
         /// UpdateImage in subclasses maps these states to images.
         /// </summary>
-        public enum CameraState { Close, Open, Motion, Alarm }
+        public enum CameraState { Close, Open, Motion, Alarm, Functional }
 #     endregion Enums
 
         private CameraState         _state;

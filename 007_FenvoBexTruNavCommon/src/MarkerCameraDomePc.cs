@@ -53,11 +53,11 @@ namespace FenvoBex.TruNav.Common
         {
             var xmlMarker = new StringBuilder();
 
-            xmlMarker.Append(@"<Marker type=""MarkerCameraDomePc"">");
+            xmlMarker.Append(@"<MarkerCameraDomePc>");
             xmlMarker.AppendFormat(@"<Center x=""{0}"" y=""{1}"" />", NormalizedCenter.X, NormalizedCenter.Y);
             // Only the centre and Id are saved; state and highlighting are not.
             xmlMarker.AppendFormat(@"<DomePcId>{0}</DomePcId>", Id);
-            xmlMarker.Append(@"</Marker>");
+            xmlMarker.Append(@"</MarkerCameraDomePc>");
 
             return xmlMarker.ToString();
         }

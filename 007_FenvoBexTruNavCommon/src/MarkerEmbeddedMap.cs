@@ -18,13 +18,13 @@ namespace FenvoBex.TruNav.Common
         public override string ToXml()
         {
             var sb = new StringBuilder();
-            sb.Append    ("<root>");
+            sb.Append    ("<MarkerEmbeddedMap>");
             sb.AppendFormat(  "<centerPixel centerPixelX=\"{0}\" centerPixelY=\"{1}\" />", NormalizedCenter.X, NormalizedCenter.Y);
             sb.AppendFormat(  "<markerId>{0}</markerId>",         Id);
             // Text is escaped so characters like < or & in the label keep the XML well formed;
             // InnerText unescapes it on load.
             sb.AppendFormat(  "<markerText>{0}</markerText>",     System.Security.SecurityElement.Escape(Text));
-            sb.Append (   "</root>");
+            sb.Append (   "</MarkerEmbeddedMap>");
             return sb.ToString();
         }
         public override void FromXml(XmlNode markerNode)

@@ -82,12 +82,12 @@ namespace FenvoBex.TruNav.Common
         public override string ToXml()
         {
             var sb = new System.Text.StringBuilder();
-            sb.AppendFormat("<IntrusionSensorPanel id=\"{0}\">", Id);
+            sb.AppendFormat("<MarkerIntrusionPanel id=\"{0}\">", Id);
             sb.AppendFormat("<text>{0}</text>", Text);
             // Invariant culture keeps a dot as the decimal separator, so the values read back
             // through ParseFloatInEnUsFormat.
             sb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "<position x=\"{0}\" y=\"{1}\" />", NormalizedCenter.X, NormalizedCenter.Y);
-            sb.Append("</IntrusionSensorPanel>");
+            sb.Append("</MarkerIntrusionPanel>");
             return sb.ToString();
         }
 

@@ -71,12 +71,13 @@ namespace FenvoBex.TruNav.Common
         public override string ToXml()
         {
             var sb = new System.Text.StringBuilder();
-            sb.AppendFormat("<IntrusionSensorMotion id=\"{0}\">", Id);
+            sb.AppendFormat("<MarkerIntrusionSensorMotion id=\"{0}\">", Id);
             sb.AppendFormat("<text>{0}</text>", Text);
             sb.AppendFormat("<parent id=\"{0}\" />", ParentId);
+            sb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "<position x=\"{0}\" y=\"{1}\" />", NormalizedCenter.X, NormalizedCenter.Y);
             sb.Append(LinkedCameras.ToXml());
             sb.Append(Shapes.ToXml());
-            sb.Append("</IntrusionSensorMotion>");
+            sb.Append("</MarkerIntrusionSensorMotion>");
             return sb.ToString();
         }
 
@@ -92,6 +93,8 @@ namespace FenvoBex.TruNav.Common
                 return;
             }
 
+            Id = int.Parse(markerNode.Attributes["id"].Value);
+
             if (markerNode.FirstChild == null)
             {
                 return;
@@ -102,6 +105,10 @@ namespace FenvoBex.TruNav.Common
             // text
             Text = node.InnerText;
 
+            node = node.NextSibling;
+
+            // parent
+            ParentId = int.Parse(node.Attributes["id"].Value);
             node = node.NextSibling;
 
             // position

@@ -58,7 +58,7 @@ namespace FenvoBex.TruNav.Common
         public override string ToXml()
         {
             var builder = new StringBuilder();
-            builder.Append($"<{"Speaker"}>");
+            builder.Append($"<{"MarkerSpeaker"}>");
             builder.AppendFormat("<{0}>", "Label");
             // The label is appended as raw text, so characters such as '<' or '&' in it end up
             // unescaped in the output.
@@ -70,7 +70,7 @@ namespace FenvoBex.TruNav.Common
             builder.AppendFormat("<{0}>", "Id");
             builder.Append(this.Id);
             builder.AppendFormat("</{0}>", "Id");
-            builder.Append($"</{"Speaker"}>");
+            builder.Append($"</{"MarkerSpeaker"}>");
             return builder.ToString();
         }
 

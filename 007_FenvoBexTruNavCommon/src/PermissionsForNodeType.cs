@@ -383,6 +383,42 @@ namespace FenvoBex.TruNav.Common
                 PermissionCodeEnum.PanTiltZoom
 			};
 
+            // The other branches of the directory that EffectivePermissionTree walks, each with the
+            // codes PermissionCodeEnum groups for it; like the device branch, a folder holds the
+            // codes of its items and the server node all of them.
+            PermissionCodeEnum[][] otherBranches = new PermissionCodeEnum[][]
+            {
+                new PermissionCodeEnum[] { PermissionCodeEnum.ViewMaps, PermissionCodeEnum.ManageMaps },
+                new PermissionCodeEnum[] { PermissionCodeEnum.ViewWebsite, PermissionCodeEnum.ManageWebsite },
+                new PermissionCodeEnum[] { PermissionCodeEnum.ManageAccessControlPanel, PermissionCodeEnum.OperateAccessControlPanel, PermissionCodeEnum.ManageAccessNotifications },
+                new PermissionCodeEnum[] { PermissionCodeEnum.ManageIntrusionPanel, PermissionCodeEnum.OperateIntrusionPanel, PermissionCodeEnum.ManageIntrusionNotifications,
+                                           PermissionCodeEnum.ViewIntrusionPanel, PermissionCodeEnum.OperateIntrusionAlarmArea, PermissionCodeEnum.ManageIntrusionAlarmArea, PermissionCodeEnum.ViewIntrusionAlarmArea },
+                new PermissionCodeEnum[] { PermissionCodeEnum.ManageNetworkSwitch, PermissionCodeEnum.OperateNetworkSwitch },
+                new PermissionCodeEnum[] { PermissionCodeEnum.ManageDecoder, PermissionCodeEnum.OperateDecoder },
+                new PermissionCodeEnum[] { PermissionCodeEnum.ManagePeopleCounting, PermissionCodeEnum.OperatePeopleCounting },
+                new PermissionCodeEnum[] { PermissionCodeEnum.ManageSpeaker, PermissionCodeEnum.OperateSpeaker },
+                new PermissionCodeEnum[] { PermissionCodeEnum.ManageParkingZone, PermissionCodeEnum.OperateParkingZone }
+            };
+            DirectoryNodeType[][] otherBranchNodes = new DirectoryNodeType[][]
+            {
+                new DirectoryNodeType[] { DirectoryNodeType.MapFolder, DirectoryNodeType.Map },
+                new DirectoryNodeType[] { DirectoryNodeType.WebsiteFolder, DirectoryNodeType.Website },
+                new DirectoryNodeType[] { DirectoryNodeType.AccsessControlPanelFolder, DirectoryNodeType.AccsessControlPanel },
+                new DirectoryNodeType[] { DirectoryNodeType.IntrusionPanelFolder, DirectoryNodeType.IntrusionPanel },
+                new DirectoryNodeType[] { DirectoryNodeType.NetworkSwitchDeviceFolder, DirectoryNodeType.NetworkSwitchDevice },
+                new DirectoryNodeType[] { DirectoryNodeType.DecoderFolder, DirectoryNodeType.Decoder },
+                new DirectoryNodeType[] { DirectoryNodeType.PeopleCountingFolder, DirectoryNodeType.PeopleCounting },
+                new DirectoryNodeType[] { DirectoryNodeType.SpeakerFolder, DirectoryNodeType.Speaker },
+                new DirectoryNodeType[] { DirectoryNodeType.ParkingZone }
+            };
+            for (int branch = 0; branch < otherBranches.Length; branch++)
+            {
+                if (Array.IndexOf(otherBranchNodes[branch], nodeType) >= 0)
+                {
+                    return new List<PermissionCodeEnum>(otherBranches[branch]);
+                }
+            }
+
             switch (nodeType)
             {
                 case DirectoryNodeType.Server:
@@ -390,6 +426,10 @@ namespace FenvoBex.TruNav.Common
                     permissions.AddRange(devicePermissions);
                     permissions.AddRange(folderPermissions);
                     permissions.AddRange(systemPermissions);
+                    foreach (PermissionCodeEnum[] branchPermissions in otherBranches)
+                    {
+                        permissions.AddRange(branchPermissions);
+                    }
                     break;
 
                 case DirectoryNodeType.DeviceFolder:

@@ -9,6 +9,9 @@ namespace FenvoBex.TruNav.Common
     {
         public const string Node_Marker = "<MarkerDoor>";
         public const string Node_MarkerEnd = "</MarkerDoor>";
+        // The panel marker writes its own element, so a saved map reloads it as a panel (Markers.GetMarker).
+        public const string Node_MarkerAccessControlPanel = "<MarkerAccessControlPanel>";
+        public const string Node_MarkerAccessControlPanelEnd = "</MarkerAccessControlPanel>";
         public const string Text_MarkerName = "<Text>{0}</Text>";
         public const string Node_MarkerNormalizedX = "x";
         public const string Node_MarkerNormalizedY = "y";

@@ -89,11 +89,15 @@ namespace FenvoBex.TruNav.Common
         public const string Open = "Open";
     }
 
-    /// <summary>Parts of duplicate-title error messages, read by DataAdapter.14.cs.</summary>
+    /// <summary>Parts of duplicate-title error messages, read by DataAdapter.14.cs and DataAdapter.23.cs.</summary>
     internal static class ExceptionTitle
     {
         public const string DuplicateTitle = "UNIQUE constraint failed";
         public const string DuplicateCatalogTitle = "Duplicate title";
+        // Read by DataAdapter.23.cs in a remote client's fault text: a folder title taken at the top level shows the
+        // server's exception type, one taken inside a folder its message.
+        public const string DuplicateTitleInRootFolder = "DuplicateTitleException";
+        public const string DuplicateTitleInFolder = "An item with this title already exists here.";
     }
 
     /// <summary>Parts of error messages, read by DataAdapter.16.cs.</summary>

@@ -320,7 +320,9 @@ namespace FenvoBex.TruNav.Common
         SqLite,
         SqlServer,
         Remote,
-        RemoteOffline
+        RemoteOffline,
+        /// <summary>SQL Server Express: the same store as SqlServer (DataAdapter purges both alike).</summary>
+        SqlServerExpress
     }
 
     /// <summary>

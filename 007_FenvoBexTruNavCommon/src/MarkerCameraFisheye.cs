@@ -1,0 +1,97 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml;
+using FenvoBex.TruNav.CommonUi;
+
+namespace FenvoBex.TruNav.Common
+{
+    /// <summary>
+    /// Map marker of a fisheye (dewarped) camera or a camera view.
+    /// Saved in the map XML as a MarkerCameraFisheye element (the name Markers reads back).
+    /// </summary>
+    public class MarkerCameraFisheye : MarkerCamera
+    {
+        private IContainer components = null;
+        public CustomContextMenuStrip contextMenuStrip;
+        public CustomToolStripMenuItem toolStripMenuItemDelete;
+
+        public MarkerCameraFisheye()
+        {
+            InitializeComponent();
+            toolStripMenuItemDelete.Text = CoordinatorText.GetText(TextId.Delete);
+        }
+
+        /// <summary>
+        /// Close shows the gray fisheye icon, every other state the coloured one.
+        /// </summary>
+        protected override void UpdateImage()
+        {
+            pictureBox.Image = State == CameraState.Close ? Resources.MarkerCamera_FisheyeGray : Resources.MapMarker_CameraFisheye;
+        }
+
+        /// <summary>
+        /// Writes the centre, Id and text; FromXml reads them back in this order.
+        /// </summary>
+        public override string ToXml()
+        {
+            var xml = new StringBuilder();
+            xml.Append("<MarkerCameraFisheye>");
+            xml.AppendFormat("<NormalizedCenter x=\"{0}\" y=\"{1}\" />", NormalizedCenter.X, NormalizedCenter.Y);
+            xml.AppendFormat("<Id>{0}</Id>", Id);
+            xml.AppendFormat("<Text>{0}</Text>", System.Security.SecurityElement.Escape(Text));
+            xml.Append("</MarkerCameraFisheye>");
+            return xml.ToString();
+        }
+
+        public override void FromXml(XmlNode markerNode)
+        {
+            if (markerNode == null || markerNode.FirstChild == null)
+                return;
+            var node = markerNode.FirstChild;
+            NormalizedCenter = new PointF(ParseFloatInEnUsFormat(node.Attributes["x"].Value), ParseFloatInEnUsFormat(node.Attributes["y"].Value));
+            node = node.NextSibling;
+            Id = Int32.Parse(node.InnerText);
+            node = node.NextSibling;
+            Text = node.InnerText;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+                components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            components = new Container();
+            contextMenuStrip = new CustomContextMenuStrip();
+            toolStripMenuItemDelete = new CustomToolStripMenuItem("toolStripMenuItemDelete");
+            ((ISupportInitialize)pictureBox).BeginInit();
+            contextMenuStrip.SuspendLayout();
+            SuspendLayout();
+            pictureBox.ContextMenuStrip = contextMenuStrip;
+            pictureBox.Image = Resources.MapMarker_CameraFisheye;
+            pictureBox.Margin = new Padding(0);
+            pictureBox.SizeMode = PictureBoxSizeMode.Zoom;
+            contextMenuStrip.Items.AddRange(new ToolStripItem[] { toolStripMenuItemDelete });
+            contextMenuStrip.Name = "contextMenuStrip";
+            contextMenuStrip.Size = new Size(108, 26);
+            toolStripMenuItemDelete.Name = "toolStripMenuItemDelete";
+            toolStripMenuItemDelete.Size = new Size(107, 22);
+            toolStripMenuItemDelete.Text = "Delete";
+            AutoScaleDimensions = new SizeF(6F, 13F);
+            AutoScaleMode = AutoScaleMode.Font;
+            ContextMenuStrip = contextMenuStrip;
+            Margin = new Padding(0);
+            Name = "MarkerCameraFisheye";
+            Controls.SetChildIndex(pictureBox, 0);
+            ((ISupportInitialize)pictureBox).EndInit();
+            contextMenuStrip.ResumeLayout(false);
+            ResumeLayout(false);
+        }
+    }
+}

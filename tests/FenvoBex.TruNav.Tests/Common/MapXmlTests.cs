@@ -1,0 +1,55 @@
+using System.Drawing;
+using FenvoBex.TruNav.Common;
+using Xunit;
+
+namespace FenvoBex.TruNav.Tests.Common
+{
+    /// <summary>
+    /// A map's markers saved as the map XML (Map.ToXml, as the data store keeps it) and rebuilt from it.
+    /// </summary>
+    [Collection("CommonStatics")]
+    public class MapXmlTests
+    {
+        private static Map SavedMapWithSwitch(int mapId)
+        {
+            var map = new Map { Id = mapId };
+            map.Markers.Add(new MarkerNetworkSwitch { Id = 12, Text = "Core switch", NormalizedCenter = new PointF(100f, 50.5f) });
+            map.Markers.Add(new MarkerSpeaker { Id = 4, Text = "Lobby speaker", NormalizedCenter = new PointF(7f, 8f) });
+            return map;
+        }
+
+        [Fact]
+        public void CreateMarkersFromXml_RebuildsTheSavedMarkers()
+        {
+            CoordinatorText.Initialize("en");
+            string xml = SavedMapWithSwitch(5).ToXml();
+
+            var loaded = new Map { Id = 5 };
+            loaded.CreateMarkersFromXml(xml);
+
+            Assert.Equal(5f, loaded.Version);
+            Assert.Equal(2, loaded.Markers.Count);
+            var marker = Assert.IsType<MarkerNetworkSwitch>(loaded.Markers[0]);
+            Assert.Equal(12, marker.Id);
+            Assert.Equal("Core switch", marker.Text);
+            Assert.Equal(new PointF(100f, 50.5f), marker.NormalizedCenter);
+            var speaker = Assert.IsType<MarkerSpeaker>(loaded.Markers[1]);
+            Assert.Equal(4, speaker.Id);
+            Assert.Equal("Lobby speaker", speaker.Text);
+        }
+
+        [Fact]
+        public void CreateMarkersFromXml_RescalesVersionZeroCentresToTheImageWidth()
+        {
+            CoordinatorText.Initialize("en");
+            string xml = SavedMapWithSwitch(0).ToXml();
+
+            // Before version 1 centres were stored for a 332 pixel wide view; this image is twice as wide.
+            // The stored centre is first rounded to whole pixels (50.5 to the even 50).
+            var loaded = new Map { Id = 0, Image = new Bitmap(664, 10) };
+            loaded.CreateMarkersFromXml(xml);
+
+            Assert.Equal(new PointF(200f, 100f), loaded.Markers[0].NormalizedCenter);
+        }
+    }
+}
