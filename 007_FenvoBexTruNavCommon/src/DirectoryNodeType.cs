@@ -45,5 +45,10 @@ namespace FenvoBex.TruNav.Common
         SpeakerFolder,
         Speaker,
         ParkingZone,
+        AccessControlPanel,
+        CoordinatorServer,
+        PeopleCountData,
+        PeopleCountViewFolder,
+        System
     }
 }

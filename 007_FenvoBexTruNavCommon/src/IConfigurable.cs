@@ -11,7 +11,13 @@ namespace FenvoBex.TruNav.Common
     public enum ServiceTypeEnum
     {   NotificationProcessorService,
         DiagnosticsPollingService,
-        LocalSchedulingService
+        LocalSchedulingService,
+        DiagnosticsAgent,
+        CoordinatorServer,
+        BranchServer,
+        Notifications,
+        LocalScheduling,
+        RemoteScheduling
     }
 
 }

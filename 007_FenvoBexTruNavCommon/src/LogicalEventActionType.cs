@@ -25,6 +25,20 @@ namespace FenvoBex.TruNav.Common
         /// </summary>
         DecoderSceneActivate,
         VideoEventMonitor,
-        PlayAudio
+        PlayAudio,
+        AlarmOutput,
+        ArmAway,
+        ArmStay,
+        AsYouEnterExit,
+        BackToNormal,
+        CameraExportSnapshot,
+        CloseLockDoor,
+        DigitalOutput,
+        Disarm,
+        EventMonitor,
+        GotoPreset,
+        OpenDoor,
+        Secure,
+        UnlockDoor
     }
 }

@@ -14,5 +14,7 @@ namespace FenvoBex.TruNav.Common
         Decoder,
         PeopleCountView,
         ParkingZone,
+        AccessControl,
+        PeopleCount
     }
 }

@@ -10,6 +10,9 @@ namespace FenvoBex.TruNav.Common
     {
         Normal,
         Warning,
-        Threshold
+        Threshold,
+        BatteryLow,
+        CapacityAvailable,
+        MaximumReached
     }
 }

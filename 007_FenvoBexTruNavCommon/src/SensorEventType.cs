@@ -11,5 +11,6 @@ namespace FenvoBex.TruNav.Common
         Chime,
         Notify,
         Bypass,
+        AsYouEnterExit
     }
 }

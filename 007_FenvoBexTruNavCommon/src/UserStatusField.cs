@@ -7,6 +7,7 @@ namespace FenvoBex.TruNav.Common
         /// </summary>
         _Active,
         IsForceLoggedOut,
-        IsTempPassword
+        IsTempPassword,
+        TempPasswordState
     }
 }

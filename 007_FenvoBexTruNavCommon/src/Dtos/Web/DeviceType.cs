@@ -15,5 +15,9 @@ namespace FenvoBex.TruNav.Common.Dtos.Web
         TruPortal,
         UltraSync,
         Other,
+        Device,
+        Multi_View,
+        Panoramic_Camera,
+        Thermal
     }
 }

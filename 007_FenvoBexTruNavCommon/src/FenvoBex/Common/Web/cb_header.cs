@@ -178,7 +178,10 @@ namespace FenvoBex.TruNav.Common
         ZoneLost = 36,
         ZoneReserved1 = 37,
         ZoneReserved2 = 38,
-        ZoneReserved3 = 39
+        ZoneReserved3 = 39,
+        Arm_NoDelay = 40,
+        Arm_Stay = 41,
+        Ready = 42
     }
 
     /// <summary>
@@ -189,7 +192,9 @@ namespace FenvoBex.TruNav.Common
         Away,
         Stay,
         Off,
-        Chime
+        Chime,
+        ArmAway,
+        ArmStay
     }
 
     public enum AspectRatio
@@ -233,7 +238,8 @@ namespace FenvoBex.TruNav.Common
         PeopleCountView,
         BookMark,
         Speaker,
-        ParkingZoneView
+        ParkingZoneView,
+        AutomaticActionTriggered
     }
 
     public enum AuthenticationComplexityEnum

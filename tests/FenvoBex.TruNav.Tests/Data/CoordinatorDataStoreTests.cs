@@ -1,0 +1,127 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using EvsaNia;
+using FenvoBex.TruNav.Common;
+using Xunit;
+
+namespace FenvoBex.TruNav.Tests.Data
+{
+    /// <summary>
+    /// The data layer as the client drives it: a CoordinatorDataStore on a standalone SQLite
+    /// file, created on first open.
+    /// </summary>
+    public class CoordinatorDataStoreTests : IDisposable
+    {
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "trunav-data-" + Guid.NewGuid().ToString("N"));
+        private readonly string _database;
+
+        public CoordinatorDataStoreTests()
+        {
+            Directory.CreateDirectory(_folder);
+            _database = Path.Combine(_folder, "TruNav.db");
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(_folder, true); } catch (IOException) { }
+        }
+
+        private CoordinatorDataStore Open(string connectionString)
+        {
+            var store = new CoordinatorDataStore();
+            store.DataAdapter.DatabaseType = DatabaseType.SqLite;
+            store.DataAdapter.ConnectionString = connectionString;
+            return store;
+        }
+
+        private CoordinatorDataStore OpenAs(int userId, string userName)
+        {
+            var store = Open(_database);
+            store.CurrentUser = new User(userName) { Id = userId };
+            return store;
+        }
+
+        /// <summary>One value read straight from the database file (the store merges its reads on the UI dispatcher).</summary>
+        private object Scalar(string sql, int id)
+        {
+            using (var connection = new SQLiteConnection("Data Source=" + _database))
+            using (var command = connection.CreateCommand())
+            {
+                connection.Open();
+                command.CommandText = sql;
+                command.Parameters.AddWithValue("@id", id);
+                return command.ExecuteScalar();
+            }
+        }
+
+        [Fact]
+        public void FolderAndDevice_AreStoredRenamedAndDeleted()
+        {
+            var store = OpenAs(1, "operator");
+            // The device tree is read before anything is added, as the client shows it first.
+            Assert.Empty(store.Devices);
+            var folder = new DeviceFolder { Title = "Site A" };
+            store.DeviceFolderAdd(folder);
+            var recorder = new Device { Title = "Recorder 1", Address = "127.0.0.1", Port = 8000, Type = DeviceType.Dvr,
+                FirmwareVersion = "1.0", ParentFolderId = folder.Id, UserName = "viewer", Password = "pw" };
+            store.DeviceAdd(recorder);
+
+            Assert.Equal("Site A", Scalar("SELECT Title FROM DeviceFolder WHERE DeviceFolderId = @id", folder.Id));
+            Assert.Equal("Recorder 1", Scalar("SELECT Title FROM Device WHERE DeviceId = @id", recorder.Id));
+            Assert.Equal(folder.Id, Convert.ToInt32(Scalar("SELECT DeviceFolderId FROM Device WHERE DeviceId = @id", recorder.Id)));
+            // The login is kept encrypted with the device id, and the store reads it back in clear.
+            Assert.NotEqual("viewer", Scalar("SELECT EthernetUsername FROM Device WHERE DeviceId = @id", recorder.Id));
+            Assert.Equal("viewer", store.DeviceGet(recorder.Id).UserName);
+
+            folder.Title = "Site B";
+            store.DeviceFolderUpdate(folder);
+            Assert.Equal("Site B", Scalar("SELECT Title FROM DeviceFolder WHERE DeviceFolderId = @id", folder.Id));
+
+            store.DeviceDelete(recorder);
+            store.DeviceFolderDelete(folder);
+            Assert.Null(store.DeviceGet(recorder.Id));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Device WHERE DeviceId = @id AND IFNULL(_Active, 1) = 1", recorder.Id)));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM DeviceFolder WHERE DeviceFolderId = @id AND IFNULL(_Active, 1) = 1", folder.Id)));
+        }
+
+        [Fact]
+        public void UserAuthenticate_RefusesWrongPassword()
+        {
+            var store = Open(_database);
+            int userId;
+            // The first query creates the database: it has no users yet.
+            Assert.Throws<AuthenticationException>(() => store.UserAuthenticate("operator", "secret", out userId));
+            Assert.True(File.Exists(_database));
+
+            // A user as the user editor stores it: encrypted name, salted hash of the password.
+            using (var connection = new SQLiteConnection("Data Source=" + _database))
+            using (var command = connection.CreateCommand())
+            {
+                connection.Open();
+                command.CommandText = "INSERT INTO \"User\" (UserName, PasswordHash, _Active) VALUES (@name, @hash, 1)";
+                command.Parameters.AddWithValue("@name", store.Encrypt(CoordinatorDataStore.UsersKey, "operator"));
+                command.Parameters.AddWithValue("@hash", store.DataAdapter.HashSha256GetWithSalt("secret"));
+                command.ExecuteNonQuery();
+            }
+
+            store.UserAuthenticate("operator", "secret", out userId);
+            Assert.True(userId > 0);
+            Assert.Throws<AuthenticationException>(() => store.UserAuthenticate("operator", "wrong", out userId));
+        }
+
+        [Fact]
+        public void Query_OnMissingDatabase_ReportsTheOpenError()
+        {
+            // A path that is not a database file is refused before anything is created.
+            var store = Open(Path.Combine(_folder, "missing"));
+            store.CurrentUser = new User("operator") { Id = 1 };
+
+            var error = Assert.Throws<Exception>(() => store.DevicesAndCamerasPopulate());
+            Assert.Equal("The local database could not be opened.", error.Message);
+            Assert.Contains("missing", error.InnerException.Message);
+            Assert.False(File.Exists(Path.Combine(_folder, "missing")));
+        }
+    }
+}
