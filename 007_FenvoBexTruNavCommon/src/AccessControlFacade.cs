@@ -15,7 +15,7 @@ namespace FenvoBex.TruNav.Common
     public class AccessControlFacade
     {
         #region private variable(s)
-        private Dispatcher _dispatcher;
+        private EvsaNia.HalDispatcher _dispatcher;
         #endregion
 
         #region constructor(s)

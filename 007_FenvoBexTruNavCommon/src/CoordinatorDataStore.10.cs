@@ -172,7 +172,7 @@ namespace FenvoBex.TruNav.Common
                         folder.Title = row.Title;
                         // Parent is a new object each time, not the cached parent, so compare
                         // folders by Id and not by reference.
-                        folder.Parent = DeviceFolderGet(row.ParentFolderId);
+                        folder.Parent = row.IsParentFolderIdNull() ? null : DeviceFolderGet(row.ParentFolderId);
                     }
                     else
                     {

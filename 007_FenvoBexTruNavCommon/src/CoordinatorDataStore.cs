@@ -33,7 +33,7 @@ namespace FenvoBex.TruNav.Common {
 		private DataStore _dataStore;
 		private DataAdapter _dataAdapter;
 		private CoordinatorPermissions _coordinatorPermissions;
-		private Dispatcher _dispatcher;
+		private EvsaNia.HalDispatcher _dispatcher;
 
 		private bool _populatingDevicesAndCameras;
 		private bool _populatingDecoders;

@@ -24,7 +24,7 @@ namespace FenvoBex.TruNav.Common
         private static readonly System.Timers.Timer _timerLastActivityNotifyClients = CreateTimerLastActivityNotifyClients();
 
         private readonly CoordinatorSettings _settings;
-        private readonly Dispatcher _dispatcher;
+        private readonly EvsaNia.HalDispatcher _dispatcher;
         private readonly LastActivity _lastActivity = new LastActivity();
         private readonly CoordinatorLicensing _coordinatorLicensing = new CoordinatorLicensing();
         private ClientWebService _clientWebServiceForLastActivityTracking;

@@ -13,7 +13,7 @@ namespace FenvoBex.TruNav.Common
     public class IntrusionArea
     {
         private AreaStatus _currentStatus;
-        private Dispatcher _dispatcher;
+        private EvsaNia.HalDispatcher _dispatcher;
 
         #region Public member
 

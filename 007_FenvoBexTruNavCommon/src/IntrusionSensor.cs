@@ -19,7 +19,7 @@ namespace FenvoBex.TruNav.Common
         private bool _isNotify;
         private bool _isReady;
 
-        private Dispatcher _dispatcher;
+        private EvsaNia.HalDispatcher _dispatcher;
 
         #region Public member
 

@@ -12,7 +12,7 @@ namespace EvsaNia
     /// the events. Mono's WindowsBase has no Dispatcher.Invoke(Delegate, object[]) and its
     /// dispatcher queue is not pumped by the WinForms loop.
     /// </summary>
-    public class HalDispatcher
+    public partial class HalDispatcher
     {
         private readonly SynchronizationContext _context;
 
@@ -60,7 +60,7 @@ namespace EvsaNia
             }
             else
             {
-                Dispatcher.Invoke(DispatcherPriority.Send, (Action)(() => call(null)));
+                SendToDispatcher(call);
             }
             if (error != null)
             {

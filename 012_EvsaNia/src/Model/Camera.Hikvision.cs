@@ -1,5 +1,11 @@
 namespace EvsaNia
 {
+    public partial class Camera
+    {
+        /// <summary>Talk-back channels of the camera's device as a bit mask (bit i = channel i + 1).</summary>
+        public int AudioOutputs { get; set; }
+    }
+
     /// <summary>
     /// Camera capabilities that the Hikvision family drivers read from the camera (ISAPI) and the
     /// model capability lists, and hand on to the device.

@@ -973,7 +973,9 @@ namespace EvsaNia
         Offline,
         PartiallyOptimal,
         Sleeping,
-        SleepingError
+        SleepingError,
+        /// <summary>The device reports a disk fault it does not name (the Hikvision family: state above 1).</summary>
+        Error
     }
 
     /// <summary>

@@ -19,6 +19,19 @@ namespace EvsaNia
         private readonly TextBox _textBoxPassword = new TextBox { Width = 200, UseSystemPasswordChar = true };
         private List<CameraManufacturerInfo> _cameraManufacturers = new List<CameraManufacturerInfo>();
 
+        /// <summary>Longest user name / password the device accepts.</summary>
+        public int MaxUsernameLength
+        {
+            get { return _textBoxUserName.MaxLength; }
+            set { _textBoxUserName.MaxLength = value; }
+        }
+
+        public int MaxPasswordLength
+        {
+            get { return _textBoxPassword.MaxLength; }
+            set { _textBoxPassword.MaxLength = value; }
+        }
+
         public CameraIpAddUi()
         {
             TableLayoutPanel table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoSize = true };

@@ -44,7 +44,10 @@ namespace EvsaNia
     public enum StreamVideoFormat { }
 
     /// <summary>The native module's picture (frame) type number.</summary>
-    public enum StreamVideoFrame { }
+    public enum StreamVideoFrame
+    {
+        Iframe
+    }
 
     public enum StreamAudioFormat
     {

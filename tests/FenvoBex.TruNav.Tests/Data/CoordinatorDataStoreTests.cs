@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
@@ -43,17 +44,12 @@ namespace FenvoBex.TruNav.Tests.Data
             return store;
         }
 
-        /// <summary>One value read straight from the database file (the store merges its reads on the UI dispatcher).</summary>
-        private object Scalar(string sql, int id)
+        /// <summary>A second client on the same database: what it shows after populating.</summary>
+        private CoordinatorDataStore Reload()
         {
-            using (var connection = new SQLiteConnection("Data Source=" + _database))
-            using (var command = connection.CreateCommand())
-            {
-                connection.Open();
-                command.CommandText = sql;
-                command.Parameters.AddWithValue("@id", id);
-                return command.ExecuteScalar();
-            }
+            var store = OpenAs(1, "operator");
+            store.DevicesAndCamerasPopulate();
+            return store;
         }
 
         [Fact]
@@ -68,22 +64,26 @@ namespace FenvoBex.TruNav.Tests.Data
                 FirmwareVersion = "1.0", ParentFolderId = folder.Id, UserName = "viewer", Password = "pw" };
             store.DeviceAdd(recorder);
 
-            Assert.Equal("Site A", Scalar("SELECT Title FROM DeviceFolder WHERE DeviceFolderId = @id", folder.Id));
-            Assert.Equal("Recorder 1", Scalar("SELECT Title FROM Device WHERE DeviceId = @id", recorder.Id));
-            Assert.Equal(folder.Id, Convert.ToInt32(Scalar("SELECT DeviceFolderId FROM Device WHERE DeviceId = @id", recorder.Id)));
-            // The login is kept encrypted with the device id, and the store reads it back in clear.
-            Assert.NotEqual("viewer", Scalar("SELECT EthernetUsername FROM Device WHERE DeviceId = @id", recorder.Id));
-            Assert.Equal("viewer", store.DeviceGet(recorder.Id).UserName);
+            var other = Reload();
+            Assert.Equal("Site A", other.DeviceFolders.Single(f => f.Id == folder.Id).Title);
+            var read = other.Devices.Single(d => d.Id == recorder.Id);
+            Assert.Equal("Recorder 1", read.Title);
+            Assert.Equal(folder.Id, read.ParentFolderId);
+            // The login is stored encrypted with the device id, and read back in clear.
+            var row = ((DataSet)other.DataStore).Tables["Device"].Rows.Cast<DataRow>().Single(r => (int)r["DeviceId"] == recorder.Id);
+            Assert.NotEqual("viewer", row["EthernetUsername"]);
+            Assert.Equal("viewer", read.UserName);
 
             folder.Title = "Site B";
             store.DeviceFolderUpdate(folder);
-            Assert.Equal("Site B", Scalar("SELECT Title FROM DeviceFolder WHERE DeviceFolderId = @id", folder.Id));
+            Assert.Equal("Site B", Reload().DeviceFolders.Single(f => f.Id == folder.Id).Title);
 
             store.DeviceDelete(recorder);
             store.DeviceFolderDelete(folder);
             Assert.Null(store.DeviceGet(recorder.Id));
-            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Device WHERE DeviceId = @id AND IFNULL(_Active, 1) = 1", recorder.Id)));
-            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM DeviceFolder WHERE DeviceFolderId = @id AND IFNULL(_Active, 1) = 1", folder.Id)));
+            other = Reload();
+            Assert.DoesNotContain(other.Devices, d => d.Id == recorder.Id);
+            Assert.DoesNotContain(other.DeviceFolders, f => f.Id == folder.Id);
         }
 
         [Fact]

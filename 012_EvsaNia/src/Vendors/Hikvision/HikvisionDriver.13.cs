@@ -490,7 +490,7 @@ namespace EvsaNia.Vendors.Hikvision
             this.SetVideoState(video, VideoState.PlaybackPlaying);
             this.AudioInputEnable(video, video.IsAudioInputEnabled);
 
-            if (cameraData.PosTextMode != PosTextMode.None)
+            if (cameraData.PosTextMode != PosMode.None)
             {
                 this.ShowPosText(cameraData);
             }

@@ -677,8 +677,8 @@ namespace EvsaNia.Vendors.Hikvision
         /// <param name="alarmData">The alarm data.</param>
         protected void HandleVideoQualityDiagnostics(IntPtr alarmSource, IntPtr alarmData)
         {
-            LOCAL_ALARM_INFO picAlarm
-                = (LOCAL_ALARM_INFO)Marshal.PtrToStructure(alarmSource, typeof(LOCAL_ALARM_INFO));
+            NET_DVR_ALARMER picAlarm
+                = (NET_DVR_ALARMER)Marshal.PtrToStructure(alarmSource, typeof(NET_DVR_ALARMER));
 
             NET_DVR_VQD_ALARM vqdAlarm = (NET_DVR_VQD_ALARM)Marshal.PtrToStructure(alarmData, typeof(NET_DVR_VQD_ALARM));
 

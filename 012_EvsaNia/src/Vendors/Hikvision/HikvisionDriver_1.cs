@@ -104,7 +104,7 @@ namespace EvsaNia.Vendors.Hikvision
                   }
                // NoFile falls through to default. It closes the search so that _searchHandle no
                // longer allows further calls.
-               case SearchResponse.NoFile:
+               case SearchResponse.FileNotFound:
 
                default:
                   FindClose();
@@ -622,7 +622,7 @@ namespace EvsaNia.Vendors.Hikvision
                      streamData.BufferLength = streamFrame.FrameSize;
                      streamData.TimeStamp = SystemTimeToMsSince1970(streamFrame);
                      streamData.TimeZoneOffset = 0.0f;
-                     streamData.FormatType = AudioCodec.G711_Mu_Law;
+                     streamData.FormatType = StreamAudioFormat.G711_Mu_Law;
                      streamData.AudioChannels = streamFrame.VideoWidthOrAudioChannels;
                      streamData.BitsPerSample = streamFrame.VideoHeightOrAudioBitsPerSample;
                      streamData.SampleRate = streamFrame.VideoFrameRateOrAudioSamplesRate;
@@ -640,7 +640,7 @@ namespace EvsaNia.Vendors.Hikvision
                      streamData.TimeStamp = SystemTimeToMsSince1970(streamFrame);
                      streamData.TimeZoneOffset = 0.0f;
                      streamData.ColorSpace = VideoColorSpace.Yuv420;
-                     streamData.FrameType = VideoFrame.Iframe;
+                     streamData.FrameType = StreamVideoFrame.Iframe;
                      streamData.Width = streamFrame.VideoWidthOrAudioChannels;
                      streamData.Height = streamFrame.VideoHeightOrAudioBitsPerSample;
                      streamData.Fps = streamFrame.VideoFrameRateOrAudioSamplesRate;

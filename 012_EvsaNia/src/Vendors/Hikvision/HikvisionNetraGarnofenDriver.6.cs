@@ -693,6 +693,15 @@ namespace EvsaNia.Vendors.Hikvision
 #region Person Queue json classes
 
 
+	// PQ Real Time Message (the notification around PersonQueueRealTimeData)
+	public class NotificationPersonQueue
+	{
+		public string ipAddress { get; set; }
+		public string macAddress { get; set; }
+		public int channelID { get; set; }
+		public PersonQueueRealTimeData personQueueRealTimeData { get; set; }
+	}
+
 	// PQ Real Time Message Class
 	public  class PersonQueueRealTimeData
 	{

@@ -40,7 +40,8 @@ namespace EvsaNia.Vendors.Hikvision
         /// <summary>1 means the channel has no video signal (SignalStatus.SignalNotConnected).</summary>
         public byte SignalStatus;
         public byte HardwareStatus;
-        public byte ReservedData;
+        /// <summary>Above 0 when the channel has more links than allowed.</summary>
+        public byte ExceedMaxLink;
         public uint BitRate;
         public uint LinkNumber;
     }

@@ -390,6 +390,24 @@ namespace EvsaNia.Vendors.Hikvision
 	{
 		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 492)]
 		byte[] _info;
+
+		/// <summary>The union read as an IP channel (stream type 0: the channel is taken from an IP device directly).</summary>
+		public NET_DVR_IPCHANINFO IPChanInfo
+		{
+			get
+			{
+				IntPtr p = Marshal.AllocHGlobal(_info.Length);
+				try
+				{
+					Marshal.Copy(_info, 0, p, _info.Length);
+					return (NET_DVR_IPCHANINFO)Marshal.PtrToStructure(p, typeof(NET_DVR_IPCHANINFO));
+				}
+				finally
+				{
+					Marshal.FreeHGlobal(p);
+				}
+			}
+		}
 	}
 
 	[Serializable]
@@ -539,6 +557,20 @@ namespace EvsaNia.Vendors.Hikvision
 		public NET_DVR_STREAM_MODE[] StreamMode;
 		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 20)]
 		public byte[] byRes;
+
+		/// <summary>The channels' IP channel entries, one per StreamMode entry (read from its union).</summary>
+		public NET_DVR_IPCHANINFO[] IPChanInfo
+		{
+			get
+			{
+				NET_DVR_IPCHANINFO[] channels = new NET_DVR_IPCHANINFO[StreamMode.Length];
+				for (int i = 0; i < StreamMode.Length; i++)
+				{
+					channels[i] = StreamMode[i].UnionStreamTypeInfo.IPChanInfo;
+				}
+				return channels;
+			}
+		}
 	}
 
 	[Serializable]
