@@ -28,7 +28,7 @@ namespace EvsaNia.Vendors.Hikvision
         }
 
         public List<ConfigurationCameraInterop> CameraConfiguration = new List<ConfigurationCameraInterop>();
-        public DeviceConfig DeviceConfig;
+        public NET_DVR_DEVICECFG_V40 DeviceConfig;
         public DateTime DeviceDateTime;
         public INET_DVR_ZONEANDDST DstConfiguration;
         public NET_DVR_HOLIDAY_PARAM_CFG HolidaysConfig;

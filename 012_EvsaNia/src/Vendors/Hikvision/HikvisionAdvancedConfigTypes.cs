@@ -13,6 +13,9 @@ namespace EvsaNia.Vendors.Hikvision
         public bool IsPoEPowerDevice;
         public NET_DVR_PORTPOWERMODE NetPoEPortPowerModeCfg;
         public NET_DVR_POE_CFG NetPoeIPCfg;
+        /// <summary>The device offers network storage (NetStorageCfg) / telnet (NetTelnetCfg) settings.</summary>
+        public bool IsDeviceSupportNetHDD;
+        public bool IsDeviceSupportTelnet;
     }
 
     /// <summary>The advanced system settings of a recorder: date/time and auto archive.</summary>
@@ -20,6 +23,11 @@ namespace EvsaNia.Vendors.Hikvision
     {
         public NET_DVR_SYSTEM_DATETIME_CFG SystemDateTime;
         public NET_DVR_AUTOBACKUP_CFG_V30 SystemAutoArchive;
+        /// <summary>The device offers the date/time, auto archive, hot spare and screen resolution settings.</summary>
+        public bool IsDeviceSupportSysConfigDateTime;
+        public bool IsDeviceSupportAutoArchive;
+        public bool IsDeviceSupportHotSpare;
+        public bool IsDeviceSupportScreenResolutionCfg;
     }
 
     /// <summary>

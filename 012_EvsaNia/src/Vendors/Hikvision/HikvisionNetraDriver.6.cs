@@ -1290,7 +1290,7 @@ namespace EvsaNia.Vendors.Hikvision
 
             AudioInputEnable(video, video.IsAudioInputEnabled);
 
-            if (camData.PosTextMode != PosTextMode.None)
+            if (camData.PosTextMode != PosMode.None)
             {
                 ShowPosText(camData);
             }

@@ -78,7 +78,7 @@ namespace EvsaNia.Vendors.Hikvision
 			AudioInputEnable(video, video.IsAudioInputEnabled);
 
 			// combine another state if posText is visible
-			if (cameraData.PosTextMode != NET_DVR_PLAY_POS_TYPE.NoPosText)
+			if (cameraData.PosTextMode != PosMode.None)
 				ShowPosText(cameraData);
 
 			HandleAnalyticsDisplayRule(cameraData);

@@ -162,13 +162,13 @@ namespace EvsaNia.Vendors.Hikvision
         NetDvrPlayControlLocBack = 51
     }
 
-    /// <summary>Playback control codes as unsigned constants (the calls pass them without a cast).</summary>
+    /// <summary>Playback control codes as constants (the calls pass them without a cast, to uint and int parameters).</summary>
     public static class CommandHikSdk
     {
-        public const uint NetDvrSetSpeed = (uint)PlaybackCommand.SetSpeed;
-        public const uint NetDvrPlaySetTime = (uint)PlaybackCommand.SetTime;
+        public const int NetDvrSetSpeed = (int)PlaybackCommand.SetSpeed;
+        public const int NetDvrPlaySetTime = (int)PlaybackCommand.SetTime;
         /// <summary>Chosen.</summary>
-        public const uint NetDvrCompressionStart = 34;
+        public const int NetDvrCompressionStart = 34;
     }
 
     /// <summary>Play speeds of NetDvrSetSpeed. Chosen.</summary>
@@ -198,5 +198,36 @@ namespace EvsaNia.Vendors.Hikvision
     public enum CommandConstants : uint
     {
         NET_DVR_SET_VIDEOEFFECT = 1112
+    }
+
+    /// <summary>Protocol (maker) code of an IP channel. Chosen.</summary>
+    public enum HikvisionProtocolType
+    {
+        PROTOCOL_HIK = 0
+    }
+
+    /// <summary>Maker code of a channel's camera (ManufacturerType); the same code space as the IP channel protocols.</summary>
+    public enum HikvisionCameraManufacturer
+    {
+        Hikvision = HikvisionProtocolType.PROTOCOL_HIK,
+        Galtebex = GarnofenIPCameraManufacturerType.Galtebex,
+        Panasonic = GarnofenIPCameraManufacturerType.Panasonic
+    }
+
+    /// <summary>Text (POS / ATM) search: kind and transport of the text. Chosen.</summary>
+    public enum HikvisionTextType
+    {
+        Original = 0
+    }
+
+    public enum HikvisionTextProtocol
+    {
+        TcpIp = 0
+    }
+
+    /// <summary>Stream type of a thinned-recording search. Chosen.</summary>
+    public enum NetraThinRecordType
+    {
+        Network = 1
     }
 }

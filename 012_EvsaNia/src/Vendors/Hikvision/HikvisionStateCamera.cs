@@ -15,7 +15,7 @@ namespace EvsaNia.Vendors.Hikvision
     {
         public int CameraIndex;
         public string Title;
-        public bool? Enabled;
+        public bool Enabled;
         public bool? EnabledNewValue;
         public bool? IsVisible;
         public bool IsIPCamera;

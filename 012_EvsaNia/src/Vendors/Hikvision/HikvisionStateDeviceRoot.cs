@@ -7,6 +7,7 @@
 // them as size + body for now).
 using System.Collections.Generic;
 using System.Xml.Serialization;
+using EvsaNia.Vendors.HikVision;
 
 namespace EvsaNia.Vendors.Hikvision
 {

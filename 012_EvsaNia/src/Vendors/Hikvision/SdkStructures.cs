@@ -94,7 +94,7 @@ namespace EvsaNia.Vendors.Hikvision
 
 	[Serializable]
 	[StructLayout(LayoutKind.Sequential)]
-	public class NET_DVR_DEVICECFG_V40
+	public class NET_DVR_DEVICECFG_V40 : INET_DVR_DEVICECFG
 	{
 		public uint DvrId
 		{
@@ -407,6 +407,22 @@ namespace EvsaNia.Vendors.Hikvision
 					Marshal.FreeHGlobal(p);
 				}
 			}
+			set
+			{
+				if (_info == null)
+					_info = new byte[492];
+				IntPtr p = Marshal.AllocHGlobal(_info.Length);
+				try
+				{
+					Marshal.Copy(_info, 0, p, _info.Length);
+					Marshal.StructureToPtr(value, p, false);
+					Marshal.Copy(p, _info, 0, _info.Length);
+				}
+				finally
+				{
+					Marshal.FreeHGlobal(p);
+				}
+			}
 		}
 	}
 
@@ -569,6 +585,13 @@ namespace EvsaNia.Vendors.Hikvision
 					channels[i] = StreamMode[i].UnionStreamTypeInfo.IPChanInfo;
 				}
 				return channels;
+			}
+			set
+			{
+				for (int i = 0; i < value.Length && i < StreamMode.Length; i++)
+				{
+					StreamMode[i].UnionStreamTypeInfo.IPChanInfo = value[i];
+				}
 			}
 		}
 	}
