@@ -52,7 +52,8 @@ namespace FenvoBex.TruNav.Client
         public static FormBookmarkManager FormBookmarkManager;
         public static FormAccessControlUserHistory FormAccessControlUserHistory;
         public static FormCameraPtz FormCameraPtz;
-        public static FormEventCenter FormEventCenter;
+        // The event centre is the notification list window (FormNotifier).
+        public static FormNotifier FormEventCenter;
         public static FormIncidentReporting FormIncidentReporting;
 
         // Coordinators.
@@ -147,7 +148,7 @@ namespace FenvoBex.TruNav.Client
             FormBookmarkManager = new FormBookmarkManager();
             FormAccessControlUserHistory = new FormAccessControlUserHistory();
             FormCameraPtz = new FormCameraPtz();
-            FormEventCenter = new FormEventCenter();
+            FormEventCenter = new FormNotifier();
             FormIncidentReporting = new FormIncidentReporting();
 
             // coordinators
