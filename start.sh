@@ -6,7 +6,7 @@ cd "$(dirname "$0")"
 name=${1:-}; shift || true
 case "$name" in
   client)          exe=018_FenvoBex/bin/FenvoBex.TruNav.Client/FenvoBex.TruNav.Client.exe ;;
-  server)          exe=005_FenvoBexTruNavServer/bin/FenvoBex.TruNav.Server/FenvoBex.TruNav.Server.exe ;;
+  server)          exe=005_FenvoBexTruNavServer/bin/FenvoBex.TruNav.Server/FenvoBex.TruNav.Server.exe; set -- "$@" --console ;;
   testfixture)     exe=017_TestFixture/bin/TestFixture/TestFixture.exe ;;
   webpage64config) exe=019_WebPage64Config/bin/WebPage64Config/WebPage64Config.exe ;;
   webservice)      exe=020_FenvoBexTruNavWebService/bin/FenvoBex.TruNav.WebService/FenvoBex.TruNav.WebService.dll ;;

@@ -25,7 +25,7 @@ namespace  FenvoBex.TruNav.Server
         /// Cached in the constructor; only device updates are marshalled through it, notifications
         /// are not.
         /// </summary>
-        private System.Windows.Threading.Dispatcher _dispatcher;
+        private HalDispatcher _dispatcher;
         #endregion
 
         #region Construction

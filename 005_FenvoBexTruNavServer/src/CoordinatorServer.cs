@@ -14,7 +14,7 @@ namespace FenvoBex.TruNav.Server
 {
     public class CoordinatorServer : IDisposable
     {
-        private Dispatcher _dispatcher;
+        private HalDispatcher _dispatcher;
         private DiagnosticsProcessor _diagnosticsProcessor;
         private ParkingManagementProcessor _parkingManagementProcessor;
         private NotificationProcessor _notificationProcessor;

@@ -114,7 +114,7 @@ namespace FenvoBex.TruNav.Server
 		private PollingScheduler _pollingSchedulerDiagnostics;
 		private CoordinatorHal _coordinatorHal;
 		private System.Timers.Timer _devicePingTimer = new System.Timers.Timer();
-		private Dispatcher _dispatcher;
+		private HalDispatcher _dispatcher;
 
 		public Thread diagnosticDispatcherThread;
 

@@ -191,7 +191,7 @@ namespace FenvoBex.TruNav.Server
         private SpamControllerVideoloss _videolossSpamController = new SpamControllerVideoloss();
 
         private EmailFilter _emailFilter = new EmailFilter();
-        private Dispatcher _dispatcher;
+        private HalDispatcher _dispatcher;
         private List<AccessControlPanel> _currentPanels = null;
 
 

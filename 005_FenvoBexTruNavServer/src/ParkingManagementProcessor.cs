@@ -21,7 +21,7 @@ namespace FenvoBex.TruNav.Server
         CoordinatorHal _coordinatorHal;
         public Thread diagnosticDispatcherThread = null;
 
-        private Dispatcher _dispatcher = null;
+        private HalDispatcher _dispatcher = null;
         public Dispatcher Dispatcher
         {
             get { return _dispatcher; }

@@ -1,26 +1,27 @@
 namespace FenvoBex.TruNav.Server
 {
     using System;
-    using System.Windows.Threading;
+    using System.Threading;
     using FenvoBex.TruNav.Common;
 
     public partial class WindowsServiceBase
     {
         /// <summary>
         /// Runs the service in the calling console: starts it as the service control manager would,
-        /// pumps this thread's dispatcher (the one Builder.Build's objects were made on, which
-        /// CoordinatorServer's events are marshalled to) until Ctrl-C, then stops it (the worker is
-        /// cancelled and its thread joined).
+        /// then blocks this thread until Ctrl-C, as ServiceBase.Run blocks the main thread of a
+        /// service, and stops it (the worker is cancelled and its thread joined). This thread does
+        /// not pump its dispatcher: a worker thread that holds the data store's lock while the data
+        /// adapter marshals a merge to this thread (which takes the same lock) would wait forever;
+        /// unpumped, HalDispatcher runs such a call on the worker's thread.
         /// </summary>
         internal void RunInForeground( string[] args )
         {
-            Dispatcher dispatcher = Dispatcher.CurrentDispatcher;
-            var frame = new DispatcherFrame();
+            var stop = new ManualResetEvent( false );
             ConsoleCancelEventHandler onCancel = ( sender, e ) =>
             {
                 // Keep the process alive until OnStop has joined the worker thread.
                 e.Cancel = true;
-                dispatcher.BeginInvoke( DispatcherPriority.Send, new Action( () => frame.Continue = false ) );
+                stop.Set();
             };
             Console.CancelKeyPress += onCancel;
 
@@ -28,7 +29,7 @@ namespace FenvoBex.TruNav.Server
             this.OnStart( args );
             Console.WriteLine( "{0} is running. Press Ctrl-C to stop.", this.ServiceName );
 
-            Dispatcher.PushFrame( frame );
+            stop.WaitOne();
             this.OnStop();
             Console.CancelKeyPress -= onCancel;
         }
