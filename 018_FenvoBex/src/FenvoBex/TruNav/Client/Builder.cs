@@ -36,7 +36,7 @@ namespace FenvoBex.TruNav.Client
         public static StatusBar StatusBar;
         public static NavigatorPanel NavigatorPanel;
         public static Navigator Navigator;
-        public static ViewerPanel ViewerPanel;
+        public static TabbedViewerControl ViewerPanel;
         public static ControllerPanel ControllerPanel;
         public static CollectorPanel CollectorPanel;
         public static PtzPanel PtzPanel;
@@ -63,7 +63,6 @@ namespace FenvoBex.TruNav.Client
         public static CoordinatorViewer CoordinatorViewer;
         public static CoordinatorNavigator CoordinatorNavigator;
         public static CoordinatorController CoordinatorController;
-        public static CoordinatorVideoPanel CoordinatorVideoPanel;
         public static CoordinatorMap CoordinatorMap;
         public static CoordinatorCollector CoordinatorCollector;
         public static CoordinatorAccessControl CoordinatorAccessControl;
@@ -132,7 +131,7 @@ namespace FenvoBex.TruNav.Client
             StatusBar = new StatusBar();
             NavigatorPanel = new NavigatorPanel();
             Navigator = new Navigator();
-            ViewerPanel = new ViewerPanel();
+            ViewerPanel = new TabbedViewerControl();
             ControllerPanel = new ControllerPanel();
             CollectorPanel = new CollectorPanel();
             PtzPanel = new PtzPanel();
@@ -154,10 +153,9 @@ namespace FenvoBex.TruNav.Client
             // coordinators
             CoordinatorLogin = new CoordinatorLogin();
             CoordinatorMain = new CoordinatorMain();
-            CoordinatorViewer = new CoordinatorViewer(new TabbedViewerControl());
+            CoordinatorViewer = new CoordinatorViewer(ViewerPanel);
             CoordinatorNavigator = new CoordinatorNavigator(Navigator);
             CoordinatorController = new CoordinatorController();
-            CoordinatorVideoPanel = new CoordinatorVideoPanel(ViewerPanel);
             CoordinatorMap = new CoordinatorMap();
             CoordinatorCollector = new CoordinatorCollector();
             CoordinatorAccessControl = new CoordinatorAccessControl();

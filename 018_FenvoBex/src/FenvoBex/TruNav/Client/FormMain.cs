@@ -74,9 +74,8 @@ namespace FenvoBex.TruNav.Client
                 Builder.StatusBar.UserName = Builder.CoordinatorDataStore.CurrentUser.Name;
             }
 
-            // Fill the device tree and apply the user's viewer settings (both on the UI thread).
+            // Fill the device tree (on the UI thread); the viewer applies the user's settings when it loads.
             Builder.CoordinatorNavigator.Initialize();
-            Builder.CoordinatorVideoPanel.Initialize();
         }
 
         /// <summary>

@@ -417,7 +417,7 @@ namespace FenvoBex.TruNav.Client
 
             Hal.Camera camera = Builder.CoordinatorDataStore.CameraGet(row.CameraId);
             // Playback starts at the notification's own start time.
-            Builder.CoordinatorVideoPanel.CameraOpenPlayback(camera, row.StartDateTime);
+            Builder.CoordinatorViewer.CameraOpenPlayback(camera, row.StartDateTime, false);
         }
 
         #endregion Control events
