@@ -9,7 +9,9 @@ case "$name" in
   server)          exe=005_FenvoBexTruNavServer/bin/FenvoBex.TruNav.Server/FenvoBex.TruNav.Server.exe; set -- "$@" --console ;;
   testfixture)     exe=017_TestFixture/bin/TestFixture/TestFixture.exe ;;
   webpage64config) exe=019_WebPage64Config/bin/WebPage64Config/WebPage64Config.exe ;;
-  webservice)      exe=020_FenvoBexTruNavWebService/bin/FenvoBex.TruNav.WebService/FenvoBex.TruNav.WebService.dll ;;
+  webservice)      exe=stubs/Xsp4/bin/Xsp4StandIn/Xsp4StandIn.exe
+                   [ -f 020_FenvoBexTruNavWebService/bin/FenvoBex.TruNav.WebService.dll ] || exe=020_FenvoBexTruNavWebService/bin/FenvoBex.TruNav.WebService.dll
+                   export MONO_PATH=stubs/Xsp4/bin/Xsp4StandIn; set -- 020_FenvoBexTruNavWebService "$@" ;;
   setup)           exe=stubs/Burn/bin/BurnStandIn/BurnStandIn.exe; set -- 016_SetupUi/bin/SetupUi/SetupUi.dll --package Setup.msi "$@" ;;
   clientsetup)     exe=stubs/Burn/bin/BurnStandIn/BurnStandIn.exe; set -- 003_ClientOnlySetupUi/bin/ClientOnlySetupUi/ClientOnlySetupUi.dll --package ClientOnlySetup.msi "$@" ;;
   *) echo "usage: $0 client|server NAME|webservice|testfixture|webpage64config URL TITLE|setup|clientsetup [ARGS]" >&2; exit 2 ;;

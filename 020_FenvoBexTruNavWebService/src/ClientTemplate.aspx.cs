@@ -16,7 +16,7 @@ namespace FenvoBex.TruNav.WebService
 		public ClientTemplate()
 		{
 			// Localization for WebService
-			CoordinatorText.Initialize();
+			CoordinatorText.Initialize(null);
 		}
 
 		public string Title

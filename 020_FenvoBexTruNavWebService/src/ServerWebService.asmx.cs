@@ -7,7 +7,7 @@ using System.Xml;
 using System.Data;
 using FenvoBex.TruNav.Common;
 using System.Reflection;
-using FenvoBex.TruNav.Common.DataStore;
+using static FenvoBex.TruNav.Common.DataStore;
 
 namespace FenvoBex.TruNav.WebService
 {
@@ -631,7 +631,7 @@ namespace FenvoBex.TruNav.WebService
             ValidateAccessToken(token);
             try
             {
-                return _coordinatorDataStore.DataAdapter.SettingsUserGet(userId);
+                return _coordinatorDataStore.DataAdapter.SettingsUserGet(userId)?.OwnerDocument;
             }
             catch (Exception ex)
             {
@@ -652,7 +652,7 @@ namespace FenvoBex.TruNav.WebService
             ValidateAccessToken(token);
             try
             {
-                _coordinatorDataStore.DataAdapter.SettingsUserUpdate(userId, xmlDocument, username);
+                _coordinatorDataStore.DataAdapter.SettingsUserUpdate(userId, xmlDocument.DocumentElement, username);
             }
             catch (Exception ex)
             {
@@ -1312,7 +1312,7 @@ namespace FenvoBex.TruNav.WebService
             ValidateAccessToken(token);
             try
             {
-                return _coordinatorDataStore.DataAdapter.SettingsServerGet();
+                return _coordinatorDataStore.DataAdapter.SettingsServerGet()?.OwnerDocument;
             }
             catch (Exception ex)
             {
@@ -1330,7 +1330,7 @@ namespace FenvoBex.TruNav.WebService
             ValidateAccessToken(token);
             try
             {
-                _coordinatorDataStore.DataAdapter.SettingsServerUpdate(xmlDocument, username);
+                _coordinatorDataStore.DataAdapter.SettingsServerUpdate(xmlDocument.DocumentElement, username);
             }
             catch (Exception ex)
             {
@@ -1672,7 +1672,10 @@ namespace FenvoBex.TruNav.WebService
             ValidateAccessToken(token);
             try
             {
-                return _coordinatorDataStore.DataAdapter.GroupsAndUsersPopulate();
+                // The data layer hands the groups and users out encrypted, as its other callers take them.
+                DataSet dataSet = new DataSet();
+                dataSet.ReadXml(new System.IO.StringReader(Encrypter.Decrypt(_coordinatorDataStore.DataAdapter.GroupsAndUsersPopulate())));
+                return dataSet;
             }
             catch (Exception ex)
             {
