@@ -402,7 +402,7 @@ CREATE TABLE IF NOT EXISTS "CustomView" (
     "Title" TEXT,
     "ViewSettingsXml" TEXT,
     "UserId" INT,
-    "CustomViewId" INT,
+    "CustomViewId" INTEGER PRIMARY KEY AUTOINCREMENT,
     "_Active" INT DEFAULT 1,
     "_RlmDateTime" DATETIME DEFAULT (datetime('now','localtime')),
     "_RlmUserName" TEXT
@@ -511,7 +511,7 @@ CREATE TABLE IF NOT EXISTS "PtzSequences" (
     "SequenceName" TEXT,
     "Enabled" BOOLEAN,
     "_RlmUserName" TEXT,
-    "PtzSequenceId" INT,
+    "PtzSequenceId" INTEGER PRIMARY KEY AUTOINCREMENT,
     "_RlmDateTime" DATETIME DEFAULT (datetime('now','localtime')),
     "_Active" INT DEFAULT 1
 );
@@ -596,7 +596,7 @@ CREATE TABLE IF NOT EXISTS "LeaseTransferRequest" (
     "TransferAccepted" TINYINT,
     "ResponseMessage" TEXT,
     "_RlmUserName" TEXT,
-    "LeaseTransferRequestId" INT,
+    "LeaseTransferRequestId" INTEGER PRIMARY KEY AUTOINCREMENT,
     "LeaseDeviceId" INT,
     "ForceTransfer" TINYINT,
     "RequestMessage" TEXT,
@@ -621,7 +621,7 @@ CREATE TABLE IF NOT EXISTS "LogicalViewCamera" (
 );
 CREATE TABLE IF NOT EXISTS "ScheduledTask" (
     "ScheduledTaskStatusCode" TEXT,
-    "ScheduledTaskId" INT,
+    "ScheduledTaskId" INTEGER PRIMARY KEY AUTOINCREMENT,
     "UserId" INT,
     "MachineId" GUID,
     "MachineName" TEXT,
@@ -646,7 +646,7 @@ CREATE TABLE IF NOT EXISTS "ChallengeQuestion" (
     "_Active" INT DEFAULT 1
 );
 CREATE TABLE IF NOT EXISTS "LeaseCamera" (
-    "LeaseCameraId" INT,
+    "LeaseCameraId" INTEGER PRIMARY KEY AUTOINCREMENT,
     "LeaseDeviceId" INT,
     "CameraId" INT,
     "ConnectionType" INT,
@@ -655,7 +655,7 @@ CREATE TABLE IF NOT EXISTS "LeaseCamera" (
     "_Active" TINYINT DEFAULT 1
 );
 CREATE TABLE IF NOT EXISTS "LeaseDevice" (
-    "LeaseDeviceId" INT,
+    "LeaseDeviceId" INTEGER PRIMARY KEY AUTOINCREMENT,
     "_RlmUserName" TEXT,
     "ClientId" GUID,
     "ConnectionType" INT,
@@ -776,7 +776,7 @@ CREATE TABLE IF NOT EXISTS "PtzPresets" (
     "PresetNumber" INT,
     "PresetName" TEXT,
     "_RlmUserName" TEXT,
-    "PtzPresetId" INT,
+    "PtzPresetId" INTEGER PRIMARY KEY AUTOINCREMENT,
     "_RlmDateTime" DATETIME DEFAULT (datetime('now','localtime')),
     "_Active" INT DEFAULT 1
 );
