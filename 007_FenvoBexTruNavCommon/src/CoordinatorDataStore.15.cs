@@ -122,7 +122,7 @@ namespace FenvoBex.TruNav.Common
                         folder.Title = row.Title;
                         // Existing folder objects are updated in place so that references held
                         // elsewhere stay valid.
-                        folder.Parent = NetworkSwitchDeviceFolderGet(row.ParentFolderId);
+                        folder.Parent = row.IsParentFolderIdNull() ? null : NetworkSwitchDeviceFolderGet(row.ParentFolderId);
                     }
                     else
                     {

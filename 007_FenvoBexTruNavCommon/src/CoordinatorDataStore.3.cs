@@ -115,9 +115,7 @@ namespace FenvoBex.TruNav.Common
                     {
                         folder = GetSpeakerFolder(row.SpeakerFolderId);
                         folder.Title = row.Title;
-                        // A top-level row has a null ParentFolderId, and reading it here is
-                        // unguarded.
-                        folder.Parent = SpeakerFolderGet(row.ParentFolderId);
+                        folder.Parent = row.IsParentFolderIdNull() ? null : SpeakerFolderGet(row.ParentFolderId);
                     }
                     else
                     {
@@ -559,9 +557,7 @@ namespace FenvoBex.TruNav.Common
                     {
                         folder = GetPeopleCountViewFolder(row.PeopleCountViewFolderId);
                         folder.Title = row.Title;
-                        // For a top-level row ParentFolderId is read without a null check. Reading
-                        // a null column from a typed row throws.
-                        folder.Parent = PeopleCountViewFolderGet(row.ParentFolderId);
+                        folder.Parent = row.IsParentFolderIdNull() ? null : PeopleCountViewFolderGet(row.ParentFolderId);
                     }
                     else
                     {

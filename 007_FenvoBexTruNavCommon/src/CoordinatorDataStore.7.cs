@@ -359,7 +359,7 @@ namespace FenvoBex.TruNav.Common
                     {
                         f = GetAccessControlPanelFolder(dataRow.AccessControlFolderId);
                         f.Title = dataRow.Title;
-                        f.Parent = AccessControlPanelFolderGet(dataRow.ParentFolderId);
+                        f.Parent = dataRow.IsParentFolderIdNull() ? null : AccessControlPanelFolderGet(dataRow.ParentFolderId);
                     }
                     else
                     {
@@ -559,7 +559,7 @@ namespace FenvoBex.TruNav.Common
                     {
                         f = GetAccessControlPanelFolder(dataRow.AccessControlFolderId);
                         f.Title = dataRow.Title;
-                        f.Parent = AccessControlPanelFolderGet(dataRow.ParentFolderId);
+                        f.Parent = dataRow.IsParentFolderIdNull() ? null : AccessControlPanelFolderGet(dataRow.ParentFolderId);
                     }
                     else
                     {

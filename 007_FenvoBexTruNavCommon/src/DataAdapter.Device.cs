@@ -426,24 +426,24 @@ namespace FenvoBex.TruNav.Common
     {
         #region Leases
 
-        public void LeaseDeviceGetByDeviceId(int deviceId)
+        public DataSet LeaseDeviceGetByDeviceId(int deviceId)
         {
-            PopulateInto(_dataStore.LeaseDevice.TableName, Sql.LeaseDeviceGetByDeviceId, Sql.DeviceIdParam, deviceId);
+            return PopulateInto(_dataStore.LeaseDevice.TableName, Sql.LeaseDeviceGetByDeviceId, Sql.DeviceIdParam, deviceId);
         }
 
-        public void LeaseDeviceGetByLeaseDeviceId(int leaseDeviceId)
+        public DataSet LeaseDeviceGetByLeaseDeviceId(int leaseDeviceId)
         {
-            PopulateInto(_dataStore.LeaseDevice.TableName, Sql.LeaseDeviceGetByLeaseDeviceId, Sql.LeaseDeviceIdParam, leaseDeviceId);
+            return PopulateInto(_dataStore.LeaseDevice.TableName, Sql.LeaseDeviceGetByLeaseDeviceId, Sql.LeaseDeviceIdParam, leaseDeviceId);
         }
 
-        public void LeaseCameraGetByLeaseDeviceId(int leaseDeviceId)
+        public DataSet LeaseCameraGetByLeaseDeviceId(int leaseDeviceId)
         {
-            PopulateInto(_dataStore.LeaseCamera.TableName, Sql.LeaseCameraGetByLeaseDeviceId, Sql.LeaseDeviceIdParam, leaseDeviceId);
+            return PopulateInto(_dataStore.LeaseCamera.TableName, Sql.LeaseCameraGetByLeaseDeviceId, Sql.LeaseDeviceIdParam, leaseDeviceId);
         }
 
-        public void LeaseCameraGetByLeaseDeviceIdAndCameraId(int leaseDeviceId, int cameraId)
+        public DataSet LeaseCameraGetByLeaseDeviceIdAndCameraId(int leaseDeviceId, int cameraId)
         {
-            PopulateInto(_dataStore.LeaseCamera.TableName, Sql.LeaseCameraGetByLeaseDeviceIdAndCameraId,
+            return PopulateInto(_dataStore.LeaseCamera.TableName, Sql.LeaseCameraGetByLeaseDeviceIdAndCameraId,
                 Sql.LeaseDeviceIdParam, leaseDeviceId, Sql.CameraIdParam, cameraId);
         }
 
@@ -490,9 +490,9 @@ namespace FenvoBex.TruNav.Common
         #region Custom views, camera checks, logical-view switches
 
         /// <summary>Reads the custom views of the user into the shared store.</summary>
-        public void CustomViewsPopulate(int userId)
+        public DataSet CustomViewsPopulate(int userId)
         {
-            PopulateInto(_dataStore.CustomView.TableName, Sql.CustomViewsPopulate, Sql.UserIdParam, userId);
+            return PopulateInto(_dataStore.CustomView.TableName, Sql.CustomViewsPopulate, Sql.UserIdParam, userId);
         }
 
         /// <summary>Deletes the reference-image checks of a camera, or of all cameras of a device.</summary>
@@ -547,7 +547,7 @@ namespace FenvoBex.TruNav.Common
         /// Runs a query with the parameters given as name/value pairs and merges its first
         /// result set into the store table of that name.
         /// </summary>
-        private void PopulateInto(string tableName, string text, params object[] parameters)
+        private DataSet PopulateInto(string tableName, string text, params object[] parameters)
         {
             DataSet dataSet;
             if (DatabaseType == DatabaseType.SqlServer)
@@ -589,6 +589,7 @@ namespace FenvoBex.TruNav.Common
                 }
             }
             MergeUsingIgnoreSchema(dataSet);
+            return dataSet;
         }
     }
 
@@ -608,7 +609,7 @@ namespace FenvoBex.TruNav.Common
         /// Adds a lease. Leases of the same client on the same device whose last heartbeat is
         /// older than the given minutes are removed first.
         /// </summary>
-        public int LeaseDeviceAdd(DataStore.LeaseDeviceRow row, int expiryMinutes)
+        public DatabaseConnectionResponseEnum LeaseDeviceAdd(DataStore.LeaseDeviceRow row, int expiryMinutes)
         {
             ExecuteWrite(Sql.LeaseDeviceDeleteStale, Sql.LeaseDeviceDeleteStale, new object[]
             {
@@ -617,7 +618,7 @@ namespace FenvoBex.TruNav.Common
             });
             row.LeaseDeviceId = ExecuteInsert(Sql.LeaseDeviceInsertSqlite, Sql.LeaseDeviceInsertSqlServer,
                 ColumnParameters(row, _dataStore.LeaseDevice.LeaseDeviceIdColumn));
-            return row.LeaseDeviceId;
+            return DatabaseConnectionResponseEnum.Success;
         }
 
         public void LeaseDeviceUpdate(DataStore.LeaseDeviceRow row)
@@ -658,17 +659,17 @@ namespace FenvoBex.TruNav.Common
                 new object[] { Sql.HeartBeatParam, DateTime.UtcNow.AddMinutes(-LeaseExpiryMinutes) });
         }
 
-        public void LeaseDeviceGetByUserIdAndClientId(int userId, Guid clientId)
+        public DataSet LeaseDeviceGetByUserIdAndClientId(int userId, Guid clientId)
         {
-            PopulateInto(_dataStore.LeaseDevice.TableName, Sql.LeaseDeviceGetByUserIdAndClientId,
+            return PopulateInto(_dataStore.LeaseDevice.TableName, Sql.LeaseDeviceGetByUserIdAndClientId,
                 Sql.UserIdParam, userId, Sql.ClientIdParam, clientId);
         }
 
-        public int LeaseCameraAdd(DataStore.LeaseCameraRow row)
+        public DatabaseConnectionResponseEnum LeaseCameraAdd(DataStore.LeaseCameraRow row)
         {
             row.LeaseCameraId = ExecuteInsert(Sql.LeaseCameraInsertSqlite, Sql.LeaseCameraInsertSqlServer,
                 ColumnParameters(row, _dataStore.LeaseCamera.LeaseCameraIdColumn));
-            return row.LeaseCameraId;
+            return DatabaseConnectionResponseEnum.Success;
         }
 
         public void LeaseCameraUpdate(DataStore.LeaseCameraRow row)
@@ -677,9 +678,9 @@ namespace FenvoBex.TruNav.Common
         }
 
         /// <summary>Reads the transfer requests on leases of the client into the shared store.</summary>
-        public void LeaseTransferRequestGet(int userId, Guid clientId)
+        public DataSet LeaseTransferRequestGet(int userId, Guid clientId)
         {
-            PopulateInto(_dataStore.LeaseTransferRequest.TableName, Sql.LeaseTransferRequestGet,
+            return PopulateInto(_dataStore.LeaseTransferRequest.TableName, Sql.LeaseTransferRequestGet,
                 Sql.UserIdParam, userId, Sql.ClientIdParam, clientId);
         }
 

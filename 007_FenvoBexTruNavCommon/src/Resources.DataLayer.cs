@@ -32,7 +32,7 @@ namespace FenvoBex.TruNav.Common
         internal static string paramVersion => "@Version";
         internal static string paramVersionUserId => "@Version";
         internal static string SqlSettingsServerGet => "SELECT SettingsElement FROM SettingsXml WHERE SettingsType = @SettingsType ORDER BY Version DESC LIMIT 1";
-        internal static string SqlSettingsServerExists => "SELECT COUNT(*) FROM SettingsXml WHERE SettingsType = @SettingsType";
+        internal static string SqlSettingsServerExists => "SELECT SettingsType FROM SettingsXml WHERE SettingsType = @SettingsType LIMIT 1";
         internal static string SqlSettingsServerVersionGet => "SELECT MAX(Version) FROM SettingsXml WHERE SettingsType = @SettingsType";
         internal static string SqlSettingsServerInsert =>
             "INSERT INTO SettingsXml (SettingsType, Version, SettingsElement, LastUpdateBy, LastUpdate) VALUES (@SettingsType, @Version, @SettingsElement, @LastUpdateBy, CURRENT_TIMESTAMP)";
@@ -42,7 +42,7 @@ namespace FenvoBex.TruNav.Common
         internal static string SqlServerSettingsServerUpdate => "SettingsServerUpdate";
         internal static string SqlSettingsUserGet =>
             "SELECT SettingsElement FROM SettingsXml WHERE SettingsType = @SettingsType AND UserId = @UserId ORDER BY Version DESC LIMIT 1";
-        internal static string SqlSettingsUserExists => "SELECT COUNT(*) FROM SettingsXml WHERE SettingsType = @SettingsType AND UserId = @UserId";
+        internal static string SqlSettingsUserExists => "SELECT SettingsType FROM SettingsXml WHERE SettingsType = @SettingsType AND UserId = @UserId LIMIT 1";
         internal static string SqlSettingsUserVersionGet => "SELECT MAX(Version) FROM SettingsXml WHERE SettingsType = @SettingsType AND UserId = @UserId";
         internal static string SqlSettingsUserInsert =>
             "INSERT INTO SettingsXml (SettingsType, UserId, Version, SettingsElement, LastUpdateBy, LastUpdate) " +

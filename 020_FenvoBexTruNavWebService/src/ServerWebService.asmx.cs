@@ -770,7 +770,7 @@ namespace FenvoBex.TruNav.WebService
         {
             _coordinatorDataStore = new CoordinatorDataStore();
             _coordinatorSettings = new CoordinatorSettings(_coordinatorDataStore);
-            _coordinatorSettings.Machine.DataServiceCode = DataServiceCode.Local;
+            _coordinatorSettings.Machine.DataServiceCode = DataServiceCode.Direct;
             _coordinatorDataStore.DataAdapter.ConnectionString = _coordinatorSettings.Machine.ConnectionString;
             _coordinatorDataStore.DataAdapter.IsServerLocal = true;
         }
