@@ -4,7 +4,7 @@ namespace FenvoBex.TruNav.Common.Localized_Strings {
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    internal class Text_sk {
+    internal partial class Text_sk {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

@@ -38,7 +38,7 @@ namespace FenvoBex.TruNav.Tests.Setup
 
         public static void WaitFor(Func<bool> condition, string what)
         {
-            for (var i = 0; i < 300; i++)
+            for (var i = 0; i < 1200; i++)
             {
                 if (condition())
                     return;

@@ -1,0 +1,210 @@
+// Key table ResourceNames.Keys, read by Standard.ru.3.Designer.cs.
+// The designer properties there take their resource key names from this table's accessors instead of
+// writing them out. The table and its store (the key text) are in no file of the tree; like h.cb and h.gw
+// it is declared here with exactly the accessors the slices call, and no slot holds text: reading one
+// throws InvalidOperationException rather than decoding or guessing a key.
+namespace FenvoBex.TruNav.Common.Localized_Strings
+{
+    internal static class ResourceNames
+    {
+        internal static class Keys
+        {
+            internal static string XFORMS_DVMRE__ONCE_PER_DAY() => slots[0] ?? NoText(0);
+            internal static string XFORMS_DVMRE__ONCE_PER_HOUR() => slots[1] ?? NoText(1);
+            internal static string XFORMS_DVMRE__ONOFF() => slots[2] ?? NoText(2);
+            internal static string XFORMS_DVMRE__OR() => slots[3] ?? NoText(3);
+            internal static string XFORMS_DVMRE__PARAMETER_SETUP() => slots[4] ?? NoText(4);
+            internal static string XFORMS_DVMRE__PARAMETERS_SETUP() => slots[5] ?? NoText(5);
+            internal static string XFORMS_DVMRE__PLAYBACK_BUZZER() => slots[6] ?? NoText(6);
+            internal static string XFORMS_DVMRE__PORT() => slots[7] ?? NoText(7);
+            internal static string XFORMS_DVMRE__PORT_SELECT() => slots[8] ?? NoText(8);
+            internal static string XFORMS_DVMRE__PORT1BAUDRATE() => slots[9] ?? NoText(9);
+            internal static string XFORMS_DVMRE__PORT2BAUDRATE() => slots[10] ?? NoText(10);
+            internal static string XFORMS_DVMRE__POSTEVENTDURATION() => slots[11] ?? NoText(11);
+            internal static string XFORMS_DVMRE__POWERUP_DISABLE() => slots[12] ?? NoText(12);
+            internal static string XFORMS_DVMRE__PRE_ALARM_DURATION() => slots[13] ?? NoText(13);
+            internal static string XFORMS_DVMRE__PREEVENTDURATION() => slots[14] ?? NoText(14);
+            internal static string XFORMS_DVMRE__PRESETS() => slots[15] ?? NoText(15);
+            internal static string XFORMS_DVMRE__PRIMARY_HOST() => slots[16] ?? NoText(16);
+            internal static string XFORMS_DVMRE__PRIMARY_NAME_SERVER() => slots[17] ?? NoText(17);
+            internal static string XFORMS_DVMRE__QUICKWAVE_SETUP() => slots[18] ?? NoText(18);
+            internal static string XFORMS_DVMRE__RECORD() => slots[19] ?? NoText(19);
+            internal static string XFORMS_DVMRE__RECORD_LOCK() => slots[20] ?? NoText(20);
+            internal static string XFORMS_DVMRE__RECORD_QUALITY() => slots[21] ?? NoText(21);
+            internal static string XFORMS_DVMRE__RECORD_RATE() => slots[22] ?? NoText(22);
+            internal static string XFORMS_DVMRE__RECORD_TIMER() => slots[23] ?? NoText(23);
+            internal static string XFORMS_DVMRE__RECORD_TIMER_SETTINGS() => slots[24] ?? NoText(24);
+            internal static string XFORMS_DVMRE__RECORD_TIMERIDX_RECORD_TIMER() => slots[25] ?? NoText(25);
+            internal static string XFORMS_DVMRE__RECORDMODE() => slots[26] ?? NoText(26);
+            internal static string XFORMS_DVMRE__REGIONAL_SETTINGS() => slots[27] ?? NoText(27);
+            internal static string XFORMS_DVMRE__REJECTION() => slots[28] ?? NoText(28);
+            internal static string XFORMS_DVMRE__RELAY() => slots[29] ?? NoText(29);
+            internal static string XFORMS_DVMRE__RELAY_1() => slots[30] ?? NoText(30);
+            internal static string XFORMS_DVMRE__RELAY_2() => slots[31] ?? NoText(31);
+            internal static string XFORMS_DVMRE__RELAY_CONFIGURATION() => slots[32] ?? NoText(32);
+            internal static string XFORMS_DVMRE__RELAY_OUTPUT() => slots[33] ?? NoText(33);
+            internal static string XFORMS_DVMRE__RELAY1() => slots[34] ?? NoText(34);
+            internal static string XFORMS_DVMRE__RELAY1_OPENCLOSED() => slots[35] ?? NoText(35);
+            internal static string XFORMS_DVMRE__RELAY12() => slots[36] ?? NoText(36);
+            internal static string XFORMS_DVMRE__RELAY2() => slots[37] ?? NoText(37);
+            internal static string XFORMS_DVMRE__RELAY2_OPENCLOSED() => slots[38] ?? NoText(38);
+            internal static string XFORMS_DVMRE__RS232() => slots[39] ?? NoText(39);
+            internal static string XFORMS_DVMRE__RS485() => slots[40] ?? NoText(40);
+            internal static string XFORMS_DVMRE__RUS() => slots[41] ?? NoText(41);
+            internal static string XFORMS_DVMRE__SAT() => slots[42] ?? NoText(42);
+            internal static string XFORMS_DVMRE__SATSUN() => slots[43] ?? NoText(43);
+            internal static string XFORMS_DVMRE__SCSI() => slots[44] ?? NoText(44);
+            internal static string XFORMS_DVMRE__SELECT_ALL() => slots[45] ?? NoText(45);
+            internal static string XFORMS_DVMRE__SELECT_FORMAT() => slots[46] ?? NoText(46);
+            internal static string XFORMS_DVMRE__SENSITIVITY() => slots[47] ?? NoText(47);
+            internal static string XFORMS_DVMRE__SEQUENCING() => slots[48] ?? NoText(48);
+            internal static string XFORMS_DVMRE__SETUP_ACTIVE_ZONE() => slots[49] ?? NoText(49);
+            internal static string XFORMS_DVMRE__SETUP_ACTIVE_ZONES() => slots[50] ?? NoText(50);
+            internal static string XFORMS_DVMRE__SIGNAL_GAIN() => slots[51] ?? NoText(51);
+            internal static string XFORMS_DVMRE__SIGNAL_GAIN_SETTUP() => slots[52] ?? NoText(52);
+            internal static string XFORMS_DVMRE__SMTP_PORT() => slots[53] ?? NoText(53);
+            internal static string XFORMS_DVMRE__SMTP_SERVER() => slots[54] ?? NoText(54);
+            internal static string XFORMS_DVMRE__STANDARD() => slots[55] ?? NoText(55);
+            internal static string XFORMS_DVMRE__STANDARD_1() => slots[56] ?? NoText(56);
+            internal static string XFORMS_DVMRE__STANDARD_2() => slots[57] ?? NoText(57);
+            internal static string XFORMS_DVMRE__STANDARD_3() => slots[58] ?? NoText(58);
+            internal static string XFORMS_DVMRE__STANDARD1() => slots[59] ?? NoText(59);
+            internal static string XFORMS_DVMRE__START_DATE_MUST_BE_BETWEEN_112000_TO_12312069() => slots[60] ?? NoText(60);
+            internal static string XFORMS_DVMRE__START_TIME() => slots[61] ?? NoText(61);
+            internal static string XFORMS_DVMRE__STATUS() => slots[62] ?? NoText(62);
+            internal static string XFORMS_DVMRE__SUBMACRO_IDX_SUBMACRO() => slots[63] ?? NoText(63);
+            internal static string XFORMS_DVMRE__SUBNET_MASK() => slots[64] ?? NoText(64);
+            internal static string XFORMS_DVMRE__SUN() => slots[65] ?? NoText(65);
+            internal static string XFORMS_DVMRE__SYSTEM_DATE() => slots[66] ?? NoText(66);
+            internal static string XFORMS_DVMRE__SYSTEM_TIME() => slots[67] ?? NoText(67);
+            internal static string XFORMS_DVMRE__TARGET_SIZE() => slots[68] ?? NoText(68);
+            internal static string XFORMS_DVMRE__TCP_INTERVAL_MINUTES() => slots[69] ?? NoText(69);
+            internal static string XFORMS_DVMRE__TCP_MTU_SIZE() => slots[70] ?? NoText(70);
+            internal static string XFORMS_DVMRE__TCPIP() => slots[71] ?? NoText(71);
+            internal static string XFORMS_DVMRE__THU() => slots[72] ?? NoText(72);
+            internal static string XFORMS_DVMRE__THUR() => slots[73] ?? NoText(73);
+            internal static string XFORMS_DVMRE__TIME_FORMAT_SETUP() => slots[74] ?? NoText(74);
+            internal static string XFORMS_DVMRE__TIME_SETUP() => slots[75] ?? NoText(75);
+            internal static string XFORMS_DVMRE__TIME_ZONE() => slots[76] ?? NoText(76);
+            internal static string XFORMS_DVMRE__TIMED_MACRO_START() => slots[77] ?? NoText(77);
+            internal static string XFORMS_DVMRE__TIMEDATE() => slots[78] ?? NoText(78);
+            internal static string XFORMS_DVMRE__TIMEDATE_DISPLAY() => slots[79] ?? NoText(79);
+            internal static string XFORMS_DVMRE__TIMELAPSE_RECORD_RATEPPS() => slots[80] ?? NoText(80);
+            internal static string XFORMS_DVMRE__TIMELAPSECAMERA() => slots[81] ?? NoText(81);
+            internal static string XFORMS_DVMRE__TIMEOUT() => slots[82] ?? NoText(82);
+            internal static string XFORMS_DVMRE__TIMEOUT_SEC() => slots[83] ?? NoText(83);
+            internal static string XFORMS_DVMRE__TITLE_DISPLAY() => slots[84] ?? NoText(84);
+            internal static string XFORMS_DVMRE__TRANSPARENT() => slots[85] ?? NoText(85);
+            internal static string XFORMS_DVMRE__TUE() => slots[86] ?? NoText(86);
+            internal static string XFORMS_DVMRE__TURBO_DELETE_MODE() => slots[87] ?? NoText(87);
+            internal static string XFORMS_DVMRE__TWICE_PER_DAY() => slots[88] ?? NoText(88);
+            internal static string XFORMS_DVMRE__UNLOCK() => slots[89] ?? NoText(89);
+            internal static string XFORMS_DVMRE__UPDATE_INTERVAL() => slots[90] ?? NoText(90);
+            internal static string XFORMS_DVMRE__US2() => slots[91] ?? NoText(91);
+            internal static string XFORMS_DVMRE__USA() => slots[92] ?? NoText(92);
+            internal static string XFORMS_DVMRE__VIDEO_LOSS_ACTION() => slots[93] ?? NoText(93);
+            internal static string XFORMS_DVMRE__VIDEO_LOSS_ACTION_SETUP() => slots[94] ?? NoText(94);
+            internal static string XFORMS_DVMRE__VIDEO_LOSS_BUZZER() => slots[95] ?? NoText(95);
+            internal static string XFORMS_DVMRE__WED() => slots[96] ?? NoText(96);
+            internal static string XFORMS_DVMRE__WRITE_ONCE() => slots[97] ?? NoText(97);
+            internal static string XFORMS_DVMRE__YES() => slots[98] ?? NoText(98);
+            internal static string XFORMS_DVMRE__YES1() => slots[99] ?? NoText(99);
+            internal static string XFORMS_DVMRE__YYMMDD() => slots[100] ?? NoText(100);
+            internal static string XFORMS_MOTIONGRID__CLOSE_VIDEO() => slots[101] ?? NoText(101);
+            internal static string XFORMS_MOTIONGRID__ERROR() => slots[102] ?? NoText(102);
+            internal static string XFORMS_MOTIONGRID__HIDDEN_CAMERA() => slots[103] ?? NoText(103);
+            internal static string XFORMS_MOTIONGRID__SHOW_VIDEO() => slots[104] ?? NoText(104);
+            internal static string XFORMS_MOTIONGRID_SHOW_VIDEO_MESSAGE() => slots[105] ?? NoText(105);
+            internal static string XFORMS_MPEGSETTINGSXML__OFF() => slots[106] ?? NoText(106);
+            internal static string XFORMS_MPEGSETTINGSXML__XFORMS_MPEGSETTINGSXML__OFF() => slots[107] ?? NoText(107);
+            internal static string XFORMS_SCREENELEMENT_XCONTROLS_ISREQURIED() => slots[108] ?? NoText(108);
+            internal static string XFORMS_SYMDEC16__() => slots[109] ?? NoText(109);
+            internal static string XFORMS_SYMDEC16__0_SEC() => slots[110] ?? NoText(110);
+            internal static string XFORMS_SYMDEC16__11_SEC() => slots[111] ?? NoText(111);
+            internal static string XFORMS_SYMDEC16__12_HOUR() => slots[112] ?? NoText(112);
+            internal static string XFORMS_SYMDEC16__16_SEC() => slots[113] ?? NoText(113);
+            internal static string XFORMS_SYMDEC16__1ST() => slots[114] ?? NoText(114);
+            internal static string XFORMS_SYMDEC16__24_HOUR() => slots[115] ?? NoText(115);
+            internal static string XFORMS_SYMDEC16__27_SEC() => slots[116] ?? NoText(116);
+            internal static string XFORMS_SYMDEC16__2CIF() => slots[117] ?? NoText(117);
+            internal static string XFORMS_SYMDEC16__2ND() => slots[118] ?? NoText(118);
+            internal static string XFORMS_SYMDEC16__3RD() => slots[119] ?? NoText(119);
+            internal static string XFORMS_SYMDEC16__4TH() => slots[120] ?? NoText(120);
+            internal static string XFORMS_SYMDEC16__5_SEC() => slots[121] ?? NoText(121);
+            internal static string XFORMS_SYMDEC16__55_SEC() => slots[122] ?? NoText(122);
+            internal static string XFORMS_SYMDEC16__83_SEC() => slots[123] ?? NoText(123);
+            internal static string XFORMS_SYMDEC16__ACTI_20() => slots[124] ?? NoText(124);
+            internal static string XFORMS_SYMDEC16__ADDRESS() => slots[125] ?? NoText(125);
+            internal static string XFORMS_SYMDEC16__ADJUST_VIDEO() => slots[126] ?? NoText(126);
+            internal static string XFORMS_SYMDEC16__ADMIN() => slots[127] ?? NoText(127);
+            internal static string XFORMS_SYMDEC16__AFTER_CHANGING_THIS_VALUE_YOU_MUST_ALSO_CHANGE_THE_PASSWORD_IN_THE_DEVICE_CONNECTION_TAB() => slots[128] ?? NoText(128);
+            internal static string XFORMS_SYMDEC16__ALARM() => slots[129] ?? NoText(129);
+            internal static string XFORMS_SYMDEC16__ALARM_CONFIG() => slots[130] ?? NoText(130);
+            internal static string XFORMS_SYMDEC16__ALARM_IDX_TRIGGER_ANALOG() => slots[131] ?? NoText(131);
+            internal static string XFORMS_SYMDEC16__ALARM_INPUT() => slots[132] ?? NoText(132);
+            internal static string XFORMS_SYMDEC16__ALARM_INPUTS_AND_OUTPUTS() => slots[133] ?? NoText(133);
+            internal static string XFORMS_SYMDEC16__ALARM_MINUTES() => slots[134] ?? NoText(134);
+            internal static string XFORMS_SYMDEC16__ALARM_ONLY() => slots[135] ?? NoText(135);
+            internal static string XFORMS_SYMDEC16__ALARM_OUT1() => slots[136] ?? NoText(136);
+            internal static string XFORMS_SYMDEC16__ALARM_OUT2() => slots[137] ?? NoText(137);
+            internal static string XFORMS_SYMDEC16__ALARM_OUT3() => slots[138] ?? NoText(138);
+            internal static string XFORMS_SYMDEC16__ALARM_OUT4() => slots[139] ?? NoText(139);
+            internal static string XFORMS_SYMDEC16__ALARM_PORT() => slots[140] ?? NoText(140);
+            internal static string XFORMS_SYMDEC16__ALARM_SERVER_1() => slots[141] ?? NoText(141);
+            internal static string XFORMS_SYMDEC16__ALARM_SERVER_2() => slots[142] ?? NoText(142);
+            internal static string XFORMS_SYMDEC16__ALARMIDX_ALARM_INPUTS_OUTPUTS() => slots[143] ?? NoText(143);
+            internal static string XFORMS_SYMDEC16__ALARMS() => slots[144] ?? NoText(144);
+            internal static string XFORMS_SYMDEC16__ALL_LIGHTS_OFF() => slots[145] ?? NoText(145);
+            internal static string XFORMS_SYMDEC16__ALWAYS() => slots[146] ?? NoText(146);
+            internal static string XFORMS_SYMDEC16__ANALOG_CAMERA_IDX_ALARM_ANALOG1() => slots[147] ?? NoText(147);
+            internal static string XFORMS_SYMDEC16__ANALOG_CAMERA_IDX_ALARM_ANALOG2() => slots[148] ?? NoText(148);
+            internal static string XFORMS_SYMDEC16__ANALOG_CAMERA_IDX_ALARM_IP_ANALOG1() => slots[149] ?? NoText(149);
+            internal static string XFORMS_SYMDEC16__ANALOG_CAMERA_IDX_ALARM_IP_ANALOG2() => slots[150] ?? NoText(150);
+            internal static string XFORMS_SYMDEC16__ANALOG_CAMERAS() => slots[151] ?? NoText(151);
+            internal static string XFORMS_SYMDEC16__ANALOG_IDX_COPY_TO_ANALOG1() => slots[152] ?? NoText(152);
+            internal static string XFORMS_SYMDEC16__ANALOG_IDX_COPY_TO_ANALOG2() => slots[153] ?? NoText(153);
+            internal static string XFORMS_SYMDEC16__ANALOG_IDX_COPY_TO_IP1() => slots[154] ?? NoText(154);
+            internal static string XFORMS_SYMDEC16__ANALOG_IDX_COPY_TO_IP2() => slots[155] ?? NoText(155);
+            internal static string XFORMS_SYMDEC16__ANY() => slots[156] ?? NoText(156);
+            internal static string XFORMS_SYMDEC16__APR() => slots[157] ?? NoText(157);
+            internal static string XFORMS_SYMDEC16__ARCHIVE() => slots[158] ?? NoText(158);
+            internal static string XFORMS_SYMDEC16__AUDIO() => slots[159] ?? NoText(159);
+            internal static string XFORMS_SYMDEC16__AUDIO_OUTPUT() => slots[160] ?? NoText(160);
+            internal static string XFORMS_SYMDEC16__AUG() => slots[161] ?? NoText(161);
+            internal static string XFORMS_SYMDEC16__AUSTRALIA() => slots[162] ?? NoText(162);
+            internal static string XFORMS_SYMDEC16__AUTO_CONNECT() => slots[163] ?? NoText(163);
+            internal static string XFORMS_SYMDEC16__AUTO_DELETE_MODE() => slots[164] ?? NoText(164);
+            internal static string XFORMS_SYMDEC16__AUTO_GAIN_CONTROL() => slots[165] ?? NoText(165);
+            internal static string XFORMS_SYMDEC16__BANDWIDTH_LIMIT() => slots[166] ?? NoText(166);
+            internal static string XFORMS_SYMDEC16__BAUD_RATE() => slots[167] ?? NoText(167);
+            internal static string XFORMS_SYMDEC16__BAXNET() => slots[168] ?? NoText(168);
+            internal static string XFORMS_SYMDEC16__BRIGHTNESS() => slots[169] ?? NoText(169);
+            internal static string XFORMS_SYMDEC16__BUS() => slots[170] ?? NoText(170);
+            internal static string XFORMS_SYMDEC16__BUS_1() => slots[171] ?? NoText(171);
+            internal static string XFORMS_SYMDEC16__BUS_2() => slots[172] ?? NoText(172);
+            internal static string XFORMS_SYMDEC16__BUZZER() => slots[173] ?? NoText(173);
+            internal static string XFORMS_SYMDEC16__CAMERA() => slots[174] ?? NoText(174);
+            internal static string XFORMS_SYMDEC16__CAMERA_ALARMS() => slots[175] ?? NoText(175);
+            internal static string XFORMS_SYMDEC16__CAMERA_CAMERA_NUMBER() => slots[176] ?? NoText(176);
+            internal static string XFORMS_SYMDEC16__CAMERA_ID_NETWORK_STREAMING_CAMERA() => slots[177] ?? NoText(177);
+            internal static string XFORMS_SYMDEC16__CAMERA_TITLE() => slots[178] ?? NoText(178);
+            internal static string XFORMS_SYMDEC16__CAMERA_TITLES() => slots[179] ?? NoText(179);
+            internal static string XFORMS_SYMDEC16__CAMERA_TYPE_SETTINGS() => slots[180] ?? NoText(180);
+            internal static string XFORMS_SYMDEC16__CAMERA_TYPES() => slots[181] ?? NoText(181);
+            internal static string XFORMS_SYMDEC16__CAMERA_VISIBLE() => slots[182] ?? NoText(182);
+            internal static string XFORMS_SYMDEC16__CAMERAS() => slots[183] ?? NoText(183);
+            internal static string XFORMS_SYMDEC16__CIF() => slots[184] ?? NoText(184);
+            internal static string XFORMS_SYMDEC16__CLEAR_ALL() => slots[185] ?? NoText(185);
+            internal static string XFORMS_SYMDEC16__CONNECT() => slots[186] ?? NoText(186);
+            internal static string XFORMS_SYMDEC16__CONTINUOUS() => slots[187] ?? NoText(187);
+
+            // The store: one slot per accessor above, none filled in this tree.
+            static readonly string[] slots = new string[188];
+
+            static string NoText(int index)
+            {
+                throw new System.InvalidOperationException("ResourceNames.Keys: slot " + index + " has no text in this tree.");
+            }
+        }
+    }
+}
