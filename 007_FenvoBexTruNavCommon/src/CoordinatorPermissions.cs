@@ -96,10 +96,14 @@ namespace FenvoBex.TruNav.Common
             return CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Device, device.Id, PermissionCodeEnum.TriggerOutputs);
         }
 
-        /// <summary>Throws UnauthorizedAccessException unless the code is allowed at the node (null id: 0).</summary>
+        /// <summary>
+        /// Throws UnauthorizedAccessException unless the code is allowed at the node (null id: 0). The admin user holds
+        /// every right (as the data layer's UserHasRightsToServerDirectory and the permission editor treat it).
+        /// </summary>
         public void AssertHasPermissions(DirectoryNodeType nodeType, int? nodeId, PermissionCodeEnum code)
         {
-            if (!CurrentUserPermissions.IsUserAuthorized(nodeType, nodeId ?? 0, code))
+            User user = _coordinatorDataStore.CurrentUser;
+            if (!(user != null && user.IsAdmin) && !CurrentUserPermissions.IsUserAuthorized(nodeType, nodeId ?? 0, code))
             {
                 throw new UnauthorizedAccessException(CoordinatorText.GetText(TextId.CannotSetPermissionNotAllowed) + " " + code + " " + nodeType + " " + (nodeId ?? 0));
             }

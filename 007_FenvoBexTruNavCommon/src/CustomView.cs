@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Xml.Serialization;
@@ -18,6 +19,31 @@ namespace FenvoBex.TruNav.Common
     }
 
     /// <summary>
+    /// One tile of a custom layout: its top-left cell in the layout's square grid and how many
+    /// rows and columns it spans.
+    /// </summary>
+    [Serializable]
+    public class TileLayout
+    {
+        public int RowStart;
+        public int ColumnStart;
+        public int RowSpan = 1;
+        public int ColSpan = 1;
+    }
+
+    /// <summary>
+    /// A user-made layout: its title, the square grid it is cut from (BasicLayout tiles per
+    /// side) and its tiles.
+    /// </summary>
+    [Serializable]
+    public class CustomLayout
+    {
+        public string Title;
+        public int BasicLayout;
+        public List<TileLayout> TileLayouts = new List<TileLayout>();
+    }
+
+    /// <summary>
     /// Layout mode and tile contents of a custom view, stored as XML in CustomView.ViewSettingsXml.
     /// </summary>
     [Serializable]
@@ -28,6 +54,18 @@ namespace FenvoBex.TruNav.Common
 
         [XmlElement(ElementName = "TileCameraAssignments")]
         public SerializableDictionary<int, CustomViewItem> TileCameraAssignments { get; set; } = new SerializableDictionary<int, CustomViewItem>();
+
+        /// <summary>The tile grid of a custom layout (LayoutMode.CustomLayout), saved with the view.</summary>
+        [XmlElement(ElementName = "CustomLayout")]
+        public CustomLayout CustomLayout { get; set; } = new CustomLayout();
+
+        /// <summary>The view plays its cameras one after another (a camera sequence) rather than side by side.</summary>
+        [XmlElement(ElementName = "IsCameraSquence")]
+        public bool IsCameraSquence { get; set; }
+
+        /// <summary>How long each camera of the sequence stays, in milliseconds.</summary>
+        [XmlElement(ElementName = "CameraSqeuenceDwellTime")]
+        public int CameraSqeuenceDwellTime { get; set; }
 
         public string SerializeToXml()
         {

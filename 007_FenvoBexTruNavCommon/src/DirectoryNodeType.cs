@@ -49,6 +49,15 @@ namespace FenvoBex.TruNav.Common
         CoordinatorServer,
         PeopleCountData,
         PeopleCountViewFolder,
-        System
+        System,
+
+        // Node types the client names that have no other member of the same meaning: a panel or
+        // switch of a device directory and its folder, and map markers (access control panel,
+        // web client, unit).
+        DirectoryDevice,
+        DirectoryDeviceFolder,
+        MapPanelAccessControl,
+        WebClient,
+        Unit
     }
 }

@@ -8,6 +8,10 @@ namespace FenvoBex.TruNav.Common
         TVK200,
         TVK400,
         NSI_CST100,
+        // Joystick models the client names.
+        Pro2,
+        SSP5,
+        UT642,
         Other
     }
 }

@@ -74,5 +74,15 @@ namespace FenvoBex.TruNav.Common
 
         Tiles14_1,
         Tiles13_2,
+
+        // Layouts the client's viewer tests for (maximize/restore and growing the grid are off
+        // in them); nothing in this version selects them.
+        Auto,
+        M1_OneMax,
+        M2_OnePIP,
+        ScaledPreviewWithPTZ360,
+        ScaledPreviewWithPTZPanoramic,
+        CustomLayoutLandscape,
+        onePlusX,
     }
 }

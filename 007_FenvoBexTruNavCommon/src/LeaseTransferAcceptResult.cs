@@ -11,6 +11,8 @@ namespace FenvoBex.TruNav.Common
         UserAllowed,
         UserDenied,
         UserTimedOut,
-        WaitingForResponse
+        WaitingForResponse,
+        // A request not yet seen by the user asked (the client's CoordinatorLeases picks these up); appended so the stored values above keep theirs.
+        Undefined
     }
 }

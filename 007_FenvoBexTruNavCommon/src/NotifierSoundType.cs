@@ -18,5 +18,8 @@ namespace FenvoBex.TruNav.Common
         BusHorn,
         DiveHorn,
         Buzzer,
+
+        // The people counting views' audible warning (the client's viewer); no sound is mapped to it.
+        VehicleControl,
     }
 }

@@ -341,5 +341,16 @@ namespace FenvoBex.TruNav.Common
 		/// </summary>
 		public int NotificationWriter_HikTcpListenerPort = 5001;
 		public int NotificationWriter_GalteBexBlueTcpListenerPort = 5002;
+		// The other listeners the client's notification settings name (0: not set).
+		public int NotificationWriter_DynTcpListenerPort;
+		public int NotificationWriter_GoVisionTcpListenerPort;
+		public int NotificationWriter_SmtpListenerPort;
+		public int NotificationWriter_SymTcpListenerPort;
+		public int NotificationWriter_VisTcpListenerPort;
+		public int NotificationWriter_DordaLiaTcpListenerPort;
+
+		/// <summary>Recipients of the notification e-mails (as the diagnostic ones above).</summary>
+		public string NotificationProcessor_PrimaryEmail;
+		public string NotificationProcessor_AlternateEmail;
 	}
 }

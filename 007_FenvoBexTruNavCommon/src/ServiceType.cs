@@ -7,5 +7,9 @@ namespace FenvoBex.TruNav.Common
     {
         TruNavService,
         Ntp,
+        // The client's service groups: Main (the server) and VideoServices (the services that
+        // load the language pack).
+        Main,
+        VideoServices,
     }
 }

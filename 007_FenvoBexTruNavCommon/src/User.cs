@@ -105,6 +105,13 @@ namespace FenvoBex.TruNav.Common
 			}
 		}
 
+		/// <summary>First and last name, as the client shows a user (CoordinatorMain).</summary>
+		public string FullName {
+			get {
+				return (string.Format("{0} {1}", _firstName, _lastName).Trim());
+			}
+		}
+
 		public string Email {
 			get {
 				return (_email);

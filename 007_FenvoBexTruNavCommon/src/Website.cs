@@ -14,6 +14,8 @@ namespace FenvoBex.TruNav.Common
         public string Title = string.Empty;
         public string Url = string.Empty;
         public string PostData;
+        /// <summary>Shown in a viewer tile now (the client's viewer sets it when it opens and closes the page).</summary>
+        public bool IsOpen;
 
         private bool _hasPermission;
         public bool HasPermission

@@ -7,26 +7,15 @@ using EvsaNia;
 namespace EvsaNia.Vendors.Hikvision
 {
     public class Tvr10Driver : DeviceDriver { public Tvr10Driver(Device device) : base(device) { } }
-    public class Tvr11Driver : DeviceDriver { public Tvr11Driver(Device device) : base(device) { } }
     public class Tvr12Driver : DeviceDriver { public Tvr12Driver(Device device) : base(device) { } }
-    public class Tvr12HdDriver : DeviceDriver { public Tvr12HdDriver(Device device) : base(device) { } }
-    public class TvRecorderDriver : DeviceDriver { public TvRecorderDriver(Device device) : base(device) { } }
     public class DVSRxUDriver : DeviceDriver { public DVSRxUDriver(Device device) : base(device) { } }
     public class Tvr40Driver : DeviceDriver { public Tvr40Driver(Device device) : base(device) { } }
-    public class Tvr41Driver : DeviceDriver { public Tvr41Driver(Device device) : base(device) { } }
-    public class Tvr42Driver : DeviceDriver { public Tvr42Driver(Device device) : base(device) { } }
-    public class Tvr60Driver : DeviceDriver { public Tvr60Driver(Device device) : base(device) { } }
     public class TvrR1Driver : DeviceDriver { public TvrR1Driver(Device device) : base(device) { } }
     public class TvrR2Driver : DeviceDriver { public TvrR2Driver(Device device) : base(device) { } }
     public class VeDVRDriver : DeviceDriver { public VeDVRDriver(Device device) : base(device) { } }
     public class HikVisionISAPIDriver : DeviceDriver { public HikVisionISAPIDriver(Device device) : base(device) { } }
     public class Garnofen20Driver : DeviceDriver { public Garnofen20Driver(Device device) : base(device) { } }
-    public class Garnofen23Driver : DeviceDriver { public Garnofen23Driver(Device device) : base(device) { } }
     public class Garnofen50Driver : DeviceDriver { public Garnofen50Driver(Device device) : base(device) { } }
-    public class HikvisionEncoderDriver : DeviceDriver { public HikvisionEncoderDriver(Device device) : base(device) { } }
-    public class HikvisionCameraDriver : DeviceDriver { public HikvisionCameraDriver(Device device) : base(device) { } }
-    public class TvDecoderDriver : DeviceDriver { public TvDecoderDriver(Device device) : base(device) { } }
-    public class TvDecoder13Driver : DeviceDriver { public TvDecoder13Driver(Device device) : base(device) { } }
 }
 
 namespace EvsaNia.Vendors.Hikvision.Capabilities

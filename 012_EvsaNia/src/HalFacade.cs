@@ -610,6 +610,7 @@ namespace EvsaNia
             driver.ExportVideoFileStarted += FireExportVideoFileStarted;
             driver.ExportProgress += FireExportProgress;
             driver.ExportSnapshotImageFromDeviceCompleted += FireExportSnapshotImageFromDeviceCompleted;
+            driver.ExportSnapshotImageFromFileCompleted += FireExportSnapshotImageFromFileCompleted;
 
             // Device
             driver.ConfigurationDeviceChanging += FireConfigurationDeviceChanging;
@@ -653,6 +654,7 @@ namespace EvsaNia
             driver.CameraAnalysisRetrieved += FireCameraAnalysisRetrieved;
 
             driver.PosTextChanged += FirePosTextChanged;
+            driver.VideoIndicatorChanged += FireVideoIndicatorChanged;
 
             driver.StreamPacketReceived += FireStreamPacketReceived;
             driver.StreamVideoReceived += FireStreamVideoReceived;

@@ -100,7 +100,7 @@ typedef struct { uint32_t ChannelNumber; DvrTime Start, Stop; uint8_t DrawFrame,
 typedef struct { uint32_t Size; DvrTime Begin, End; } RecordTime; /* NET_DVR_RECORD_TIME */
 typedef struct {            /* DiagnosticsWorkState_V30 */
     uint32_t DeviceStatus; struct { uint32_t Volume, FreeSpace, State; } Disks[33];
-    struct { uint8_t IfRecording, SignalStatus, HardwareStatus, Res; uint32_t BitRate, LinkNumber; } Channels[64];
+    struct { uint8_t IfRecording, SignalStatus, HardwareStatus, Res; uint32_t BitRate, LinkNumber, ChannelNo; } Channels[64];
     int32_t AlarmInStatic[160];
 } WorkStateV30;
 typedef struct {            /* NET_DVR_VOD_PARA */
@@ -121,7 +121,7 @@ _Static_assert(sizeof(FindDataV30) == 160, "NET_DVR_FINDDATA_V30");
 _Static_assert(sizeof(PlayCond) == 56, "NET_DVR_PLAYCOND");
 _Static_assert(sizeof(VodPara) == 168, "NET_DVR_VOD_PARA");
 _Static_assert(sizeof(RecordTime) == 52, "NET_DVR_RECORD_TIME");
-_Static_assert(sizeof(WorkStateV30) == 1808, "DiagnosticsWorkState_V30");
+_Static_assert(sizeof(WorkStateV30) == 2064, "DiagnosticsWorkState_V30");
 
 /* ---------- settings ---------- */
 
@@ -514,6 +514,43 @@ BOOL NET_DVR_SetDeviceConfig(int user, uint32_t command, uint32_t count, const v
     return ok();
 }
 
+/* text insertion settings (NET_DVR_TI_CFG_T): the drivers pass the structure filled with its
+   defaults, which are answered as they are; a new setting is accepted */
+BOOL NET_DVR_GetTextInCFG(int user, const void *input, void *config)
+{
+    (void)input;
+    if (!valid_user(user)) return fail(E_USER_NOT_EXIST);
+    if (!config) return fail(E_PARAMETER);
+    return ok();
+}
+
+BOOL NET_DVR_SetTextInCFG(int user, const void *input, const void *config)
+{
+    (void)input; (void)config;
+    if (!valid_user(user)) return fail(E_USER_NOT_EXIST);
+    return ok();
+}
+
+/* no UPnP port mapping and no RAID: the drivers log a warning and keep their defaults */
+BOOL NET_DVR_GetUpnpNatState(int user, void *state)
+{ (void)state; if (!valid_user(user)) return fail(E_USER_NOT_EXIST); return fail(E_NOT_SUPPORTED); }
+BOOL NET_DVR_GetArrayList(int user, void *list)
+{ (void)list; if (!valid_user(user)) return fail(E_USER_NOT_EXIST); return fail(E_NOT_SUPPORTED); }
+BOOL NET_DVR_GetPDList(int user, void *list)
+{ (void)list; if (!valid_user(user)) return fail(E_USER_NOT_EXIST); return fail(E_NOT_SUPPORTED); }
+
+/* RTSP settings: answered zeroed (the structure's fields are not read yet); a new setting is accepted */
+BOOL NET_DVR_GetRtspConfig(int user, int command, void *out, uint32_t size)
+{
+    (void)command;
+    if (!valid_user(user)) return fail(E_USER_NOT_EXIST);
+    if (!out) return fail(E_PARAMETER);
+    memset(out, 0, size);
+    return ok();
+}
+BOOL NET_DVR_SetRtspConfig(int user, int command, const void *in, uint32_t size)
+{ (void)command; (void)in; (void)size; if (!valid_user(user)) return fail(E_USER_NOT_EXIST); return ok(); }
+
 /* alarm output states, one byte per output (MAX_ALARMOUT_V30 = 96): every output off */
 BOOL NET_DVR_GetAlarmOut_V30(int user, void *state)
 {
@@ -540,7 +577,7 @@ BOOL NET_DVR_GetDVRWorkState_V30(int user, void *state)
     if (!state) return fail(E_PARAMETER);
     memset(&w, 0, sizeof w);
     w.Disks[0].Volume = 2097152; w.Disks[0].FreeSpace = 1048576;  /* MB */
-    for (i = 0; i < cfg.cameras; i++) { w.Channels[i].IfRecording = 1; w.Channels[i].BitRate = 2048; }
+    for (i = 0; i < cfg.cameras; i++) { w.Channels[i].IfRecording = 1; w.Channels[i].BitRate = 2048; w.Channels[i].ChannelNo = i + 1; }
     pthread_mutex_lock(&lock);
     for (i = 0; i < MAX_HANDLES; i++)
         if (handles[i].kind == H_LIVE) w.Channels[handles[i].channel - 1].LinkNumber++;

@@ -1,9 +1,36 @@
+using System.Collections.Generic;
+
 namespace EvsaNia
 {
     public partial class Camera
     {
         /// <summary>Talk-back channels of the camera's device as a bit mask (bit i = channel i + 1).</summary>
         public int AudioOutputs { get; set; }
+
+        /// <summary>How the recorder fetches the IP camera's video (the link mode of its IP channel).</summary>
+        public Vendors.Hikvision.TransportProtocol VideoProtocol { get; set; }
+    }
+
+    public static partial class CameraIpUtilities
+    {
+        /// <summary>
+        /// Adds a manufacturer's camera catalogue (xml) to a driver's table, parsed as
+        /// DeviceDriver.LoadCameraManufacturer does; a catalogue without cameras adds nothing.
+        /// </summary>
+        public static void LoadCameraManufacturer(EquipmentManufacturer manufacturer, string xml, SortedDictionary<EquipmentManufacturer, CameraManufacturerInfo> camerasByManufacturer)
+        {
+            List<CameraManufacturerInfo> manufacturers = new List<CameraManufacturerInfo>();
+            CameraManufacturerInfo known;
+            if (camerasByManufacturer.TryGetValue(manufacturer, out known))
+            {
+                manufacturers.Add(known);
+            }
+            DeviceDriver.LoadCameraManufacturer(EquipmentManufacturerConverter.GetDisplayText(manufacturer), xml, manufacturers);
+            foreach (CameraManufacturerInfo info in manufacturers)
+            {
+                camerasByManufacturer[info.Manufacturer] = info;
+            }
+        }
     }
 
     /// <summary>
@@ -16,5 +43,18 @@ namespace EvsaNia
         public bool SupportsQueueManagement { get; set; }
         public bool SupportsEdgeBrowser { get; set; }
         public bool SupportsFaceDetection { get; set; }
+    }
+}
+
+namespace EvsaNia.Vendors.Hikvision
+{
+    /// <summary>An IP channel's link mode, in the recorder's codes: 0 = Udp, 1 = Tcp, 2 = Http, 3 = Rtp, 4 = Rtsp.</summary>
+    public enum TransportProtocol
+    {
+        Udp,
+        Tcp,
+        Http,
+        Rtp,
+        Rtsp
     }
 }

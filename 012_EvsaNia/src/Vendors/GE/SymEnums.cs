@@ -9,7 +9,8 @@ namespace EvsaNia.Vendors.GE
     {
         public enum PreEventDuration
         {
-            _3 = 3,
+            // Positions in the two-entry pre-duration list of SymSafeDeviceRecording ("OFF", then the computed value).
+            _3 = 1,
             OFF = 0
         }
 

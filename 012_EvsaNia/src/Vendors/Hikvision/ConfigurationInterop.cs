@@ -1,5 +1,4 @@
-// DRAFT for src/Vendors/Hikvision (issue D, next pass): written from the drivers' uses; it needs
-// HikvisionDriver, so it can only be compiled together with the driver files.
+// The configuration holders of the Hikvision family, written from the drivers' uses.
 using System;
 using System.Collections.Generic;
 
@@ -49,7 +48,8 @@ namespace EvsaNia.Vendors.Hikvision
         public INET_DVR_IPALARMINCFG DigitalInputConfiguration;
         public INET_DVR_IPALARMOUTCFG DigitalOutputConfiguration;
         public NET_DVR_IPPARACFG_V31 IPPARACFG;
-        public List<NET_DVR_IPPARACFG_V40> IpParamCfgs = new List<NET_DVR_IPPARACFG_V40>();
+        /// <summary>The recorder's IP table (V40 entries, or one V31 entry for the Tvr60 recorders).</summary>
+        public List<INET_DVR_IPPARACFG> IpParamCfgs = new List<INET_DVR_IPPARACFG>();
     }
 
     /// <summary>One channel's configuration blocks as the driver reads and writes them.</summary>
@@ -94,6 +94,8 @@ namespace EvsaNia.Vendors.Hikvision
         public NET_DVR_POE_CHANNEL_ADD_MODE PoEAddMode;
         public NET_DVR_VCA_DETION_CFG VcaConfig;
         public VideoPicAbility IPCameraAbility;
+        /// <summary>An IP camera's picture adjustments (IR, defog, day/night, mirror, rotation) and its enable flag.</summary>
+        public NET_MV_IPC_SPECIAL_FUNC_CFG VideoAdjustmentConfig;
 
         public List<CameraTextOverlay> TextOverlayConfig
         {
@@ -105,6 +107,24 @@ namespace EvsaNia.Vendors.Hikvision
         public string GetChannelName()
         {
             return PictureConfig != null ? PictureConfig.ChannelName : string.Empty;
+        }
+    }
+
+    /// <summary>The configuration holder of the network recorders (HikvisionNetraDriver and its subclasses).</summary>
+    internal class ConfigurationNetraDeviceInterop : ConfigurationDeviceInterop
+    {
+        public ConfigurationNetraDeviceInterop(DeviceType deviceType, HikvisionDriver driver)
+            : base(deviceType, driver)
+        {
+        }
+    }
+
+    /// <summary>The configuration holder of the Tvr11 recorders.</summary>
+    internal class Tvr11ConfigurationDeviceInterop : ConfigurationDeviceInterop
+    {
+        public Tvr11ConfigurationDeviceInterop(DeviceType deviceType, HikvisionDriver driver)
+            : base(deviceType, driver)
+        {
         }
     }
 }

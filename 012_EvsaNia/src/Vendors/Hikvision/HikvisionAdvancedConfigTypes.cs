@@ -23,6 +23,8 @@ namespace EvsaNia.Vendors.Hikvision
     {
         public NET_DVR_SYSTEM_DATETIME_CFG SystemDateTime;
         public NET_DVR_AUTOBACKUP_CFG_V30 SystemAutoArchive;
+        public NET_DVR_N_PLUS_ONE_WORK_MODE_CFG SystemHotSpare;
+        public NET_DVR_SCREEN_OUTPUTMENU_CFG SystemOutputScreenResolution;
         /// <summary>The device offers the date/time, auto archive, hot spare and screen resolution settings.</summary>
         public bool IsDeviceSupportSysConfigDateTime;
         public bool IsDeviceSupportAutoArchive;
@@ -44,7 +46,16 @@ namespace EvsaNia.Vendors.Hikvision
     // SDK structures the configuration holders above carry, with the fields callers read so far
     // (none, or the size the driver checks); further fields are added with their first reader.
     [Serializable] [StructLayout(LayoutKind.Sequential)] public struct NET_DVR_NET_DISKCFG { }
-    [Serializable] [StructLayout(LayoutKind.Sequential)] public struct NET_DVR_TELNET_CFG { }
+    [Serializable] [StructLayout(LayoutKind.Sequential)] public struct NET_DVR_TELNET_CFG
+    {
+        public uint Size;
+        public byte EnableTelnet;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 127)]
+        public byte[] Res;
+
+        /// <summary>The device filled the structure (a device without telnet leaves it zeroed).</summary>
+        public bool IsTelnetSupported { get { return Size != 0; } }
+    }
     [Serializable] [StructLayout(LayoutKind.Sequential)] public struct NET_DVR_RTSPCFG { }
     [Serializable] [StructLayout(LayoutKind.Sequential)] public struct NET_DVR_PORTPOWERMODE { }
     [Serializable] [StructLayout(LayoutKind.Sequential)] public struct NET_DVR_POE_CFG { }

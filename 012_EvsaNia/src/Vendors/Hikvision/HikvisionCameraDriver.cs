@@ -819,7 +819,7 @@ namespace EvsaNia.Vendors.Hikvision
             if (video is VideoView)
             {
                 VideoView videoView = video as VideoView;
-                if (videoView.IsDewarpStream && videoView.DisplayType == VideoDisplayType.FourPtz)
+                if (videoView.IsDewarpStream && videoView.DisplayType == DewarpDisplayType.Dewarp_4Ptz)
                 {
                     // Tilt is negated for dewarp moves, so a positive tilt moves the view in the
                     // same direction as a physical up tilt. Other dewarp display types ignore the
@@ -909,7 +909,7 @@ namespace EvsaNia.Vendors.Hikvision
             if (video is VideoView)
             {
                 VideoView videoView = video as VideoView;
-                if (videoView.IsDewarpStream && videoView.DisplayType == VideoDisplayType.FourPtz)
+                if (videoView.IsDewarpStream && videoView.DisplayType == DewarpDisplayType.Dewarp_4Ptz)
                 {
                     DewarpMove(videoView, pan, -1 * tilt);
                 }

@@ -254,6 +254,7 @@ namespace EvsaNia.Vendors.Hikvision
         [DllImport(SdkDll)] public static extern bool NET_DVR_PlayBackControl_V40(int playHandle, int controlCode, uint inBuffer, uint inLength, IntPtr outBuffer, uint outLength);
         [DllImport(SdkDll)] public static extern bool NET_DVR_PlayBackControl_V40(int playHandle, int controlCode, IntPtr inBuffer, int inLength, IntPtr outBuffer, uint outLength);
         [DllImport(SdkDll)] public static extern bool NET_DVR_PlayBackControl_V40(int playHandle, int controlCode, IntPtr inBuffer, int inLength, uint outBuffer, uint outLength);
+        [DllImport(SdkDll)] public static extern bool NET_DVR_PlayBackControl_V40(int playHandle, int controlCode, uint inBuffer, uint inLength, IntPtr outBuffer, int outLength);
         [DllImport(SdkDll)] public static extern bool NET_DVR_StopPlayBack(int playHandle);
         [DllImport(SdkDll)] public static extern bool NET_DVR_SetPlayDataCallBack(int playHandle, RealDataCallback callback, int user);
         [DllImport(SdkDll)] public static extern int NET_DVR_GetPlayBackPlayerIndex(uint playHandle);

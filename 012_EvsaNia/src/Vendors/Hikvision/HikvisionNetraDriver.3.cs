@@ -14,13 +14,7 @@ using HANDLE = System.IntPtr;
 using LONG = System.Int32;
 using NET_DVR_GET_STREAM_UNION = EvsaNia.Vendors.Hikvision.NET_DVR_GET_STREAM_UNION;
 using NET_DVR_IPPARACFG_V40 = EvsaNia.Vendors.Hikvision.NET_DVR_IPPARACFG_V40;
-using NET_DVR_MACCFG = EvsaNia.Vendors.Hikvision.NET_DVR_MACCFG;
-using NET_DVR_PICCFG = EvsaNia.Vendors.Hikvision.NET_DVR_PICCFG;
 using NET_DVR_PPPOECFG = EvsaNia.Vendors.Hikvision.NET_DVR_PPPOECFG;
-using NET_DVR_SYSTIME_CFG = EvsaNia.Vendors.Hikvision.NET_DVR_SYSTIME_CFG;
-using NET_DVR_VIDEOEFFECT = EvsaNia.Vendors.Hikvision.NET_DVR_VIDEOEFFECT;
-using NET_DVR_VILOST = EvsaNia.Vendors.Hikvision.NET_DVR_VILOST;
-using NET_DVR_WEBCFG = EvsaNia.Vendors.Hikvision.NET_DVR_WEBCFG;
 using NET_PTZ_INFO = EvsaNia.Vendors.Hikvision.NET_PTZ_INFO;
 
 namespace EvsaNia.Vendors.Hikvision
@@ -484,7 +478,7 @@ namespace EvsaNia.Vendors.Hikvision
             // number is.
             int cameraIndex = (_currentDeviceState.Cameras.Count == 1) ? 0 : cameraConfig.ChannelNumber;
 
-            NET_DVR_PICCFG_V30 pictureConfig = cameraConfig.PictureConfig;
+            NET_DVR_PICCFG_V30 pictureConfig = (NET_DVR_PICCFG_V30)cameraConfig.PictureConfig;
             // The picture config is written every time, unlike the blocks below that are written
             // only when changed.
             SetConfigurationForPicture(pictureConfig, channelIndex, 0x3eb); //1003

@@ -36,7 +36,7 @@ namespace EvsaNia.Vendors.Hikvision
             if (video is VideoView)
             {
                 VideoView videoView = video as VideoView;
-                if (videoView.IsDewarpStream && videoView.DisplayType == DisplayType.Panoramic)
+                if (videoView.IsDewarpStream && videoView.DisplayType == DewarpDisplayType.Panoramic360)
                 {
                     // Tilt is inverted before the move, so a positive tilt moves the view position
                     // to a smaller Y.
@@ -62,7 +62,7 @@ namespace EvsaNia.Vendors.Hikvision
             if (video is VideoView)
             {
                 VideoView videoView = video as VideoView;
-                if (videoView.IsDewarpStream && videoView.DisplayType == DisplayType.Panoramic)
+                if (videoView.IsDewarpStream && videoView.DisplayType == DewarpDisplayType.Panoramic360)
                 {
                     DewarpMove(videoView, pan, -1 * tilt);
                 }
@@ -110,7 +110,7 @@ namespace EvsaNia.Vendors.Hikvision
         protected void DewarpMove(VideoView video, float x, float y)
         {
             if (!video.IsDewarpStream) return;
-            if (video.DisplayType != DisplayType.Panoramic) return;
+            if (video.DisplayType != DewarpDisplayType.Panoramic360) return;
 
             if (_ptzWorker == null)
             {

@@ -14,6 +14,9 @@ namespace EvsaNia.Vendors.Hikvision
         /// <summary>A bitrate code, or a bitrate in bits per second with the top bit set.</summary>
         uint GetVideoBitrate();
         uint GetVideoFrameRate();
+        int GetStreamType();
+        void SetStreamType(int streamType);
+        void SetBitrateType(int bitrateType);
     }
 
     /// <summary>A channel's compression configuration, whichever SDK version filled it.</summary>
@@ -31,13 +34,19 @@ namespace EvsaNia.Vendors.Hikvision
     [StructLayout(LayoutKind.Sequential)]
     public struct NET_DVR_COMPRESSION_INFO_V30 : INET_DVR_COMPRESSION_INFO
     {
+        public byte StreamType;
         public byte Resolution;
+        public byte BitrateType;
         public uint VideoBitrate;
         public uint VideoFrameRate;
 
         public int GetResolution() { return Resolution; }
         public uint GetVideoBitrate() { return VideoBitrate; }
         public uint GetVideoFrameRate() { return VideoFrameRate; }
+
+        public int GetStreamType() { return StreamType; }
+        public void SetStreamType(int streamType) { StreamType = (byte)streamType; }
+        public void SetBitrateType(int bitrateType) { BitrateType = (byte)bitrateType; }
 
         public void SetResolution(byte resolution) { Resolution = resolution; }
         public void SetVideoBitrate(byte bitrate) { VideoBitrate = bitrate; }

@@ -124,7 +124,7 @@ namespace EvsaNia.Vendors.Hikvision
 {
     /// <summary>IP channel configuration (V31): the IP devices, the analog channels' enable flags and the IP channels.</summary>
     [StructLayout(LayoutKind.Sequential)]
-    public struct NET_DVR_IPPARACFG_V31
+    public struct NET_DVR_IPPARACFG_V31 : INET_DVR_IPPARACFG
     {
         public uint Size;
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = HikvisionInterop.MAX_IP_DEVICE)]
@@ -133,6 +133,9 @@ namespace EvsaNia.Vendors.Hikvision
         public byte[] AnalogChanEnable;
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = HikvisionInterop.MAX_IP_CHANNEL)]
         public NET_DVR_IPCHANINFO[] IPChanInfo;
+
+        NET_DVR_IPDEVINFO_V31[] INET_DVR_IPPARACFG.IPDevInfo { get { return IPDevInfo; } }
+        NET_DVR_IPCHANINFO[] INET_DVR_IPPARACFG.IPChanInfo { get { return IPChanInfo; } }
     }
 
     /// <summary>IP channel configuration of older recorders.</summary>

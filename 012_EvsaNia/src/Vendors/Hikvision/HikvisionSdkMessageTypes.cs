@@ -174,7 +174,7 @@ namespace EvsaNia.Vendors.Hikvision
 
     /// <summary>The per-kind part of a found event: the recording channel.</summary>
     [StructLayout(LayoutKind.Sequential)]
-    public struct NET_DVR_SEARCH_EVENT_RET_UNION
+    public partial struct NET_DVR_SEARCH_EVENT_RET_UNION
     {
         public int RecordedChannel;
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 296)]

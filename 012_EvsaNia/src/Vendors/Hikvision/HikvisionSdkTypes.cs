@@ -44,6 +44,8 @@ namespace EvsaNia.Vendors.Hikvision
         public byte ExceedMaxLink;
         public uint BitRate;
         public uint LinkNumber;
+        /// <summary>The channel's number on the device (one-based; digital channels from their own base).</summary>
+        public int ChannelNo;
     }
 
     /// <summary>The work state fields the diagnostics read, whichever SDK version filled them.</summary>

@@ -1,5 +1,5 @@
-// DRAFT for src/Vendors/Hikvision (issue D, next pass): the camera part of the device state, written
-// from the drivers' and configuration pages' uses. Compiles on its own; open points are marked.
+// The camera part of the device state, written from the drivers' and configuration pages' uses;
+// open points are marked.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -46,6 +46,33 @@ namespace EvsaNia.Vendors.Hikvision
         public bool? IsPtzEnabled;
         public int? PtzDecoderType;
         public int? PtzDecoderAddress;
+        public int? PtzBaudRate;
+        public int? PtzDataBits;
+        public int? PtzStopBits;
+        public int? PtzParity;
+        public int? PtzFlowControl;
+
+        // Recording
+        public bool? IsRecordingOn;
+        public bool? IsRecordAudio;
+        public bool? IsRedundantOn;
+        public int? PreEvent;
+        public int? PostEvent;
+        /// <summary>Days the recordings are kept.</summary>
+        public int? ExpiredTime;
+        public int? CaptureSize;
+        public int? CaptureQuality;
+
+        // IP camera picture adjustments and the analog camera's own display settings
+        public bool? VideoIrModeEnabled;
+        public bool? VideoAutoDefogEnabled;
+        public bool? VideoDayNightEnabled;
+        public int? VideoMirrorMode;
+        public int? VideoRotateImage;
+        public bool? IsDisplayTitleAnalog;
+        public bool? IsShowDateTimeAnalog;
+        public bool? IsDisplayWeekAnalog;
+        public int? IpcMode;
 
         // Motion, video loss, tampering, privacy
         public bool? IsMotionDetectionEnabled;

@@ -81,6 +81,35 @@ namespace EvsaNia.Vendors.HikVision
         /// </summary>
         public List<NfsDisk> NfsDisks = new List<NfsDisk>(1);
 
+        // Settings of the newer recorders: UPnP port mapping, mail server port and SSL, the
+        // network cards' work mode and the cards themselves.
+        public bool? EnableUPnP;
+        public int? UPnPMappedType;
+        public int? ExternalHttpPort;
+        public int? ExternalRtspPort;
+        public int? ExternalServerPort;
+        public int? EmailSmtpPort;
+        public bool? EmailEnableSSL;
+        public int? WorkMode;
+        public List<NicCard> NICCardState = new List<NicCard>();
+
+        // The newer drivers read the FTP, SNMP and DDNS settings above under these names: one
+        // value each, so they are not serialized twice.
+        [XmlIgnore] public int? EnableFtp { get { return EnableFTP; } set { EnableFTP = value; } }
+        [XmlIgnore] public string FtpServerIpAddress { get { return FTPServerIP; } set { FTPServerIP = value; } }
+        [XmlIgnore] public int? FtpPort { get { return FTPPort; } set { FTPPort = value; } }
+        [XmlIgnore] public string FtpUsername { get { return FTPUsername; } set { FTPUsername = value; } }
+        [XmlIgnore] public string FtpPassword { get { return FTPPassword; } set { FTPPassword = value; } }
+        [XmlIgnore] public int? FtpDirectory { get { return FTPDirectory; } set { FTPDirectory = value; } }
+        [XmlIgnore] public int? FtpParentDirectory { get { return FTPParentDir; } set { FTPParentDir = value; } }
+        [XmlIgnore] public int? FtpChildDirectory { get { return FTPChildDir; } set { FTPChildDir = value; } }
+        [XmlIgnore] public bool? SnmpEnabled { get { return EnableSNMP; } set { EnableSNMP = value; } }
+        [XmlIgnore] public int? SnmpPort { get { return SNMPPort; } set { SNMPPort = value; } }
+        [XmlIgnore] public string SnmpReadCommunity { get { return SNMPReadComm; } set { SNMPReadComm = value; } }
+        [XmlIgnore] public string SnmpWriteCommunity { get { return SNMPWriteComm; } set { SNMPWriteComm = value; } }
+        [XmlIgnore] public string TrapAddress { get { return TrapAddr; } set { TrapAddr = value; } }
+        [XmlIgnore] public List<HikvisionStateDDNSPara> DynamicDnsTypeState { get { return DDNSTypeState; } set { DDNSTypeState = value; } }
+
         public HikvisionStateDeviceNetwork()
         {
         }
@@ -149,6 +178,15 @@ namespace EvsaNia.Vendors.HikVision
 
             return localObjAsXml.Equals(thisObjAsXml);
         }
+    }
+
+    /// <summary>One network card of a recorder with several cards.</summary>
+    public class NicCard
+    {
+        public string IpAddress;
+        public string SubnetMask;
+        public string Gateway;
+        public bool? EnableDHCP;
     }
 
     public class NfsDisk

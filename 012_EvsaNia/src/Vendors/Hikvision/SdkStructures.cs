@@ -557,8 +557,15 @@ namespace EvsaNia.Vendors.Hikvision
 		}
 	}
 
+	/// <summary>The IP devices and IP channels of a recorder's IP table, whichever SDK version filled it.</summary>
+	public interface INET_DVR_IPPARACFG
+	{
+		NET_DVR_IPDEVINFO_V31[] IPDevInfo { get; }
+		NET_DVR_IPCHANINFO[] IPChanInfo { get; }
+	}
+
 	[Serializable]
-	public struct NET_DVR_IPPARACFG_V40
+	public struct NET_DVR_IPPARACFG_V40 : INET_DVR_IPPARACFG
 	{
 		public int Size;
 		public int GroupNum;
@@ -573,6 +580,8 @@ namespace EvsaNia.Vendors.Hikvision
 		public NET_DVR_STREAM_MODE[] StreamMode;
 		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 20)]
 		public byte[] byRes;
+
+		NET_DVR_IPDEVINFO_V31[] INET_DVR_IPPARACFG.IPDevInfo { get { return IPDevInfo; } }
 
 		/// <summary>The channels' IP channel entries, one per StreamMode entry (read from its union).</summary>
 		public NET_DVR_IPCHANINFO[] IPChanInfo
@@ -660,6 +669,10 @@ namespace EvsaNia.Vendors.Hikvision
 		public NET_DVR_IPADDR GatewayIpAddr;
 		public NET_DVR_IPADDR DnsServer1IpAddr;
 		public NET_DVR_IPADDR DnsServer2IpAddr;
+
+		public string IpAddress { get { return _dvrIP.IpAddress; } }
+		public string IpAddressMask { get { return _dvrSubnetMask.IpAddress; } }
+		public bool EnableDHCP { get { return UseDhcp != 0; } }
 	}
 
 	[Serializable]

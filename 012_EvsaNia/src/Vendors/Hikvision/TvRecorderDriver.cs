@@ -51,7 +51,7 @@ namespace EvsaNia.Vendors.Hikvision
                 VideoView pVideoView;
                 pVideoView = video as VideoView;
 
-                if (pVideoView.IsDewarpStream && pVideoView.DisplayType == VideoDisplayType.DewarpLive)
+                if (pVideoView.IsDewarpStream && pVideoView.DisplayType == DewarpDisplayType.Ptz)
                 {
                     // Tilt is negated for dewarp views, so the dewarp moves in the opposite
                     // vertical direction to the camera PTZ below. Dewarp views never reach the SDK
@@ -141,7 +141,7 @@ namespace EvsaNia.Vendors.Hikvision
                 VideoView pVideoView;
                 pVideoView = video as VideoView;
 
-                if (pVideoView.IsDewarpStream && pVideoView.DisplayType == VideoDisplayType.DewarpLive)
+                if (pVideoView.IsDewarpStream && pVideoView.DisplayType == DewarpDisplayType.Ptz)
                 {
                     DewarpMove(pVideoView, pan, -1 * tilt);
                 }

@@ -34,12 +34,12 @@ namespace FenvoBex.TruNav
         /// Sets the permissions flag on a Server object
         /// </summary>
         /// <param name="server"></param>
-        public void SetServerPermissionsFlag(Server server)
+        public void SetServerPermissionsFlag(Common.Server server)
         {
             // Server permissions are looked up by node type only, with no id, so every server
             // shares the same list. A null list returns early and leaves the previous flag
             // unchanged, which is the same rule for all setters that have this guard.
-            PermissionList pl = _effectivePermissionTree.GetDisplayPermissions(DirectoryNodeType.Server);
+            PermissionList pl = _effectivePermissionTree.GetDisplayPermissions(DirectoryNodeType.Server, 0);
             if (pl == null)
             {
                 return;
@@ -347,7 +347,7 @@ namespace FenvoBex.TruNav
         /// <param name="panelFolder"></param>
         public void SetAccessControlPanelFolderPermissionsFlag(AccessControlPanelFolder panelFolder)
         {
-            PermissionList pl = _effectivePermissionTree.GetDisplayPermissions(DirectoryNodeType.AccessControlPanelFolder, panelFolder.Id);
+            PermissionList pl = _effectivePermissionTree.GetDisplayPermissions(DirectoryNodeType.AccsessControlPanelFolder, panelFolder.Id);
             if (pl == null)
             {
                 return;
@@ -520,7 +520,7 @@ namespace FenvoBex.TruNav
         {
             // The People_Count_View node type is paired with view.Id here. The folder setter below
             // uses FolderId instead.
-            PermissionList pl = _effectivePermissionTree.GetDisplayPermissions (DirectoryNodeType.People_Count_View, view.Id);
+            PermissionList pl = _effectivePermissionTree.GetDisplayPermissions (DirectoryNodeType.PeopleCounting, view.Id);
             if (pl == null)
             {
                 return;
@@ -534,7 +534,7 @@ namespace FenvoBex.TruNav
         public void SetPeopleCountViewFolderPermissionsFlag (PeopleCountViewFolder viewFolder)
         {
             // The folder is looked up by FolderId, not by an Id property.
-            PermissionList pl = _effectivePermissionTree.GetDisplayPermissions (DirectoryNodeType.People_Count_Folder, viewFolder.FolderId);
+            PermissionList pl = _effectivePermissionTree.GetDisplayPermissions (DirectoryNodeType.PeopleCountingFolder, viewFolder.FolderId);
             if (pl == null)
             {
                 return;
@@ -568,7 +568,7 @@ namespace FenvoBex.TruNav
         {
             // Speaker folders use the same viewer and editor pair as speakers and store the result
             // directly on the folder.
-            PermissionList pl = _effectivePermissionTree.GetDisplayPermissions (DirectoryNodeType.Speaker_Folder, speakerFolder.Id);
+            PermissionList pl = _effectivePermissionTree.GetDisplayPermissions (DirectoryNodeType.SpeakerFolder, speakerFolder.Id);
             if (pl == null)
             {
                 return;
@@ -583,7 +583,7 @@ namespace FenvoBex.TruNav
         {
             // The lookup key is ParkingZoneId. Only parking zones are handled, and no parking zone
             // folder branch exists in UpdateTreeNode.
-            PermissionList pl = _effectivePermissionTree.GetDisplayPermissions(DirectoryNodeType.Parking_Zone, view.ParkingZoneId);
+            PermissionList pl = _effectivePermissionTree.GetDisplayPermissions(DirectoryNodeType.ParkingZone, view.ParkingZoneId);
             if (pl == null)
             {
                 return;
@@ -666,11 +666,11 @@ namespace FenvoBex.TruNav
                     UpdateTreeNode(childNode);
                 }
             }
-            else if (node.Tag is Server)
+            else if (node.Tag is Common.Server)
             {
                 // Server children are expected to be grouping nodes whose own children carry the
                 // tagged objects.
-                Server server = node.Tag as Server;
+                Common.Server server = node.Tag as Common.Server;
 
                 SetServerPermissionsFlag(server);
 

@@ -114,7 +114,10 @@ namespace FenvoBex.TruNav.Common
         Locked,
         MomentarilyUnlocked,
         Unlocked,
-        LockedOut
+        LockedOut,
+        // States the client's door event handling names (CoordinatorNavigator_AccessPanel).
+        Unknown,
+        Closed
     }
 
     public enum AccessControlOutputState
@@ -129,7 +132,9 @@ namespace FenvoBex.TruNav.Common
     public enum AccessControlPanelType
     {
         Unknown,
-        TruPortal
+        TruPortal,
+        // The panel model the client adds by hand (CoordinatorNavigatorAccessControl).
+        Ac2000Wf
     }
 
     /// <summary>
@@ -276,7 +281,9 @@ namespace FenvoBex.TruNav.Common
     public enum CameraOrder
     {
         ByTitle,
-        ByNumber
+        ByNumber,
+        // The navigator keeps the cameras in the order they come (DeviceBrowser).
+        None
     }
 
     public enum CameraPlateSearchMetaData

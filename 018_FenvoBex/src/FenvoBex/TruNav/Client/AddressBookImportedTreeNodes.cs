@@ -263,7 +263,7 @@ namespace FenvoBex.TruNav.Client
         private void LoadNavigatorNodes(XmlElement itemNode)
         {
             // The starting value is only a placeholder; TryParse overwrites it even when it fails.
-            DirectoryNodeType directoryNodeType = DirectoryNodeType.Root;
+            DirectoryNodeType directoryNodeType = DirectoryNodeType.Server;
             // The element name must match a DirectoryNodeType member exactly, including case. An
             // unknown name is logged and skipped, and the remaining elements are still read.
             if (!Enum.TryParse(itemNode.Name, out directoryNodeType))
@@ -281,10 +281,10 @@ namespace FenvoBex.TruNav.Client
                 // from the node type.
                 case DirectoryNodeType.MapFolder:
                 case DirectoryNodeType.WebsiteFolder:
-                case DirectoryNodeType.AccessControlPanelFolder:
+                case DirectoryNodeType.AccsessControlPanelFolder:
                 case DirectoryNodeType.LogicalViewFolder:
                 case DirectoryNodeType.IntrusionPanelFolder:
-                case DirectoryNodeType.NetworkSwitchFolder:
+                case DirectoryNodeType.NetworkSwitchDeviceFolder:
                 case DirectoryNodeType.DecoderFolder:
                 case DirectoryNodeType.PeopleCountViewFolder:
                 case DirectoryNodeType.SpeakerFolder:
@@ -322,7 +322,7 @@ namespace FenvoBex.TruNav.Client
                     break;
 
                 /* NETWORK SWITCH */
-                case DirectoryNodeType.NetworkSwitch:
+                case DirectoryNodeType.NetworkSwitchDevice:
                     ImportNetworkSwitchDeviceNode(itemNode);
                     break;
 
@@ -332,7 +332,7 @@ namespace FenvoBex.TruNav.Client
                     break;
 
                 /* PEOPLE COUNT VIEW */
-                case DirectoryNodeType.PeopleCountView:
+                case DirectoryNodeType.PeopleCounting:
                     ImportPeopleCountViewNode(itemNode);
                     break;
 
@@ -2041,7 +2041,7 @@ namespace FenvoBex.TruNav.Client
                 error += CoordinatorText.GetText(TextId.AddressBookDevicePortNumberNotValid);
             }
                         
-            var tempDevice = new Decoder();
+            var tempDevice = new EvsaNia.Decoder();
             tempDevice.Tag = new DeviceInfo();
             tempDevice.Type = type;
             tempDevice.Title = itemNode.Attributes["device_alias"].Value;
@@ -2179,7 +2179,7 @@ namespace FenvoBex.TruNav.Client
 
             switch (nodeType)
             {
-                case DirectoryNodeType.NetworkSwitchFolder:
+                case DirectoryNodeType.NetworkSwitchDeviceFolder:
                     var networkFolder = new NetworkSwitchDeviceFolder();
                     // Folder 0 becomes -1 and folder 5 becomes -6. Items that use folder_id 5 map
                     // to the same -6, which keeps folders and their contents linked before any ids
@@ -2268,7 +2268,7 @@ namespace FenvoBex.TruNav.Client
                     _websiteFoldersImported.Add(websiteFolderInfo);
 
                     break;
-                case DirectoryNodeType.AccessControlPanelFolder:
+                case DirectoryNodeType.AccsessControlPanelFolder:
                     var panelFolder = new AccessControlPanelFolder();
                     panelFolder.Id = -id - 1;
 

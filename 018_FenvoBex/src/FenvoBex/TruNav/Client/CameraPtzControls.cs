@@ -72,7 +72,7 @@ namespace FenvoBex.TruNav.Client
         {
             set
             {
-                DeviceCapabilities capabilities = value == null || value.Camera == null || value.Camera.Device == null
+                EvsaNia.DeviceCapabilities capabilities = value == null || value.Camera == null || value.Camera.Device == null
                     ? null : value.Camera.Device.Capabilities;
                 if (capabilities == null || capabilities.PtzSpeedMax <= capabilities.PtzSpeedMin)
                     return;

@@ -76,11 +76,11 @@ namespace FenvoBex.TruNav.Client
 
             if (bookmarks != null)
             {
-                Builder.CoordinatorController.TimelineBookmarkAdd(camera, bookmarks);
+                Builder.CoordinatorController.TimelineBookmarkAdd(camera, bookmarks, false);
             }
             else if (!Builder.CoordinatorController.IsLocalFilePlayback)
             {
-                Builder.CoordinatorController.TimelineBookmarkAdd(camera, new List<BookmarkInfo>());
+                Builder.CoordinatorController.TimelineBookmarkAdd(camera, new List<BookmarkInfo>(), false);
             }
             // After the main timeline, every linked timeline showing this camera is also
             // refreshed.

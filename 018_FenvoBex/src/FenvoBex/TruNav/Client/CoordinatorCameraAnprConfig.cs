@@ -269,7 +269,7 @@ namespace FenvoBex.TruNav.Client
                     _formAnprconfig.statusMessage.Text = CoordinatorText.GetText(TextId.AnprImportSuccess);
 
                     // The audit entry is written only after the device accepts the list.
-                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.UpdateANPRList, _camera.Title, CoordinatorText.GetText(TextId.AnprImportSuccess));
+                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ConfigurationChange, _camera.Title, CoordinatorText.GetText(TextId.AnprImportSuccess));
             }
             catch (Exception ex)
             {
@@ -379,7 +379,7 @@ namespace FenvoBex.TruNav.Client
                 _formAnprconfig.statusMessage.ForeColor = Color.Green;
                 _formAnprconfig.statusMessage.Text = CoordinatorText.GetText(TextId.AnprImportSuccess);
 
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.UpdateANPRList, _camera.Title, CoordinatorText.GetText(TextId.AnprImportSuccess));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ConfigurationChange, _camera.Title, CoordinatorText.GetText(TextId.AnprImportSuccess));
             }
         }
 

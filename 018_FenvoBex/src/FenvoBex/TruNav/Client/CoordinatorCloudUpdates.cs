@@ -405,8 +405,8 @@ namespace FenvoBex.TruNav.Client
 
         private static bool IsValidFileTimestamp(string cloudFile, string existingFile)
         {
-            DateTime cloudModifiedTime = File.GetLastWriteTimePridevio(cloudFile);
-            DateTime currentModifiedTime = File.GetLastWriteTimePridevio(existingFile);
+            DateTime cloudModifiedTime = File.GetLastWriteTimeUtc(cloudFile);
+            DateTime currentModifiedTime = File.GetLastWriteTimeUtc(existingFile);
             return cloudModifiedTime > currentModifiedTime;
         }
 

@@ -1760,13 +1760,13 @@ namespace FenvoBex.TruNav.Client
 
 			var exportedVideo = string.Format("{0} {1} {2}, {3} {4}, {5}", CoordinatorText.GetText(TextId.Exported), CoordinatorText.GetText(TextId.Video), CoordinatorText.GetText(TextId.From), item.StartTime, CoordinatorText.GetText(TextId.To), item.EndTime);
 
-			if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.Offline)
+			if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.RemoteOffline)
 			{
-				Builder.CoordinatorDataStore.AuditHistoryAddOffline(AuditEvents.ExportedVideo, item.Video.Camera.Title, exportedVideo);
+				Builder.CoordinatorDataStore.AuditHistoryAddOffline(AuditEvents.VideoDownload, item.Video.Camera.Title, exportedVideo);
 			}
 			else 
 			{
-				Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ExportedVideo, item.Video.Camera.Title, exportedVideo);
+				Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.VideoDownload, item.Video.Camera.Title, exportedVideo);
 			}
 			
 			item.SetVideoExportSuccessfulResult(true);

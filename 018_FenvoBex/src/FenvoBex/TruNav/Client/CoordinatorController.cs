@@ -3140,10 +3140,10 @@ namespace FenvoBex.TruNav.Client
             string details = string.Format(Resources.CoordinatorController_SnapshotAuditFormat, action, timeText);
             // Offline databases write the audit entry through the offline API. Either way one
             // audit entry is written for each snapshot.
-            if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.Offline)
-                Builder.CoordinatorDataStore.AuditHistoryAddOffline(AuditEvents.ExportSnapshot, player.Video.Camera.Title, details);
+            if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.RemoteOffline)
+                Builder.CoordinatorDataStore.AuditHistoryAddOffline(AuditEvents.SnapshotExport, player.Video.Camera.Title, details);
             else
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ExportSnapshot, player.Video.Camera.Title, details);
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.SnapshotExport, player.Video.Camera.Title, details);
         }
 
         public void AddActiveViewerSnapshotToCollector()
@@ -3152,10 +3152,10 @@ namespace FenvoBex.TruNav.Client
             if (snapshot != null)
                 Builder.CoordinatorCollector.AddSnapshot((Video)null, snapshot, DateTime.Now, _isActiveViewerSnapshot);
             string title = string.Format(Resources.CoordinatorController_ActiveViewerSnapshotTitle, Builder.ViewerPanel.ActiveViewer.Name);
-            if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.Offline)
-                Builder.CoordinatorDataStore.AuditHistoryAddOffline(AuditEvents.ExportSnapshot, title, string.Format(Resources.CoordinatorController_ActiveViewerSnapshotAuditFormat, title, DateTime.Now));
+            if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.RemoteOffline)
+                Builder.CoordinatorDataStore.AuditHistoryAddOffline(AuditEvents.SnapshotExport, title, string.Format(Resources.CoordinatorController_ActiveViewerSnapshotAuditFormat, title, DateTime.Now));
             else
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ExportSnapshot, title, string.Format(Resources.CoordinatorController_ActiveViewerSnapshotAuditFormat, title, DateTime.Now));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.SnapshotExport, title, string.Format(Resources.CoordinatorController_ActiveViewerSnapshotAuditFormat, title, DateTime.Now));
         }
 
         /// <summary>

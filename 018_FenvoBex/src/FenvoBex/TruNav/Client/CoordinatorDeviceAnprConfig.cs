@@ -195,7 +195,7 @@ namespace FenvoBex.TruNav.Client
                     _formAnprconfig.statusMessage.Text = CoordinatorText.GetText(TextId.AnprImportSuccess);
                 }
 
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.UpdateANPRList, 
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ConfigurationChange, 
 					_device.Title, CoordinatorText.GetText(TextId.AnprImportSuccess));
             }
             catch (Exception ex)

@@ -564,7 +564,7 @@ namespace FenvoBex.TruNav.Client
                     DeviceType device = GetDeviceType(hw.Type);
 
                     // For Hikvision and Aritech devices, disable the change network settings.
-                    if (device == DeviceType.AritechWebcam || device == DeviceType.HikvisionWebcam)
+                    if (device == DeviceType.TvCamera)
                         return false;
                 }
             }

@@ -6,6 +6,7 @@ using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client
 {
+    using StreamType = EvsaNia.StreamType;
   public class CoordinatorJoystick
   {
     #region Constructors
@@ -471,7 +472,7 @@ namespace FenvoBex.TruNav.Client
           {
             if (player.Video.StreamType == StreamType.Primary)
             {
-              Builder.CoordinatorController.SwitchStream(StreamType.Secondary);
+              Builder.CoordinatorController.SwitchStream(StreamType.Alternate);
             }
             else
             {
@@ -855,7 +856,7 @@ namespace FenvoBex.TruNav.Client
         case JoystickDriver.JoysticCustomCommand.StreamSwitch:
           if (player.Video.StreamType == StreamType.Primary)
           {
-            Builder.CoordinatorController.SwitchStream(StreamType.Secondary);
+            Builder.CoordinatorController.SwitchStream(StreamType.Alternate);
           }
           else
           {

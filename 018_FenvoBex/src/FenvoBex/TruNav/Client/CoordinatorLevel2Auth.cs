@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client
 {
@@ -28,8 +29,8 @@ namespace FenvoBex.TruNav.Client
             {
                 return;
             }
-            switch (Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(Common.DirectoryNodeType.Site, 0, Common.PermissionCodeEnum.EnforceLevel2AuthOnNfz),
-                Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(Common.DirectoryNodeType.Site, 0, Common.PermissionCodeEnum.EnforceLevel2AuthOnRadarBypass))
+            switch (Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(Common.DirectoryNodeType.Server, 0, Common.PermissionCodeEnum.EnforceLevel2AuthOnNfz),
+                Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(Common.DirectoryNodeType.Server, 0, Common.PermissionCodeEnum.EnforceLevel2AuthOnRadarBypass))
             {
                 // Only the pair of site-level permission checks is tested; both granted sets the
                 // flag to false.

@@ -357,7 +357,7 @@ namespace FenvoBex.TruNav.Client
                 Builder.CoordinatorDataStore.DataAdapter.DatabaseType = databaseType;
                 CoordinatorLogging.LogInfo("Database configuration settings set.");
 
-                if (databaseType == DatabaseType.File)
+                if (databaseType == DatabaseType.RemoteOffline)
                 {
                     if (!Builder.CoordinatorDataStore.LoadFromFile())
                     {
@@ -368,7 +368,7 @@ namespace FenvoBex.TruNav.Client
                 if (Builder.CoordinatorSettings.Machine.IsStandaloneMode)
                 {
                     //Issue in running SQL query to compress SQlite database if SQLite database is in use or large in size.
-                    if (Builder.CoordinatorSettings.Machine.DatabaseTypeClient == Common.DatabaseType.Local)
+                    if (Builder.CoordinatorSettings.Machine.DatabaseTypeClient == Common.DatabaseType.SqLite)
                     {
                         Builder.CoordinatorDataStore.CompactSqliteDatabase();
                     }
@@ -402,7 +402,7 @@ namespace FenvoBex.TruNav.Client
 
                 if (!Builder.CoordinatorDataStore.IsTruNavServerPresent(webServerName, webServerPort, true))
                 {
-                    databaseType = DatabaseType.File;
+                    databaseType = DatabaseType.RemoteOffline;
                     Builder.CoordinatorDataStore.IsServerPresent = false;
                     CoordinatorLogging.LogInfo("Server can't be located. Falling back to local file configuration. (to use local data operations)");
                 }
@@ -668,7 +668,7 @@ namespace FenvoBex.TruNav.Client
 
             string subSystem = CoordinatorText.GetText(TextId.Login);
             string description = CoordinatorText.GetText(TextId.UserLoggedIn);
-            if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.File)
+            if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.RemoteOffline)
             {
                 Builder.CoordinatorDataStore.AuditHistoryAddOffline(AuditEvents.Login, subSystem, description);
             }
@@ -713,8 +713,8 @@ namespace FenvoBex.TruNav.Client
             // if the client is set to standalone, initialize the server
             if (Builder.CoordinatorDataStore.Settings.Machine.IsStandaloneMode)
             {
-                Server.Builder.Build(Builder.CoordinatorDataStore); // build singleton for CoordinatorServer
-                Builder.CoordinatorServer = Server.Builder.CoordinatorServer; // move CoordinatorServer singleton into DeviceManager Builder
+                FenvoBex.TruNav.Server.Builder.Build(Builder.CoordinatorDataStore); // build singleton for CoordinatorServer
+                Builder.CoordinatorServer = FenvoBex.TruNav.Server.Builder.CoordinatorServer; // move CoordinatorServer singleton into DeviceManager Builder
             }
 
             // load and start the collector objects

@@ -80,15 +80,15 @@ namespace FenvoBex.TruNav.Client
             Builder.CoordinatorSettings.RefreshServerSetting();
 
             bool hasServerAuthority =
-                Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0,
+                Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0,
                                                                                        PermissionCodeEnum.
                                                                                            CAN_CHANGE_SERVER_SETTINGS);
             bool hasClientAuthority =
-                Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0,
+                Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0,
                                                                                        PermissionCodeEnum.
                                                                                            CAN_CHANGE_CLIENT_SETTINGS);
             bool hasNotificationsAuthority =
-                Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0,
+                Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0,
                                                                            PermissionCodeEnum.CAN_CONFIGURE_NOTIFICATIONS);
             // The settings dialog opens only when IsSettingsRequiredLevel2Auth returns true.
             // Otherwise the call ends here, after the permission checks above.
@@ -578,7 +578,7 @@ namespace FenvoBex.TruNav.Client
                 // When the database is offline the shutdown audit entry goes to the offline store.
                 // SaveOfflineAuditHistory below writes that store out, so it is sent once the
                 // server is reachable again.
-                if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.DataBaseOffline)
+                if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.RemoteOffline)
                 {
                     Builder.CoordinatorDataStore.AuditHistoryAddOffline(AuditEvents.EndProcess,
                                                     auditHistoryEventSource, auditHistoryEventDescription);
@@ -589,7 +589,7 @@ namespace FenvoBex.TruNav.Client
                                                     auditHistoryEventSource, auditHistoryEventDescription);
                 }
 
-                if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.DataBaseRemote)
+                if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.Remote)
                 {
                     Builder.CoordinatorDataStore.ProcessUserNotification(Builder.CoordinatorDataStore.CurrentUser,
                                                               CoordinatorText.GetText(
@@ -616,7 +616,7 @@ namespace FenvoBex.TruNav.Client
 
                 Builder.FormMain.Visible = false;
 
-                if (!Builder.CoordinatorSettings.Machine.IsStandaloneMode&& Builder.CoordinatorDataStore.DataAdapter.DatabaseType != DatabaseType.DataBaseOffline)
+                if (!Builder.CoordinatorSettings.Machine.IsStandaloneMode&& Builder.CoordinatorDataStore.DataAdapter.DatabaseType != DatabaseType.RemoteOffline)
                 {
                     Builder.CoordinatorDataStore.LastActivityClientLogout();
                 }
@@ -718,7 +718,7 @@ namespace FenvoBex.TruNav.Client
                 Builder.CoordinatorSettings.UserViewState.UserViewSettings.Clear();
             }
 
-            Builder.CoordinatorDataStore.Settings.SaveUserState();
+            Builder.CoordinatorDataStore.ViewStateUserSave();
         }
 
         /// <summary>
@@ -1018,7 +1018,7 @@ namespace FenvoBex.TruNav.Client
         {
             // The built-in administrator is never logged off, nor is anyone while the database is offline.
             if (Builder.CoordinatorDataStore.CurrentUser.Id == 2 ||
-                 Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.DataBaseOffline)
+                 Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.RemoteOffline)
                 return;
 
             // ForcedLogout and IsForcedLoggedOut are two separate status fields. When the first is
@@ -1060,7 +1060,7 @@ namespace FenvoBex.TruNav.Client
                 Builder.CoordinatorDataStore.UserUpdateStatus(Builder.CoordinatorDataStore.CurrentUser);
                 Builder.CoordinatorDataStore.UserLoggedIn(Builder.CoordinatorDataStore.CurrentUser.Id, false);
 
-                if (!Builder.CoordinatorSettings.Machine.IsStandaloneMode && Builder.CoordinatorDataStore.DataAdapter.DatabaseType != DatabaseType.DataBaseOffline)                
+                if (!Builder.CoordinatorSettings.Machine.IsStandaloneMode && Builder.CoordinatorDataStore.DataAdapter.DatabaseType != DatabaseType.RemoteOffline)                
                     Builder.CoordinatorDataStore.LastActivityClientLogout();
 
                 string caption = CoordinatorText.GetText(TextId.MessageTvNavigatorClosing);
@@ -1198,7 +1198,7 @@ namespace FenvoBex.TruNav.Client
 
             // A remote database type means the online state has already been applied. Only the
             // offline audit file is saved again, and the remaining steps are skipped.
-            if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.DataBaseRemote)
+            if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.Remote)
                 return;
 
             Builder.NavigatorPanel.toolStripButtonAddFolder.Enabled = true;
@@ -1206,7 +1206,7 @@ namespace FenvoBex.TruNav.Client
             
 
             Builder.CoordinatorDataStore.IsServerPresent = true;
-            Builder.CoordinatorDataStore.DataAdapter.DatabaseType = DatabaseType.DataBaseRemote;
+            Builder.CoordinatorDataStore.DataAdapter.DatabaseType = DatabaseType.Remote;
             Builder.StatusBar.ServerOnline = true;
             // A new token is created for the user because the database type has just changed back
             // from offline.
@@ -1224,7 +1224,7 @@ namespace FenvoBex.TruNav.Client
         {
             CoordinatorLogging.LogInfo("Server appears offline... checking again ");
 
-            if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.DataBaseOffline)
+            if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.RemoteOffline)
                 return;
 
             string server = Builder.CoordinatorSettings.Machine.WebServerName;
@@ -1239,7 +1239,7 @@ namespace FenvoBex.TruNav.Client
 
 
             Builder.CoordinatorDataStore.IsServerPresent = false;
-            Builder.CoordinatorDataStore.DataAdapter.DatabaseType = DatabaseType.DataBaseOffline;
+            Builder.CoordinatorDataStore.DataAdapter.DatabaseType = DatabaseType.RemoteOffline;
             // The data store is written to file so the offline mode has current data to work from.
             Builder.CoordinatorDataStore.SaveToFile();
 

@@ -486,7 +486,7 @@ namespace FenvoBex.TruNav.Client
 				return;
 			bool isReadOnly = marker.IsReadOnly;
 			bool isSensorConfigurable = Builder.CoordinatorPermissions.CurrentUserPermissions.
-				IsUserAuthorized(DirectoryNodeType.IntrusionSystem, marker.ParentId, PermissionCodeEnum.Configure);
+				IsUserAuthorized(DirectoryNodeType.IntrusionPanel, marker.ParentId, PermissionCodeEnum.Configure);
 
 			// Link Cameras to Intrusion Area
 			marker.toolStripMenuItemLinkedCameras.Visible = !isReadOnly;

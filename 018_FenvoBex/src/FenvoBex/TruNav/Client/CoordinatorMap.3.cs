@@ -598,8 +598,8 @@ namespace FenvoBex.TruNav.Client
                 return;
 
             // Permissions are checked on the door's panel, identified by ParentId.
-            bool isOpenAuthorized = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccessPanel, doorMarker.ParentId, PermissionCodeEnum.AccessPanelAuthorizeToOpenDoor);
-            bool isUnlockAuthorized = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccessPanel, doorMarker.ParentId, PermissionCodeEnum.AccessPanelAuthorizeToUnlockDoor);
+            bool isOpenAuthorized = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccessControlPanel, doorMarker.ParentId, PermissionCodeEnum.AccessPanelAuthorizeToOpenDoor);
+            bool isUnlockAuthorized = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccessControlPanel, doorMarker.ParentId, PermissionCodeEnum.AccessPanelAuthorizeToUnlockDoor);
 
             // Either permission is enough here, while the context menu offers Open only to users
             // with unlock permission.
@@ -622,8 +622,8 @@ namespace FenvoBex.TruNav.Client
                 return;
 
             bool readOnly = owner.IsReadOnly;
-            bool canOpen = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccessPanel, owner.ParentId, PermissionCodeEnum.AccessPanelAuthorizeToOpenDoor);
-            bool canUnlock = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccessPanel, owner.ParentId, PermissionCodeEnum.AccessPanelAuthorizeToUnlockDoor);
+            bool canOpen = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccessControlPanel, owner.ParentId, PermissionCodeEnum.AccessPanelAuthorizeToOpenDoor);
+            bool canUnlock = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccessControlPanel, owner.ParentId, PermissionCodeEnum.AccessPanelAuthorizeToUnlockDoor);
 
             // On editable maps only camera linking and delete are offered; door commands need a
             // read-only, live view.

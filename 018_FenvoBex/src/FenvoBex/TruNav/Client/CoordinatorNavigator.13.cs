@@ -167,7 +167,7 @@ namespace FenvoBex.TruNav.Client
             // If this Map folder has no maps that are accessible to user, the folder and it's descendants are not accessible.
             if (!IsAnyMapAccessibleToUser(mapFolder) && 
                 // Has Create permission.
-                !Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.MAP_FOLDER, mapFolder.Id, PermissionCodeEnum.CREATE_MAPS))
+                !Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.MapFolder, mapFolder.Id, PermissionCodeEnum.CREATE_MAPS))
             {
                 return;
             }
@@ -193,7 +193,7 @@ namespace FenvoBex.TruNav.Client
             // If this Map folder has no maps that are accessible to user, the folder and it's descendants are not accessible.
             if (!IsAnyMapAccessibleToUser(mapFolder) && 
                 // Has Create permission.
-                !Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.MAP_FOLDER, mapFolder.Id, PermissionCodeEnum.CREATE_MAPS))
+                !Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.MapFolder, mapFolder.Id, PermissionCodeEnum.CREATE_MAPS))
             {
                 return;
             }
@@ -268,7 +268,7 @@ namespace FenvoBex.TruNav.Client
             {
                 Builder.CoordinatorMap.EmbeddedMap_Delete(map);
                 Builder.CoordinatorViewer.MapClose(map);
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.CONFIG_MAP, map.Title, CoordinatorText.GetText(TextId.AUDIT_EVENT_DELETE_MAP));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Map, map.Title, CoordinatorText.GetText(TextId.AUDIT_EVENT_DELETE_MAP));
             }
 
             // Recurse to subfolders.
@@ -340,7 +340,7 @@ namespace FenvoBex.TruNav.Client
             Builder.CoordinatorMap.EmbeddedMap_Delete(map);
             Builder.CoordinatorDataStore.MapDelete(map);
             _navigator.MapDelete(map);
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.CONFIG_MAP, map.Title, CoordinatorText.GetText(TextId.AUDIT_EVENT_DELETE_MAP));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Map, map.Title, CoordinatorText.GetText(TextId.AUDIT_EVENT_DELETE_MAP));
         }
 
         /// <summary>
@@ -451,7 +451,7 @@ namespace FenvoBex.TruNav.Client
             // Apply parent's map folder permissions to all maps in new map folder, cascaded indefinitely.
             Builder.CoordinatorPermissions.ApplyUserPermissionsToAllFoldersDevicesAndCameras();
 
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.CONFIG_MAP, map.Title, string.Format(h.gw.cxl(), map.Title));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Map, map.Title, string.Format(h.gw.cxl(), map.Title));
         }
 
         private void MapsAdd(TreeNode parentNode)
@@ -587,7 +587,7 @@ namespace FenvoBex.TruNav.Client
                 // failure leaves open map tiles and the audit history untouched.
                 Builder.CoordinatorDataStore.MapUpdate(map);
                 MapUpdateTitle(map);
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.CONFIG_MAP, oldName, string.Format(h.gw.cxm(), oldName, map.Title));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Map, oldName, string.Format(h.gw.cxm(), oldName, map.Title));
                 return map.Title;
             }
             catch (DuplicateTitleException)
@@ -683,7 +683,7 @@ namespace FenvoBex.TruNav.Client
             // APPLICATION node id 0 with VIEW gates manual device adding, discovery and folder
             // creation.
             bool isAuthorized =
-                Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.APPLICATION, 0, PermissionCodeEnum.VIEW);
+                Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.VIEW);
             Builder.NavigatorPanel.toolStripMenuItemAddDeviceManually.Enabled = isAuthorized;
             Builder.NavigatorPanel.toolStripMenuItemAddDeviceViaDiscoveryTool.Enabled = isAuthorized;
             Builder.NavigatorPanel.toolStripButtonAddFolder.Enabled = isAuthorized;
@@ -904,12 +904,12 @@ namespace FenvoBex.TruNav.Client
             }
             // Sufficient to check view permissions.
             Dictionary<PermissionCodeEnum, AuthorizationCodeEnum> displayPermissions =
-                    Builder.CoordinatorPermissions.CurrentUserPermissions.GetDisplayPermissions(DirectoryNodeType.CAMERA, camera.Id);
+                    Builder.CoordinatorPermissions.CurrentUserPermissions.GetDisplayPermissions(DirectoryNodeType.Camera, camera.Id)?.GetDictionary();
             if (displayPermissions == null)
             {
                 return false;
             }
-            return displayPermissions.ContainsValue(AuthorizationCodeEnum.ALLOW);
+            return displayPermissions.ContainsValue(AuthorizationCodeEnum.Allowed);
         }
 
 

@@ -145,7 +145,7 @@ namespace FenvoBex.TruNav.Client
                 // Only multi-stream videos of this camera receive the new transcode settings.
                 foreach(Video video in camera.Videos)
                 {
-                    if (video.StreamType == StreamType.MultiStream)
+                    if (video.StreamType == Hal.StreamType.Transcode)
                     {
                         Builder.CoordinatorController.UpdateVideoTranscode(video, videoTranscoding);
                     }
@@ -310,7 +310,7 @@ namespace FenvoBex.TruNav.Client
             string message = CoordinatorText.GetText(TextId.DeviceHasBeenUpdated);
             // Every applied configuration change is written to the audit history under the camera
             // title.
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.CameraConfigure, camera.Title, message);
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Devices, camera.Title, message);
         }
 
         public void Navigator_CameraDoubleClicked(TreeNode node, Camera camera)
@@ -610,10 +610,10 @@ namespace FenvoBex.TruNav.Client
 
             // Trigger rights come either from the global user-management entry (node id 0) or from
             // the recorder's own entry. Either one is enough.
-            bool userAdmin = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.UserManagement, 0, PermissionCodeEnum.TriggerAlarm);
+            bool userAdmin = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.TriggerAlarm);
 
             // It is unlikely that we test against user group but just in case, also test against user group. 
-            bool userGroupAdmin = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.RecorderGroup, device.Id, PermissionCodeEnum.TriggerAlarm);
+            bool userGroupAdmin = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Device, device.Id, PermissionCodeEnum.TriggerAlarm);
 
             return userAdmin || userGroupAdmin;
         }
@@ -628,7 +628,7 @@ namespace FenvoBex.TruNav.Client
                 return false;
             }
 
-            bool userAdmin = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.UserManagement, 0, PermissionCodeEnum.TriggerAlarm);
+            bool userAdmin = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.TriggerAlarm);
 
             // For cameras, the camera's own entry is checked alongside the global user-management
             // entry.
@@ -816,17 +816,17 @@ namespace FenvoBex.TruNav.Client
                 // An offline database needs its own audit call. Both branches write the same
                 // "[State] title state, Mode alarmtype" text, so the two formats must be changed
                 // together.
-                if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.Offline)
+                if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.RemoteOffline)
                 {
                     Builder.CoordinatorDataStore.AuditHistoryAddOffline(
-                    AuditEvents.OutputStateChange,
+                    AuditEvents.TriggerOutput,
                     digitalOutput.Device.Title,
                     string.Format("[{0}] {1} {2}, {3} {4}", stateTitle, outputTitle, messageState, pulseTitle, digitalOutput.AlarmType));
                 }
                 else
                 {
                     Builder.CoordinatorDataStore.AuditHistoryAdd(
-                        AuditEvents.OutputStateChange,
+                        AuditEvents.TriggerOutput,
                         digitalOutput.Device.Title,                        
                         string.Format("[{0}] {1} {2}, {3} {4}", stateTitle, outputTitle, messageState, pulseTitle, digitalOutput.AlarmType));   
                 }
@@ -852,7 +852,7 @@ namespace FenvoBex.TruNav.Client
 
         private bool UserHasTriggerAlarmPermission(Device device)
         {
-            return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.RecorderGroup,
+            return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Device,
                                                                                           device.Id,
                                                                                           PermissionCodeEnum.AlarmOutput);
         }

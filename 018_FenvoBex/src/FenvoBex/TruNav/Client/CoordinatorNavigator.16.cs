@@ -89,7 +89,7 @@ namespace FenvoBex.TruNav.Client
         DeviceManager.Builder.CoordinatorDeviceManager.RemoveDeviceFromList(macAddress);
 
         // add audit entry
-        Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.DeviceRemoved, device.Title, CoordinatorText.GetText(TextId.AuditDetailDeviceRemoved));
+        Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Devices, device.Title, CoordinatorText.GetText(TextId.AuditDetailDeviceRemoved));
 
         return true;
       }
@@ -190,7 +190,7 @@ namespace FenvoBex.TruNav.Client
       Builder.CoordinatorTasks.RemoveAllTasks(device);
 
       // add audit entry
-      Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.DeviceRemoved, device.Title, CoordinatorText.GetText(TextId.AuditDetailDeviceRemoved));
+      Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Devices, device.Title, CoordinatorText.GetText(TextId.AuditDetailDeviceRemoved));
 
       DeviceDeleteDoSilently(device);
     }

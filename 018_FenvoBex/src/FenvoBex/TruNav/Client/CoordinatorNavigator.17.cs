@@ -766,7 +766,7 @@ namespace FenvoBex.TruNav.Client
 
             // Without the ChangeConfiguration permission on this encoder, the form is read-only
             // and the connection fields are disabled.
-            bool editable = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Encoder, encoder.Id, PermissionCodeEnum.ChangeConfiguration);
+            bool editable = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Device, encoder.Id, PermissionCodeEnum.ChangeConfiguration);
 
             formDeviceProperties.ReadOnly = !editable;
 

@@ -660,7 +660,7 @@ namespace FenvoBex.TruNav.Client
                 Builder.FormMain.ShowStatusMessage(CoordinatorText.GetText(TextId.MsgConnecting));
                 // The audit entry is written before the connection is attempted, so it is recorded
                 // even if the add stops early.
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.DeviceAdd, device.Title, CoordinatorText.GetText(TextId.DetailNoPasswordExist));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Devices, device.Title, CoordinatorText.GetText(TextId.DetailNoPasswordExist));
 
                 UseWaitCursor = true;
 
@@ -746,7 +746,7 @@ namespace FenvoBex.TruNav.Client
             try
             {
                 Builder.FormMain.ShowStatusMessage(CoordinatorText.GetText(TextId.MsgConnecting));
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.DeviceAdd, device.Title, CoordinatorText.GetText(TextId.DetailNoPasswordExist));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Devices, device.Title, CoordinatorText.GetText(TextId.DetailNoPasswordExist));
 
                 UseWaitCursor = true;
 

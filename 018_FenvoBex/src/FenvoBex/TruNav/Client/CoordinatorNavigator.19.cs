@@ -9,6 +9,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 
 using Common = FenvoBex.TruNav.Common;
+using static FenvoBex.TruNav.Common.EffectivePermissionTreeChecks;
 
 namespace FenvoBex.TruNav.Client
 {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using FenvoBex.TruNav.Common;
 using EvsaNia;
 using System.IO;
+using System.Text.Json;
 
 namespace FenvoBex.TruNav.Client
 {
@@ -766,7 +767,7 @@ namespace FenvoBex.TruNav.Client
         {
             // A folder is shown if the user can reach any view in it or is authorized for the
             // folder itself.
-            if (!IsAnyPeopleCountViewAccessibleToUser(folder) && !Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.PeopleCountView, folder.FolderId, PermissionCodeEnum.NodePeopleCountViewsView))
+            if (!IsAnyPeopleCountViewAccessibleToUser(folder) && !Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.PeopleCounting, folder.FolderId, PermissionCodeEnum.NodePeopleCountViewsView))
             {
                 return;
             }
@@ -780,7 +781,7 @@ namespace FenvoBex.TruNav.Client
 
         private void PeopleCountViewFolderAdd(PeopleCountViewFolder PeopleCountViewFolder, TreeNode parentNode)
         {
-            if (!IsAnyPeopleCountViewAccessibleToUser(PeopleCountViewFolder) && !Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.PeopleCountView, PeopleCountViewFolder.FolderId, PermissionCodeEnum.NodePeopleCountViewsView))
+            if (!IsAnyPeopleCountViewAccessibleToUser(PeopleCountViewFolder) && !Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.PeopleCounting, PeopleCountViewFolder.FolderId, PermissionCodeEnum.NodePeopleCountViewsView))
             {
                 return;
             }

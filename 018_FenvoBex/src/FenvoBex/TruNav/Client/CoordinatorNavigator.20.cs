@@ -222,13 +222,13 @@ namespace FenvoBex.TruNav.Client
                 Activated = true,
                 Title = device.Title,
                 MacAddress = device.MacAddress,
-                Capabilities = DeviceCapabilities.ChangeIp |
-                                DeviceCapabilities.ChangePassword |
-                                DeviceCapabilities.FirmwareUpgrade |
-                                DeviceCapabilities.PasswordReset |
-                                DeviceCapabilities.ConfigUpload |
-                                DeviceCapabilities.IpCameraSettingsUpload |
-                                DeviceCapabilities.Reboot,
+                Capabilities = DeviceManager.DeviceCapabilities.ChangeIp |
+                                DeviceManager.DeviceCapabilities.ChangePassword |
+                                DeviceManager.DeviceCapabilities.FirmwareUpgrade |
+                                DeviceManager.DeviceCapabilities.PasswordReset |
+                                DeviceManager.DeviceCapabilities.ConfigUpload |
+                                DeviceManager.DeviceCapabilities.IpCameraSettingsUpload |
+                                DeviceManager.DeviceCapabilities.Reboot,
                 ManualAdd = true,
                 Type = DeviceManager.DeviceType.Decoder,
             };
@@ -263,14 +263,14 @@ namespace FenvoBex.TruNav.Client
                 Title = device.Title,
                 MacAddress = device.MacAddress,
                 XmlReset = device.Type == EvsaNia.DeviceType.TVR || device.Type == EvsaNia.DeviceType.NVR31 || device.Type == EvsaNia.DeviceType.NVR || device.Type == EvsaNia.DeviceType.NVR30 || device.Type == EvsaNia.DeviceType.NVR30V2 || device.Type == EvsaNia.DeviceType.NVR31V2 || device.Type == EvsaNia.DeviceType.Camera,
-                Capabilities = DeviceCapabilities.ChangeIp |
-                                DeviceCapabilities.ChangePassword |
-                                DeviceCapabilities.FirmwareUpgrade |
-                                DeviceCapabilities.PasswordReset |
-                                DeviceCapabilities.ConfigUpload |
-                                DeviceCapabilities.IpCameraSettingsUpload |
-                                DeviceCapabilities.Reboot |
-                                DeviceCapabilities.SetDateTime,
+                Capabilities = DeviceManager.DeviceCapabilities.ChangeIp |
+                                DeviceManager.DeviceCapabilities.ChangePassword |
+                                DeviceManager.DeviceCapabilities.FirmwareUpgrade |
+                                DeviceManager.DeviceCapabilities.PasswordReset |
+                                DeviceManager.DeviceCapabilities.ConfigUpload |
+                                DeviceManager.DeviceCapabilities.IpCameraSettingsUpload |
+                                DeviceManager.DeviceCapabilities.Reboot |
+                                DeviceManager.DeviceCapabilities.SetDateTime,
                 ManualAdd = true,
             };
             if (device.Type == EvsaNia.DeviceType.Camera)
@@ -313,13 +313,13 @@ namespace FenvoBex.TruNav.Client
                 MacAddress = camera.MacAddress,
                 Type = DeviceManager.DeviceType.Camera,
                 AssignedTo = parent,
-                Capabilities = DeviceCapabilities.ChangeIp |
-                                DeviceCapabilities.ChangePassword |
-                                DeviceCapabilities.FirmwareUpgrade |
-                                DeviceCapabilities.PasswordReset |
-                                DeviceCapabilities.ConfigUpload |
-                                DeviceCapabilities.IpCameraSettingsUpload |
-                                DeviceCapabilities.Reboot,
+                Capabilities = DeviceManager.DeviceCapabilities.ChangeIp |
+                                DeviceManager.DeviceCapabilities.ChangePassword |
+                                DeviceManager.DeviceCapabilities.FirmwareUpgrade |
+                                DeviceManager.DeviceCapabilities.PasswordReset |
+                                DeviceManager.DeviceCapabilities.ConfigUpload |
+                                DeviceManager.DeviceCapabilities.IpCameraSettingsUpload |
+                                DeviceManager.DeviceCapabilities.Reboot,
             };
 
             item.Tag = item.IPAddress;
@@ -345,13 +345,13 @@ namespace FenvoBex.TruNav.Client
                 MacAddress = encoder.MacAddress,
                 Type = DeviceManager.DeviceType.Camera,
                 AssignedTo = parent,
-                Capabilities = DeviceCapabilities.ChangeIp |
-                                DeviceCapabilities.ChangePassword |
-                                DeviceCapabilities.FirmwareUpgrade |
-                                DeviceCapabilities.PasswordReset |
-                                DeviceCapabilities.ConfigUpload |
-                                DeviceCapabilities.IpCameraSettingsUpload |
-                                DeviceCapabilities.Reboot,
+                Capabilities = DeviceManager.DeviceCapabilities.ChangeIp |
+                                DeviceManager.DeviceCapabilities.ChangePassword |
+                                DeviceManager.DeviceCapabilities.FirmwareUpgrade |
+                                DeviceManager.DeviceCapabilities.PasswordReset |
+                                DeviceManager.DeviceCapabilities.ConfigUpload |
+                                DeviceManager.DeviceCapabilities.IpCameraSettingsUpload |
+                                DeviceManager.DeviceCapabilities.Reboot,
             };
 
             item.Tag = item.IPAddress;
@@ -380,13 +380,13 @@ namespace FenvoBex.TruNav.Client
                 MacAddress = camera.MacAddress,
                 Type = DeviceManager.DeviceType.Camera,
                 AssignedTo = parent,
-                Capabilities = DeviceCapabilities.ChangeIp |
-                                DeviceCapabilities.ChangePassword |
-                                DeviceCapabilities.FirmwareUpgrade |
-                                DeviceCapabilities.PasswordReset |
-                                DeviceCapabilities.ConfigUpload |
-                                DeviceCapabilities.IpCameraSettingsUpload |
-                                DeviceCapabilities.Reboot,
+                Capabilities = DeviceManager.DeviceCapabilities.ChangeIp |
+                                DeviceManager.DeviceCapabilities.ChangePassword |
+                                DeviceManager.DeviceCapabilities.FirmwareUpgrade |
+                                DeviceManager.DeviceCapabilities.PasswordReset |
+                                DeviceManager.DeviceCapabilities.ConfigUpload |
+                                DeviceManager.DeviceCapabilities.IpCameraSettingsUpload |
+                                DeviceManager.DeviceCapabilities.Reboot,
             };
 
             item.Tag = item.IPAddress;
@@ -411,13 +411,13 @@ namespace FenvoBex.TruNav.Client
                 MacAddress = multiViewer.MacAddress,
                 Type = DeviceManager.DeviceType.Camera,
                 AssignedTo = parent,
-                Capabilities = DeviceCapabilities.ChangeIp |
-                                DeviceCapabilities.ChangePassword |
-                                DeviceCapabilities.FirmwareUpgrade |
-                                DeviceCapabilities.PasswordReset |
-                                DeviceCapabilities.ConfigUpload |
-                                DeviceCapabilities.IpCameraSettingsUpload |
-                                DeviceCapabilities.Reboot,
+                Capabilities = DeviceManager.DeviceCapabilities.ChangeIp |
+                                DeviceManager.DeviceCapabilities.ChangePassword |
+                                DeviceManager.DeviceCapabilities.FirmwareUpgrade |
+                                DeviceManager.DeviceCapabilities.PasswordReset |
+                                DeviceManager.DeviceCapabilities.ConfigUpload |
+                                DeviceManager.DeviceCapabilities.IpCameraSettingsUpload |
+                                DeviceManager.DeviceCapabilities.Reboot,
             };
 
             item.Tag = item.IPAddress;
@@ -442,13 +442,13 @@ namespace FenvoBex.TruNav.Client
                 MacAddress = cameraThermal.MacAddress,
                 Type = DeviceManager.DeviceType.Camera,
                 AssignedTo = parent,
-                Capabilities = DeviceCapabilities.ChangeIp |
-                                DeviceCapabilities.ChangePassword |
-                                DeviceCapabilities.FirmwareUpgrade |
-                                DeviceCapabilities.PasswordReset |
-                                DeviceCapabilities.ConfigUpload |
-                                DeviceCapabilities.IpCameraSettingsUpload |
-                                DeviceCapabilities.Reboot,
+                Capabilities = DeviceManager.DeviceCapabilities.ChangeIp |
+                                DeviceManager.DeviceCapabilities.ChangePassword |
+                                DeviceManager.DeviceCapabilities.FirmwareUpgrade |
+                                DeviceManager.DeviceCapabilities.PasswordReset |
+                                DeviceManager.DeviceCapabilities.ConfigUpload |
+                                DeviceManager.DeviceCapabilities.IpCameraSettingsUpload |
+                                DeviceManager.DeviceCapabilities.Reboot,
             };
 
             item.Tag = item.IPAddress;
@@ -464,7 +464,7 @@ namespace FenvoBex.TruNav.Client
             var item = new DeviceManager.Device();
             item.Type = DeviceManager.DeviceType.TruPortal;
             item.Activated = true;
-            item.Capabilities = DeviceCapabilities.ChangeIp | DeviceCapabilities.SetDateTime;
+            item.Capabilities = DeviceManager.DeviceCapabilities.ChangeIp | DeviceManager.DeviceCapabilities.SetDateTime;
             item.Firmware = panel.FirmwareVersion;
             item.IPAddress = panel.Address;
             item.Username = panel.UserName;
@@ -491,7 +491,7 @@ namespace FenvoBex.TruNav.Client
             var item = new DeviceManager.Device();
             item.Type = DeviceManager.DeviceType.Intrusion;
             item.Activated = true;
-            item.Capabilities = DeviceCapabilities.None;
+            item.Capabilities = DeviceManager.DeviceCapabilities.None;
             item.IPAddress = panel.IPAddress;
             item.Username = panel.UserName;
             item.Password = panel.Password;
@@ -517,11 +517,11 @@ namespace FenvoBex.TruNav.Client
             // Required because some ACP reports IFS and the only way to differentiate is by model.
             if (device.Model == null || device.Model.Contains("ACP"))
             {
-                item.Capabilities = DeviceCapabilities.ChangeIp;
+                item.Capabilities = DeviceManager.DeviceCapabilities.ChangeIp;
             }
             else
             {
-                item.Capabilities = DeviceCapabilities.ChangeIp | DeviceCapabilities.SetDateTime;
+                item.Capabilities = DeviceManager.DeviceCapabilities.ChangeIp | DeviceManager.DeviceCapabilities.SetDateTime;
             }
 
             item.IPAddress = device.IPAddress;

@@ -564,17 +564,17 @@ namespace FenvoBex.TruNav.Client
         /// </summary>
         public bool Navigator_AccessControlDoorDraggingAllowed(TreeNode node, AccessControlDoor door)
         {
-            return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Panel, door.Panel.Id, PermissionCodeEnum.ValidateAccess);
+            return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccessControlPanel, door.Panel.Id, PermissionCodeEnum.ValidateAccess);
         }
 
         public bool Navigator_IsAccessControlPanelTitleEditingAllowed(TreeNode node, AccessControlPanel panel)
         {
-            return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Panel, panel.Id, PermissionCodeEnum.EditPanel);
+            return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccessControlPanel, panel.Id, PermissionCodeEnum.EditPanel);
         }
 
         public bool Navigator_IsAccessControlPanelFolderTitleEditingAllowed(TreeNode node, AccessControlPanelFolder folder)
         {
-            return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.PanelFolder, folder.Id, PermissionCodeEnum.EditPanel);
+            return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccsessControlPanelFolder, folder.Id, PermissionCodeEnum.EditPanel);
         }
 
         /// <summary>
@@ -637,8 +637,8 @@ namespace FenvoBex.TruNav.Client
             if (systemCreateWeb || systemEditWeb)
                 return true;
 
-            var permCreateWeb = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Web, web.Id, PermissionCodeEnum.EditWebSite);
-            var permEdit = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Web, web.Id, PermissionCodeEnum.CreateWebSites);
+            var permCreateWeb = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Website, web.Id, PermissionCodeEnum.EditWebSite);
+            var permEdit = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Website, web.Id, PermissionCodeEnum.CreateWebSites);
             return permCreateWeb || permEdit;
         }
 
@@ -670,7 +670,7 @@ namespace FenvoBex.TruNav.Client
         {
             if (panelFolder == null)
                 return false;
-            return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.PanelFolder, panelFolder.Id, PermissionCodeEnum.EditPanel);
+            return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccsessControlPanelFolder, panelFolder.Id, PermissionCodeEnum.EditPanel);
         }
 
         public bool IsControlPanelAccessibleToUser(AccessControlPanel panel)
@@ -682,8 +682,8 @@ namespace FenvoBex.TruNav.Client
             if (systemEditPanel || systemValidate || UserHasAccessToAccessPanel(panel))
                 return true;
 
-            var permEdit = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Panel, panel.Id, PermissionCodeEnum.EditPanel);
-            var permValidate = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Panel, panel.Id, PermissionCodeEnum.ValidateAccess);
+            var permEdit = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccessControlPanel, panel.Id, PermissionCodeEnum.EditPanel);
+            var permValidate = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccessControlPanel, panel.Id, PermissionCodeEnum.ValidateAccess);
             return permEdit || permValidate || UserHasAccessToAccessPanel(panel);
         }
 
@@ -695,7 +695,7 @@ namespace FenvoBex.TruNav.Client
         {
             return panelFolder == null
               ? Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.System, 0, PermissionCodeEnum.EditPanel)
-              : Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.PanelFolder, panelFolder.Id, PermissionCodeEnum.EditPanel);
+              : Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccsessControlPanelFolder, panelFolder.Id, PermissionCodeEnum.EditPanel);
         }
     }
 }

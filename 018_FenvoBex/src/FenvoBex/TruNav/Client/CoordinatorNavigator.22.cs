@@ -121,7 +121,7 @@ namespace FenvoBex.TruNav.Client
             // If we have the system-level permission to edit logical view scenes,
             // we are allowed to see this folder
             if (Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                    DirectoryNodeType.LogicalViewSystem, 0, PermissionCodeEnum.LogicalViewEditPropertiesScene))
+                    DirectoryNodeType.Server, 0, PermissionCodeEnum.LogicalViewEditPropertiesScene))
             {
                 // The system-level scene right is checked only after the whole subtree has been
                 // walked. So a folder with no views and no child folders is visible only to
@@ -139,11 +139,11 @@ namespace FenvoBex.TruNav.Client
         {
             // See if we have the system-level permissions to see all views
             bool isAllowed = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.LogicalViewSystem, 0, PermissionCodeEnum.LogicalViewViewAll);
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.LogicalViewViewAll);
 
             // See if we have the system-level permissions to see and edit all views
             isAllowed |= Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.LogicalViewSystem, 0, PermissionCodeEnum.LogicalViewEditPropertiesAll);
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.LogicalViewEditPropertiesAll);
 
             // See if this user/group is allowed to see this logical view
             if (isAllowed || IsLogicalViewSpeakerAccessibleToUser(view))
@@ -201,7 +201,7 @@ namespace FenvoBex.TruNav.Client
 
             // See if we have permissions to edit logical view scenes
             if (Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.LogicalViewSystem, 0, PermissionCodeEnum.LogicalViewEditPropertiesScene))
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.LogicalViewEditPropertiesScene))
                 return true;
 
             // Not authorized, refuse.
@@ -220,7 +220,7 @@ namespace FenvoBex.TruNav.Client
 
             // If we have permissions to see all logical views, allow dragging.
             return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.LogicalViewSystem, 0, PermissionCodeEnum.LogicalViewViewAll);
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.LogicalViewViewAll);
         }
 
         #endregion
@@ -240,7 +240,7 @@ namespace FenvoBex.TruNav.Client
                 // The system-level check uses the LogicalViewSystem node type with id 0, the same
                 // system node the other device families check against.
                 return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                    DirectoryNodeType.LogicalViewSystem, 0, PermissionCodeEnum.IntrusionPanelSystemAddPanel);
+                    DirectoryNodeType.Server, 0, PermissionCodeEnum.IntrusionPanelSystemAddPanel);
             }
 
             // See if we can add to the folder
@@ -300,11 +300,11 @@ namespace FenvoBex.TruNav.Client
         {
             // See if we have the system-level permissions to see all intrustion panels
             bool isAllowed = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.LogicalViewSystem, 0, PermissionCodeEnum.IntrusionPanelSystemAddPanel);
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.IntrusionPanelSystemAddPanel);
 
             // See if we have the system-level permissions to edit the intrusion panels
             isAllowed |= Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.LogicalViewSystem, 0, PermissionCodeEnum.IntrusionPanelSystemEditPanel);
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.IntrusionPanelSystemEditPanel);
 
             // The system-wide Add and Edit rights are tested first, with id 0. They grant every
             // panel without checking per-device rights.
@@ -424,12 +424,12 @@ namespace FenvoBex.TruNav.Client
                 // NetworkSwitchSystemAdd on the system node lets the operator add switches at the
                 // root.
                 return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                    DirectoryNodeType.LogicalViewSystem, 0, PermissionCodeEnum.NetworkSwitchSystemAdd);
+                    DirectoryNodeType.Server, 0, PermissionCodeEnum.NetworkSwitchSystemAdd);
             }
 
             // See if we can add to the folder
             return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.NetworkSwitchFolder, nsFolder.Id, PermissionCodeEnum.NetworkSwitchSystemAdd);
+                DirectoryNodeType.NetworkSwitchDeviceFolder, nsFolder.Id, PermissionCodeEnum.NetworkSwitchSystemAdd);
         }
 
         // See if the current user has permissions to see any network switch in this folder.
@@ -473,7 +473,7 @@ namespace FenvoBex.TruNav.Client
 
             // See if we have access to this folder
             return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.NetworkSwitchFolder, panelFolder.Id, PermissionCodeEnum.NetworkSwitchSystemAdd);
+                DirectoryNodeType.NetworkSwitchDeviceFolder, panelFolder.Id, PermissionCodeEnum.NetworkSwitchSystemAdd);
         }
 
         // See if the current user has permissions to see this specific network switch device
@@ -481,11 +481,11 @@ namespace FenvoBex.TruNav.Client
         {
             // See if we have the system-level permissions to see all network switch devices
             bool isAllowed = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.LogicalViewSystem, 0, PermissionCodeEnum.NetworkSwitchSystemAdd);
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.NetworkSwitchSystemAdd);
 
             // See if we have the system-level permissions to edit the network switch devices
             isAllowed |= Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.LogicalViewSystem, 0, PermissionCodeEnum.NetworkSwitchSystemEdit);
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.NetworkSwitchSystemEdit);
 
             // The system-wide rights (id 0) take precedence over the per-device checks below.
             if (isAllowed || UserHasAccessToNetworkSwitchDevice(device))
@@ -515,7 +515,7 @@ namespace FenvoBex.TruNav.Client
         {
             // See if we have permissions to edit the folder's title
             if (Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.NetworkSwitchFolder, folder.Id, PermissionCodeEnum.NetworkSwitchSystemAdd))
+                DirectoryNodeType.NetworkSwitchDeviceFolder, folder.Id, PermissionCodeEnum.NetworkSwitchSystemAdd))
                 return true;
 
             // Not authorized, refuse.
@@ -530,7 +530,7 @@ namespace FenvoBex.TruNav.Client
         {
             // See if we have permissions on this switch folder, if so, then we'll allow dragging it to another folder
             if (Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-            DirectoryNodeType.NetworkSwitchFolder, folder.Id, PermissionCodeEnum.NetworkSwitchSystemAdd))
+            DirectoryNodeType.NetworkSwitchDeviceFolder, folder.Id, PermissionCodeEnum.NetworkSwitchSystemAdd))
                 return true;
 
             // Not authorized, refuse.
@@ -630,7 +630,7 @@ namespace FenvoBex.TruNav.Client
             {
                 // DecoderSystemAdd on the system node allows adding decoders at the root.
                 return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                    DirectoryNodeType.LogicalViewSystem, 0, PermissionCodeEnum.DecoderSystemAdd);
+                    DirectoryNodeType.Server, 0, PermissionCodeEnum.DecoderSystemAdd);
             }
             else
             {
@@ -647,11 +647,11 @@ namespace FenvoBex.TruNav.Client
         {
             // See if we have the system-level permissions to see all decoders
             bool isAllowed = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.LogicalViewSystem, 0, PermissionCodeEnum.DecoderSystemAdd);
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.DecoderSystemAdd);
 
             // See if we have the system-level permissions to edit the decoders
             isAllowed |= Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.LogicalViewSystem, 0, PermissionCodeEnum.DecoderSystemEdit);
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.DecoderSystemEdit);
 
             // The system-wide Add or Edit rights show every decoder without a per-device lookup.
             if (isAllowed || UserHasAccessToDecoder(device))
@@ -852,7 +852,7 @@ namespace FenvoBex.TruNav.Client
             {
                 // A null folder is checked at system level, id 0.
                 return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                    DirectoryNodeType.LogicalViewSystem, 0, PermissionCodeEnum.PeopleCountViewSystemAdd);
+                    DirectoryNodeType.Server, 0, PermissionCodeEnum.PeopleCountViewSystemAdd);
             }
             else
             {
@@ -869,11 +869,11 @@ namespace FenvoBex.TruNav.Client
         {
             // See if we have the system-level permissions to see all people count views
             bool isAllowed = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.LogicalViewSystem, 0, PermissionCodeEnum.PeopleCountViewSystemAdd);
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.PeopleCountViewSystemAdd);
 
             // See if we have the system-level permissions to edit the people count views
             isAllowed |= Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.LogicalViewSystem, 0, PermissionCodeEnum.PeopleCountViewSystemEdit);
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.PeopleCountViewSystemEdit);
 
             // The system-wide Add or Edit rights show every people count view.
             if (isAllowed || UserHasAccessToPeopleCountView(device))
@@ -881,11 +881,11 @@ namespace FenvoBex.TruNav.Client
 
             // See if we have the permissions to see this people count view
             isAllowed = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.PeopleCountView, device.Id, PermissionCodeEnum.PeopleCountViewSystemAdd);
+                DirectoryNodeType.PeopleCounting, device.Id, PermissionCodeEnum.PeopleCountViewSystemAdd);
 
             // See if we have the permissions to edit this people count view
             isAllowed |= Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.PeopleCountView, device.Id, PermissionCodeEnum.PeopleCountViewSystemEdit);
+                DirectoryNodeType.PeopleCounting, device.Id, PermissionCodeEnum.PeopleCountViewSystemEdit);
 
             // See if this user/group is allowed to see this people count view
             if (isAllowed || UserHasAccessToPeopleCountView(device))
@@ -964,7 +964,7 @@ namespace FenvoBex.TruNav.Client
 
             // See if we have permissions to modify the people count view
             return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.PeopleCountView, device.Id, PermissionCodeEnum.PeopleCountViewSystemAdd);
+                DirectoryNodeType.PeopleCounting, device.Id, PermissionCodeEnum.PeopleCountViewSystemAdd);
         }
 
         /// <summary>
@@ -991,7 +991,7 @@ namespace FenvoBex.TruNav.Client
 
             // See if we have permissions to modify the people count view
             return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.PeopleCountView, device.Id, PermissionCodeEnum.PeopleCountViewSystemAdd);
+                DirectoryNodeType.PeopleCounting, device.Id, PermissionCodeEnum.PeopleCountViewSystemAdd);
         }
 
         #endregion
@@ -1009,7 +1009,7 @@ namespace FenvoBex.TruNav.Client
             {
                 // SpeakerSystemAdd on the system node allows adding speakers at the root.
                 return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                    DirectoryNodeType.LogicalViewSystem, 0, PermissionCodeEnum.SpeakerSystemAdd);
+                    DirectoryNodeType.Server, 0, PermissionCodeEnum.SpeakerSystemAdd);
             }
 
             // See if we can add to the folder

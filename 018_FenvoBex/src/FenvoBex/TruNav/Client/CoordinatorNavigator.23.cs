@@ -12,8 +12,8 @@ namespace FenvoBex.TruNav.Client
 
         public Boolean IsSpeakerAccessibleToUser(Speaker speaker)
         {
-            bool userCanControlAllSpeaker = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.SpeakersControlAll); ;
-            bool userCanModifyAllSpeaker = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.SpeakersModifyAll);
+            bool userCanControlAllSpeaker = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.SpeakersControlAll); ;
+            bool userCanModifyAllSpeaker = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.SpeakersModifyAll);
 
             if (userCanControlAllSpeaker || userCanModifyAllSpeaker || UserHasAccessToSpeaker(speaker))
                 return true;
@@ -40,7 +40,7 @@ namespace FenvoBex.TruNav.Client
 
         public Boolean Navigator_IsSpeakerFolderTitleEditingAllowed(TreeNode node, SpeakerFolder folder)
         {
-            return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.SpeakersFolder, folder.Id, PermissionCodeEnum.SpeakersModifyAll);
+            return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.SpeakerFolder, folder.Id, PermissionCodeEnum.SpeakersModifyAll);
         }
 
         public Boolean Navigator_IsSpeakerRearrangingAllowed(TreeNode node, Speaker speaker)
@@ -53,13 +53,13 @@ namespace FenvoBex.TruNav.Client
 
         public Boolean Navigator_IsSpeakerFolderRearrangingAllowed(TreeNode node, SpeakerFolder folder)
         {
-            return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.SpeakersFolder, folder.Id, PermissionCodeEnum.SpeakersModifyAll);
+            return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.SpeakerFolder, folder.Id, PermissionCodeEnum.SpeakersModifyAll);
         }
 
         public Boolean IsParkingZoneViewAccessibleToUser(ParkingZone device)
         {
-            bool userCanControlAllDevice = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.ParkingZonesControlAll); ;
-            bool userCanModifyAllDevice = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.ParkingZonesModifyAll);
+            bool userCanControlAllDevice = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.ParkingZonesControlAll); ;
+            bool userCanModifyAllDevice = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.ParkingZonesModifyAll);
 
             if (userCanControlAllDevice || userCanModifyAllDevice || UserHasAccessToParkingZone(device))
                 return true;
@@ -106,7 +106,7 @@ namespace FenvoBex.TruNav.Client
         protected void AddUsers(bool showDeactivatedUsers)
         {
             _showDeactivatedUsers = showDeactivatedUsers;
-            if (!Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.UsersPortal))
+            if (!Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.UsersPortal))
                 return;      
 
             // Create users node.
@@ -159,7 +159,7 @@ namespace FenvoBex.TruNav.Client
             // Add audit event.
             string subSystem = CoordinatorText.GetText(TextId.GalteBexNavigator);
             string eventText = user.Name + " " + CoordinatorText.GetText(TextId.AuditDescDeactivated);
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.AccessRightChanged, subSystem, eventText);
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.PermissionChange, subSystem, eventText);
 
             // Refresh.
             if (_showDeactivatedUsers)
@@ -203,7 +203,7 @@ namespace FenvoBex.TruNav.Client
 
                 // Add audit event.
                 string subSys = CoordinatorText.GetText(TextId.GalteBexNavigator);
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.SysConfigChanged, subSys, string.Format("User: {0} - added {1}", user.Name, DateTime.Now));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ConfigurationChange, subSys, string.Format("User: {0} - added {1}", user.Name, DateTime.Now));
 
                 // Send welcome email to user.
                 if (IsSmtpConfigured)
@@ -239,7 +239,7 @@ namespace FenvoBex.TruNav.Client
 
             // Audit log update.
             string subSys = CoordinatorText.GetText(TextId.GalteBexNavigator);
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.SysConfigChanged, subSys, string.Format("User: {0} - deleted {1}", user.Name, DateTime.Now));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ConfigurationChange, subSys, string.Format("User: {0} - deleted {1}", user.Name, DateTime.Now));
 
             //Select User node
             SelectUsersNode();
@@ -504,18 +504,18 @@ namespace FenvoBex.TruNav.Client
 
         private bool ConfigureGroupsMenu(TreeNode node)
         {
-            return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.UsersPortal);
+            return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.UsersPortal);
         }
 
         private bool ConfigureGroupMenu(TreeNode node)
         {
-            return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.UsersPortal);
+            return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.UsersPortal);
         }
 
         private bool ConfigureUsersMenu(TreeNode node)
         {
             
-            bool userCanModifyUsers = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.UsersPortal);
+            bool userCanModifyUsers = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.UsersPortal);
             _navigator.toolStripMenuItemUsersLogoutEverone.Visible = userCanModifyUsers;
 
             return userCanModifyUsers;
@@ -532,19 +532,19 @@ namespace FenvoBex.TruNav.Client
             _navigator.toolStripMenuItemUserDeactivate.Enabled = !user.IsAdmin && !user.IsLdapUser && user.IsActive && !(Builder.CoordinatorLogin.User.Id == user.Id);
             _navigator.toolStripMenuItemUserDelete.Enabled = !user.IsAdmin && !(Builder.CoordinatorLogin.User.Id == user.Id);
 
-            return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.UsersPortal);
+            return Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.UsersPortal);
         }
 
         private bool ConfigureDevicesMenu(TreeNode node)
         {
-            bool allowModDevice = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.DevicesModifyAll);
+            bool allowModDevice = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.DevicesModifyAll);
             _navigator.toolStripMenuItemDevicesShowDiagnostics.Enabled = allowModDevice;
 
-            bool allowAddFolder = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.DevicesCreateFolders);
+            bool allowAddFolder = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.DevicesCreateFolders);
             allowAddFolder &= !Builder.CoordinatorDataStore.IsServerOffline;
             _navigator.toolStripMenuItemDevicesAddFolder.Enabled = allowAddFolder;
 
-            bool allowAddDevice = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.DevicesCreateRecorders);
+            bool allowAddDevice = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.DevicesCreateRecorders);
             _navigator.toolStripMenuItemDevicesAddDevice.Enabled = allowAddDevice && !Builder.CoordinatorDataStore.IsServerOffline;
 
 
@@ -563,14 +563,14 @@ namespace FenvoBex.TruNav.Client
             }
 
             // Populate options based on origin.
-            bool allowAddDevice = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.DevicesFolder, folder.Id, PermissionCodeEnum.DevicesCreateRecorders);
+            bool allowAddDevice = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.DeviceFolder, folder.Id, PermissionCodeEnum.DevicesCreateRecorders);
             allowAddDevice &= !Builder.CoordinatorDataStore.IsServerOffline;
             _navigator.toolStripMenuItemDeviceFolderAddDevice.Enabled = allowAddDevice;
             _navigator.toolStripMenuItemDeviceFolderAddFolder.Enabled = allowAddDevice;
             _navigator.toolStripMenuItemDeviceFolderDeleteFolder.Enabled = allowAddDevice;
             _navigator.toolStripMenuItemRenameFolder.Enabled = allowAddDevice;
 
-            bool allowModDevice = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.DevicesFolder, folder.Id, PermissionCodeEnum.DevicesCreateFolders);
+            bool allowModDevice = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.DeviceFolder, folder.Id, PermissionCodeEnum.DevicesCreateFolders);
 
             return allowModDevice;
         }

@@ -188,7 +188,7 @@ namespace FenvoBex.TruNav.Client
         private bool ConfigureMapsMenu(TreeNode node)
         {
             var canDel = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.Root, 0, PermissionCodeEnum.MapWebsiteEdit);
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.MapWebsiteEdit);
             _navigator.toolStripMenuItemMapsAddFolder.Enabled = (canDel && !Builder.CoordinatorDataStore.IsServerOffline);
             _navigator.toolStripMenuItemMapsAddMap.Enabled = _navigator.toolStripMenuItemMapsAddFolder.Enabled;
             return canDel;
@@ -197,7 +197,7 @@ namespace FenvoBex.TruNav.Client
         private bool ConfigureWebsitesMenu(TreeNode node)
         {
             var canDel = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.Root, 0, PermissionCodeEnum.LinkWebsiteEdit);
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.LinkWebsiteEdit);
             _navigator.toolStripMenuItemAddWebsite.Enabled = (canDel && !Builder.CoordinatorDataStore.IsServerOffline);
             _navigator.toolStripMenuItemWebsitesAddFolder.Enabled = _navigator.toolStripMenuItemAddWebsite.Enabled;
             return canDel;
@@ -227,12 +227,12 @@ namespace FenvoBex.TruNav.Client
             if (website.Id == -1)
             {
                 canDel = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                    DirectoryNodeType.Root, 0, PermissionCodeEnum.LinkWebsiteEdit);
+                    DirectoryNodeType.Server, 0, PermissionCodeEnum.LinkWebsiteEdit);
             }
             else
             {
                 canDel = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                    DirectoryNodeType.WebsiteRootPage, website.Id, PermissionCodeEnum.LinkWebsiteEdit);
+                    DirectoryNodeType.Website, website.Id, PermissionCodeEnum.LinkWebsiteEdit);
             }
             _navigator.toolStripMenuItemDeleteWebsite.Enabled = (canDel && !Builder.CoordinatorDataStore.IsServerOffline);
             _navigator.toolStripMenuItemConfigureWebsite.Enabled = _navigator.toolStripMenuItemDeleteWebsite.Enabled;
@@ -245,9 +245,9 @@ namespace FenvoBex.TruNav.Client
             if (device == null) return false;
 
             var canDel = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.AccessControlDevice, device.Id, PermissionCodeEnum.Operate);
+                DirectoryNodeType.AccessControlPanel, device.Id, PermissionCodeEnum.Operate);
             var canConfigure = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.AccessControlDevice, device.Id, PermissionCodeEnum.Configure);
+                DirectoryNodeType.AccessControlPanel, device.Id, PermissionCodeEnum.Configure);
 
             // Connect, Delete, Rename, Configure, Properties and user-access items all share the
             // Configure permission combined with the server being online.
@@ -328,9 +328,9 @@ namespace FenvoBex.TruNav.Client
         {
             var count = Builder.CoordinatorDataStore.AccessControlPanels.Count;
             var canDel = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.Root, 0, PermissionCodeEnum.Configure);
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.Configure);
             var canConfigure = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.Root, 0, PermissionCodeEnum.Operate);
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.Operate);
 
             _navigator.accessControlPanelsToolStripMenuItemAddPanel.Enabled = (canDel && !Builder.CoordinatorDataStore.IsServerOffline);
             _navigator.accessControlPanelsToolStripMenuItemAddFolder.Enabled = _navigator.accessControlPanelsToolStripMenuItemAddPanel.Enabled;
@@ -386,9 +386,9 @@ namespace FenvoBex.TruNav.Client
             }
 
             var canConfigure = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.AccessControlDevice, device.Id, PermissionCodeEnum.Operate);
+                DirectoryNodeType.AccessControlPanel, device.Id, PermissionCodeEnum.Operate);
             var canDel = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.AccessControlDevice, device.Id, PermissionCodeEnum.Configure);
+                DirectoryNodeType.AccessControlPanel, device.Id, PermissionCodeEnum.Configure);
 
             // The Show in Map state is only refreshed when a door object was resolved. Otherwise
             // it keeps whatever value it had from the last menu.
@@ -446,7 +446,7 @@ namespace FenvoBex.TruNav.Client
         private bool ConfigureLogicalViewTreeNodeMenu(TreeNode node)
         {
             var canDel = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.Root, 0, PermissionCodeEnum.ConfigurationEdit);
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.ConfigurationEdit);
             _navigator.toolStripMenuItemCreateNewFolder.Enabled = (canDel && !Builder.CoordinatorDataStore.IsServerOffline);
             _navigator.toolStripMenuItemCreateNewLogicalView.Enabled = _navigator.toolStripMenuItemCreateNewFolder.Enabled;
             // Logs both inputs so that a disabled root menu can be traced to either permissions or
@@ -461,7 +461,7 @@ namespace FenvoBex.TruNav.Client
             var view = node.Tag as LogicalView;
             if (view == null) return false;
             var canDel = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.Root, 0, PermissionCodeEnum.ConfigurationEdit);
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.ConfigurationEdit);
             _navigator.toolStripMenuItemLogicalViewEdit.Enabled = (canDel && !Builder.CoordinatorDataStore.IsServerOffline);
             _navigator.toolStripMenuItemLogicalViewDelete.Enabled = _navigator.toolStripMenuItemLogicalViewEdit.Enabled;
             // Close All is offered only when editing is enabled and the view holds at least one
@@ -476,7 +476,7 @@ namespace FenvoBex.TruNav.Client
             // LogicalViewsAddFolder right.
             if (!(node.Tag is LogicalViewFolder)) return false;
             var canDel = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.Root, 0, PermissionCodeEnum.LogicalViewsAddFolder);
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.LogicalViewsAddFolder);
             _navigator.toolStripMenuItemAddLogicalViewFolder.Enabled = (canDel && !Builder.CoordinatorDataStore.IsServerOffline);
             _navigator.toolStripMenuItemDeleteLogicalViewFolder.Enabled = _navigator.toolStripMenuItemAddLogicalViewFolder.Enabled;
             _navigator.toolStripMenuItemLogicalViewRenameFolder.Enabled = _navigator.toolStripMenuItemAddLogicalViewFolder.Enabled;
@@ -489,7 +489,7 @@ namespace FenvoBex.TruNav.Client
             var view = node.Tag as LogicalView;
             if (view == null) return false;
             var canDel = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.Root, 0, PermissionCodeEnum.ConfigurationEdit);
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.ConfigurationEdit);
             _navigator.toolStripMenuItemLogicalViewEdit.Enabled = (canDel && !Builder.CoordinatorDataStore.IsServerOffline);
             _navigator.toolStripMenuItemLogicalViewDelete.Enabled = _navigator.toolStripMenuItemLogicalViewEdit.Enabled;
             _navigator.toolStripMenuItemLogicalViewCloseall.Visible = _navigator.toolStripMenuItemLogicalViewEdit.Enabled && view.CameraList.Count > 0;
@@ -503,9 +503,9 @@ namespace FenvoBex.TruNav.Client
         private bool ConfigureIntrusionPanelsMenu(TreeNode node)
         {
             var canDel = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.Root, 0, PermissionCodeEnum.IntrusionPanelConfigure);
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.IntrusionPanelConfigure);
             var canArm = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.Root, 0, PermissionCodeEnum.IntrusionPanelOperation);
+                DirectoryNodeType.Server, 0, PermissionCodeEnum.IntrusionPanelOperation);
             _navigator.intrusionPanelsToolStripMenuItemAddDevice.Enabled = (canDel && !Builder.CoordinatorDataStore.IsServerOffline);
             _navigator.intrusionPanelsToolStripMenuItemAddFolder.Enabled = _navigator.intrusionPanelsToolStripMenuItemAddDevice.Enabled;
 
@@ -522,7 +522,7 @@ namespace FenvoBex.TruNav.Client
             var folder = node.Tag as IntrusionPanelFolder;
             if (folder == null) return false;
             var canDel = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(
-                DirectoryNodeType.IntrusionFolder, folder.Id, PermissionCodeEnum.IntrusionPanelConfigure);
+                DirectoryNodeType.IntrusionPanelFolder, folder.Id, PermissionCodeEnum.IntrusionPanelConfigure);
 
             _navigator.intrusionFolderToolStripMenuItemAddFolder.Enabled = (canDel && !Builder.CoordinatorDataStore.IsServerOffline);
             _navigator.intrusionFolderToolStripMenuItemAddDevice.Enabled = _navigator.intrusionFolderToolStripMenuItemAddFolder.Enabled;

@@ -24,7 +24,7 @@ namespace FenvoBex.TruNav.Client
 
             // Connect on the panel is the single right behind every management item below, in both
             // the offline and the online menu.
-            var hasConnectRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Ip, intrusionPanel.Id, PermissionCodeEnum.Connect);
+            var hasConnectRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.IntrusionPanel, intrusionPanel.Id, PermissionCodeEnum.Connect);
 
             // Every item that changes the server needs both the right and a reachable server.
             // Offline, the items stay in the menu but are disabled.
@@ -42,7 +42,7 @@ namespace FenvoBex.TruNav.Client
 
             // Arm and disarm use their own right. A user may hold it without Connect, and the
             // reverse.
-            var hasArmRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Ip, intrusionPanel.Id, PermissionCodeEnum.ArmDisarmAreas);
+            var hasArmRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.IntrusionPanel, intrusionPanel.Id, PermissionCodeEnum.ArmDisarmAreas);
 
             _navigator.intrusionPanelToolStripMenuItemArmAll.Enabled = (hasArmRight && (!Builder.CoordinatorDataStore.IsServerOffline));
             _navigator.intrusionPanelToolStripMenuItemDisarmAll.Enabled = _navigator.intrusionPanelToolStripMenuItemArmAll.Enabled;
@@ -102,11 +102,11 @@ namespace FenvoBex.TruNav.Client
 
             // Unlike the panel menu, each area right already includes the offline check. The
             // result is therefore false whenever the server is offline.
-            var hasArmRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Ip, intrusionPanel.Id, PermissionCodeEnum.ArmDisarmAreas) && !Builder.CoordinatorDataStore.IsServerOffline;
+            var hasArmRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.IntrusionPanel, intrusionPanel.Id, PermissionCodeEnum.ArmDisarmAreas) && !Builder.CoordinatorDataStore.IsServerOffline;
             // Chime is gated by the panel's Connect right. There is no separate chime permission
             // code.
-            var hasChimeRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Ip, intrusionPanel.Id, PermissionCodeEnum.Connect) && !Builder.CoordinatorDataStore.IsServerOffline;
-            var hasPinterventionRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Ip, intrusionPanel.Id, PermissionCodeEnum.PIntervention) && !Builder.CoordinatorDataStore.IsServerOffline;
+            var hasChimeRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.IntrusionPanel, intrusionPanel.Id, PermissionCodeEnum.Connect) && !Builder.CoordinatorDataStore.IsServerOffline;
+            var hasPinterventionRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.IntrusionPanel, intrusionPanel.Id, PermissionCodeEnum.PIntervention) && !Builder.CoordinatorDataStore.IsServerOffline;
 
             // Only the result is used for the area. No menu item is enabled or disabled here.
             return hasChimeRight | hasArmRight | hasPinterventionRight;
@@ -180,8 +180,8 @@ namespace FenvoBex.TruNav.Client
         {
             // Rights on the root network-switch node are checked with id 0, meaning the root
             // rather than a particular folder or device.
-            var hasAddOrDelNetSWFolderRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.AddDeleteNetSwitchFolder);
-            var hasAddOrDelNetSWRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.AddDeleteNetSwitch);
+            var hasAddOrDelNetSWFolderRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.AddDeleteNetSwitchFolder);
+            var hasAddOrDelNetSWRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.AddDeleteNetSwitch);
 
             // Both "add device" and "add folder" at the root follow the folder right alone. The
             // device right only affects the result.
@@ -206,7 +206,7 @@ namespace FenvoBex.TruNav.Client
 
             // A folder checks the folder right against its own Id, so permissions can differ from
             // folder to folder.
-            var hasAddOrDelNetSWFolderRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.NetSwitchFolder, networkSwitchFolder.Id, PermissionCodeEnum.AddDeleteNetSwitchFolder);
+            var hasAddOrDelNetSWFolderRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.NetworkSwitchDeviceFolder, networkSwitchFolder.Id, PermissionCodeEnum.AddDeleteNetSwitchFolder);
 
             this._navigator.networkSFolderToolStripMenuItemAddFolder.Enabled = hasAddOrDelNetSWFolderRight && !Builder.CoordinatorDataStore.IsServerOffline;
             this._navigator.networkSFolderToolStripMenuItemAddDevice.Enabled = this._navigator.networkSFolderToolStripMenuItemAddFolder.Enabled;
@@ -234,8 +234,8 @@ namespace FenvoBex.TruNav.Client
 
             // On a switch device, the folder right is checked against the device's own Id, and it
             // drives connect, configuration, reboot and statistics.
-            var show = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.NetSwitch, networkSwitchDevice.Id, PermissionCodeEnum.AddDeleteNetSwitchFolder);
-            var hasAddOrDelNetSWRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.NetSwitch, networkSwitchDevice.Id, PermissionCodeEnum.AddDeleteNetSwitch);
+            var show = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.NetworkSwitchDevice, networkSwitchDevice.Id, PermissionCodeEnum.AddDeleteNetSwitchFolder);
+            var hasAddOrDelNetSWRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.NetworkSwitchDevice, networkSwitchDevice.Id, PermissionCodeEnum.AddDeleteNetSwitch);
 
             this._navigator.networkSwitchDeviceToolStripMenuItemConnect.Enabled = show && !Builder.CoordinatorDataStore.IsServerOffline;
             this._navigator.networkSwitchDeviceToolStripMenuItemDeleteOffline.Enabled = this._navigator.networkSwitchDeviceToolStripMenuItemConnect.Enabled;
@@ -297,8 +297,8 @@ namespace FenvoBex.TruNav.Client
                 return false;
             }
 
-            var show = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.NetSwitch, networkSwitchDevice.Id, PermissionCodeEnum.AddDeleteNetSwitchFolder);
-            var hasAddOrDelNetSWRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.NetSwitch, networkSwitchDevice.Id, PermissionCodeEnum.AddDeleteNetSwitch);
+            var show = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.NetworkSwitchDevice, networkSwitchDevice.Id, PermissionCodeEnum.AddDeleteNetSwitchFolder);
+            var hasAddOrDelNetSWRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.NetworkSwitchDevice, networkSwitchDevice.Id, PermissionCodeEnum.AddDeleteNetSwitch);
 
             // No menu items are set for a port. Only the result reflects the switch's rights.
             return show | hasAddOrDelNetSWRight;
@@ -459,7 +459,7 @@ namespace FenvoBex.TruNav.Client
         {
             // At the root, the add/delete decoder right (id 0) governs both devices and folders.
             // There is no separate folder permission code.
-            var hasAddOrDelFolderRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.AddDeleteDecoder);
+            var hasAddOrDelFolderRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.AddDeleteDecoder);
             var hasAddRight = hasAddOrDelFolderRight && !(Builder.CoordinatorDataStore.IsServerOffline);
 
             this._navigator.toolStripMenuItemDecodersAddDecoder.Enabled = hasAddRight;
@@ -515,7 +515,7 @@ namespace FenvoBex.TruNav.Client
 
             // The folder is looked up by FolderId, not Id. Here the offline check is already part
             // of the value.
-            var show = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.PeopleCountFolder, peopleCountViewFolder.FolderId, PermissionCodeEnum.AddOrDeletePeopleCountView) && !Builder.CoordinatorDataStore.IsServerOffline;
+            var show = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.PeopleCountingFolder, peopleCountViewFolder.FolderId, PermissionCodeEnum.AddOrDeletePeopleCountView) && !Builder.CoordinatorDataStore.IsServerOffline;
 
             _navigator.toolStripMenuItemPeopleCountFolderAddPcNode.Enabled = show;
             this._navigator.toolStripMenuItemPeopleCountFolderAddFolder.Enabled = show;
@@ -545,7 +545,7 @@ namespace FenvoBex.TruNav.Client
                 return false;
             }
 
-            var show = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.AddOrDeletePeopleCountView);
+            var show = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.AddOrDeletePeopleCountView);
 
             this._navigator.toolStripMenuItemDeletePeopleCountViews.Enabled = show && !Builder.CoordinatorDataStore.IsServerOffline;
 
@@ -566,8 +566,8 @@ namespace FenvoBex.TruNav.Client
 
             // Viewing and editing are separate rights. The map item follows the view right, and
             // every other item follows the add/delete right.
-            var showLiveView = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.PeopleCountView, peopleCountView.Id, PermissionCodeEnum.ViewPeopleCountView);
-            var show = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.PeopleCountView, peopleCountView.Id, PermissionCodeEnum.AddOrDeletePeopleCountView);
+            var showLiveView = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.PeopleCounting, peopleCountView.Id, PermissionCodeEnum.ViewPeopleCountView);
+            var show = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.PeopleCounting, peopleCountView.Id, PermissionCodeEnum.AddOrDeletePeopleCountView);
 
             this._navigator.toolStripMenuItemPeopleCountViewEdit.Enabled = show && !Builder.CoordinatorDataStore.IsServerOffline;
             this._navigator.toolStripMenuItemPeopleCountViewDelete.Enabled = this._navigator.toolStripMenuItemPeopleCountViewEdit.Enabled;
@@ -587,8 +587,8 @@ namespace FenvoBex.TruNav.Client
         {
             // Both rights use id 0, the view right with the PeopleCountView node type and the
             // add/delete right at the root. The view right does not affect anything below.
-            var showLiveView = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.PeopleCountView, 0, PermissionCodeEnum.ViewPeopleCountView);
-            var show = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.AddOrDeletePeopleCountView);
+            var showLiveView = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.PeopleCounting, 0, PermissionCodeEnum.ViewPeopleCountView);
+            var show = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.AddOrDeletePeopleCountView);
 
             this._navigator.toolStripMenuItemCreateNewPeopleCounting.Enabled = show && !Builder.CoordinatorDataStore.IsServerOffline;
             this._navigator.toolStripMenuItemPeopleCountAddFolder.Enabled = this._navigator.toolStripMenuItemCreateNewPeopleCounting.Enabled;
@@ -621,7 +621,7 @@ namespace FenvoBex.TruNav.Client
             // This value does not affect any item or the result. Only the root add/delete right is
             // used.
             var showLiveView = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.ParkingZone, 0, PermissionCodeEnum.ViewParkingZone);
-            var show = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.AddOrDeleteParkingZone);
+            var show = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.AddOrDeleteParkingZone);
 
             this._navigator.toolStripMenuItemCreateNewParkingZone.Enabled = (show && (!Builder.CoordinatorDataStore.IsServerOffline));
 
@@ -677,7 +677,7 @@ namespace FenvoBex.TruNav.Client
         {
             // The root speaker right uses id 0 and governs adding speakers and folders, and
             // push-to-talk.
-            var addSpeakerRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.AddOrDeleteSpeaker);
+            var addSpeakerRight = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.AddOrDeleteSpeaker);
 
             _navigator.speakerToolStripMenuItemSpeakersAddSpeaker.Enabled = addSpeakerRight && !Builder.CoordinatorDataStore.IsServerOffline;
             _navigator.speakerToolStripMenuItemSpeakersAddManually.Enabled = _navigator.speakerToolStripMenuItemSpeakersAddSpeaker.Enabled;

@@ -38,11 +38,11 @@ namespace FenvoBex.TruNav.Client
             if (speaker == null)
                 return false;
 
-            bool rename = CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Speaker, speaker.Id, PermissionCodeEnum.Speaker_Relay_Rename);
-            bool edit = CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Speaker, speaker.Id, PermissionCodeEnum.Speaker_Relay_Edit);
+            bool rename = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Speaker, speaker.Id, PermissionCodeEnum.Speaker_Relay_Rename);
+            bool edit = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Speaker, speaker.Id, PermissionCodeEnum.Speaker_Relay_Edit);
             
             // Offline servers keep the menu item disabled whatever the permissions.
-            _navigator.speakerToolStripMenuItemSpeakerRelayRename.Enabled = edit && !CoordinatorDataStore.IsServerOffline;
+            _navigator.speakerToolStripMenuItemSpeakerRelayRename.Enabled = edit && !Builder.CoordinatorDataStore.IsServerOffline;
             // The menu item is hidden for relays reached through a logical view.
             _navigator.speakerToolStripMenuItemSpeakerRelayRename.Visible = logicalView == null;
             

@@ -86,7 +86,7 @@ namespace FenvoBex.TruNav.Client
                 Builder.CoordinatorViewer.PeopleCountingClose(view);             
                 Builder.CoordinatorMap.PcView_Delete(view);
                 Builder.CoordinatorSettings.LogicalEventDelete(view);
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.PeopleCountViewDeleted, view.Title, CoordinatorText.GetText(TextId.PeopleCountViewDeleteAudit));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.PeopleCountView, view.Title, CoordinatorText.GetText(TextId.PeopleCountViewDeleteAudit));
             }
 
             var childFolders = Builder.CoordinatorDataStore.PeopleCountViewFolderGetChildren(folder);
@@ -532,7 +532,7 @@ namespace FenvoBex.TruNav.Client
                     macKey = device.SerialNumber;
                 }
                 DeviceManager.Builder.CoordinatorDeviceManager.RemoveDeviceFromList(macKey);
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.DeviceRemoved, device.Title, CoordinatorText.GetText(TextId.DeviceRemoveDecoderAudit));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Devices, device.Title, CoordinatorText.GetText(TextId.DeviceRemoveDecoderAudit));
                 return true;
             }
             catch (CameraNotAllowedToBeDeletedException ex)
@@ -644,7 +644,7 @@ namespace FenvoBex.TruNav.Client
             formDeviceProperties.Device = device;
 
             // Read-only if user does not have permission            
-            var readOnly = !Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.DeviceDecoder,
+            var readOnly = !Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Decoder,
                                                                                                   device.Id,
                                                                                                   PermissionCodeEnum.PropertiesView);
             formDeviceProperties.ReadOnly = readOnly;
@@ -783,7 +783,7 @@ namespace FenvoBex.TruNav.Client
 
                 RefreshDecoderTreeNode(device);
                 var description = CoordinatorText.GetText(TextId.ConfigToDeviceAudit);
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.CameraConfigChanged, device.Title, description);
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Devices, device.Title, description);
             }
             catch (DuplicateTitleException)
             {

@@ -334,11 +334,11 @@ namespace FenvoBex.TruNav.Client
             if (device == null)
                 return false;
 
-            var permissions = Builder.CoordinatorPermissions.CurrentUserPermissions.GetDisplayPermissions(DirectoryNodeType.Device, device.Id);
+            var permissions = Builder.CoordinatorPermissions.CurrentUserPermissions.GetDisplayPermissions(DirectoryNodeType.Device, device.Id)?.GetDictionary();
 
             return permissions == null
                 ? false
-                : permissions.ContainsValue(AuthorizationCodeEnum.Yes);
+                : permissions.ContainsValue(AuthorizationCodeEnum.Allowed);
         }
 
         /// <summary>
@@ -442,7 +442,7 @@ namespace FenvoBex.TruNav.Client
                 this.formDecoderSceneConfig.Decoder = device;
                 this.formDecoderSceneConfig.PopulateDevices();
                 // Do this to add SceneViews with default settings...
-                this.formDecoderSceneConfig.SetDefaultLayout(SceneViewWindowMode.Auto, LayoutMode.FourWide);
+                this.formDecoderSceneConfig.SetDefaultLayout(SceneViewWindowMode.Auto, LayoutMode.Grid4);
 
                 this.UseWaitCursor = false;
                 // The dialog uses this handler to reject a title already used by another scene on
@@ -758,7 +758,7 @@ namespace FenvoBex.TruNav.Client
             foreach (Device device in Builder.CoordinatorDataStore.DecodersGetInFolder(decoderFolder))
             {
                 Builder.CoordinatorTasks.RemoveAllTasks(device);
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.DeviceRemoved, device.Title, CoordinatorText.GetText(TextId.AuditHistoryDeviceRemovedFromFolderTemplate));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Devices, device.Title, CoordinatorText.GetText(TextId.AuditHistoryDeviceRemovedFromFolderTemplate));
                 this.DecoderDeleteDoSilently(device);
             }
 
@@ -908,7 +908,7 @@ namespace FenvoBex.TruNav.Client
         {
             // Adding logical view folders requires the coordinator-level add-decoder permission,
             // checked with id 0.
-            if (Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Coordinator, 0, PermissionCodeEnum.AccessAddDecoder) == false)
+            if (Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.AccessAddDecoder) == false)
                 return;
 
             // The logical views root node stands for the null parent folder.

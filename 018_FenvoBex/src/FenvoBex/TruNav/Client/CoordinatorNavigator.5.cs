@@ -5,6 +5,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using System.Text.Json;
 using EvsaNia;
 using FenvoBex.TruNav.Common;
 
@@ -65,7 +66,7 @@ namespace FenvoBex.TruNav.Client
                 }
                 Builder.CoordinatorDataStore.LogicalViewAdd(logicalView);
                 _navigator.LogicalViewAdd(logicalView, node);
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ActionLogicalView, logicalView.Title,
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.LogicalView, logicalView.Title,
                     CoordinatorText.GetText(TextId.AuditLogicalViewCreated));
             }
         }
@@ -97,7 +98,7 @@ namespace FenvoBex.TruNav.Client
         {
             foreach (var logicalView in Builder.CoordinatorDataStore.LogicalViewsGetInFolder(folder))
             {
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ActionLogicalView, logicalView.Title,
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.LogicalView, logicalView.Title,
                     CoordinatorText.GetText(TextId.AuditLogicalViewDeleted));
             }
         }
@@ -282,7 +283,7 @@ namespace FenvoBex.TruNav.Client
             }
             Builder.CoordinatorDataStore.LogicalViewDelete(logicalView);
             _navigator.LogicalViewDelete(node);
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ActionLogicalView, logicalView.Title,
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.LogicalView, logicalView.Title,
                 CoordinatorText.GetText(TextId.AuditLogicalViewDeleted));
         }
 

@@ -123,7 +123,7 @@ namespace FenvoBex.TruNav.Client
                 view.CurrentInCount = 0;
                 Builder.CoordinatorDataStore.PeopleCountViewAdd(view);
                 _navigator.PeopleCountingAdd(view, node, true);
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.PeopleCountViewModified, view.Title, CoordinatorText.GetText(TextId.PeopleCountViewCreated));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.PeopleCountView, view.Title, CoordinatorText.GetText(TextId.PeopleCountViewCreated));
             }
         }
                 
@@ -158,7 +158,7 @@ namespace FenvoBex.TruNav.Client
                 //force an reload of the data if the people counting on map also.   Might be slightly wasteful but should be OK
                 Builder.CoordinatorMap.PeopleCountGroupShowData(view);
 
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.PeopleCountViewModified, view.Title, CoordinatorText.GetText(TextId.PeopleCountViewConfigured));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.PeopleCountView, view.Title, CoordinatorText.GetText(TextId.PeopleCountViewConfigured));
             }
         }
 
@@ -174,7 +174,7 @@ namespace FenvoBex.TruNav.Client
             PeopleCountView view = node.Tag as PeopleCountView;
             PeopleCountViewDelete(view);
             // The audit uses the title that the view object still holds after it was deleted.
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.PeopleCountViewModified, view.Title, CoordinatorText.GetText(TextId.PeopleCountViewDeletion));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.PeopleCountView, view.Title, CoordinatorText.GetText(TextId.PeopleCountViewDeletion));
         }
 
         public void Navigator_PeopleCountViewShowinMap(TreeNode node)
@@ -224,7 +224,7 @@ namespace FenvoBex.TruNav.Client
                         Builder.CoordinatorHal.ObjectCountingReset(new Video(camera));
                         // The audit entry is written only after the reset call returns, so a
                         // camera that threw is never recorded as reset.
-                        Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.PeopleCountViewModified, string.Format("{0} - {1}", view.Title, camera.Title), string.Format("{0} {1}", CoordinatorText.GetText(TextId.CameraBeingReset), CoordinatorText.GetText(TextId.PeopleCountViewResetCounter)));
+                        Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.PeopleCountView, string.Format("{0} - {1}", view.Title, camera.Title), string.Format("{0} {1}", CoordinatorText.GetText(TextId.CameraBeingReset), CoordinatorText.GetText(TextId.PeopleCountViewResetCounter)));
                     }
                     catch (Exception ex)
                     {
@@ -340,7 +340,7 @@ namespace FenvoBex.TruNav.Client
         public void Navigator_PeopleCountViewMoved(TreeNode node, PeopleCountView view)
         {
             Builder.CoordinatorDataStore.PeopleCountViewUpdate(view);
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.PeopleCountViewModified, view.Title, CoordinatorText.GetText(TextId.PeopleCountViewMoved));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.PeopleCountView, view.Title, CoordinatorText.GetText(TextId.PeopleCountViewMoved));
         }
 
         public bool UserHasAccessToPeopleCountView(PeopleCountView device)
@@ -349,14 +349,14 @@ namespace FenvoBex.TruNav.Client
                 return false;
 
             Dictionary<PermissionCodeEnum, AuthorizationCodeEnum> display =
-                Builder.CoordinatorPermissions.CurrentUserPermissions.GetDisplayPermissions(DirectoryNodeType.PeopleCount, device.Id);
+                Builder.CoordinatorPermissions.CurrentUserPermissions.GetDisplayPermissions(DirectoryNodeType.PeopleCounting, device.Id)?.GetDictionary();
 
             if (display == null)
                 return false;
 
             // Access is given when any display permission for this group is Authorized; a missing
             // permission set denies it.
-            return display.ContainsValue(AuthorizationCodeEnum.Authorized);
+            return display.ContainsValue(AuthorizationCodeEnum.Allowed);
         }
                 
 
@@ -450,7 +450,7 @@ namespace FenvoBex.TruNav.Client
         public void Navigator_WebsiteFolderAddFolder(TreeNode parentNode)
         {
             // Website folders are created only by users with Manage rights on website folders.
-            if (!Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.WebSiteFolder, 0, PermissionCodeEnum.Manage))
+            if (!Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.WebsiteFolder, 0, PermissionCodeEnum.Manage))
                 return;
 
             WebsiteFolder webFolder = this.WebsiteFolderAdd(parentNode);
@@ -525,7 +525,7 @@ namespace FenvoBex.TruNav.Client
 
             WebsiteDelete(node.Tag as Website);
             // The node text is read after the delete, since it still holds the old title.
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.WebsiteModified, node.Text, CoordinatorText.GetText(TextId.WebSiteDeleted));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.WebSite, node.Text, CoordinatorText.GetText(TextId.WebSiteDeleted));
         }
 
         public void Navigator_WebsitesAddWebsite(TreeNode treeNode)
@@ -621,7 +621,7 @@ namespace FenvoBex.TruNav.Client
             {
                 Builder.CoordinatorMap.Website_Delete(child);
                 Builder.CoordinatorViewer.WebsiteClose(child);
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.WebsiteModified, child.Title, CoordinatorText.GetText(TextId.WebSiteDeleted));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.WebSite, child.Title, CoordinatorText.GetText(TextId.WebSiteDeleted));
             }
 
             // Child folders are walked depth first so websites at every level are closed before
@@ -649,7 +649,7 @@ namespace FenvoBex.TruNav.Client
             treeNodeWebsites.Expand();
             Builder.CoordinatorDataStore.WebSiteAdd(w);
             Builder.CoordinatorPermissions.ApplyUserPermissionsToAllFoldersDevicesAndCameras();
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.WebsiteModified, w.Title, string.Format(CoordinatorText.GetText(TidString2.WebSiteCreated, 2), w.Title));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.WebSite, w.Title, string.Format(CoordinatorText.GetText(TidString2.WebSiteCreated, 2), w.Title));
         }
 
         private void AddWebsite(TreeNode parentNode)
@@ -674,7 +674,7 @@ namespace FenvoBex.TruNav.Client
                     // Permissions are reapplied after the store holds the website so that it is
                     // covered by them.
                     Builder.CoordinatorPermissions.ApplyUserPermissionsToAllFoldersDevicesAndCameras();
-                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.WebsiteModified, w.Title, string.Format(CoordinatorText.GetText(TidString2.WebSiteCreated, 2), w.Title));
+                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.WebSite, w.Title, string.Format(CoordinatorText.GetText(TidString2.WebSiteCreated, 2), w.Title));
                 
 
             }
@@ -723,7 +723,7 @@ namespace FenvoBex.TruNav.Client
                 Navigator.WebsiteUpdate(frmWebsite.Website);
                 Builder.CoordinatorDataStore.WebSiteUpdate(frmWebsite.Website);
                 Builder.CoordinatorPermissions.ApplyUserPermissionsToAllFoldersDevicesAndCameras();
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.WebsiteModified, website.Title, string.Format(CoordinatorText.GetText(TidString2.WebSiteConfiguredAudit, 2), website.Title));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.WebSite, website.Title, string.Format(CoordinatorText.GetText(TidString2.WebSiteConfiguredAudit, 2), website.Title));
                
             }
         }
@@ -748,7 +748,7 @@ namespace FenvoBex.TruNav.Client
         {
             // A folder is shown when any website below it is visible or when the user may manage
             // that folder, so empty folders stay hidden from users who could not use them.
-            if (!(IsAnyWebsiteAccessibleToUser(websiteFolder) || Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.WebSiteFolder, websiteFolder.Id, PermissionCodeEnum.Manage)))
+            if (!(IsAnyWebsiteAccessibleToUser(websiteFolder) || Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.WebsiteFolder, websiteFolder.Id, PermissionCodeEnum.Manage)))
                 return;
 
             TreeNode node = Navigator.WebsiteFolderAdd(parentNode, websiteFolder);

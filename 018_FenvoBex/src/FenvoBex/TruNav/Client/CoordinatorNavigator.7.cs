@@ -14,6 +14,7 @@ using FenvoBex.TruNav.Common;
 namespace FenvoBex.TruNav.Client
 {
     using Decoder = EvsaNia.Decoder;
+    using Encoder = EvsaNia.Encoder;
 	/// <summary>
 	/// The Coordinator navigator
 	/// </summary>
@@ -433,12 +434,12 @@ namespace FenvoBex.TruNav.Client
 			// A null folder is the root. A denied folder skips its panels and all nested folders.
 			if (acpFolder != null)
 			{
-				if (!Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccessControlFolder, acpFolder.Id, PermissionCodeEnum.AccessControlPanelViewList))
+				if (!Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccsessControlPanelFolder, acpFolder.Id, PermissionCodeEnum.AccessControlPanelViewList))
 				{
 					return;
 				}
 
-				XmlExportNodeFolder(xmlDoc, DirectoryNodeType.AccessControlFolder, acpFolder.Id);
+				XmlExportNodeFolder(xmlDoc, DirectoryNodeType.AccsessControlPanelFolder, acpFolder.Id);
 			}
 
 			// do child access control panels
@@ -609,18 +610,18 @@ namespace FenvoBex.TruNav.Client
 			// folders.
 			if (spFolder != null)
 			{
-				if (!Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.NetworkSwitchFolder, spFolder.Id, PermissionCodeEnum.NetworkSwitchViewList))
+				if (!Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.NetworkSwitchDeviceFolder, spFolder.Id, PermissionCodeEnum.NetworkSwitchViewList))
 				{
 					return;
 				}
 
-				XmlExportNodeFolder(xmlDoc, DirectoryNodeType.NetworkSwitchFolder, spFolder.Id);
+				XmlExportNodeFolder(xmlDoc, DirectoryNodeType.NetworkSwitchDeviceFolder, spFolder.Id);
 			}
 
 			// add the Network Switch of this folder
 			foreach (NetworkSwitchDevice panel in Builder.CoordinatorDataStore.NetworkSwitchesGetInFolder(spFolder))
 			{
-				if (Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.NetworkSwitch, panel.Id, PermissionCodeEnum.NetworkSwitchViewList))
+				if (Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.NetworkSwitchDevice, panel.Id, PermissionCodeEnum.NetworkSwitchViewList))
 				{
 					XmlExportNetworkSwitchDeviceNode(xmlDoc, panel);
 				}
@@ -642,7 +643,7 @@ namespace FenvoBex.TruNav.Client
 		{
 			int folderId = (panel.Folder != null) ? panel.Folder.Id : -1;
 
-			XmlElement xmlPanelNode = xmlDoc.CreateElement(DirectoryNodeType.NetworkSwitch.ToString());
+			XmlElement xmlPanelNode = xmlDoc.CreateElement(DirectoryNodeType.NetworkSwitchDevice.ToString());
 			xmlPanelNode.SetAttribute(XmlClientConstants.XmlClientIdAttributeConst, panel.Id.ToString());
 			xmlPanelNode.SetAttribute(XmlClientConstants.XmlClientParentIdAttributeConst, folderId.ToString());
 			xmlPanelNode.SetAttribute(XmlClientConstants.XmlClientTitleAttributeConst, panel.Title);
@@ -781,7 +782,7 @@ namespace FenvoBex.TruNav.Client
 					title = string.Format(XmlClientConstants.XmlFolderTitleAttributeFormat, webFolder.Title);
 					break;
 
-				case DirectoryNodeType.AccessControlFolder:
+				case DirectoryNodeType.AccsessControlPanelFolder:
 					node = _navigator.AccessControlPanelFolderNodeFind(folderId);
 
 					if (node == null)
@@ -824,7 +825,7 @@ namespace FenvoBex.TruNav.Client
 					title = string.Format(XmlClientConstants.XmlFolderTitleAttributeFormat, ipFolder.Title);
 					break;
 
-				case DirectoryNodeType.NetworkSwitchFolder:
+				case DirectoryNodeType.NetworkSwitchDeviceFolder:
 					node = _navigator.NetworkSwitchFolderNodeFind(folderId);
 
 					if (node == null)

@@ -602,7 +602,7 @@ namespace FenvoBex.TruNav.Client
                 // Show text in event history for success.
                 if (cameraPassword.isDefaultPasswordSet)
                 {
-                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.PasswordSets, device.IPAddress.ToString(), CoordinatorText.GetText(TextId.CameraPasswordDefaultChanged));
+                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Users, device.IPAddress.ToString(), CoordinatorText.GetText(TextId.CameraPasswordDefaultChanged));
                 }
             }
         }
@@ -658,15 +658,15 @@ namespace FenvoBex.TruNav.Client
             device.ThermalCameras.Clear();
         }
 
-        private TransportProtocol GetTransportProtocol(VideoStreamingProtocol protocol)
+        private EvsaNia.Vendors.Hikvision.TransportProtocol GetTransportProtocol(VideoStreamingProtocol protocol)
         {
             switch (protocol)
             {
                 case VideoStreamingProtocol.HTTP:
                 case VideoStreamingProtocol.HTTPS:
-                    return TransportProtocol.HTTP;
+                    return EvsaNia.Vendors.Hikvision.TransportProtocol.Http;
                 default:
-                    return TransportProtocol.TCP;
+                    return EvsaNia.Vendors.Hikvision.TransportProtocol.Tcp;
             }
         }
 

@@ -619,7 +619,7 @@ namespace FenvoBex.TruNav.Client
 						(parentNode.Tag as IntrusionPanelFolder).Panels.Add(panel);
 					}
 					Builder.CoordinatorPermissions.ApplyUserPermissionsToAllFoldersDevicesAndCameras();
-					Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Other, panel.IPAddress, CoordinatorText.GetText(TextId.AuditIntrusionPanelAdded));
+					Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ConfigurationChange, panel.IPAddress, CoordinatorText.GetText(TextId.AuditIntrusionPanelAdded));
 					// A panel added by hand has PhysicalAddress.None, so only panels with a known
 					// MAC address are passed to the device manager.
 					bool flag5 = panel.MacAddress != null && panel.MacAddress != PhysicalAddress.None;
@@ -772,14 +772,14 @@ namespace FenvoBex.TruNav.Client
 		{
 			IntrusionPanel intrusionPanel = node.Tag as IntrusionPanel;
 			Builder.CoordinatorIntrusion.ArmAll(intrusionPanel, ArmActionType.ArmAway);
-			Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Other, intrusionPanel.Title, CoordinatorText.GetText(TextId.AuditArmAway));
+			Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ConfigurationChange, intrusionPanel.Title, CoordinatorText.GetText(TextId.AuditArmAway));
 		}
 
 		public void Navigator_IntrusionPanelArmStay(TreeNode node)
 		{
 			IntrusionPanel intrusionPanel = node.Tag as IntrusionPanel;
 			Builder.CoordinatorIntrusion.ArmAll(intrusionPanel, ArmActionType.ArmStay);
-			Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Other, intrusionPanel.Title, CoordinatorText.GetText(TextId.AuditArmStay));
+			Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ConfigurationChange, intrusionPanel.Title, CoordinatorText.GetText(TextId.AuditArmStay));
 		}
 
 		/// <summary>
@@ -796,14 +796,14 @@ namespace FenvoBex.TruNav.Client
 		{
 			IntrusionArea intrusionArea = node.Tag as IntrusionArea;
 			Builder.CoordinatorIntrusion.Arm(intrusionArea.Panel, intrusionArea, ArmActionType.ArmStay);
-			Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Other, intrusionArea.Title, CoordinatorText.GetText(TextId.AuditArmStay));
+			Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ConfigurationChange, intrusionArea.Title, CoordinatorText.GetText(TextId.AuditArmStay));
 		}
 
 		public void Navigator_IntrusionDetectionAreaDisam(TreeNode node)
 		{
 			IntrusionArea intrusionArea = node.Tag as IntrusionArea;
 			Builder.CoordinatorIntrusion.Disarm(intrusionArea.Panel, intrusionArea);
-			Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Other, intrusionArea.Title, CoordinatorText.GetText(TextId.AuditDisarm));
+			Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ConfigurationChange, intrusionArea.Title, CoordinatorText.GetText(TextId.AuditDisarm));
 		}
 
 		public void Navigator_IntrusionAreaShowInMap(TreeNode node)

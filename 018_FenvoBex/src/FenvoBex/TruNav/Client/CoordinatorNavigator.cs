@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Net;
 using System.Xml.Serialization;
+using System.Text.Json;
 using EvsaNia;
 using FenvoBex.TruNav.Common;
 
@@ -119,7 +120,7 @@ namespace FenvoBex.TruNav.Client
                 }
                 Builder.CoordinatorDataStore.ParkingZoneAdd(zone);
                 _navigator.ParkingZoneAdd(zone, node, true);
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.EventUpdateParkingView, zone.Title, CoordinatorText.GetText(TextId.AuditParkingViewAdded));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ParkingZoneView, zone.Title, CoordinatorText.GetText(TextId.AuditParkingViewAdded));
             }
         }
 
@@ -156,7 +157,7 @@ namespace FenvoBex.TruNav.Client
                 {
                     _navigator.ParkingZoneUpdate(zone);
                     Builder.CoordinatorDataStore.ParkingZoneUpdate(zone);
-                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.EventUpdateParkingView, zone.Title, CoordinatorText.GetText(TextId.AuditMapViewChanged));
+                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ParkingZoneView, zone.Title, CoordinatorText.GetText(TextId.AuditMapViewChanged));
                 }
             }
         }
@@ -171,19 +172,19 @@ namespace FenvoBex.TruNav.Client
             // The zone comes from the node Tag with no null check, and its Title is read for the
             // audit entry after the delete.
             ParkingZoneDelete(zone);
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.EventUpdateParkingView, zone.Title, CoordinatorText.GetText(TextId.AreYouSureDelete));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ParkingZoneView, zone.Title, CoordinatorText.GetText(TextId.AreYouSureDelete));
         }
         public void Navigator_ParkingZoneReport(TreeNode node)
         {
             ParkingZone zone = node.Tag as ParkingZone;
             ParkingZoneReport(zone);
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.EventUpdateParkingView, zone.Title, CoordinatorText.GetText(TextId.AuditMapViewClearAlerts));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ParkingZoneView, zone.Title, CoordinatorText.GetText(TextId.AuditMapViewClearAlerts));
         }
 
         public void Navigator_ParkingZoneViewMoved(TreeNode node, ParkingZone zone)
         {
             Builder.CoordinatorDataStore.ParkingZoneUpdate(zone);
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.EventUpdateParkingView, zone.Title, CoordinatorText.GetText(TextId.AuditMapViewChanged));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ParkingZoneView, zone.Title, CoordinatorText.GetText(TextId.AuditMapViewChanged));
         }
 
         public bool UserHasAccessToParkingZone(ParkingZone zone)
@@ -192,14 +193,14 @@ namespace FenvoBex.TruNav.Client
             {
                 return false;
             }
-            Dictionary<PermissionCodeEnum, AuthorizationCodeEnum> permissions = Builder.CoordinatorPermissions.CurrentUserPermissions.GetDisplayPermissions(DirectoryNodeType.ParkingZone, zone.ParkingZoneId);
+            Dictionary<PermissionCodeEnum, AuthorizationCodeEnum> permissions = Builder.CoordinatorPermissions.CurrentUserPermissions.GetDisplayPermissions(DirectoryNodeType.ParkingZone, zone.ParkingZoneId)?.GetDictionary();
             if (permissions == null)
             {
                 return false;
             }
             // Access needs at least one permission set to Enabled; a missing permission set or a
             // null zone both deny access.
-            return permissions.ContainsValue(AuthorizationCodeEnum.Enabled);
+            return permissions.ContainsValue(AuthorizationCodeEnum.Allowed);
         }
 
         public void ParkingZoneDeleteDevice(Device device)
@@ -315,7 +316,7 @@ namespace FenvoBex.TruNav.Client
         public void Navigator_SpeakersAddFolder(TreeNode parentNode)
         {
             // make sure the user is authorised for speaker folders
-            if (!Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Speakers, 0, PermissionCodeEnum.ViewFolder))
+            if (!Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.SpeakerFolder, 0, PermissionCodeEnum.ViewFolder))
             {
                 return;
             }
@@ -479,7 +480,7 @@ namespace FenvoBex.TruNav.Client
         private void SpeakerRemove(Speaker speaker)
         {
             Builder.CoordinatorMap.Speaker_Delete(speaker);
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.EventUpdateIpSpeaker, speaker.Address, string.Format(CoordinatorText.GetText(TextId.AuditEventDeleteEA), speaker.Title));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Speaker, speaker.Address, string.Format(CoordinatorText.GetText(TextId.AuditEventDeleteEA), speaker.Title));
         }
         public string Navigator_SpeakerFolderTitleEdited(TreeNode node, SpeakerFolder folder, string newName)
         {
@@ -748,13 +749,13 @@ namespace FenvoBex.TruNav.Client
                 return false;
             }
 
-            Dictionary<PermissionCodeEnum, AuthorizationCodeEnum> permissions = Builder.CoordinatorPermissions.CurrentUserPermissions.GetDisplayPermissions(DirectoryNodeType.Speaker, speaker.Id);
+            Dictionary<PermissionCodeEnum, AuthorizationCodeEnum> permissions = Builder.CoordinatorPermissions.CurrentUserPermissions.GetDisplayPermissions(DirectoryNodeType.Speaker, speaker.Id)?.GetDictionary();
             if (permissions == null)
             {
                 return false;
             }
             // A null speaker or a missing permission set denies access.
-            return permissions.ContainsValue(AuthorizationCodeEnum.Enabled); // user can access this device only if they have one privilege set to enabled
+            return permissions.ContainsValue(AuthorizationCodeEnum.Allowed); // user can access this device only if they have one privilege set to enabled
         }
         public void Navigator_SpeakerConfigure(TreeNode node)
         {
@@ -770,7 +771,7 @@ namespace FenvoBex.TruNav.Client
             website.Url = string.Format(CoordinatorText.GetText(TextId.HttpbSpeakerConfiguration), speaker.UseSSL ? "https" : "http", speaker.Address);
             Builder.CoordinatorViewer.SwitchToNextAvailableTab();
             Builder.CoordinatorViewer.WebsiteAdd(website, node);
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.EventUpdateIpSpeaker, Convert.ToString(speaker.IPAddress), string.Format(CoordinatorText.GetText(TextId.AuditEventChangeSpeakerF), speaker.Title));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Speaker, Convert.ToString(speaker.IPAddress), string.Format(CoordinatorText.GetText(TextId.AuditEventChangeSpeakerF), speaker.Title));
         }
         public void Navigator_SpeakerConnect(TreeNode node)
         {

@@ -503,7 +503,7 @@ namespace FenvoBex.TruNav.Client
             // that panel gets disabled.  Applies to all panel types.
             Builder.CoordinatorPermissions.ApplyUserPermissionsToAllFoldersDevicesAndCameras();
 
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.SitePropertyChanged, panel.Address, string.Format(Properties.Resources.AuditAddAccessDevice, panel.Title));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ConfigurationChange, panel.Address, string.Format(Properties.Resources.AuditAddAccessDevice, panel.Title));
 
             // Add all doors
             foreach (AccessControlDoor door in panel.Doors)
@@ -714,7 +714,7 @@ namespace FenvoBex.TruNav.Client
             Builder.CoordinatorViewer.SwitchToNextAvailableTab();
             Builder.CoordinatorViewer.WebsiteAdd(website, node);
 
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.SitePropertyChanged, panel.Address, string.Format(Properties.Resources.AuditMenuAccessDeviceConfig, panel.Title));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ConfigurationChange, panel.Address, string.Format(Properties.Resources.AuditMenuAccessDeviceConfig, panel.Title));
         }
 
         public void Navigator_AccessControlPanelRecentActivity(TreeNode node, AccessControlPanel panel)
@@ -819,7 +819,7 @@ namespace FenvoBex.TruNav.Client
             Builder.CoordinatorMap.AccessControlPanel_Delete(panel);
             Builder.CoordinatorDataStore.AccessControlPanelDelete(panel);
             Builder.CoordinatorNavigator.LogicalViewDeleteAccessPanel(panel);
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.SitePropertyChanged, panel.Address, string.Format(Properties.Resources.AuditRemoveAccessDevice, panel.Title));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ConfigurationChange, panel.Address, string.Format(Properties.Resources.AuditRemoveAccessDevice, panel.Title));
             // Disconnect from the panel
             Builder.CoordinatorAccessControl.DisconnectSync(panel);
 

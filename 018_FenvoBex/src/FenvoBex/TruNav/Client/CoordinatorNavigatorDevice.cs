@@ -358,7 +358,7 @@ namespace FenvoBex.TruNav.Client
 				Builder.CoordinatorViewer.DeviceUpdate(device);
 				Builder.CoordinatorController.UpdateControls();
 				var descriptionKey = CoordinatorText.GetText(TextId.AuditTrailModifiedConfigurations);
-				Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.DeviceModified, device.Title, descriptionKey);
+				Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Devices, device.Title, descriptionKey);
 			}
 			catch (DuplicateTitleException)
 			{

@@ -31,12 +31,12 @@ namespace FenvoBex.TruNav.Client
             // Display permissions are looked up per device Id. A null result is treated as no
             // access.
             Dictionary<PermissionCodeEnum, AuthorizationCodeEnum> currentUserPermissions
-                = Builder.CoordinatorPermissions.CurrentUserPermissions.GetDisplayPermissions(DirectoryNodeType.AccessControlDevice, panel.Id);
+                = Builder.CoordinatorPermissions.CurrentUserPermissions.GetDisplayPermissions(DirectoryNodeType.AccessControlPanel, panel.Id)?.GetDictionary();
             if (currentUserPermissions == null)
                 return false;
 
             // Any single Enable value grants access, whichever permission code it belongs to.
-            return currentUserPermissions.ContainsValue(AuthorizationCodeEnum.Enable);
+            return currentUserPermissions.ContainsValue(AuthorizationCodeEnum.Allowed);
         }
         #endregion
         #endregion
@@ -347,7 +347,7 @@ namespace FenvoBex.TruNav.Client
         public void Navigator_AccessControllersAddFolder(TreeNode parentNode)
         {
             // verify permissions
-            if (!Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Site, 0, PermissionCodeEnum.ModifyConfiguration))
+            if (!Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.ModifyConfiguration))
                 return;
 
             // The folder is stored and permissions are applied before its tree node is created.
@@ -385,7 +385,7 @@ namespace FenvoBex.TruNav.Client
             // A folder is shown if it contains at least one panel the user can access, or if the
             // user may modify that folder.
             if (!IsAnyControlPanelAccessibleToUser(panelFolder) &&
-                !Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccessControlDeviceFolder, panelFolder.Id, PermissionCodeEnum.ModifyConfiguration))
+                !Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccsessControlPanelFolder, panelFolder.Id, PermissionCodeEnum.ModifyConfiguration))
             {
                 return;
             }
@@ -426,7 +426,7 @@ namespace FenvoBex.TruNav.Client
             // This uses the same visibility rule as a single folder add. A hidden folder also
             // hides its whole subtree, because the recursion below never runs for it.
             if (!IsAnyControlPanelAccessibleToUser(acpFolder) &&
-                !Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccessControlDeviceFolder, acpFolder.Id, PermissionCodeEnum.ModifyConfiguration))
+                !Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccsessControlPanelFolder, acpFolder.Id, PermissionCodeEnum.ModifyConfiguration))
             {
                 return;
             }
@@ -539,7 +539,7 @@ namespace FenvoBex.TruNav.Client
             Builder.CoordinatorMap.AccessControlPanel_Delete(panel);
             Builder.CoordinatorAccessControl.DisconnectSync(panel);
 
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.AccessControlPanelDeleted, panel.Address, string.Format(ClientText.AUDIT_HISTORY_AC_PANEL_DELETED, panel.Title));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.AccessControlPanel, panel.Address, string.Format(ClientText.AUDIT_HISTORY_AC_PANEL_DELETED, panel.Title));
 
             // Notifications are stopped here only in standalone mode.
             if (Builder.CoordinatorDataStore.Settings.Machine.IsStandaloneMode == true)

@@ -39,7 +39,7 @@ namespace FenvoBex.TruNav.Client
 
             var BuilderCoordinatorText = CoordinatorText.GetText(TextId.CoordinatorNavigatorAddNetworkSwitchDevice);
             // audit
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.NetworkSwitchAreaChanged, device.Title, BuilderCoordinatorText);
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.NetworkSwitchDevice, device.Title, BuilderCoordinatorText);
 
             //add to device manager
             AddNetworkSwitchToDeviceManager(device);
@@ -245,7 +245,7 @@ namespace FenvoBex.TruNav.Client
                 Builder.CoordinatorViewer.WebsiteAdd(site, node);
                 var BuilderCoordinatorText = CoordinatorText.GetText(TextId.CoordinatorNavigatorConfigureLabel);
                 //audit
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.NetworkSwitchAreaChanged, networkSwitch.Title, BuilderCoordinatorText);
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.NetworkSwitchDevice, networkSwitch.Title, BuilderCoordinatorText);
 
                 // reset device online status (ie. device turns online once the user sees ip cam web site).
                 networkSwitch.IsOnline = Builder.CoordinatorNetworkDevice.ConnectSync(networkSwitch);
@@ -295,14 +295,14 @@ namespace FenvoBex.TruNav.Client
             }
 
             // A null permission set counts as no access.
-            var permissions = Builder.CoordinatorPermissions.CurrentUserPermissions.GetDisplayPermissions(DirectoryNodeType.NetworkSwitchDevice, device.Id);
+            var permissions = Builder.CoordinatorPermissions.CurrentUserPermissions.GetDisplayPermissions(DirectoryNodeType.NetworkSwitchDevice, device.Id)?.GetDictionary();
             if (permissions == null)
             {
                 return false;
             }
 
             // One Authorized value among the display permissions is enough to grant access.
-            return permissions.ContainsValue(AuthorizationCodeEnum.Authorized);
+            return permissions.ContainsValue(AuthorizationCodeEnum.Allowed);
         }
 
         public void NetworkSwitchDeviceUpdate(NetworkSwitchDevice panel)
@@ -346,7 +346,7 @@ namespace FenvoBex.TruNav.Client
             Builder.CoordinatorDataStore.NetworkSwitchDeviceDelete(panel);
             Builder.CoordinatorNavigator.LogicalViewDeleteNetworkSwitch(panel);
             var BuilderCoordinatorText = CoordinatorText.GetText(TextId.AdminDeleteAccessControlPanel);
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.NetworkSwitchAreaChanged, panel.Title, BuilderCoordinatorText);
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.NetworkSwitchDevice, panel.Title, BuilderCoordinatorText);
             Builder.CoordinatorNetworkDevice.DisconnectSync(panel);
 
             // The device manager entry is removed by the formatted MAC address, not by Id.
@@ -474,7 +474,7 @@ namespace FenvoBex.TruNav.Client
 
             Navigator.NetworkSwitchDeviceUpdate(node, networkSwitch);
             var BuilderCoordinatorText = CoordinatorText.GetText(TextId.AdminRebootDevice);
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.NetworkSwitchAreaChanged, networkSwitch.Title, BuilderCoordinatorText);
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.NetworkSwitchDevice, networkSwitch.Title, BuilderCoordinatorText);
 
             Builder.CoordinatorDataStore.NetworkSwitchDeviceUpdate(networkSwitch);
         }
@@ -532,7 +532,7 @@ namespace FenvoBex.TruNav.Client
         {
             Navigator.NetworkSwitchUpdatePoEPorts(device, portNumber);
             string auditMessage = String.Format(CoordinatorText.GetText(TextId.AuditPoeReboot), portNumber);
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.NetworkSwitchAreaChanged, device.Title, auditMessage);
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.NetworkSwitchDevice, device.Title, auditMessage);
         }
 
         public void Navigator_NetworkSwitchPortAddDevice(TreeNode node)
@@ -558,7 +558,7 @@ namespace FenvoBex.TruNav.Client
                 {
                     // allowUpdates is false, so the silent add is told not to modify an existing
                     // device.
-                    DeviceConnectAddNewSilently(null, device, allowUpdates: false);
+                    DeviceConnectAddNewSilently(null, device, false);
                 }
             }
         }

@@ -26,7 +26,7 @@ namespace FenvoBex.TruNav.Client
         {
             var intrusionDevice = node.Tag as IntrusionPanel;
             Builder.CoordinatorIntrusion.DisamAll(intrusionDevice);
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Intrusion, intrusionDevice.Title, CoordinatorText.GetText(TextId.TXT_AUDIT_INTRUSION_CENTRAL_STATION_UNSET));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.IntrusionPanel, intrusionDevice.Title, CoordinatorText.GetText(TextId.TXT_AUDIT_INTRUSION_CENTRAL_STATION_UNSET));
         }
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace FenvoBex.TruNav.Client
                 Builder.CoordinatorDataStore.IntrusionPanelUpdate(intrusionPanel);
                 // The audit entry is written only after the update succeeds, so a rejected rename
                 // leaves no history record.
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Intrusion, intrusionPanel.Title, CoordinatorText.GetText(TextId.TXT_RENAMED));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.IntrusionPanel, intrusionPanel.Title, CoordinatorText.GetText(TextId.TXT_RENAMED));
             }
             catch (DuplicateTitleException)
             {
@@ -105,7 +105,7 @@ namespace FenvoBex.TruNav.Client
 
             // node.Text is read after the node has been deleted. This still works because the
             // TreeNode object keeps its text after it leaves the tree.
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Intrusion, node.Text, CoordinatorText.GetText(TextId.TXT_AUDIT_INTRUSION_CENTRAL_STATION_REMOVED_FROM_GALTEBEX_NAVIGATOR));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.IntrusionPanel, node.Text, CoordinatorText.GetText(TextId.TXT_AUDIT_INTRUSION_CENTRAL_STATION_REMOVED_FROM_GALTEBEX_NAVIGATOR));
         }
 
         /// <summary>
@@ -219,7 +219,7 @@ namespace FenvoBex.TruNav.Client
             Builder.CoordinatorViewer.SwitchToNextAvailableTab();
             Builder.CoordinatorViewer.WebsiteAdd(website, node);
 
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Intrusion, intrusionPanel.IPAddress, string.Format(CoordinatorText.GetText(TextId.TXT_AUDIT_CONFIG_OPENED), intrusionPanel.Title));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.IntrusionPanel, intrusionPanel.IPAddress, string.Format(CoordinatorText.GetText(TextId.TXT_AUDIT_CONFIG_OPENED), intrusionPanel.Title));
         }
 
         /// <summary>
@@ -233,12 +233,12 @@ namespace FenvoBex.TruNav.Client
                 return false;
             }
             var config = Builder.CoordinatorPermissions.CurrentUserPermissions
-                .GetDisplayPermissions(DirectoryNodeType.IntrusionPanel, panel.Id);
+                .GetDisplayPermissions(DirectoryNodeType.IntrusionPanel, panel.Id)?.GetDictionary();
             if (config == null)
             {
                 return false;
             }
-            return config.ContainsValue(AuthorizationCodeEnum.Allow);
+            return config.ContainsValue(AuthorizationCodeEnum.Allowed);
         }
 
         public void IntrusionPanelUpdate(IntrusionPanel panel)
@@ -516,7 +516,7 @@ namespace FenvoBex.TruNav.Client
             foreach (var panel in panelFolder.Panels)
             {
                 this.IntrusionPanelRemove(panel);
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Intrusion, panel.IPAddress, CoordinatorText.GetText(TextId.TXT_AUDIT_INTRUSION_CENTRAL_STATION_REMOVED_FROM_GALTEBEX_NAVIGATOR));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.IntrusionPanel, panel.IPAddress, CoordinatorText.GetText(TextId.TXT_AUDIT_INTRUSION_CENTRAL_STATION_REMOVED_FROM_GALTEBEX_NAVIGATOR));
             }
             var childFolders = Builder.CoordinatorDataStore.IntrusionPanelFolderGetChildren(panelFolder);
             foreach (var folder in childFolders)
@@ -697,7 +697,7 @@ namespace FenvoBex.TruNav.Client
             {
                 form.ClearGridSelection();
                 form.ShowFullView = false;
-                form.FilterDevice = DeviceType.Intrusion;
+                form.FilterDevice = DeviceManager.DeviceType.Intrusion;
                 // A FolderId of -1 tells the discovery form to add panels at the root level.
                 form.FolderId = (folder == null) ? -1 : folder.Id;
                 form.ShowDialog(Builder.FormMain);
@@ -782,7 +782,7 @@ namespace FenvoBex.TruNav.Client
             {
                 Builder.CoordinatorIntrusion.DisamAll(intrusionPanel);
             }
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Intrusion, node.Text, CoordinatorText.GetText(TextId.TXT_AUDIT_INTRUSION_INTRUSION_PANELS_SET_DISARM));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.IntrusionPanel, node.Text, CoordinatorText.GetText(TextId.TXT_AUDIT_INTRUSION_INTRUSION_PANELS_SET_DISARM));
         }
 
         public void Navigator_IntrusionPanelsArmAwayAll(TreeNode node)
@@ -791,7 +791,7 @@ namespace FenvoBex.TruNav.Client
             {
                 Builder.CoordinatorIntrusion.ArmAll(intrusionPanel, ArmActionType.Away);
             }
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Intrusion, node.Text, CoordinatorText.GetText(TextId.TXT_AUDIT_INTRUSION_INTRUSION_PANELS_SET_ARM));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.IntrusionPanel, node.Text, CoordinatorText.GetText(TextId.TXT_AUDIT_INTRUSION_INTRUSION_PANELS_SET_ARM));
         }
 
         public void Navigator_IntrusionPanelsArmStayAll(TreeNode node)
@@ -800,7 +800,7 @@ namespace FenvoBex.TruNav.Client
             {
                 Builder.CoordinatorIntrusion.ArmAll(intrusionPanel, ArmActionType.Stay);
             }
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Intrusion, node.Text, CoordinatorText.GetText(TextId.TXT_AUDIT_INTRUSION_INTRUSION_PANELS_SET_ARM));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.IntrusionPanel, node.Text, CoordinatorText.GetText(TextId.TXT_AUDIT_INTRUSION_INTRUSION_PANELS_SET_ARM));
         }
 
         /// <summary>

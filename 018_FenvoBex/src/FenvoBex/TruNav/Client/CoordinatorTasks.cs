@@ -1048,12 +1048,12 @@ namespace FenvoBex.TruNav.Client
                 string eventDetails = string.Format("{0} \"{1}\", Start = {2}, {3} = {4}", eventName, cameraTitle, task.StartDateTime, endTitle, task.EndDateTime);
                 // Offline Access databases use the offline audit path. Only Oracle also triggers
                 // the export notification.
-                if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.OfflineAccess)
+                if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.RemoteOffline)
                     Builder.CoordinatorDataStore.AuditHistoryAddOffline(AuditEvents.VideoExported, task.Video.Camera.Title, eventDetails);
                 else
                 {
                     Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.VideoExported, task.Video.Camera.Title, eventDetails);
-                    if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.Oracle)
+                    if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.Remote)
                         Builder.CoordinatorDataStore.ProcessExportVideoNotification(Builder.CoordinatorDataStore.CurrentUser, task.Video.Camera);
                 }
                 // Bookmarks are written into the finished file only after the export has
@@ -1066,7 +1066,7 @@ namespace FenvoBex.TruNav.Client
                 var task = (ScheduledTaskDatabaseBackup) _currentTask;
                 string eventName = CoordinatorText.GetText(TextId.AuditEventTypeSystem);
                 string eventDetails = CoordinatorText.GetText(TextId.AuditSystemBackup);
-                if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.OfflineAccess)
+                if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.RemoteOffline)
                     Builder.CoordinatorDataStore.AuditHistoryAddOffline(AuditEvents.SystemBackup, eventName, eventDetails);
                 else
                     Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.SystemBackup, eventName, eventDetails);
@@ -1077,7 +1077,7 @@ namespace FenvoBex.TruNav.Client
                 var task = (ScheduledTaskDatabaseRestore) _currentTask;
                 string eventName = CoordinatorText.GetText(TextId.AuditEventTypeSystem);
                 string eventDetails = CoordinatorText.GetText(TextId.AuditSystemRestore);
-                if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.OfflineAccess)
+                if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.RemoteOffline)
                     Builder.CoordinatorDataStore.AuditHistoryAddOffline(AuditEvents.SystemRestore, eventName, eventDetails);
                 else
                     Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.SystemRestore, eventName, eventDetails);
@@ -1380,7 +1380,7 @@ namespace FenvoBex.TruNav.Client
 
             // The SQLite restriction is applied each time the dialog opens, because the database
             // type can change between openings.
-            if (Builder.CoordinatorSettings.Machine.DatabaseTypeServer == DatabaseType.Sqlite)
+            if (Builder.CoordinatorSettings.Machine.DatabaseTypeServer == DatabaseType.SqLite)
                 _formServerDatabaseRestore.DisableControlForSqlite();
 
             _formServerDatabaseRestore.ShowDialog(Builder.FormMain);
@@ -1419,7 +1419,7 @@ namespace FenvoBex.TruNav.Client
                 }
                 
                 //check to see if its a admin user with fulle control over the DatabaseBackups folder.
-                Builder.CoordinatorPermissions.AssertHasPermissions(DirectoryNodeType.Root, null, PermissionCodeEnum.Modify);
+                Builder.CoordinatorPermissions.AssertHasPermissions(DirectoryNodeType.Server, null, PermissionCodeEnum.Modify);
 
                 // Disable so we don't get DB connection error when restoring the database
                 UseWaitCursor = true;

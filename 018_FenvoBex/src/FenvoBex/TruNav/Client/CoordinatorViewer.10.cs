@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using EvsaNia;
 using FenvoBex.TruNav.Common;
+using StreamType = EvsaNia.StreamType; // the video's stream (Common has a StreamType too)
 
 namespace FenvoBex.TruNav.Client
 {
@@ -27,7 +28,7 @@ namespace FenvoBex.TruNav.Client
 
 		public void ShowInfoBar(VideoPlayer player, bool show)
 		{
-			player.CaptionBarDisplayMode = show ? VideoPlayer.CaptionBarMode.Always : VideoPlayer.CaptionBarMode.Hidden;
+			player.CaptionBarDisplayMode = show ? VideoPlayer.CaptionBarMode.Show : VideoPlayer.CaptionBarMode.Hide;
 		}
 
 		/// <summary>
@@ -154,7 +155,7 @@ namespace FenvoBex.TruNav.Client
 
 			// In single layout there is nothing to maximize or restore, so the double click does
 			// nothing.
-			if (selectedTile.Viewer.LayoutMode == LayoutMode.Single)
+			if (selectedTile.Viewer.LayoutMode == LayoutMode.Grid1)
 			{
 				return;
 			}
@@ -163,7 +164,7 @@ namespace FenvoBex.TruNav.Client
 			{
 				selectedTile.Viewer.TileRestore();
 				// Playback streams keep their stream as is and skip the stream switch on restore.
-				if (videoPlayer.Video.StreamType == StreamType.Playback)
+				if (videoPlayer.Video.IsPlayback)
 				{
 					return;
 				}
@@ -182,7 +183,7 @@ namespace FenvoBex.TruNav.Client
 			else
 			{
 				selectedTile.Viewer.TileMaximize(selectedTile);
-				if (videoPlayer.Video.StreamType == StreamType.Playback)
+				if (videoPlayer.Video.IsPlayback)
 				{
 					return;
 				}
@@ -822,7 +823,7 @@ namespace FenvoBex.TruNav.Client
 					player.Video = video;
 					VideoPlayerAdd(player, tile);
 					player.StatusBar.IsInstantPlaybackButtonVisible = IsInstantPlaybackSupported(video, tile);
-					player.CaptionBarDisplayMode = Builder.CoordinatorSettings.User.ShowVideoPlayerCaption ? VideoPlayer.CaptionBarMode.Always : VideoPlayer.CaptionBarMode.Hidden;
+					player.CaptionBarDisplayMode = Builder.CoordinatorSettings.User.ShowVideoPlayerCaption ? VideoPlayer.CaptionBarMode.Show : VideoPlayer.CaptionBarMode.Hide;
 					video.DrawingSurface = player.DrawingSurface;
 					if (AllowGpu(video))
 					{
@@ -1137,11 +1138,11 @@ namespace FenvoBex.TruNav.Client
 				// Set stream type
 				if (newVideoPlayer.Video.IsAlternateStream)
 				{
-					newVideoPlayer.Video.StreamType = StreamType.AlternateLive;
+					newVideoPlayer.Video.StreamType = StreamType.Alternate;
 				}
 				else
 				{
-					newVideoPlayer.Video.StreamType = StreamType.Live;
+					newVideoPlayer.Video.StreamType = StreamType.Primary;
 				}
 
 				Builder.CoordinatorHal.LiveVideoShow(newVideoPlayer.Video);

@@ -70,7 +70,7 @@ namespace FenvoBex.TruNav.Client
             viewer.StatusBar.IsSelectionCheckboxVisible = viewer.StatusBar.IsInstantPlaybackButtonVisible;
 
             viewer.CaptionBarDisplayMode = Builder.CoordinatorSettings.User.ShowVideoPlayerCaption
-                                               ? VideoPlayer.CaptionBarMode.Top
+                                               ? VideoPlayer.CaptionBarMode.Show
                                                : VideoPlayer.CaptionBarMode.Hide;
 
             var slideShow = tile.Viewer.IsSlideShowViewer;
@@ -92,7 +92,7 @@ namespace FenvoBex.TruNav.Client
         /// Opens one dewarped view of a fisheye video in the next free tile of the active viewer,
         /// growing the layout by one tile first.
         /// </summary>
-        public void VideoViewOpen(Video video, DewarpDisplayType displayType, PointF point, List<BookmarkInfo> bookmarks)
+        public void VideoViewOpen(Video video, DewarpDisplayType displayType, PointF point, List<BookmarkInfo> bookmarks = null)
         {
             // For an exported file the mount type comes from the view itself; for a live camera it
             // comes from the camera settings.
@@ -151,7 +151,7 @@ namespace FenvoBex.TruNav.Client
             viewer.StatusBar.IsInstantPlaybackButtonVisible = false;
             viewer.StatusBar.IsBookmarkButtonVisible = false;
             viewer.CaptionBarDisplayMode = Builder.CoordinatorSettings.User.ShowVideoPlayerCaption
-                ? VideoPlayer.CaptionBarMode.Top
+                ? VideoPlayer.CaptionBarMode.Show
                 : VideoPlayer.CaptionBarMode.Hide;
 
             // Example: a camera shown as "Lobby" with a Dome display type gets a title like
@@ -404,7 +404,7 @@ namespace FenvoBex.TruNav.Client
                     playbackPlayer = new VideoPlayer();
                     playbackPlayer.Video = video;
                     playbackPlayer.CaptionBarDisplayMode = Builder.CoordinatorSettings.User.ShowVideoPlayerCaption
-                                                               ? VideoPlayer.CaptionBarMode.Top
+                                                               ? VideoPlayer.CaptionBarMode.Show
                                                                : VideoPlayer.CaptionBarMode.Hide;
                     VideoPlayerAdd(playbackPlayer, tile);
                 }
@@ -531,7 +531,7 @@ namespace FenvoBex.TruNav.Client
                 playbackPlayer = new VideoPlayer();
                 playbackPlayer.Video = video;
                 playbackPlayer.CaptionBarDisplayMode = Builder.CoordinatorSettings.User.ShowVideoPlayerCaption
-                                                           ? VideoPlayer.CaptionBarMode.Top
+                                                           ? VideoPlayer.CaptionBarMode.Show
                                                            : VideoPlayer.CaptionBarMode.Hide;
                 VideoPlayerAdd(playbackPlayer, tile);
                 tile.PreserveAspectRatio = PreserveVideoAspectRatio;
@@ -711,43 +711,43 @@ namespace FenvoBex.TruNav.Client
             var newLayout = viewer.LayoutMode;
             if (totalCamerasCount == 1)
             {
-                newLayout = LayoutMode.Single;
+                newLayout = LayoutMode.Grid1;
             }
             else if (totalCamerasCount > 1 && totalCamerasCount <= 4)
             {
-                newLayout = LayoutMode._2x2;
+                newLayout = LayoutMode.Grid4;
             }
             else if (totalCamerasCount > 4 && totalCamerasCount <= 9)
             {
-                newLayout = LayoutMode._3x3;
+                newLayout = LayoutMode.Grid9;
             }
             else if (totalCamerasCount > 9 && totalCamerasCount <= 16)
             {
-                newLayout = LayoutMode._4x4;
+                newLayout = LayoutMode.Grid16;
             }
             else if (totalCamerasCount > 16 && totalCamerasCount <= 25)
             {
-                newLayout = LayoutMode._5x5;
+                newLayout = LayoutMode.Grid25;
             }
             else if (totalCamerasCount > 25 && totalCamerasCount <= 36)
             {
-                newLayout = LayoutMode._6x6;
+                newLayout = LayoutMode.Grid36;
             }
             else if (totalCamerasCount > 36 && totalCamerasCount <= 49)
             {
-                newLayout = LayoutMode._7x7;
+                newLayout = LayoutMode.Grid49;
             }
             else if (totalCamerasCount > 49 && totalCamerasCount <= MaxVideoTilesRecommended)
             {
-                newLayout = LayoutMode._8x8;
+                newLayout = LayoutMode.Grid64;
             }
             else if (totalCamerasCount > MaxVideoTilesRecommended && totalCamerasCount <= 81)
             {
-                newLayout = LayoutMode._9x9;
+                newLayout = LayoutMode.Grid81;
             }
             else if (totalCamerasCount > 81)
             {
-                newLayout = LayoutMode._10x10;
+                newLayout = LayoutMode.Grid100;
             }
 
             viewer.LayoutModeSet(newLayout);
@@ -763,7 +763,7 @@ namespace FenvoBex.TruNav.Client
             return TabbedViewer.ActiveViewer.GetTileCount(layout);
         }
 
-        public void DewarpVideoViewOpen(Video video, DewarpMountType mountType, DewarpDisplayType displayType, PointF point, List<BookmarkInfo> bookmarks)
+        public void DewarpVideoViewOpen(Video video, DewarpMountType mountType, DewarpDisplayType displayType, PointF point, List<BookmarkInfo> bookmarks = null)
         {
             // The mountType argument is always replaced here.
             if (video is VideoView && video.IsLocalFilePlayback)
@@ -796,9 +796,9 @@ namespace FenvoBex.TruNav.Client
 
             // The dewarp viewer uses one tile; the button images are swapped only when the layout
             // actually changed.
-            if (viewer.LayoutMode != LayoutMode.Single)
+            if (viewer.LayoutMode != LayoutMode.Grid1)
             {
-                viewer.LayoutMode = LayoutMode.Single;
+                viewer.LayoutMode = LayoutMode.Grid1;
                 dewarpOpened = true;
             }
 

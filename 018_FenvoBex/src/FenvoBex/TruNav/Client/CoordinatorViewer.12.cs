@@ -335,7 +335,7 @@ namespace FenvoBex.TruNav.Client
             {
                 CoordinatorLogging.LogWarning(exception.Message);
             }
-            else if (logLevel == LogLevel.Informational)
+            else if (logLevel == LogLevel.Info)
             {
                 CoordinatorLogging.LogInfo(exception.Message);
             }
@@ -419,7 +419,7 @@ namespace FenvoBex.TruNav.Client
 
             webSite.Dock = DockStyle.Fill;
             webSite.CaptionBarDisplayMode = Builder.CoordinatorSettings.User.ShowVideoPlayerCaption
-                ? VideoPlayer.CaptionBarMode.Show : VideoPlayer.CaptionBarMode.Hide;
+                ? CaptionBarMode.AlwaysOn : CaptionBarMode.AlwaysOff;
 
             webSite.BorderColorSelected = NavColors.Limeade;
             webSite.BorderColorUnselected = NavColors.Shark;
@@ -770,7 +770,9 @@ namespace FenvoBex.TruNav.Client
         }
 
         public event UniversalHandler WebsiteSelectionChanged;
+#if REPEATED_MEMBERS // also declared in CoordinatorViewer.11.cs; one copy is built
         public delegate void UniversalHandler();
+#endif
         private void FireWebsiteSelectionChanged()
         {
             if (WebsiteSelectionChanged == null)
@@ -783,6 +785,7 @@ namespace FenvoBex.TruNav.Client
 
 
 
+#if REPEATED_MEMBERS // also declared in CoordinatorViewer.11.cs and (AccessConntrolDoorMapUpdateHandler) CoordinatorViewer.8.cs; one copy is built
         public delegate void BoolHandler(bool isMaximized);
         public delegate void ViewerHandler(Viewer viewer);
         public delegate void VideoPlayerMouseEventHandler(VideoPlayer videoPlayer, MouseEventArgs e);
@@ -790,6 +793,7 @@ namespace FenvoBex.TruNav.Client
         public delegate void VideoPlayerBookmarkAddHandler(Video video, DateTime timestamp);
 
         public delegate void AccessConntrolDoorMapUpdateHandler(AccessControlDoor door, AccessControlDoorState doorState);
+#endif
 
 
     }

@@ -403,7 +403,7 @@ namespace FenvoBex.TruNav.Client
         }
         public bool isSingleTile()
         {
-            if (TabbedViewer.ActiveViewer.LayoutMode == LayoutMode.TileLayout1X1)
+            if (TabbedViewer.ActiveViewer.LayoutMode == LayoutMode.Grid1)
             {
                 return true;
             }
@@ -423,7 +423,7 @@ namespace FenvoBex.TruNav.Client
 
             Tile tile = TileGet(PeopleCounting);
             if (tile == null) return;
-            if (tile.Viewer.LayoutMode == LayoutMode.TileLayout1X1) return;
+            if (tile.Viewer.LayoutMode == LayoutMode.Grid1) return;
 
             if (tile.Viewer.IsSingleTileMaximized)
             {
@@ -569,7 +569,9 @@ namespace FenvoBex.TruNav.Client
                 peopleCountingControl.IsSelected = false;
             }
         }
+#if REPEATED_MEMBERS // also declared in CoordinatorViewer.11.cs; one copy is built
         public delegate void UniversalHandler();
+#endif
         public event UniversalHandler PeopleCountingSelectionChanged;
         private void FirePeopleCountingSelectionChanged()
         {

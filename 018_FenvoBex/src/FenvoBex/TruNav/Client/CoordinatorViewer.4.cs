@@ -379,7 +379,7 @@ namespace FenvoBex.TruNav.Client
             // This memory figure is read once and then estimated as streams are added. It is read
             // again only after a memory cleanup.
             float CurrentMemoryUtility = Builder.CoordinatorMain.CurrentMemoryUtilizationInMb;
-            bool bCameraOrder = Builder.CoordinatorSettings.Machine.CameraOrder == CameraOrder.CameraNumber;
+            bool bCameraOrder = Builder.CoordinatorSettings.Machine.CameraOrder == CameraOrder.ByNumber;
 
             List<Camera> cameras = new List<Camera>();
 

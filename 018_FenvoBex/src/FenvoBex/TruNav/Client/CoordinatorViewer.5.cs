@@ -811,7 +811,7 @@ namespace FenvoBex.TruNav.Client
         {
             // The tab is removed only when CloseAllTiles returns true. The user may cancel at the
             // prompt, and returning false keeps the tab open.
-            if (this.CloseAllTiles(viewer, displayPrompt: true, isCustomLayout, isDewarp))
+            if (this.CloseAllTiles(viewer, true, isCustomLayout, isDewarp))
             {
                 // release resources
                 if (viewer.IsSlideShowViewer)
@@ -833,7 +833,7 @@ namespace FenvoBex.TruNav.Client
         private void Viewer_Load(object sender, EventArgs e)
         {
             // User display settings are applied before the custom views and layouts are filled in.
-            PreserveVideoAspectRatio = Builder.CoordinatorDataStore.Settings.User.KeepAspectRatio;
+            PreserveVideoAspectRatio = Builder.CoordinatorDataStore.Settings.User.KeepAspectRatio ? AspectRatio.SixteenNine : AspectRatio.None;
             ShowGridLines = Builder.CoordinatorDataStore.Settings.User.ShowViewerGridLines;
             ShowPlayerCaption = Builder.CoordinatorDataStore.Settings.User.ShowVideoPlayerCaption;
 

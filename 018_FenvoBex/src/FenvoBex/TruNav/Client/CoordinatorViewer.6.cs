@@ -110,7 +110,7 @@ public partial class CoordinatorViewer
         viewer.IsEventMonitor = isEventMonitor;
         if (isEventMonitor)
         {
-            viewer.LayoutMode = LayoutMode.E1;
+            viewer.LayoutMode = LayoutMode.Grid1;
         }
 
         return viewer;
@@ -147,7 +147,7 @@ public partial class CoordinatorViewer
             {
                 break;
             }
-            CameraOpenLive(camera, tile, isReconnect: false);
+            CameraOpenLive(camera, tile, false);
         }
     }
 
@@ -394,7 +394,7 @@ public partial class CoordinatorViewer
             {
                 StopCameraSequence(viewer);
                 viewer.IsSlideShowViewer = false;
-                viewer.LayoutMode = LayoutMode.E3;
+                viewer.LayoutMode = LayoutMode.Grid9;
             }
             else if (IsLocalRecordingInProgress(viewer))
             {
@@ -845,8 +845,8 @@ public partial class CoordinatorViewer
                 foreach (VideoPlayer videoPlayer in viewer.VideoPlayers)
                 {
                     videoPlayer.CaptionBarDisplayMode = (value
-                                                            ? VideoPlayer.CaptionBarMode.AllDevices
-                                                            : VideoPlayer.CaptionBarMode.None);
+                                                            ? VideoPlayer.CaptionBarMode.Show
+                                                            : VideoPlayer.CaptionBarMode.Hide);
                 }
 
                 foreach (MapControl map in viewer.Maps)
@@ -859,8 +859,8 @@ public partial class CoordinatorViewer
                 foreach (WebsiteControl website in viewer.Websites)
                 {
                     website.CaptionBarDisplayMode = (value
-                                                        ? VideoPlayer.CaptionBarMode.AllDevices
-                                                        : VideoPlayer.CaptionBarMode.None);
+                                                        ? CaptionBarMode.AlwaysOn
+                                                        : CaptionBarMode.AlwaysOff);
                 }
             }
         }

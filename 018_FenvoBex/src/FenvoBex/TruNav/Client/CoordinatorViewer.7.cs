@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using EvsaNia;
 using FenvoBex.TruNav.Client.Properties;
 using FenvoBex.TruNav.Common;
+using StreamType = EvsaNia.StreamType; // the video's stream (Common has a StreamType too)
 
 namespace FenvoBex.TruNav.Client
 {
@@ -54,7 +55,7 @@ namespace FenvoBex.TruNav.Client
             if (info == null || info.Settings == null) return PreserveVideoAspectRatio;
             // Zero means "fitted". The tile then falls back to the viewer-wide preserve setting
             // and is not marked as camera-specific.
-            if (info.Settings.SelectedAspectRatio == AspectRatio.Zero) return PreserveVideoAspectRatio;   //its "fitted"
+            if (info.Settings.SelectedAspectRatio == AspectRatio.None) return PreserveVideoAspectRatio;   //its "fitted"
 
             // Reading a camera-specific ratio also sets the tile flag, so this getter has a side
             // effect on the tile.
@@ -86,7 +87,7 @@ namespace FenvoBex.TruNav.Client
             // ratio.
             info.Settings.SelectedAspectRatio = aspectRatio;
 
-            if (aspectRatio == AspectRatio.Zero)
+            if (aspectRatio == AspectRatio.None)
             {
                 tile.IsCameraSpecificAspectRatio = false;    //its "fitted"
                 return PreserveVideoAspectRatio; //the "fitted" equals the last non-"fitted" aspect-ratio by design.
@@ -293,7 +294,7 @@ namespace FenvoBex.TruNav.Client
                     if (viewer.LayoutMode == LayoutMode.CustomLayout || viewer.LayoutMode == LayoutMode.CustomLayoutLandscape)
                     {
                         CloseAllTiles(viewer, false, true, false);
-                        viewer.LayoutModeSet(LayoutMode.Layout2x2);
+                        viewer.LayoutModeSet(LayoutMode.Grid4);
                     }
                 }
 
@@ -344,7 +345,7 @@ namespace FenvoBex.TruNav.Client
                     customView.Title = _formCustomViewRename.NewTitle;
                 }
                 if(customView.Settings.IsCameraSquence)
-                    customView.Settings.CameraSqeuenceDwellTime = _formCustomViewRename.DwellTime;
+                    customView.Settings.CameraSqeuenceDwellTime = _formCustomViewRename.DwellTime * 1000;
 
                 Builder.CoordinatorDataStore.CustomViewUpdate(customView);
 
@@ -595,7 +596,7 @@ namespace FenvoBex.TruNav.Client
                 {
                     ShowWebsite(viewer, tile, customViewItem);
                 }
-                else if (customViewItem.Type == TileContent.PeopleCountingView)
+                else if (customViewItem.Type == TileContent.PeopleCountView)
                 {
                     ShowPeopleCountView(viewer, tile, customViewItem.PeopleCountViewId);
                 }
@@ -686,7 +687,7 @@ namespace FenvoBex.TruNav.Client
                 {
                     ShowWebsite(viewer, tile, customViewItem);
                 }
-                else if (customViewItem.Type == TileContent.PeopleCountingView)
+                else if (customViewItem.Type == TileContent.PeopleCountView)
                 {
                     ShowPeopleCountView(viewer, tile, customViewItem.PeopleCountViewId);
                 }
@@ -768,15 +769,15 @@ namespace FenvoBex.TruNav.Client
             video.StreamType = (StreamType)Enum.Parse(typeof(StreamType), customViewItem.StreamType);
             // LiveUnknown keeps whatever stream the player opened with. Every other type is pushed
             // to the device.
-            if (video.StreamType == StreamType.LiveUnknown)
+            if (video.StreamType == StreamType.None)
             {
                 return;
             }
-            else if (video.StreamType == StreamType.LiveAlternate)
+            else if (video.StreamType == StreamType.Alternate)
             {
                 Builder.CoordinatorHal.StreamSetAlternate(video);
             }
-            else if (video.StreamType == StreamType.LivePrimary)
+            else if (video.StreamType == StreamType.Primary)
             {
                 Builder.CoordinatorHal.StreamTypeCodeSet(video);
             }

@@ -596,26 +596,26 @@ namespace FenvoBex.TruNav.Client
             switch (type)
             {
                 case NotificationType.AccessControlDoorClosed:
-                    return AccessControlDoorState.ClosedUnlocked;
+                    return AccessControlDoorState.Closed;
                 case NotificationType.AccessControlDoorForcedOpen:
                     return AccessControlDoorState.ForcedOpen;
                 case NotificationType.AccessControlDoorHeldOpen:
                     return AccessControlDoorState.HeldOpen;
                 case NotificationType.AccessControlDoorHeldOpenRelock:
-                    return AccessControlDoorState.HeldOpenRelocked;
+                    return AccessControlDoorState.Locked;
                 case NotificationType.AccessControlDoorAccessGranted:
-                    return AccessControlDoorState.AccessAllowed;
+                    return AccessControlDoorState.MomentarilyUnlocked;
                 case NotificationType.AccessControlDoorAccessAllowedByInput:
                 case NotificationType.AccessControlDoorAccessGrantedTimedOpen:
                 case NotificationType.AccessControlDoorAccessUnlocked:
                 case NotificationType.AccessControlDoorAccessAccessLocked:
                     return AccessControlDoorState.Unlocked;
                 case NotificationType.AccessControlDoorAccessGrantedTimedAccess:
-                    return AccessControlDoorState.TimedAccess;
+                    return AccessControlDoorState.Unlocked;
                 case NotificationType.AccessControlDoorAccessDenied:
-                    return AccessControlDoorState.AccessDenied;
+                    return AccessControlDoorState.Locked;
                 case NotificationType.AccessControlDoorAccessDeniedTimedLockout:
-                    return AccessControlDoorState.AccessDeniedTimedLockout;
+                    return AccessControlDoorState.LockedOut;
                 // Any notification type not listed here maps to HeldOpen.
                 default:
                     return AccessControlDoorState.HeldOpen;

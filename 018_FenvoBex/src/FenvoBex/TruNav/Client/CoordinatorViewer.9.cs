@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using EvsaNia;
 using FenvoBex.TruNav.Common;
+using StreamType = EvsaNia.StreamType; // the video's stream (Common has a StreamType too)
 using FenvoBex.TruNav.Client.Properties;
 using FenvoBex.TruNav.CommonUi;
 using System.Linq;
@@ -287,25 +288,25 @@ namespace FenvoBex.TruNav.Client
             // total: 3 players, 2 new cameras and 1 map give 6, which is over 4, so L20_x09.
             int numOfTiles = viewer.VideoPlayers.Count + cameras.Count + viewer.Websites.Count + viewer.Maps.Count + viewer.PeopleCounting.Count;
             if (numOfTiles > 81)
-                return LayoutMode.L20_x100;
+                return LayoutMode.Grid100;
             else if (numOfTiles > 64)
-                return LayoutMode.L20_x81;
+                return LayoutMode.Grid81;
             else if (numOfTiles > 49)
-                return LayoutMode.L20_x64;
+                return LayoutMode.Grid64;
             else if (numOfTiles > 36)
-                return LayoutMode.L20_x49;
+                return LayoutMode.Grid49;
             else if (numOfTiles > 25)
-                return LayoutMode.L20_x36;
+                return LayoutMode.Grid36;
             else if (numOfTiles > 16)
-                return LayoutMode.L20_x25;
+                return LayoutMode.Grid25;
             else if (numOfTiles > 9)
-                return LayoutMode.L20_x16;
+                return LayoutMode.Grid16;
             else if (numOfTiles > 4)
-                return LayoutMode.L20_x09;
+                return LayoutMode.Grid9;
             else if (numOfTiles > 1)
-                return LayoutMode.L20_x04;
+                return LayoutMode.Grid4;
             else
-                return LayoutMode.L20_x01;
+                return LayoutMode.Grid1;
         }
         /// <summary>
         /// This calculated the layout mode based on the already viewing of the current viewer
@@ -327,25 +328,25 @@ namespace FenvoBex.TruNav.Client
             // and M2 modes.
             int numOfTiles = viewer.VideoPlayers.Count + viewer.Websites.Count + viewer.Maps.Count + viewer.PeopleCounting.Count + newcount;
             if (numOfTiles > 81)
-                return LayoutMode.L20_x100;
+                return LayoutMode.Grid100;
             else if (numOfTiles > 64)
-                return LayoutMode.L20_x81;
+                return LayoutMode.Grid81;
             else if (numOfTiles > 49)
-                return LayoutMode.L20_x64;
+                return LayoutMode.Grid64;
             else if (numOfTiles > 36)
-                return LayoutMode.L20_x49;
+                return LayoutMode.Grid49;
             else if (numOfTiles > 25)
-                return LayoutMode.L20_x36;
+                return LayoutMode.Grid36;
             else if (numOfTiles > 16)
-                return LayoutMode.L20_x25;
+                return LayoutMode.Grid25;
             else if (numOfTiles > 9)
-                return LayoutMode.L20_x16;
+                return LayoutMode.Grid16;
             else if (numOfTiles > 4)
-                return LayoutMode.L20_x09;
+                return LayoutMode.Grid9;
             else if (numOfTiles > 1)
-                return LayoutMode.L20_x04;
+                return LayoutMode.Grid4;
             else
-                return LayoutMode.L20_x01;
+                return LayoutMode.Grid1;
     }
 
         /// <summary>
@@ -598,7 +599,7 @@ namespace FenvoBex.TruNav.Client
                 // because the setter writes the same value to every viewer.
                 if (TabbedViewer.Viewers.Count == 0)
                 {
-                    return AspectRatio.Stretch;
+                    return AspectRatio.None;
                 }
 
                 return (TabbedViewer.Viewers[0].PreserveVideoAspectRatio);
@@ -945,7 +946,7 @@ namespace FenvoBex.TruNav.Client
             foreach (VideoPlayer videoPlayer in VideoPlayers)
             {
                 if (videoPlayer.Video.IsLive && 
-                    videoPlayer.Video.StreamType == StreamType.TransCode && 
+                    videoPlayer.Video.StreamType == StreamType.Transcode && 
                     Builder.CoordinatorDataStore.FindCameraById(device, videoPlayer.Video.Camera.Id) != null)
                 {
                     transCodeLiveStreamCount += 1;
@@ -966,7 +967,7 @@ namespace FenvoBex.TruNav.Client
             Camera transCodePlaybackDevice = null;
             foreach (VideoPlayer videoPlayer in VideoPlayers)
             {
-                if (videoPlayer.Video.IsPlayback && videoPlayer.Video.StreamType == StreamType.TransCode)
+                if (videoPlayer.Video.IsPlayback && videoPlayer.Video.StreamType == StreamType.Transcode)
                 {
                     Camera cam = Builder.CoordinatorDataStore.FindCameraById(device, videoPlayer.Video.Camera.Id);
                     if (cam != null)

@@ -307,8 +307,8 @@ namespace FenvoBex.TruNav.Client
             player.StatusBar.IsSelectionCheckboxVisible = player.StatusBar.IsInstantPlaybackButtonVisible;
 
             player.CaptionBarDisplayMode = Builder.CoordinatorSettings.User.ShowVideoPlayerCaption
-                                            ? VideoPlayer.CaptionBarMode.Default
-                                            : VideoPlayer.CaptionBarMode.CloseButtonOnly;
+                                            ? VideoPlayer.CaptionBarMode.Show
+                                            : VideoPlayer.CaptionBarMode.Hide;
 
             bool isSlideShowViewer = tile.Viewer.IsSlideShowViewer;
 

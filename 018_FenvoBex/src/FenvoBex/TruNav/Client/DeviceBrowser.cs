@@ -8,6 +8,9 @@ using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client
 {
+    // Server here is the tree's server node (Common.Server), not the FenvoBex.TruNav.Server namespace.
+    using Server = FenvoBex.TruNav.Common.Server;
+    using Encoder = EvsaNia.Encoder;
     public partial class DeviceBrowser : UserControl
     {
         /// <summary>

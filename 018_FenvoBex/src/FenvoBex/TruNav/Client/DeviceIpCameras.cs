@@ -371,7 +371,7 @@ namespace FenvoBex.TruNav.Client
                     string displayText = DewarpMountTypeConverter.GetDisplayText((camera.Tag as CameraInfo).Settings.MountType);
                     if (_deviceCameras[camera.Slot].MountType.ToString() != displayText)
                     {
-                        if (isDewarpTabStreamsRendering(CoordinatorViewer.VideoPlayers, camera))
+                        if (isDewarpTabStreamsRendering(Builder.CoordinatorViewer.VideoPlayers, camera))
                         {
                             break;
                         }
@@ -393,7 +393,7 @@ namespace FenvoBex.TruNav.Client
                 {
                     break;
                 }
-                var theDewarpTile = CoordinatorViewer.GetParentDewarpTile();
+                var theDewarpTile = Builder.CoordinatorViewer.GetParentDewarpTile();
                 if (theDewarpTile == null || theDewarpTile.VideoPlayer == null || theDewarpTile.VideoPlayer.Video == null)
                 {
                     break;
@@ -407,7 +407,7 @@ namespace FenvoBex.TruNav.Client
 
                     if (result == DialogResult.Yes)
                     {
-                        foreach (var viewer in CoordinatorViewer.TabbedViewer.Viewers)
+                        foreach (var viewer in Builder.CoordinatorViewer.TabbedViewer.Viewers)
                         {
                             if (viewer.DewarpTile == null || viewer.DewarpTile.VideoPlayer == null || viewer.DewarpTile.VideoPlayer.Video == null)
                             {
@@ -417,7 +417,7 @@ namespace FenvoBex.TruNav.Client
                             // as the parent dewarp tile.
                             if ((viewer.IsDewarpTab) && viewer.DewarpTile.VideoPlayer.Video == theDewarpTile.VideoPlayer.Video)
                             {
-                                CoordinatorViewer.TabbedViewer.DoTabDelete(viewer.TabButton, true, false);
+                                Builder.CoordinatorViewer.TabbedViewer.DoTabDelete(viewer.TabButton, true, false);
                                 isDewarpTabOpened = true;
                                 break;
                             }

@@ -59,7 +59,7 @@ namespace FenvoBex.TruNav.Client
                 return;
             }
             if (!authorizer.IsAdmin &&
-                !EffectivePermissionTree.Load(authorizer, Builder.CoordinatorDataStore).IsUserAuthorized(DirectoryNodeType.Site, 0, PermissionCodeEnum.Level2AuthProvider))
+                !EffectivePermissionTree.Load(authorizer, Builder.CoordinatorDataStore).IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.Level2AuthProvider))
             {
                 labelError.Text = CoordinatorText.GetText(TextId.Level2Auth_ErrorMessageNoPermissions);
                 return;

@@ -215,7 +215,7 @@ namespace FenvoBex.TruNav.Client
 			// The lifespan is stored as whole days only.
 			Builder.CoordinatorDataStore.SettingsServer.Service.Diagnostic_LifeSpan = TimeSpan.FromDays( (int)numericUpDownKeepDiagnosticDataFor.Value );
 
-			Builder.CoordinatorDataStore.ServerSettingsUpdate();
+			Builder.CoordinatorDataStore.SettingsServerSave();
 		}
 
 		private bool IsValidSmtpAddress( string emailAddress )

@@ -162,7 +162,7 @@ namespace FenvoBex.TruNav.Client
             Builder.CoordinatorNotifications.EmailOnDiskFull = checkBoxDiskFull.Checked;
             Builder.CoordinatorNotifications.EmailOnDiskFailure = checkBoxDiskFailure.Checked;
 
-            Builder.CoordinatorDataStore.ServerSettingsUpdate();
+            Builder.CoordinatorDataStore.SettingsServerSave();
         }
 
 

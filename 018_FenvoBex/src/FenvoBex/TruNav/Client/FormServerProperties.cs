@@ -149,7 +149,7 @@ namespace FenvoBex.TruNav.Client {
             Builder.CoordinatorDataStore.SettingsServer.Business.CustomHelpLink = textBoxCustomHelpLink.Text;
 
             // All Business fields are set first, so that one update call persists them together.
-            Builder.CoordinatorDataStore.ServerSettingsUpdate();
+            Builder.CoordinatorDataStore.SettingsServerSave();
 
             // The server URL is applied after the server settings have been saved.
             SetServerUrl(textBoxServerUrl.Text.Trim());
@@ -265,7 +265,7 @@ namespace FenvoBex.TruNav.Client {
             // Only users authorised for ServerPropertiesEdit on the root item can change the
             // permission model and password complexity. Save still writes the combos' current,
             // unchanged selections.
-            bool isEnabled = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.RootItem, 0, PermissionCodeEnum.ServerPropertiesEdit);
+            bool isEnabled = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.ServerPropertiesEdit);
 
             comboBoxPermissionModel.Enabled = isEnabled;
             comboBoxAuthenticationComplexity.Enabled = isEnabled;
@@ -298,7 +298,7 @@ namespace FenvoBex.TruNav.Client {
                 Cursor.Current = Cursors.WaitCursor;
                 // The test uses the values currently in the fields, not the saved configuration.
                 // Nothing is persisted here.
-                Builder.CoordinatorEmail.SendTestMessage(dlg.SelectedValue, textBoxSmtpServer.Text, (int)numericUpDownPort.Value, textBoxUserName.Text, textBoxPassword.Text, checkBoxSsl.Checked);
+                Builder.CoordinatorEmail.SendTestMessage(Builder.CoordinatorEmail.AutoEmailAddress, dlg.SelectedValue, textBoxSmtpServer.Text, (int)numericUpDownPort.Value, textBoxUserName.Text, textBoxPassword.Text, checkBoxSsl.Checked);
                 Cursor.Current = Cursors.Default;
                 Builder.FormMain.ShowStatusMessage(string.Format(CoordinatorText.GetText(TextId.NotifyTestEmailSent), dlg.SelectedValue));
             } catch (Exception ex) {

@@ -28,9 +28,9 @@ namespace FenvoBex.TruNav.Client
 
         private string m_hostLocation = null;
         private string m_ntpService = "Ntp";
-        private string m_pollingService = ServiceTypeEnum.DiagnosticPolling.ToString();
-        private string m_notificationProcessorService = ServiceTypeEnum.NotificationProcessor.ToString();
-        private string m_schedulingService = ServiceTypeEnum.SchedulingAgent.ToString();
+        private string m_pollingService = ServiceTypeEnum.DiagnosticsPollingService.ToString();
+        private string m_notificationProcessorService = ServiceTypeEnum.NotificationProcessorService.ToString();
+        private string m_schedulingService = ServiceTypeEnum.LocalSchedulingService.ToString();
         private NtpClient _ntpClient;
 
         #region Construtors
@@ -305,11 +305,11 @@ namespace FenvoBex.TruNav.Client
             // through to the heartbeat lookup below.
             if (serviceName == m_pollingService)
             {
-                serviceType = ServiceTypeEnum.DiagnosticPolling;
+                serviceType = ServiceTypeEnum.DiagnosticsPollingService;
             }
             else if (serviceName == m_notificationProcessorService)
             {
-                serviceType = ServiceTypeEnum.NotificationProcessor;
+                serviceType = ServiceTypeEnum.NotificationProcessorService;
             }
             else if(serviceName == m_schedulingService)
             {

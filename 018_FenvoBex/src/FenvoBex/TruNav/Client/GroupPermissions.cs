@@ -6,6 +6,8 @@ using System.Windows.Forms;
 
 namespace FenvoBex.TruNav.Client
 {
+    // Server here is the tree's server node (Common.Server), not the FenvoBex.TruNav.Server namespace.
+    using Server = FenvoBex.TruNav.Common.Server;
     public partial class GroupPermissions : UserControl
     {
         private Group _group;
@@ -335,7 +337,7 @@ namespace FenvoBex.TruNav.Client
 
         private void Navigator_NodeSelectedDeviceFolder(TreeNode node, DeviceFolder deviceFolder)
         {
-            ShowPermissions(node, DirectoryNodeType.Folder, deviceFolder.Id);
+            ShowPermissions(node, DirectoryNodeType.DeviceFolder, deviceFolder.Id);
         }
 
         private void Navigator_NodeSelectedDevice(TreeNode node, Device device)
@@ -375,7 +377,7 @@ namespace FenvoBex.TruNav.Client
 
         private void NavigatorPermissions_AccsessControlPanelFolderNodeSelected(TreeNode node, AccessControlPanelFolder panelFolder)
         {
-            ShowPermissions(node, DirectoryNodeType.AccessControlPanelFolder, panelFolder.Id);
+            ShowPermissions(node, DirectoryNodeType.AccsessControlPanelFolder, panelFolder.Id);
         }
 
         private void NavigatorPermissions_IntrusionPanelNodeSelected(TreeNode node, IntrusionPanel panel)
@@ -395,12 +397,12 @@ namespace FenvoBex.TruNav.Client
 
         private void NavigatorPermissions_NetworkSwitchFolderNodeSelected(TreeNode node, NetworkSwitchDeviceFolder panelFolder)
         {
-            ShowPermissions(node, DirectoryNodeType.NetworkSwitchFolder, panelFolder.Id);
+            ShowPermissions(node, DirectoryNodeType.NetworkSwitchDeviceFolder, panelFolder.Id);
         }
 
         private void NavigatorPermissions_NetworkSwitchDeviceNodeSelected(TreeNode node, NetworkSwitchDevice panel)
         {
-            ShowPermissions(node, DirectoryNodeType.NetworkSwitch, panel.Id);
+            ShowPermissions(node, DirectoryNodeType.NetworkSwitchDevice, panel.Id);
         }
 
         //Decoder
@@ -416,7 +418,7 @@ namespace FenvoBex.TruNav.Client
 
         private void Navigator_NodeSelectePeopleCountView(TreeNode node, PeopleCountView device)
         {
-            ShowPermissions(node, DirectoryNodeType.PeopleCountView, device.Id);
+            ShowPermissions(node, DirectoryNodeType.PeopleCounting, device.Id);
         }
 
         private void Navigator_NodeSelectedPeopleCountViewFolder(TreeNode node, PeopleCountViewFolder deviceFolder)
@@ -556,7 +558,7 @@ namespace FenvoBex.TruNav.Client
                     // label.
                     sourceName = CoordinatorText.GetText(TextId.Server);
                     break;
-                case DirectoryNodeType.Folder:
+                case DirectoryNodeType.DeviceFolder:
                     subSourceName = CoordinatorText.GetText(TextId.DeviceFolderMsg);
                     sourceName = node.Text;
                     break;

@@ -8,6 +8,8 @@ using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client
 {
+    // Server here is the tree's server node (Common.Server), not the FenvoBex.TruNav.Server namespace.
+    using Server = FenvoBex.TruNav.Common.Server;
    // Tree view node arrangement and display nodes
    public partial class Navigator : UserControl
    {
@@ -1170,7 +1172,7 @@ namespace FenvoBex.TruNav.Client
          // Server.
          treeNodeServer.Tag = server;
          treeNodeServer.NodeFont = new Font(
-            GalteBex.Controls.TextRenderer.SystemFont, 8.25F, FontStyle.Regular);
+            Locale.MainListFont, 8.25F, FontStyle.Regular);
          treeView.Nodes.Add(treeNodeServer);
 
          return treeNodeServer;

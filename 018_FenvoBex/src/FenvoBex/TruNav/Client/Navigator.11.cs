@@ -843,7 +843,7 @@ namespace FenvoBex.TruNav.Client
             {
                 // Sorting by name compares case-insensitively; the other order compares the camera
                 // number against the node text as strings.
-                if (CameraOrder == CameraOrder.Name)
+                if (CameraOrder == CameraOrder.ByTitle)
                 {
                     if (string.Compare(camera.Title, node.Text, true) <= 0)
                         return node.Index;
@@ -874,7 +874,7 @@ namespace FenvoBex.TruNav.Client
             if (parentNode.Nodes.Count == 0)
                 return -1;
 
-            if (Builder.CoordinatorDataStore.Settings.Machine.CameraOrder == CameraOrder.Slot)
+            if (Builder.CoordinatorDataStore.Settings.Machine.CameraOrder == CameraOrder.ByNumber)
                 return CameraGetInsertionIndexOfByNumber(parentNode, camera);
             else
                 return CameraGetInsertionIndexOfByTitle(parentNode, camera);

@@ -65,13 +65,13 @@ namespace FenvoBex.TruNav.Client
                 return DirectoryNodeType.Website;
 
             if (IsAccessControlPanelFolderNode(node))
-                return DirectoryNodeType.AccessControlPanelFolder;
+                return DirectoryNodeType.AccsessControlPanelFolder;
 
             if (IsAccessControlPanelNode(node))
                 return DirectoryNodeType.AccessControlPanel;
 
             if (IsAccessControlDoorNode(node))
-                return DirectoryNodeType.AccessControlDoor;
+                return DirectoryNodeType.AccsessControlPanelDoor;
 
             if (IsIntrusionPanelNode(node))
                 return DirectoryNodeType.IntrusionPanel;
@@ -84,7 +84,7 @@ namespace FenvoBex.TruNav.Client
                 return DirectoryNodeType.IntrusionSensor;
 
             if (IsNetworkSwitchFolderNode(node))
-                return DirectoryNodeType.NetworkSwitchFolder;
+                return DirectoryNodeType.NetworkSwitchDeviceFolder;
             if (IsNetworkSwitchDeviceNode(node))
                 return DirectoryNodeType.NetworkSwitchDevice;
             if (IsNetworkSwitchPortNode(node))
@@ -95,13 +95,13 @@ namespace FenvoBex.TruNav.Client
             if (IsDecoderNode(node))
                 return DirectoryNodeType.Decoder;
             if (IsDecoderSceneNode(node))
-                return DirectoryNodeType.VideoWallScene;
+                return DirectoryNodeType.DecoderScene;
 
             if (IsServerNode(node))
                 return DirectoryNodeType.Server;
 
             if (IsDigitalOutputsFolderNode(node))
-                return DirectoryNodeType.DigitalOutputFolder;
+                return DirectoryNodeType.DigitalOutputsFolder;
 
             if (IsDigitalOutputNode(node))
                 return DirectoryNodeType.DigitalOutput;
@@ -121,7 +121,7 @@ namespace FenvoBex.TruNav.Client
             if (IsParkingZoneViewNode(node))
                 return DirectoryNodeType.ParkingZone;
 
-            return DirectoryNodeType.Invalid;
+            return DirectoryNodeType.Unknown;
         }
 
         /// <summary>

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using FenvoBex.TruNav.CommonUi;
 using EvsaNia;
+using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client;
 

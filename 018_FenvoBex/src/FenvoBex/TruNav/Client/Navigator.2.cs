@@ -78,7 +78,7 @@ namespace FenvoBex.TruNav.Client
                     nodeDoor.SelectedImageIndex = nodeDoor.ImageIndex;
                     // Door nodes get a regular font at a fixed 8.25 size, so they do not inherit
                     // any bold font from their parent node.
-                    nodeDoor.NodeFont = new Font(TreeView.DefaultFont.Name, 8.25f, FontStyle.Regular);
+                    nodeDoor.NodeFont = new Font(System.Windows.Forms.TreeView.DefaultFont.Name, 8.25f, FontStyle.Regular);
                     nodePanel.Nodes.Add(nodeDoor);
                 }
             }
@@ -110,7 +110,7 @@ namespace FenvoBex.TruNav.Client
                 nodeDoor.ToolTipText = CoordinatorText.GetText(CoordinatorText.DoorToolTipSetPosition);
                 nodeDoor.ImageIndex = 66;
                 nodeDoor.SelectedImageIndex = nodeDoor.ImageIndex;
-                nodeDoor.NodeFont = new Font(TreeView.DefaultFont.Name, 8.25f, FontStyle.Regular);
+                nodeDoor.NodeFont = new Font(System.Windows.Forms.TreeView.DefaultFont.Name, 8.25f, FontStyle.Regular);
                 nodePanel.Nodes.Add(nodeDoor);
             }
         }
@@ -523,7 +523,7 @@ namespace FenvoBex.TruNav.Client
             nodeAccessControlPanelFolderLevelToAdd.Tag = folder;
             nodeAccessControlPanelFolderLevelToAdd.ImageIndex = 19;
             nodeAccessControlPanelFolderLevelToAdd.SelectedImageIndex = 19;
-            nodeAccessControlPanelFolderLevelToAdd.NodeFont = new Font(TreeView.DefaultFont.Name, 8.25f, FontStyle.Regular);
+            nodeAccessControlPanelFolderLevelToAdd.NodeFont = new Font(System.Windows.Forms.TreeView.DefaultFont.Name, 8.25f, FontStyle.Regular);
             // A folder with no Parent always goes to the top level, whatever parentFolder is. A
             // folder with a Parent but a null parentFolder also lands at the top level.
             if (folder.Parent == null)
@@ -654,7 +654,7 @@ namespace FenvoBex.TruNav.Client
             nodeAccessPanelFolderToUpdate.Text = folder.Title;
             nodeAccessPanelFolderToUpdate.ImageIndex = imageIndex;
             nodeAccessPanelFolderToUpdate.SelectedImageIndex = imageIndex;
-            nodeAccessPanelFolderToUpdate.NodeFont = new Font(TreeView.DefaultFont.Name, 8.25f, FontStyle.Regular);
+            nodeAccessPanelFolderToUpdate.NodeFont = new Font(System.Windows.Forms.TreeView.DefaultFont.Name, 8.25f, FontStyle.Regular);
         
          
 

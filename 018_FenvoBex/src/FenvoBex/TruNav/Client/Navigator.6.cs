@@ -156,7 +156,9 @@ namespace FenvoBex.TruNav.Client {
             if (doExpand) treeNodeLogicalViews.Expand();
         }
 
+#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
         public delegate void NodeHandler(TreeNode node);
+#endif
         /// <summary>
         /// Event is thrown when user wants to (event occurs AFTER this control has handled the node, so user actions / data may be required to undo!)
         /// After this event has fired, a LogicalViewFolderAdd event may occur, refreshing this node!
@@ -177,7 +179,9 @@ namespace FenvoBex.TruNav.Client {
             LogicalViewFolderRemove(node);
         }
 
+#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
         public delegate void NodesHandler(List<TreeNode> nodes);
+#endif
         public event NodesHandler LogicalViewFoldersRemove;
         private void FireLogicalViewFoldersRemove(List<TreeNode> nodes) {
             if (LogicalViewFoldersRemove == null) return;
@@ -645,12 +649,14 @@ namespace FenvoBex.TruNav.Client {
 
         private bool HasPermissionOnPeopleCountView(PeopleCountView view) {
             // View rights or control rights, either one, are enough to let the node be updated.
-            bool hasViewPeopleCountRightsAtDevice = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.People_Counting, view.Id, PermissionCodeEnum.DevicesViewRights);
-            bool hasControlPeopleCountRightsAtDevice = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.People_Counting, view.Id, PermissionCodeEnum.DevicesControlRights);
+            bool hasViewPeopleCountRightsAtDevice = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.PeopleCounting, view.Id, PermissionCodeEnum.DevicesViewRights);
+            bool hasControlPeopleCountRightsAtDevice = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.PeopleCounting, view.Id, PermissionCodeEnum.DevicesControlRights);
             return hasViewPeopleCountRightsAtDevice || hasControlPeopleCountRightsAtDevice;
         }
 
+#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
         public delegate bool BoolNodePeopleCountViewHandler(TreeNode node, PeopleCountView view);
+#endif
 
         public event BoolNodePeopleCountViewHandler PeopleCountViewRearrangingAllowed;
         private bool FirePeopleCountViewRearrangingAllowed(TreeNode node, PeopleCountView PeopleCountView) {

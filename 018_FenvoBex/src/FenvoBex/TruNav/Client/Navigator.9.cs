@@ -191,7 +191,7 @@ namespace FenvoBex.TruNav.Client
                     }
                     this._selectionFromTreeView = false;
                     break;
-                case DirectoryNodeType.AccessControlPanelFolder:
+                case DirectoryNodeType.AccsessControlPanelFolder:
                     AccessControlPanelFolder dragAccessControlPanelFolder = treeNode.Tag as AccessControlPanelFolder;
                     DoDragDrop(dragAccessControlPanelFolder, DragDropEffects.Move);
                     break;
@@ -217,7 +217,7 @@ namespace FenvoBex.TruNav.Client
                     }
                     this._selectionFromTreeView = false;
                     break;
-                case DirectoryNodeType.AccessControlDoor:
+                case DirectoryNodeType.AccsessControlPanelDoor:
                     if (this.SelectedNodes.Count > 0)
                     {
                         treeNode = this.SelectedNodes[0];
@@ -319,11 +319,11 @@ namespace FenvoBex.TruNav.Client
                     }
                     this._selectionFromTreeView = false;
                     break;
-                case DirectoryNodeType.NetworkSwitchFolder:
+                case DirectoryNodeType.NetworkSwitchDeviceFolder:
                     NetworkSwitchDeviceFolder dragNetworkSwitchFolder = treeNode.Tag as NetworkSwitchDeviceFolder;
                     this.DoDragDrop(dragNetworkSwitchFolder, System.Windows.Forms.DragDropEffects.Move);
                     break;
-                case DirectoryNodeType.NetworkSwitch:
+                case DirectoryNodeType.NetworkSwitchDevice:
                     if (this.SelectedNodes.Count > 0)
                     {
                         treeNode = this.SelectedNodes[0];
@@ -374,7 +374,7 @@ namespace FenvoBex.TruNav.Client
                     }
                     this._selectionFromTreeView = false;
                     break;
-                case DirectoryNodeType.SceneView:
+                case DirectoryNodeType.DecoderScene:
                     if (this.SelectedNodes.Count > 0)
                     {
                         treeNode = this.SelectedNodes[0];
@@ -402,7 +402,7 @@ namespace FenvoBex.TruNav.Client
                     }
                     this._selectionFromTreeView = false;
                     break;
-                case DirectoryNodeType.PeopleCountView:
+                case DirectoryNodeType.PeopleCounting:
                     if (this.SelectedNodes.Count > 0)
                     {
                         treeNode = this.SelectedNodes[0];

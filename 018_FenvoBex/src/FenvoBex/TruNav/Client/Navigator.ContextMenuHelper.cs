@@ -445,7 +445,7 @@ namespace FenvoBex.TruNav.Client
                 Decoder decoder = node.Tag as Decoder;
                 // A decoder with no tag, no connection or invalid credentials gets the offline
                 // menu, and the scene limits below are then not applied.
-                if (decoder == null || !decoder.IsConnected || !decoder.Tag.HasValidCredentials)
+                if (decoder == null || !decoder.IsConnected || !((DeviceInfo)decoder.Tag).HasValidCredentials)
                 {
                     return contextMenuStripDecoderOffline;
                 }
@@ -597,7 +597,7 @@ namespace FenvoBex.TruNav.Client
             {
                 // A device that is disconnected, or whose credentials are invalid, gets the
                 // offline menu before any capability is checked.
-                if (!device.IsConnected || !device.Tag.HasValidCredentials)
+                if (!device.IsConnected || !((DeviceInfo)device.Tag).HasValidCredentials)
                 {
                     return contextMenuStripDeviceOffline;
                 }

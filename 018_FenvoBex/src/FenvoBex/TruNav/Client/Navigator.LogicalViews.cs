@@ -179,7 +179,7 @@ namespace FenvoBex.TruNav.Client
       {
         // A door is shown only when its panel is online and active and the user holds the
         // door-view permission on the door's parent.
-        if (door != null && ((AccessControlDevice) door).Panel != null && (((AccessControlDevice) door).Panel.IsOnline && ((AccessControlDevice) door).Panel.IsActive) && Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccessControlDoor, door.ParentId, PermissionCodeEnum.AccessControlDoorView))
+        if (door != null && ((AccessControlDevice) door).Panel != null && (((AccessControlDevice) door).Panel.IsOnline && ((AccessControlDevice) door).Panel.IsActive) && Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccsessControlPanelDoor, door.ParentId, PermissionCodeEnum.AccessControlDoorView))
         {
           int imageIndex = 66;
           TreeNode child = new TreeNode(((AccessControlDevice) door).Title, imageIndex, imageIndex)

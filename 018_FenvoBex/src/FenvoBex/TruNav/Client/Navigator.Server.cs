@@ -262,8 +262,12 @@ namespace FenvoBex.TruNav.Client
 
         #region Events
 
+#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
         public delegate void NodeWebsiteHandler(TreeNode node, Website website);
+#endif
+#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
         public delegate bool BoolNodeWebsiteHandler(TreeNode node, Website website);
+#endif
 
         public event NodeHandler WebsitesAddWebsite;
         private void FireWebsitesAddWebsite(TreeNode node)
@@ -618,7 +622,9 @@ namespace FenvoBex.TruNav.Client
             this.WebsiteFoldersRemove(nodes);
         }
 
+#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
         public delegate string RenameWebsiteFolderHandler(TreeNode parentNode, string newTitle);
+#endif
         public event RenameWebsiteFolderHandler WebsiteFolderTitleEdited;
         private string FireWebsiteFolderTitleEdited(TreeNode parentNode, string newTitle)
         {
@@ -627,7 +633,9 @@ namespace FenvoBex.TruNav.Client
             return this.WebsiteFolderTitleEdited(parentNode, newTitle);
         }
 
+#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
         public delegate void NodeWebsiteFolderStringHandler(TreeNode node, WebsiteFolder folder);
+#endif
 
         public event NodeWebsiteFolderStringHandler WebsiteFolderNodeSelected;
         private void FireWebsiteFolderNodeSelected(TreeNode node, WebsiteFolder folder)
@@ -636,7 +644,9 @@ namespace FenvoBex.TruNav.Client
             this.WebsiteFolderNodeSelected(node, folder);
         }
 
+#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
         public delegate void NodeWebsiteFolderHandler(TreeNode node, WebsiteFolder websiteFolder);
+#endif
 
         public event NodeWebsiteFolderHandler WebsiteFolderMoved;
         private void FireWebsiteFolderMoved(TreeNode node, WebsiteFolder websiteFolder)
@@ -652,7 +662,9 @@ namespace FenvoBex.TruNav.Client
             this.TreeNodeWebsiteSelected(node);
         }
 
+#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
         public delegate bool BoolNodeWebsiteFolderHandler(TreeNode node, WebsiteFolder websiteFolder);
+#endif
 
         public event BoolNodeWebsiteFolderHandler WebsiteFolderRearrangingAllowed;
         private bool FireWebsiteFolderRearrangingAllowed(TreeNode node, WebsiteFolder websiteFolder)

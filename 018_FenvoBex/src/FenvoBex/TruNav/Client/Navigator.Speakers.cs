@@ -426,7 +426,9 @@ namespace FenvoBex.TruNav.Client
 			}
 		}
 
+#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
 		public delegate void NodeHandler(TreeNode node);
+#endif
 		public event NodeHandler SpeakersAddSpeakerManually;
 		private void FireSpeakersAddSpeakerManually(TreeNode node)
 		{
@@ -501,7 +503,9 @@ namespace FenvoBex.TruNav.Client
 			SpeakersPlayRelayOutputs(node);
 		}
 
+#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
 		public delegate bool BoolNodeSpeakerHandler(TreeNode node, Speaker speaker);
+#endif
 		public event BoolNodeSpeakerHandler SpeakerNameEditingAllowed;
 		private bool FireSpeakerNameEditingAllowed(TreeNode node, Speaker speaker)
 		{
@@ -511,7 +515,9 @@ namespace FenvoBex.TruNav.Client
 			return SpeakerNameEditingAllowed(node, speaker);
 		}
 
+#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
 		public delegate string RenameSpeakerHandler(TreeNode node, Speaker speaker, string newName);
+#endif
 		public event RenameSpeakerHandler SpeakerTitleEdited;
 		private string FireSpeakerTitleEdited(TreeNode node, Speaker speaker, string newName)
 		{
@@ -522,7 +528,9 @@ namespace FenvoBex.TruNav.Client
 			return SpeakerTitleEdited(node, speaker, newName);
 		}
 
+#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
 		public delegate bool BoolNodeSpeakerRelayHandler(TreeNode node, DigitalOutput DigitalOutput);
+#endif
 		public event BoolNodeSpeakerRelayHandler SpeakerRelayNameEditingAllowed;
 		private bool FireSpeakerRelayNameEditingAllowed(TreeNode node, DigitalOutput DigitalOutput)
 		{
@@ -531,7 +539,9 @@ namespace FenvoBex.TruNav.Client
 			return SpeakerRelayNameEditingAllowed(node, DigitalOutput);
 		}
 
+#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
 		public delegate string SpeakerRelayTitleEditedHandler(TreeNode node, DigitalOutput digitalOutput, string newName);
+#endif
 		public event SpeakerRelayTitleEditedHandler SpeakerRelayTitleEdited;
 		private string FireSpeakerRelayTitleEdited(TreeNode node, DigitalOutput digitalOutput, string newName)
 		{
@@ -548,7 +558,9 @@ namespace FenvoBex.TruNav.Client
 			SpeakersTreeNodeSelected(node);
 		}
 
+#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
 		public delegate void NodeSpeakerHandler(TreeNode node, Speaker digitalOutput);
+#endif
 		public event NodeSpeakerHandler SpeakerTreeNodeSelected;
 		private void FireSpeakerNodeSelected(TreeNode node, Speaker device)
 		{
@@ -829,7 +841,9 @@ namespace FenvoBex.TruNav.Client
 		//--------------------------------------
 		// Events of Speakers folder
 		//--------------------------------------
+#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
 		public delegate void NodeSpeakerFolderStringHandler(TreeNode node, SpeakerFolder viewFolder);
+#endif
 		public event NodeSpeakerFolderStringHandler SpeakerFolderNodeSelected;
 		private void FireSpeakerFolderNodeSelected(TreeNode node, SpeakerFolder viewFolder)
 		{
@@ -855,7 +869,9 @@ namespace FenvoBex.TruNav.Client
 			SpeakerFolderRemove(node);
 		}
 
+#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
 		public delegate void NodesHandler(List<TreeNode> nodes);
+#endif
 		public event NodesHandler SpeakerFoldersRemove;
 		private void FireSpeakerFoldersRemove(List<TreeNode> nodes)
 		{
@@ -872,7 +888,9 @@ namespace FenvoBex.TruNav.Client
 			SpeakerFolderAddFolder(node);
 		}
 
+#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
 		public delegate bool BoolNodeSpeakerFolderHandler(TreeNode node, SpeakerFolder speakerFolder);
+#endif
 		public event BoolNodeSpeakerFolderHandler SpeakerFolderTitleEditingAllowed;
 		private bool FireSpeakerFolderTitleEditingAllowed(TreeNode node, SpeakerFolder speakerFolder)
 		{
@@ -889,7 +907,9 @@ namespace FenvoBex.TruNav.Client
 			return SpeakerFolderRearrangingAllowed(node, speakerFolder);
 		}
 
+#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
 		public delegate void NodeSpeakerFolderHandler(TreeNode node, SpeakerFolder speakerFolder);
+#endif
 		public event NodeSpeakerFolderHandler SpeakerFolderMoved;
 		private void FireSpeakerFolderMoved(TreeNode node, SpeakerFolder speakerFolder)
 		{
@@ -898,7 +918,9 @@ namespace FenvoBex.TruNav.Client
 			SpeakerFolderMoved(node, speakerFolder);
 		}
 
+#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
 		public delegate string RenameSpeakerFolderHandler(TreeNode node, SpeakerFolder speakerFolder, string newName);
+#endif
 		public event RenameSpeakerFolderHandler SpeakerFolderTitleEdited;
 		private string FireSpeakerFolderTitleEdited(TreeNode node, SpeakerFolder speakerFolder, string newName)
 		{

@@ -167,9 +167,9 @@ namespace FenvoBex.TruNav.Client
             int yLocation = buttonNavigatorMenu.Height;
 
             Builder.CoordinatorSettings.RefreshServerSetting();
-            bool isAdministerCenter = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.VIEW_CONFIGURE_ACCESS_ADMIN_CENTER);
-            bool isAdministerMediaConfig = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.ADMINISTER_WORKSTATION_MEDIA_CONFIGURATION);
-            bool isconfigureLanguageSettings = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.CONFIGURE_LANGUAGE_SETTINGS);
+            bool isAdministerCenter = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.VIEW_CONFIGURE_ACCESS_ADMIN_CENTER);
+            bool isAdministerMediaConfig = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.ADMINISTER_WORKSTATION_MEDIA_CONFIGURATION);
+            bool isconfigureLanguageSettings = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.CONFIGURE_LANGUAGE_SETTINGS);
 
             if (isconfigureLanguageSettings == false && isAdministerCenter == false && isAdministerMediaConfig == false)
             {
@@ -186,7 +186,7 @@ namespace FenvoBex.TruNav.Client
             navigatorMenuItemLicensing.Enabled = Builder.CoordinatorDataStore.IsServerOffline == false;
             navigatorMenuItemGroupNotifications.Enabled = isAdministerCenter && (Builder.CoordinatorDataStore.IsServerOffline == false);
 
-            bool isConfigureDevice = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Root, 0, PermissionCodeEnum.CONFIGURE_DEVICES_UNDER_CONFIGURATION);
+            bool isConfigureDevice = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0, PermissionCodeEnum.CONFIGURE_DEVICES_UNDER_CONFIGURATION);
             navigatorMenuItemDeviceManager.Enabled = isConfigureDevice && (Builder.CoordinatorDataStore.IsServerOffline == false);
 
             navToolStripSeparator1.Width = navigatorMenuPopup.Width;

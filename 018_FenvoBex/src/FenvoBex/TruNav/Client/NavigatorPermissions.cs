@@ -5,6 +5,8 @@ using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client
 {
+    // Server here is the tree's server node (Common.Server), not the FenvoBex.TruNav.Server namespace.
+    using Server = FenvoBex.TruNav.Common.Server;
     /// <summary>
     /// Navigator view that sets each node's icon from permissions. Most nodes have three states:
     /// the item itself has permissions, something beneath it does, or neither.
@@ -115,7 +117,7 @@ namespace FenvoBex.TruNav.Client
                     imageIndex = DeviceImageIndexGet(node.Tag as Device);
                     showChildren = true;
                     break;
-                case DirectoryNodeType.DeviceCamera:
+                case DirectoryNodeType.Camera:
                     imageIndex = CameraGetImageIndex(node.Tag as Camera);
                     break;
                 // Shared folder rule: 20 when the folder itself has permissions, otherwise 21 or
@@ -151,7 +153,7 @@ namespace FenvoBex.TruNav.Client
                 case DirectoryNodeType.Website:
                     imageIndex = WebSiteGetImageIndex(node.Tag as Website);
                     break;
-                case DirectoryNodeType.AccessControlPanelFolder:
+                case DirectoryNodeType.AccsessControlPanelFolder:
                     AccessControlPanelFolder accessControlFolder = node.Tag as AccessControlPanelFolder;
                     if(accessControlFolder.HasPermissions)
                     {
@@ -167,7 +169,7 @@ namespace FenvoBex.TruNav.Client
                     imageIndex = AccessControlPanelGetImageIndex(node.Tag as AccessControlPanel);
                     showChildren = true;
                     break;
-                case DirectoryNodeType.AccessControlDoor:
+                case DirectoryNodeType.AccsessControlPanelDoor:
                     imageIndex = AccsessControlDoorGetImageIndex(node.Tag as AccessControlDoor);
                     break;
                 case DirectoryNodeType.IntrusionPanelFolder:
@@ -201,7 +203,7 @@ namespace FenvoBex.TruNav.Client
                     }
                     showChildren = true;
                     break;
-                case DirectoryNodeType.NetworkSwitch:
+                case DirectoryNodeType.NetworkSwitchDevice:
                     imageIndex = NetworkSwitchDeviceGetImageIndex(node.Tag as NetworkSwitchDevice);
                     showChildren = true;
                     break;
@@ -221,7 +223,7 @@ namespace FenvoBex.TruNav.Client
                     imageIndex = DecoderImageIndexGet(node.Tag as Decoder);
                     showChildren = true;
                     break;
-                case DirectoryNodeType.PeopleCountingViewFolder:
+                case DirectoryNodeType.PeopleCountViewFolder:
                     PeopleCountViewFolder nodeFolder = node.Tag as PeopleCountViewFolder;
                     if (nodeFolder.HasPermissions)
                     {
@@ -253,7 +255,7 @@ namespace FenvoBex.TruNav.Client
                 case DirectoryNodeType.Speaker:
                     imageIndex = this.SpeakerGetImageIndex(node.Tag as Speaker);
                     break;
-                case DirectoryNodeType.ParkingZoneView:
+                case DirectoryNodeType.ParkingZone:
                     imageIndex = this.ParkingZoneGetImageIndex(node.Tag as ParkingZone);
                     showChildren = true;
                     break;
@@ -302,7 +304,7 @@ namespace FenvoBex.TruNav.Client
             {
                 return 27;
             }
-            if (NodeHasChildrenWithPermissions(DirectoryNodeType.AccessControlPanelFolder))
+            if (NodeHasChildrenWithPermissions(DirectoryNodeType.AccsessControlPanelFolder))
             {
                 return 27;
             }
@@ -601,7 +603,7 @@ namespace FenvoBex.TruNav.Client
                 case DirectoryNodeType.WebsiteFolder:
                     folderNode = WebsiteFolderNodeFind(Id);
                     break;
-                case DirectoryNodeType.AccessControlPanelFolder:
+                case DirectoryNodeType.AccsessControlPanelFolder:
                     folderNode = AccessControlPanelFolderNodeFind(Id);
                     break;
                 case DirectoryNodeType.IntrusionPanelFolder:
@@ -610,7 +612,7 @@ namespace FenvoBex.TruNav.Client
                 case DirectoryNodeType.DecoderFolder:
                     folderNode = DecoderFolderNodeFind(Id);
                     break;
-                case DirectoryNodeType.PeopleCountingViewFolder:
+                case DirectoryNodeType.PeopleCountViewFolder:
                     folderNode = PeopleCountViewFolderNodeFind(Id);
                     break;
                 case DirectoryNodeType.SpeakerFolder:
@@ -643,22 +645,22 @@ namespace FenvoBex.TruNav.Client
                 case DirectoryNodeType.WebsiteFolder:
                 case DirectoryNodeType.Website:
                     treeNode = treeNodeWebsites; break;
-                case DirectoryNodeType.AccessControlPanelFolder:
+                case DirectoryNodeType.AccsessControlPanelFolder:
                 case DirectoryNodeType.AccessControlPanel:
                     treeNode = treeNodeAccessControlPanels; break;
                 case DirectoryNodeType.IntrusionPanelFolder:
                 case DirectoryNodeType.IntrusionPanel:
                     treeNode = treeNodeIntrusionPanels; break;
                 case DirectoryNodeType.NetworkSwitchDeviceFolder:
-                case DirectoryNodeType.NetworkSwitch:
+                case DirectoryNodeType.NetworkSwitchDevice:
                     treeNode = treeNodeNetworkSwitches; break;
-                case DirectoryNodeType.PeopleCountingViewFolder:
+                case DirectoryNodeType.PeopleCountViewFolder:
                 case DirectoryNodeType.PeopleCounting:
                     treeNode = treeNodePeopleCounting; break;
                 case DirectoryNodeType.SpeakerFolder:
                 case DirectoryNodeType.Speaker:
                     treeNode = treeNodeSpeakers; break;
-                case DirectoryNodeType.ParkingZoneView:
+                case DirectoryNodeType.ParkingZone:
                     treeNode = treeNodeParkingZone; break;
             }
 
@@ -689,23 +691,23 @@ namespace FenvoBex.TruNav.Client
                 case DirectoryNodeType.WebsiteFolder:
                 case DirectoryNodeType.Website:
                     return WebsiteFolderHasChildrenWithPermissions(node);
-                case DirectoryNodeType.AccessControlPanelFolder:
+                case DirectoryNodeType.AccsessControlPanelFolder:
                 case DirectoryNodeType.AccessControlPanel:
-                case DirectoryNodeType.AccessControlDoor:
+                case DirectoryNodeType.AccsessControlPanelDoor:
                     return AccessControlFolderHasChildrenWithPermissions(node);
                 case DirectoryNodeType.IntrusionPanelFolder:
                 case DirectoryNodeType.IntrusionPanel:
                     return IntrusionPanelFolderHasChildrenWithPermissions(node);
                 case DirectoryNodeType.NetworkSwitchDeviceFolder:
-                case DirectoryNodeType.NetworkSwitch:
+                case DirectoryNodeType.NetworkSwitchDevice:
                     return NetworkSwitchFolderHasChildrenWithPermissions(node);
-                case DirectoryNodeType.PeopleCountingViewFolder:
+                case DirectoryNodeType.PeopleCountViewFolder:
                 case DirectoryNodeType.PeopleCounting:
                     return PeopleCountViewFolderHasChildrenWithPermissions(node);
                 case DirectoryNodeType.SpeakerFolder:
                 case DirectoryNodeType.Speaker:
                     return SpeakerFolderHasChildrenWithPermissions(node);
-                case DirectoryNodeType.ParkingZoneView:
+                case DirectoryNodeType.ParkingZone:
                     return ParkingZoneFolderHasChildrenWithPermissions(node);
                 default:
                     return false;
@@ -833,7 +835,7 @@ namespace FenvoBex.TruNav.Client
         /// </summary>
         protected int AccessControlPanelTreeNodeImageIndex()
         {
-            if (NodeHasChildrenWithPermissions(DirectoryNodeType.AccessControlPanelFolder))
+            if (NodeHasChildrenWithPermissions(DirectoryNodeType.AccsessControlPanelFolder))
             {
                 return 60;
             }
@@ -1094,7 +1096,7 @@ namespace FenvoBex.TruNav.Client
         /// </summary>
         protected int PeopleCountingViewImageIndexGet()
         {
-            if (NodeHasChildrenWithPermissions(DirectoryNodeType.PeopleCountingViewFolder))
+            if (NodeHasChildrenWithPermissions(DirectoryNodeType.PeopleCountViewFolder))
             {
                 return 146;
             }
@@ -1208,7 +1210,7 @@ namespace FenvoBex.TruNav.Client
         /// </summary>
         protected int ParkingZoneImageIndexGet()
         {
-            if (NodeHasChildrenWithPermissions(DirectoryNodeType.ParkingZoneView))
+            if (NodeHasChildrenWithPermissions(DirectoryNodeType.ParkingZone))
             {
                 return 146;
             }

@@ -6,6 +6,8 @@ using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client
 {
+    // Server here is the tree's server node (Common.Server), not the FenvoBex.TruNav.Server namespace.
+    using Server = FenvoBex.TruNav.Common.Server;
     /// <summary>
     /// Fills the inner permissions tree with every item type read from
     /// Builder.CoordinatorDataStore, and raises a typed Loaded event for the server and for each

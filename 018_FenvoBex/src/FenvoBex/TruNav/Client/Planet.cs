@@ -6,6 +6,7 @@ using System.Threading;
 using DeviceManager;
 using FenvoBex.TruNav.Common;
 using static System.Array;
+using EquipmentManufacturer = EvsaNia.EquipmentManufacturer;
 
 namespace FenvoBex.TruNav.Client
 {

@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
+using EvsaNia;
 using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client

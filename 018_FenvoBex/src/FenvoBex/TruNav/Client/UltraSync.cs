@@ -2,6 +2,7 @@ using System;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Text;
+using EvsaNia;
 using FenvoBex.TruNav.Common;
 
 namespace FenvoBex.TruNav.Client

@@ -559,7 +559,7 @@ namespace FenvoBex.TruNav.Client
 
             if (long.TryParse(date, out long timestampSeconds))
             {
-                DateTime epochStart = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Pridevio);
+                DateTime epochStart = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
                 DateTime dateTime = epochStart.AddSeconds(timestampSeconds).ToLocalTime();
                 return dateTime.ToString("yyyy-MM-dd HH:mm:ss");
             }

@@ -11,6 +11,8 @@ using Camera = EvsaNia.Camera;
 
 namespace FenvoBex.TruNav.Client
 {
+    // Server here is the tree's server node (Common.Server), not the FenvoBex.TruNav.Server namespace.
+    using Server = FenvoBex.TruNav.Common.Server;
     // ReSharper disable once ClassNeverInstantiated.Global
     public class UserPermissions : UserControl
     {
@@ -437,12 +439,12 @@ namespace FenvoBex.TruNav.Client
 
         private void NavigatorPermissions_AccessControlPanelSelected(TreeNode node, AccessControlPanel panel)
         {
-            ShowPermissions(node, DirectoryNodeType.AccessControl, panel.Id);
+            ShowPermissions(node, DirectoryNodeType.AccessControlPanel, panel.Id);
         }
         
         private void NavigatorPermissions_AccsessControlPanelFolderNodeSelected(TreeNode node, AccessControlPanelFolder panelFolder)
         {
-            ShowPermissions(node, DirectoryNodeType.AccessControlFolder, panelFolder.Id);
+            ShowPermissions(node, DirectoryNodeType.AccsessControlPanelFolder, panelFolder.Id);
         }
 
         private void NavigatorPermissions_IntrusionPanelNodeSelected(TreeNode node, IntrusionPanel panel)
@@ -462,12 +464,12 @@ namespace FenvoBex.TruNav.Client
 
         private void NavigatorPermissions_NetworkSwitchFolderNodeSelected(TreeNode node, NetworkSwitchDeviceFolder panelFolder)
         {
-            ShowPermissions(node, DirectoryNodeType.NetworkSwitchFolder, panelFolder.Id);
+            ShowPermissions(node, DirectoryNodeType.NetworkSwitchDeviceFolder, panelFolder.Id);
         }
 
         private void NavigatorPermissions_NetworkSwitchDeviceNodeSelected(TreeNode node, NetworkSwitchDevice panel)
         {
-            ShowPermissions(node, DirectoryNodeType.NetworkSwitch, panel.Id);
+            ShowPermissions(node, DirectoryNodeType.NetworkSwitchDevice, panel.Id);
         }
         private void Navigator_NodeSelectedDecoder(TreeNode node, Decoder device)
         {
@@ -479,7 +481,7 @@ namespace FenvoBex.TruNav.Client
         }
         private void Navigator_NodeSelectePeopleCountView(TreeNode node, PeopleCountView device)
         {
-            ShowPermissions(node, DirectoryNodeType.PeopleCountView, device.Id);
+            ShowPermissions(node, DirectoryNodeType.PeopleCounting, device.Id);
         }
 
         private void Navigator_NodeSelectedPeopleCountViewFolder(TreeNode node, PeopleCountViewFolder deviceFolder)

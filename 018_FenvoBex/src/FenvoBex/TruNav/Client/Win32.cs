@@ -25,6 +25,12 @@ namespace FenvoBex.TruNav.Client
         public static extern bool EmptyWorkingSet(IntPtr hProcess);
 
         public const int WM_SETREDRAW = 0x000B;
+
+        /// <summary>The window messages the client sends by name (CoordinatorMain).</summary>
+        public enum WindowsMessages
+        {
+            SETREDRAW = WM_SETREDRAW
+        }
         public const int WM_VSCROLL = 277;
 
         public static void VerticalScroll(IntPtr hWnd, bool goUp)

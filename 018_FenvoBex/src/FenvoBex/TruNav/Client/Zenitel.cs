@@ -1,6 +1,7 @@
 using System;
 using System.ServiceModel.Discovery;
 using System.Xml;
+using EvsaNia;
 
 namespace FenvoBex.TruNav.Client
 {

@@ -5,8 +5,14 @@ namespace FenvoBex.TruNav.Client.Properties
     /// PNG and every sound the one blank WAV embedded from Properties/Resources/. Texts are plain texts made
     /// from their keys; format texts keep the placeholders their callers fill.
     /// </summary>
-    internal static class Resources
+    internal class Resources
     {
+        // Not static: FenvoBex.TruNav.Client.Resources (Resources.cs), the name other parts of the
+        // client use, derives from it.
+        protected Resources()
+        {
+        }
+
         private const string BlankImage = "FenvoBex.TruNav.Client.Properties.Resources.blank.png";
         private const string BlankSound = "FenvoBex.TruNav.Client.Properties.Resources.blank.wav";
 

@@ -1,0 +1,164 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using FenvoBex.TruNav.Common;
+
+namespace FenvoBex.TruNav.Client
+{
+    /// <summary>
+    /// Settings window. The client tab edits this machine's and this user's viewer settings
+    /// (written into Builder.CoordinatorSettings on OK; CoordinatorMain saves them). The server tab
+    /// opens the server's own dialogs (properties, notifications, health diagnostics, groups and
+    /// users, audit history), each saving its part itself. The UltraSync tab lists the devices
+    /// reached through UltraSync. CoordinatorMain chooses which tabs the user may see.
+    /// </summary>
+    public class FormSettings : Form
+    {
+        public enum SettingsTab { Client, Server, UltraSync }
+
+        private readonly TabControl tabControl = new TabControl();
+        private readonly TabPage tabPageClient = new TabPage();
+        private readonly TabPage tabPageServer = new TabPage();
+        private readonly TabPage tabPageUltraSync = new TabPage();
+
+        private readonly CheckBox checkBoxShowGridLines = new CheckBox();
+        private readonly CheckBox checkBoxShowVideoCaption = new CheckBox();
+        private readonly CheckBox checkBoxInactiveTabVideoPause = new CheckBox();
+        private readonly CheckBox checkBoxRestoreLastViewState = new CheckBox();
+        private readonly CheckBox checkBoxAudioInput = new CheckBox();
+        private readonly CheckBox checkBoxLimitCpu = new CheckBox();
+        private readonly NumericUpDown numericUpDownCpuThreshold = new NumericUpDown { Minimum = 10, Maximum = 100 };
+        private readonly ComboBox comboBoxCameraOrder = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+
+        public bool ClientTabVisibile { get; set; } = true;
+        public bool ServerTabsVisibile { get; set; } = true;
+        public bool UltraSyncDeviceInfoTabVisibile { get; set; }
+        public SettingsTab SelectedTab { get; set; }
+
+        public FormSettings()
+        {
+            Text = CoordinatorText.GetText(TextId.FormSettings_SettingsTabCaption);
+            Size = new System.Drawing.Size(560, 480);
+            StartPosition = FormStartPosition.CenterParent;
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            MaximizeBox = MinimizeBox = false;
+            ShowInTaskbar = false;
+
+            tabPageClient.Text = CoordinatorText.GetText(TextId.FormSettings_Operations);
+            tabPageServer.Text = CoordinatorText.GetText(TextId.FormSettings_Administration);
+            tabPageUltraSync.Text = "UltraSync";
+            tabControl.Dock = DockStyle.Fill;
+            BuildClientTab();
+            BuildServerTab();
+
+            var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, AutoSize = true };
+            var buttonCancel = new Button { Text = CoordinatorText.GetText(TextId.Cancel), DialogResult = DialogResult.Cancel };
+            var buttonOk = new Button { Text = CoordinatorText.GetText(TextId.Ok) };
+            buttonOk.Click += ButtonOk_Click;
+            buttons.Controls.Add(buttonCancel);
+            buttons.Controls.Add(buttonOk);
+            Controls.Add(tabControl);
+            Controls.Add(buttons);
+            AcceptButton = buttonOk;
+            CancelButton = buttonCancel;
+            Load += FormSettings_Load;
+        }
+
+        private void BuildClientTab()
+        {
+            var grid = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true, Padding = new Padding(8) };
+            grid.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
+            grid.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
+            AddCheck(grid, checkBoxShowGridLines, TextId.FormSettings_ShowGridLinesInViewer);
+            AddCheck(grid, checkBoxShowVideoCaption, TextId.FormSettings_DisplayVIdeoTileInformation);
+            AddCheck(grid, checkBoxInactiveTabVideoPause, TextId.FormSettings_InactiveTabVideoPause);
+            AddCheck(grid, checkBoxRestoreLastViewState, TextId.FormSettings_RestoreLastViewState);
+            AddCheck(grid, checkBoxAudioInput, TextId.FormSettings_EnableAudioFromDevices);
+            AddCheck(grid, checkBoxLimitCpu, TextId.FormSettings_LimitMaxCpuUsage);
+            DialogLayout.Row(grid, "%", numericUpDownCpuThreshold);
+            comboBoxCameraOrder.Items.Add(CoordinatorText.GetText(TextId.ClientSettings_CameraOrderByTitle));
+            comboBoxCameraOrder.Items.Add(CameraOrder.ByNumber.ToString());
+            DialogLayout.Row(grid, CoordinatorText.GetText(TextId.Common_Title), comboBoxCameraOrder);
+            checkBoxLimitCpu.CheckedChanged += (s, e) => numericUpDownCpuThreshold.Enabled = checkBoxLimitCpu.Checked;
+            tabPageClient.Controls.Add(grid);
+        }
+
+        private static void AddCheck(TableLayoutPanel grid, CheckBox checkBox, TextId textId)
+        {
+            checkBox.Text = CoordinatorText.GetText(textId);
+            checkBox.AutoSize = true;
+            DialogLayout.Row(grid, null, checkBox);
+        }
+
+        private void BuildServerTab()
+        {
+            var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, Padding = new Padding(8) };
+            AddDialogButton(flow, CoordinatorText.GetText(TextId.TitleServerProperties), () => new FormServerProperties());
+            AddDialogButton(flow, CoordinatorText.GetText(TextId.FormSettings_Notifications), () => new FormServerNotifications());
+            AddDialogButton(flow, CoordinatorText.GetText(TextId.FormSettings_HealthDiagnostics), () => new FormServerHealthDiagnostics());
+            AddDialogButton(flow, CoordinatorText.GetText(TextId.FormSettings_GroupsAndUsers), () => new FormGroupsAndUsers());
+            AddDialogButton(flow, CoordinatorText.GetText(TextId.FormSettings_AuditHistory), () => new FormAuditHistory());
+            tabPageServer.Controls.Add(flow);
+        }
+
+        private void AddDialogButton(FlowLayoutPanel flow, string text, Func<Form> create)
+        {
+            var button = new Button { Text = text, Width = 300, Height = 30 };
+            button.Click += (s, e) =>
+            {
+                using (Form form = create())
+                    form.ShowDialog(this);
+            };
+            flow.Controls.Add(button);
+        }
+
+        private void FormSettings_Load(object sender, EventArgs e)
+        {
+            SettingsUser user = Builder.CoordinatorSettings.User;
+            SettingsMachine machine = Builder.CoordinatorSettings.Machine;
+            checkBoxShowGridLines.Checked = user.ShowViewerGridLines;
+            checkBoxShowVideoCaption.Checked = user.ShowVideoPlayerCaption;
+            checkBoxInactiveTabVideoPause.Checked = user.InactiveTabVideoPause;
+            checkBoxRestoreLastViewState.Checked = user.RestoreLastViewState;
+            checkBoxAudioInput.Checked = machine.AudioInputEnabled;
+            checkBoxLimitCpu.Checked = machine.CpuCopEnabled;
+            numericUpDownCpuThreshold.Value = Math.Max(numericUpDownCpuThreshold.Minimum, Math.Min(numericUpDownCpuThreshold.Maximum, machine.CpuCopThreshold));
+            numericUpDownCpuThreshold.Enabled = machine.CpuCopEnabled;
+            comboBoxCameraOrder.SelectedIndex = machine.CameraOrder == CameraOrder.ByNumber ? 1 : 0;
+
+            if (ClientTabVisibile)
+                tabControl.TabPages.Add(tabPageClient);
+            if (ServerTabsVisibile)
+                tabControl.TabPages.Add(tabPageServer);
+            if (UltraSyncDeviceInfoTabVisibile)
+            {
+                var list = new ListBox { Dock = DockStyle.Fill };
+                foreach (var device in Builder.CoordinatorDataStore.Devices.Where(d => d.UseUltraSyncSid))
+                    list.Items.Add(device.Title + " - " + device.UltraSyncSid);
+                tabPageUltraSync.Controls.Add(list);
+                tabControl.TabPages.Add(tabPageUltraSync);
+            }
+            TabPage selected = SelectedTab == SettingsTab.Client ? tabPageClient : SelectedTab == SettingsTab.Server ? tabPageServer : tabPageUltraSync;
+            if (tabControl.TabPages.Contains(selected))
+                tabControl.SelectedTab = selected;
+        }
+
+        private void ButtonOk_Click(object sender, EventArgs e)
+        {
+            if (tabControl.TabPages.Contains(tabPageClient))
+            {
+                SettingsUser user = Builder.CoordinatorSettings.User;
+                SettingsMachine machine = Builder.CoordinatorSettings.Machine;
+                user.ShowViewerGridLines = checkBoxShowGridLines.Checked;
+                user.ShowVideoPlayerCaption = checkBoxShowVideoCaption.Checked;
+                user.InactiveTabVideoPause = checkBoxInactiveTabVideoPause.Checked;
+                user.RestoreLastViewState = checkBoxRestoreLastViewState.Checked;
+                machine.AudioInputEnabled = checkBoxAudioInput.Checked;
+                machine.CpuCopEnabled = checkBoxLimitCpu.Checked;
+                machine.CpuCopThreshold = (int)numericUpDownCpuThreshold.Value;
+                machine.CameraOrder = comboBoxCameraOrder.SelectedIndex == 1 ? CameraOrder.ByNumber : CameraOrder.ByTitle;
+            }
+            DialogResult = DialogResult.OK;
+        }
+    }
+}

@@ -1,0 +1,81 @@
+using System;
+using EvsaNia;
+using EvsaNia.Vendors.Hikvision;
+using Xunit;
+
+namespace FenvoBex.TruNav.Tests.Hal
+{
+    /// <summary>
+    /// The Hikvision-family drivers against the recorder stand-in (stubs/TruVNetSDK, its settings in
+    /// truvnetsdk-standin.ini beside the tests: 127.0.0.1:8000, admin/admin12345, 4 cameras,
+    /// serial TVR4516..., firmware 0x04010200).
+    /// </summary>
+    public class HikvisionDriverTests
+    {
+        private static Device Recorder(DeviceType type)
+        {
+            return new Device { Type = type, Title = "Recorder", Address = "127.0.0.1", Port = 8000, UserName = "admin", Password = "admin12345" };
+        }
+
+        private static void WithDriver(Device device, Action<DeviceDriver> use)
+        {
+            DeviceDriver driver = new DeviceDriverFactory().CreateDeviceDriverFor(device);
+            driver.Initialize();
+            try
+            {
+                use(driver);
+            }
+            finally
+            {
+                driver.Shutdown();
+            }
+        }
+
+        [Fact]
+        public void ConnectingLogsInAndTakesTheRecordersCamerasSerialAndFirmware()
+        {
+            Device device = Recorder(DeviceType.Tvr45HD);
+            WithDriver(device, driver =>
+            {
+                driver.ConnectSync();
+
+                Assert.IsType<TvRecorderDriver>(driver);
+                Assert.True(driver.IsConnected);
+                Assert.Equal(4, device.Cameras.Count);
+                Assert.Equal("Camera 1", device.Cameras[0].Title);
+                Assert.Equal("TVR4516STANDIN0001", device.SerialNumber);
+                Assert.Equal("4.1.2", device.FirmwareVersion);
+            });
+        }
+
+        [Fact]
+        public void ARecorderWhoseSerialNumberIsOfAnotherModelIsRefused()
+        {
+            Device device = Recorder(DeviceType.Garnofen70);
+            WithDriver(device, driver =>
+            {
+                Assert.Throws<Exception>(() => driver.ConnectSync());
+                Assert.Empty(device.Cameras);
+            });
+        }
+
+        [Fact]
+        public void BulkRetrieveReadsTheRecordersSettingsIntoADeviceState()
+        {
+            Device device = Recorder(DeviceType.Tvr45HD);
+            WithDriver(device, driver =>
+            {
+                driver.ConnectSync();
+                driver.ConfigurationDeviceBulkRetrieve();
+
+                HikvisionStateDevice state = Assert.IsType<HikvisionStateDevice>(device.SettingsObject);
+                Assert.Equal("127.0.0.1", state.Network.IpAddress);
+                Assert.Equal(8000, state.Network.ControlPort);
+                Assert.Equal(8080, state.Network.HttpPort);
+                Assert.Equal("TVR4516STANDIN0001", state.System.SerialNumber);
+                // Local inputs keep their 32 positions, the ones the recorder lacks stay empty.
+                Assert.Equal(32, state.Alarms.InputAlarms.Count);
+            });
+        }
+    }
+}
