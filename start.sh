@@ -23,7 +23,7 @@ fi
 export MONO_IOMAP=all
 if [ -z "${DISPLAY:-}" ]; then
   display=:$((90 + RANDOM % 800))
-  Xvfb "$display" -screen 0 1280x1024x24 >/dev/null 2>&1 &
+  setsid Xvfb "$display" -screen 0 1280x1024x24 >/dev/null 2>&1 &
   xvfb=$!
   trap 'kill $xvfb 2>/dev/null || true' EXIT
   export DISPLAY=$display

@@ -2,6 +2,7 @@ namespace FenvoBex.TruNav.Server
 {
     using System;
     using System.ServiceProcess;
+    using System.Threading;
 
     /// <summary>
     /// Start of FenvoBex.TruNav.Server.exe: the first argument names the service to run
@@ -29,6 +30,9 @@ namespace FenvoBex.TruNav.Server
                 }
             }
 
+            // A service has no UI loop: what the data store hands to the thread that built it (this one)
+            // runs on the calling thread, as with the default synchronization context.
+            SynchronizationContext.SetSynchronizationContext( new SynchronizationContext() );
             WindowsServiceBase service = CreateService( name );
             if ( service == null )
             {

@@ -12,7 +12,8 @@ namespace FenvoBex.TruNav.Server
         /// service, and stops it (the worker is cancelled and its thread joined). This thread does
         /// not pump its dispatcher: a worker thread that holds the data store's lock while the data
         /// adapter marshals a merge to this thread (which takes the same lock) would wait forever;
-        /// unpumped, HalDispatcher runs such a call on the worker's thread.
+        /// such a call runs on the worker's thread (Program.Main gives this thread the default
+        /// synchronization context).
         /// </summary>
         internal void RunInForeground( string[] args )
         {

@@ -69,6 +69,7 @@ namespace FenvoBex.TruNav.Common
                 {
                     // Locally clear the previous values
                     DataStore.ScheduledTask.Rows.Clear();
+                    _scheduledTasks = null;
 
                     // Now get fresh from the database
                     DataAdapter.ScheduledTasksByStatus(status.ToString(), true);
@@ -99,6 +100,7 @@ namespace FenvoBex.TruNav.Common
                 {
                     // Locally clear the previous values
                     DataStore.ScheduledTask.Rows.Clear();
+                    _scheduledTasks = null;
 
                     // Now get fresh from the database
                     DataAdapter.ScheduledTasksByStatus(status.ToString(), false);
@@ -129,6 +131,7 @@ namespace FenvoBex.TruNav.Common
                 {
                     // Locally clear the previous values
                     DataStore.ScheduledTask.Rows.Clear();
+                    _scheduledTasks = null;
 
                     // Now get fresh from the database
                     DataAdapter.ScheduledTaskById(taskId);
@@ -431,9 +434,9 @@ namespace FenvoBex.TruNav.Common
                 document.Load(reader);
             }
 
-            scheduledTask.DatabaseFile = document.DocumentElement.SelectSingleNode("backup_file").Value;
-            scheduledTask.DatabaseUsername = document.DocumentElement.SelectSingleNode("username").Value;
-            scheduledTask.DatabasePassword = document.DocumentElement.SelectSingleNode("password").Value;
+            scheduledTask.DatabaseFile = document.DocumentElement.SelectSingleNode("backup_file").InnerText;
+            scheduledTask.DatabaseUsername = document.DocumentElement.SelectSingleNode("username").InnerText;
+            scheduledTask.DatabasePassword = document.DocumentElement.SelectSingleNode("password").InnerText;
 
             return scheduledTask;
         }
@@ -470,7 +473,7 @@ namespace FenvoBex.TruNav.Common
         /// </summary>
         public DataStore.ScheduledTaskRow ScheduledTaskGetRow(int scheduledTaskId)
         {
-            var strExpr = $"scheduled_task_id = '{scheduledTaskId}'";
+            var strExpr = $"ScheduledTaskId = '{scheduledTaskId}'";
             var tasks = DataStore.ScheduledTask.Select(strExpr);
             if (tasks == null) return null;
             if (tasks.Length == 0) return null;

@@ -29,6 +29,7 @@ namespace FenvoBex.TruNav.Common
                 lock (DataStore)
                 {
                     DataStore.ScheduledTask.Rows.Clear();
+                    _scheduledTasks = null;
                     DataAdapter.ScheduledTasksByStatus(machineId, status.ToString(), true);
                     return ScheduledTasks;
                 }
@@ -48,6 +49,7 @@ namespace FenvoBex.TruNav.Common
                 lock (DataStore)
                 {
                     DataStore.ScheduledTask.Rows.Clear();
+                    _scheduledTasks = null;
                     DataAdapter.ScheduledTasksByStatus(machineId, status.ToString(), false);
                     return (ScheduledTasks.Count == 1) ? ScheduledTasks[0] : null;
                 }

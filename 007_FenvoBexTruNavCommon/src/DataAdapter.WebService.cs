@@ -13,14 +13,14 @@ namespace FenvoBex.TruNav.Common
     /// </summary>
     public partial class DataAdapter
     {
-        // A task stored without a machine id (the SQLite add keeps only the machine name) runs on any machine.
+        // A task stored without a machine id (null, or the empty id the task writer gives every row) runs on any machine.
         private const string ScheduledTasksOfMachineSql =
-            "SELECT * FROM ScheduledTask WHERE _Active = 1 AND UserId = @UserId AND (MachineId = @MachineId OR MachineId IS NULL)";
+            "SELECT * FROM ScheduledTask WHERE _Active = 1 AND UserId = @UserId AND (MachineId = @MachineId OR MachineId IS NULL OR MachineId = @NoMachineId)";
         private const string ScheduledTasksByStatusOfMachineSql =
-            "SELECT * FROM ScheduledTask WHERE _Active = 1 AND ScheduledTaskStatusCode = @Status AND (MachineId = @MachineId OR MachineId IS NULL) ORDER BY ScheduledTime";
+            "SELECT * FROM ScheduledTask WHERE _Active = 1 AND ScheduledTaskStatusCode = @Status AND (MachineId = @MachineId OR MachineId IS NULL OR MachineId = @NoMachineId) ORDER BY ScheduledTime";
         private const string ScheduledTaskNextByStatusOfMachineSqlite = ScheduledTasksByStatusOfMachineSql + " LIMIT 1";
         private const string ScheduledTaskNextByStatusOfMachineSqlServer =
-            "SELECT TOP 1 * FROM ScheduledTask WHERE _Active = 1 AND ScheduledTaskStatusCode = @Status AND (MachineId = @MachineId OR MachineId IS NULL) ORDER BY ScheduledTime";
+            "SELECT TOP 1 * FROM ScheduledTask WHERE _Active = 1 AND ScheduledTaskStatusCode = @Status AND (MachineId = @MachineId OR MachineId IS NULL OR MachineId = @NoMachineId) ORDER BY ScheduledTime";
         private const string UserNumLoginAttemptsSql = "SELECT NumLoginAttempts FROM [User] WHERE UserName = @UserName";
 
         /// <summary>The device folders, devices and cameras of every user.</summary>
@@ -48,7 +48,7 @@ namespace FenvoBex.TruNav.Common
         public DataSet ScheduledTasksPopulate(Int32 userId, Guid machineId)
         {
             return ScheduledTasksOfMachineGet(ScheduledTasksOfMachineSql, ScheduledTasksOfMachineSql,
-                "@" + DataStore.USERS_USER_ID, userId, "@MachineId", machineId);
+                "@" + DataStore.USERS_USER_ID, userId, "@MachineId", machineId, "@NoMachineId", Guid.Empty);
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace FenvoBex.TruNav.Common
             return ScheduledTasksOfMachineGet(
                 bSelectAll ? ScheduledTasksByStatusOfMachineSql : ScheduledTaskNextByStatusOfMachineSqlite,
                 bSelectAll ? ScheduledTasksByStatusOfMachineSql : ScheduledTaskNextByStatusOfMachineSqlServer,
-                "@" + DataStore.SCHEDULEDTASK_STATUS, status, "@MachineId", machineId);
+                "@" + DataStore.SCHEDULEDTASK_STATUS, status, "@MachineId", machineId, "@NoMachineId", Guid.Empty);
         }
 
         /// <summary>

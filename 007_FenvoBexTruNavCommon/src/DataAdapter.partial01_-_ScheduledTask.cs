@@ -60,6 +60,9 @@ namespace FenvoBex.TruNav.Common
 				// row.
 				command.Parameters[Constants.SqliteParameterName.UserToken].Value = Guid.Empty;
 
+				command.Parameters.Add(new SQLiteParameter(Constants.SqliteParameterName.MachineId));
+				command.Parameters[Constants.SqliteParameterName.MachineId].Value = row.IsMachineIdNull() ? Convert.DBNull : (object)row.MachineId;
+
 				command.Parameters.Add(new SQLiteParameter(Constants.SqliteParameterName.MachineName));
 				command.Parameters[Constants.SqliteParameterName.MachineName].Value = row.MachineName;
 

@@ -980,3 +980,8 @@ CREATE TABLE IF NOT EXISTS "Heartbeat" (
     "_RlmUserName" TEXT,
     "_RlmDateTime" DATETIME DEFAULT (datetime('now','localtime'))
 );
+-- First-run data: the admin user (id 2, the id UserType.Admin and CoordinatorEmail.UserAdmin name), its
+-- name stored as CoordinatorDataStore.Encrypt(UsersKey, "admin") gives it, no password set (empty hash). The
+-- services log in as this user; the columns the user reader takes as set are given empty values.
+INSERT OR IGNORE INTO "User" ("UserId", "UserName", "PasswordHash", "IsTempUserName", "IsTempPassword", "FirstName", "LastName", "Email", "IsForceLoggedOut", "_Active")
+    VALUES (2, '0c141e1f17', '', 0, 0, '', '', '', 0, 1);

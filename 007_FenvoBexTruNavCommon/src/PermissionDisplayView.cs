@@ -7,5 +7,10 @@ namespace FenvoBex.TruNav.Common
     {
         Simple,
         Advanced,
+        // The views the client's permission lists are set to (UserPermissions, GroupPermissions).
+        View,
+        Device,
+        RoleBasedPermission,
+        ZonePermission,
     }
 }

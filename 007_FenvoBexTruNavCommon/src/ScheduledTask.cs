@@ -64,6 +64,8 @@ namespace FenvoBex.TruNav.Common
         public bool IsDewarpedStream;
         public DewarpDisplayType DewarpDisplayType;
         public PointF DewarpPosition;
+        /// <summary>Mount type of the dewarped camera (set by the client collector; not stored).</summary>
+        public DewarpMountType DewarpMountingType;
 
         public ScheduledTaskVideoExport() : base(ScheduledTaskTypeEnum.VideoExport)
         {

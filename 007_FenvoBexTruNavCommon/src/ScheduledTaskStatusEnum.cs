@@ -16,6 +16,8 @@ namespace FenvoBex.TruNav.Common
         Successful,
         Active,
         Completed,
+        // A recurring export that keeps running on its days (CoordinatorExportVideo).
+        ScheduledOverTime,
 
         // Other names the callers (005, 018) use for the same states.
         Scheduled = Pending,

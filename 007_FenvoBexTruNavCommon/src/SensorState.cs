@@ -30,6 +30,11 @@ namespace FenvoBex.TruNav.Common
         Reserved,
         NotifiedEnabled,
         BypassDisabled,
-        Disabled
+        Disabled,
+        // The colour states the client's map shows a sensor in (CoordinatorMap).
+        Secured,
+        Inactive,
+        Unknown,
+        FireTrouble
     }
 }

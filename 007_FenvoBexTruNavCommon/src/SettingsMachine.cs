@@ -68,7 +68,7 @@ namespace FenvoBex.TruNav.Common
         [XmlIgnore]
         public bool IsServerLocal
         {
-            get { return DatabaseTypeServer == DatabaseType.SqlServer && !IsServerRemote; }
+            get { return (DatabaseTypeServer == DatabaseType.SqlServer || DatabaseTypeServer == DatabaseType.SqLite) && !IsServerRemote; }
         }
 
         [XmlIgnore]

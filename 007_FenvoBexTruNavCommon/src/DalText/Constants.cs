@@ -87,7 +87,7 @@ namespace FenvoBex.TruNav.Common
                 "UPDATE Settings SET SettingsValueXML = @SettingsValueXML, _RlmUserName = @_RlmUserName, " +
                 "_RlmDateTime = datetime(\'now\', \'localtime\') WHERE SettingsKey = @SettingsKey";
             public const string ScheduledTaskAdd =
-                "INSERT INTO \"ScheduledTask\" (UserId, ScheduledTaskTypeCode, ScheduledTime, ScheduledTaskStatusCode, StatusMessage, StartTime, EndTime, ParametersXml, UserToken, MachineName, _Active) VALUES (@UserId, @ScheduledTaskTypeCode, @ScheduledTime, @ScheduledTaskStatusCode, @StatusMessage, @StartTime, @EndTime, @Parameters, @UserToken, @MachineName, 1); SELECT last_insert_rowid();";
+                "INSERT INTO \"ScheduledTask\" (UserId, ScheduledTaskTypeCode, ScheduledTime, ScheduledTaskStatusCode, StatusMessage, StartTime, EndTime, ParametersXml, UserToken, MachineId, MachineName, RemoveTaskOnCompleted, _Active, _RlmUserName) VALUES (@UserId, @ScheduledTaskTypeCode, @ScheduledTime, @ScheduledTaskStatusCode, @StatusMessage, @StartTime, @EndTime, @Parameters, @UserToken, @MachineId, @MachineName, @RemoveTaskOnCompleted, @_Active, @_RlmUserName); SELECT last_insert_rowid();";
             public const string ScheduledTaskUpdate =
                 "UPDATE \"ScheduledTask\" SET ScheduledTime = @ScheduledTime, ScheduledTaskStatusCode = @ScheduledTaskStatusCode, FailureReason = @FailureReason, StatusMessage = @StatusMessage, StartTime = @StartTime, EndTime = @EndTime, RemoveTaskOnCompleted = @RemoveTaskOnCompleted, ParametersXml = @Parameters, _RlmUserName = @_RlmUserName WHERE ScheduledTaskId = @ScheduledTaskId";
             public const string ScheduledTaskUpdateStatus =
@@ -114,6 +114,7 @@ namespace FenvoBex.TruNav.Common
             public const string EndTime = "@EndTime";
             public const string Parameters = "@Parameters";
             public const string UserToken = "@UserToken";
+            public const string MachineId = "@MachineId";
             public const string MachineName = "@MachineName";
             public const string RemoveTaskOnCompleted = "@RemoveTaskOnCompleted";
             public const string Active = "@_Active";

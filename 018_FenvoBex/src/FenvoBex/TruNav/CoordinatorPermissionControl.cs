@@ -604,7 +604,7 @@ namespace FenvoBex.TruNav
             // Restrictive counts the same as Granted. Any other authorization code counts as not
             // set, so a node whose codes are all something other than these two ends up with its
             // flag false.
-            return code == AuthorizationCodeEnum.Granted || code == AuthorizationCodeEnum.Restrictive;
+            return code == AuthorizationCodeEnum.Allowed || code == AuthorizationCodeEnum.Denied;
         }
 
         /// <summary>

@@ -134,7 +134,9 @@ namespace FenvoBex.TruNav.Common
         Unknown,
         TruPortal,
         // The panel model the client adds by hand (CoordinatorNavigatorAccessControl).
-        Ac2000Wf
+        Ac2000Wf,
+        // A panel used through its web page (the client's map opens it in a browser).
+        HttpClient
     }
 
     /// <summary>
@@ -186,7 +188,9 @@ namespace FenvoBex.TruNav.Common
         ZoneReserved3 = 39,
         Arm_NoDelay = 40,
         Arm_Stay = 41,
-        Ready = 42
+        Ready = 42,
+        // An area whose panel is not connected, as the client's tree shows it (Navigator).
+        Disconnected = 43
     }
 
     /// <summary>

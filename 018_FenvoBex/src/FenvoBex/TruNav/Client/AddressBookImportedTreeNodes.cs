@@ -991,7 +991,7 @@ namespace FenvoBex.TruNav.Client
             tempPanel.Title = itemNode.Attributes["mw_alias"].Value;
             tempPanel.Model = itemNode.Attributes["device_category"].Value;
             // Every imported panel gets the same type, because the file does not carry one.
-            tempPanel.Type = AccessControlPanelType.Vanderbilt; //default to Vanderbilt just like the UI Add Wizard does.
+            tempPanel.Type = AccessControlPanelType.Ac2000Wf; //default to Vanderbilt just like the UI Add Wizard does.
             tempPanel.Address = (address != null) ? address.ToString() : addressAsString;
             tempPanel.Port = port;
             // SSL is implied by port 443 and by nothing else. A panel exported on another HTTPS

@@ -112,7 +112,7 @@ namespace FenvoBex.TruNav.Client
             Builder.CoordinatorDataStore.BookmarkAdd(bookMark);
             TimelineBookmarkUpdate(camera);
             
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.BookmarkAdded, bookMark.Title, string.Format("{0} bookmarked at {1}", bookMark.Title, bookMark.Timestamp));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.BookMark, bookMark.Title, string.Format("{0} bookmarked at {1}", bookMark.Title, bookMark.Timestamp));
 
         }
 
@@ -145,7 +145,7 @@ namespace FenvoBex.TruNav.Client
                 TimelineBookmarkUpdate(camera);
                 
                 // The delete audit entry is recorded under the BookmarkAdded event code.
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.BookmarkAdded, bookMark.Title, string.Format( "{0} bookmark is deleted", bookMark.Title));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.BookMark, bookMark.Title, string.Format( "{0} bookmark is deleted", bookMark.Title));
             }
 
         }
@@ -174,7 +174,7 @@ namespace FenvoBex.TruNav.Client
                         {
                             Bookmarks[camera.Key].Remove(bookmark);
                             Builder.CoordinatorDataStore.BookmarkDelete(bookmark);
-                            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.BookmarkAdded, bookmark.Title, string.Format("{0} bookmark is deleted", bookmark.Title));
+                            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.BookMark, bookmark.Title, string.Format("{0} bookmark is deleted", bookmark.Title));
 
                         }
                     }
@@ -443,7 +443,7 @@ namespace FenvoBex.TruNav.Client
                 TimelineBookmarkUpdate(video.Camera);
             }
             //Audit
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.BookmarkAdded, bookmark.Title, string.Format("{0} bookmarked at {1}", bookmark.Title, bookmark.Timestamp));
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.BookMark, bookmark.Title, string.Format("{0} bookmarked at {1}", bookmark.Title, bookmark.Timestamp));
             FireBookmarkUpdate();
         }
 
@@ -478,7 +478,7 @@ namespace FenvoBex.TruNav.Client
                 FireBookmarkUpdate();
                 
                 //audit
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.BookmarkAdded, bookmark.Title, string.Format("{0} bookmark is edited", bookmark.Title));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.BookMark, bookmark.Title, string.Format("{0} bookmark is edited", bookmark.Title));
             }
         }
 
@@ -517,7 +517,7 @@ namespace FenvoBex.TruNav.Client
                 //Update Grid
                 FireBookmarkUpdate();
                 //audit
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.BookmarkAdded, bookmark.Title, string.Format("{0} bookmark is edited", bookmark.Title));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.BookMark, bookmark.Title, string.Format("{0} bookmark is edited", bookmark.Title));
             }
         }
         /// <summary>
@@ -783,7 +783,7 @@ namespace FenvoBex.TruNav.Client
                     };
 
                     BookmarkAdd(multiTimeline.videoPlayer.Video.Camera, bm, multiTimeline);
-                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.BookmarkAdded, bookmark.Title, string.Format("{0} bookmarked", bookmark.Title));
+                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.BookMark, bookmark.Title, string.Format("{0} bookmarked", bookmark.Title));
 
                 }
             }

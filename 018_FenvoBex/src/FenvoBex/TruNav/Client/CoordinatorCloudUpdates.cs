@@ -164,7 +164,7 @@ namespace FenvoBex.TruNav.Client
 
                         FileVersionInfo fileVersionInfo = FileVersionInfo.GetVersionInfo(SettingsMachine.PlayerFilePath);
 
-                        Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.SystemModified, "Upgrade Download",
+                        Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ConfigurationChange, "Upgrade Download",
                                                                      (string.Format("Player SDK updated. v{0}", fileVersionInfo.FileVersion)));
 
                         Builder.FormCheckForUpdates.Player.DownloadPercentage = 100;
@@ -388,7 +388,7 @@ namespace FenvoBex.TruNav.Client
                     }
 
                     FileVersionInfo fileVersionInfo = FileVersionInfo.GetVersionInfo(SettingsMachine.LanguagePackTempFilePath);
-                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.SystemModified, "Upgrade Download",($"Language pack updated. v{fileVersionInfo.FileVersion}"));
+                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ConfigurationChange, "Upgrade Download",($"Language pack updated. v{fileVersionInfo.FileVersion}"));
                     
                     Builder.FormCheckForUpdates.LanguagePack.IsLatest = false;
                     Builder.FormCheckForUpdates.PromptRestart(true);

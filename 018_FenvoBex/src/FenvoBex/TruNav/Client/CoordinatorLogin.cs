@@ -552,7 +552,7 @@ namespace FenvoBex.TruNav.Client
             CoordinatorLogging.LogInfo(string.Format("Authentication Failed. Result: {0}", result));
             switch (result)
             {
-                case AuthenticationResult.InvalidUsernameOrPassword:
+                case AuthenticationResult.LoginError:
                     if (userName.Contains(CommonConstants.Client))
                     {
                         string invalidUsernameOrPassword2 = CoordinatorText.GetText(TextId.InvalidUsernamePassword);
@@ -670,11 +670,11 @@ namespace FenvoBex.TruNav.Client
             string description = CoordinatorText.GetText(TextId.UserLoggedIn);
             if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.RemoteOffline)
             {
-                Builder.CoordinatorDataStore.AuditHistoryAddOffline(AuditEvents.Login, subSystem, description);
+                Builder.CoordinatorDataStore.AuditHistoryAddOffline(AuditEvents.Logon, subSystem, description);
             }
             else
             {
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Login, subSystem, description);
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Logon, subSystem, description);
                 if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.Remote)
                 {
                     Builder.CoordinatorDataStore.ProcessUserNotification(Builder.CoordinatorDataStore.CurrentUser, "Login()");
@@ -743,7 +743,7 @@ namespace FenvoBex.TruNav.Client
 
             switch (Builder.CoordinatorDataStore.Settings.Server.Business.AuthenticationComplexity)
             {
-                case AuthenticationComplexityEnum.PasswordHistory:
+                case AuthenticationComplexityEnum.High:
                     {
                         if (username.Length >= 12)
                         {
@@ -767,8 +767,8 @@ namespace FenvoBex.TruNav.Client
         {
             switch (Builder.CoordinatorDataStore.Settings.Server.Business.AuthenticationComplexity)
             {
-                case AuthenticationComplexityEnum.None:
-                case AuthenticationComplexityEnum.Basic:
+                case AuthenticationComplexityEnum.Low:
+                case AuthenticationComplexityEnum.Medium:
                     {
                         // R one lower case, one upper case, one digit and one special character from " !@#$%^&*()_+=[]{}|;':,.<>?-
                         if (System.Text.RegularExpressions.Regex.Match(password, CommonConstants.PasswordMatchBasic).Success)
@@ -983,7 +983,7 @@ namespace FenvoBex.TruNav.Client
                         {
                             return false;
                         }
-                        if (Builder.CoordinatorDataStore.Settings.Server.Business.EnableGroupPermissions && Builder.CoordinatorDataStore.Settings.Server.Business.PermissionModel == PermissionsModelEnum.Roles)
+                        if (Builder.CoordinatorDataStore.Settings.Server.Business.EnableGroupPermissions && Builder.CoordinatorDataStore.Settings.Server.Business.PermissionModel == (PermissionsModelEnum)(-1) /* Roles: no role-based model in this version */)
                         {
                             throw new SecurityException(CoordinatorText.GetText(TextId.YourAccountDoesNotHavePermissionsToRunTheClient));
                         }
@@ -1138,7 +1138,7 @@ namespace FenvoBex.TruNav.Client
                 Common.CoordinatorDataStore.Id = newUser.Id; // use this Id for the "lastused" field instead of Guid.Empty
 
                 string subSystem = CoordinatorText.GetText(TextId.Login);
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Created, subSystem, string.Format("{0} | {1}", newUser.Name, DateTime.Now));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ConfigurationChange, subSystem, string.Format("{0} | {1}", newUser.Name, DateTime.Now));
                 return newUser;
             }
             return null;

@@ -82,11 +82,11 @@ namespace FenvoBex.TruNav.Client
             bool hasServerAuthority =
                 Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0,
                                                                                        PermissionCodeEnum.
-                                                                                           CAN_CHANGE_SERVER_SETTINGS);
+                                                                                           ConfigureServer);
             bool hasClientAuthority =
                 Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0,
                                                                                        PermissionCodeEnum.
-                                                                                           CAN_CHANGE_CLIENT_SETTINGS);
+                                                                                           ConfigureClient);
             bool hasNotificationsAuthority =
                 Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Server, 0,
                                                                            PermissionCodeEnum.CAN_CONFIGURE_NOTIFICATIONS);
@@ -580,12 +580,12 @@ namespace FenvoBex.TruNav.Client
                 // server is reachable again.
                 if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.RemoteOffline)
                 {
-                    Builder.CoordinatorDataStore.AuditHistoryAddOffline(AuditEvents.EndProcess,
+                    Builder.CoordinatorDataStore.AuditHistoryAddOffline(AuditEvents.Logoff,
                                                     auditHistoryEventSource, auditHistoryEventDescription);
                 }
                 else
                 {
-                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.EndProcess,
+                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Logoff,
                                                     auditHistoryEventSource, auditHistoryEventDescription);
                 }
 
@@ -774,7 +774,7 @@ namespace FenvoBex.TruNav.Client
                 userViewSetting.Settings = null;
             }
             //custom layout
-            else if (viewer.LayoutMode == LayoutMode.CustomLayoutTemplate || viewer.LayoutMode == LayoutMode.CustomLayoutFree)
+            else if (viewer.LayoutMode == LayoutMode.CustomLayout || viewer.LayoutMode == LayoutMode.CustomLayoutLandscape)
             {
                 userViewSetting.Settings = Builder.CoordinatorViewer.CustomViewGetSettings(viewer);
                 // A custom layout takes the current tab text as its title, so the restored tab
@@ -1025,8 +1025,8 @@ namespace FenvoBex.TruNav.Client
             // false, the application closes because login rights were lost. When both are true,
             // the forced-logout branch runs. When only the first is true, the status is written
             // back and the client stays open.
-            bool forcedLogout = Builder.CoordinatorDataStore.UserGetStatus(Builder.CoordinatorDataStore.CurrentUser.Id, UserStatusField.ForcedLogout);
-            bool forceLoggedOut = Builder.CoordinatorDataStore.UserGetStatus(Builder.CoordinatorDataStore.CurrentUser.Id, UserStatusField.IsForcedLoggedOut);
+            bool forcedLogout = Builder.CoordinatorDataStore.UserGetStatus(Builder.CoordinatorDataStore.CurrentUser.Id, UserStatusField._Active);
+            bool forceLoggedOut = Builder.CoordinatorDataStore.UserGetStatus(Builder.CoordinatorDataStore.CurrentUser.Id, UserStatusField.IsForceLoggedOut);
 
             User currentUser = Builder.CoordinatorDataStore.CurrentUser;
             // The logged-in flag is written as the ForcedLogout value that was just read. On the

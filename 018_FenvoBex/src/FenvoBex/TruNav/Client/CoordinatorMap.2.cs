@@ -529,7 +529,7 @@ namespace FenvoBex.TruNav.Client
 		{
 			if (_markerIntrusionSensor == null)
 				return;
-			IntrusionSensor_TriggerSensorEventAction(_markerIntrusionSensor, SensorEventType.ByPass);
+			IntrusionSensor_TriggerSensorEventAction(_markerIntrusionSensor, SensorEventType.Bypass);
 		}
 
 		void IntrusionSensor_ToolStripMenuItemChime_Click(Object sender, EventArgs e)

@@ -28,7 +28,7 @@ namespace FenvoBex.TruNav.Client
                 // comparison, so a nullable false or null both fall through to Inactive.
                 case SensorState.Secured:
                     if (sensor.IsBypassed)
-                        return SensorState.Bypassed;
+                        return SensorState.Bypass;
 
                     return sensor.Enabled == true ? SensorState.Secured : SensorState.Inactive;
                 // Trouble states do not replace the colour being shown; the caller's current state
@@ -39,9 +39,9 @@ namespace FenvoBex.TruNav.Client
                     return currentState;
                 // A sensor reporting Bypassed keeps that colour only while disabled; once enabled
                 // it shows Secured when not ready and Inactive when ready.
-                case SensorState.Bypassed:
+                case SensorState.Bypass:
                     if (sensor.Enabled == false)
-                        return SensorState.Bypassed;
+                        return SensorState.Bypass;
 
                     return sensor.IsReady == false ? SensorState.Secured : SensorState.Inactive;
                 // Any state not named above, including alarm states, maps to Unknown, so a new

@@ -412,7 +412,7 @@ namespace FenvoBex.TruNav.Client
             if (panel == null) return;
             var area = _markerIntrusionArea.Tag as IntrusionArea;
             if (area == null) return;
-            Builder.CoordinatorIntrusion.Arm(panel, area, ArmActionType.ArmHome);
+            Builder.CoordinatorIntrusion.Arm(panel, area, ArmActionType.ArmStay);
         }
 
         private void IntrusionArea_ToolStripMenuItemDisarm_Click(object sender, EventArgs e)
@@ -540,7 +540,7 @@ namespace FenvoBex.TruNav.Client
             if (area == null) return;
             markerIntrusionArea.Shapes.Text = String.Format("{0} - {1}", area.Title, area.GetStatusMessage());
             markerIntrusionArea.Shapes.BorderColor = IntrusionArea_GetColorForAreaStatus(area);
-            markerIntrusionArea.Shapes.BorderVisible = markerIntrusionArea.IsReadOnly && area.CurrentStatus != AreaStatus.Normal;
+            markerIntrusionArea.Shapes.BorderVisible = markerIntrusionArea.IsReadOnly && area.CurrentStatus != AreaStatus.ReadyToArm;
         }
 
         private void IntrusionArea_CurrentStatusChanged(IntrusionArea area)
@@ -556,8 +556,8 @@ namespace FenvoBex.TruNav.Client
         private Color IntrusionArea_GetColorForAreaStatus(IntrusionArea area)
         {
             switch (area.CurrentStatus) {
-                case AreaStatus.Trouble: return Color.Yellow;
-                case AreaStatus.Alarm: return Color.Red;
+                case AreaStatus.ZoneTroulbe: return Color.Yellow;
+                case AreaStatus.BurgAlarm: return Color.Red;
                 default: return Color.Gray;
             }
         }

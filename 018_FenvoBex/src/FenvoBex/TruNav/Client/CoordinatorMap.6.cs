@@ -87,7 +87,7 @@ namespace FenvoBex.TruNav.Client
                 // holding this map sees the new markers.
                 map.ImportFrom(_formMapConfigure.MapControl.Map);
                 Builder.CoordinatorDataStore.MapUpdate(map);
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.MapUpdated, map.Title, string.Format(Strings.AuditHistory_UpdatedMap, map.Title));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.Map, map.Title, string.Format(Strings.AuditHistory_UpdatedMap, map.Title));
             }
         }
 

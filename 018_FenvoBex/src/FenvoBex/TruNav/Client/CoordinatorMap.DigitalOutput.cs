@@ -33,7 +33,7 @@ namespace FenvoBex.TruNav.Client
             marker.OutputNumber = digitalOutput.Number;
             // New markers start Idle; their real status arrives through StatusChanged once the
             // marker is bound.
-            marker.State = MarkerDigitalOutput.OutputState.Idle;
+            marker.State = MarkerDigitalOutput.OutputState.Unknown;
 
             mapControl.MarkerAddNew(marker, Cursor.Position);
         }

@@ -873,7 +873,7 @@ namespace FenvoBex.TruNav.Client
                 string eventDetails = CoordinatorText.GetText(TextId.AuditSystemBackup);
                 // The audit entry is written before the backup itself, so it appears even if the
                 // backup then fails.
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.SystemBackup, eventName, eventDetails);
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.DatabaseBackup, eventName, eventDetails);
 
                 Builder.CoordinatorDataStore.DatabaseBackup(task.DatabaseFile);
                 if (task.RemoveTaskWhenCompleted)
@@ -1049,10 +1049,10 @@ namespace FenvoBex.TruNav.Client
                 // Offline Access databases use the offline audit path. Only Oracle also triggers
                 // the export notification.
                 if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.RemoteOffline)
-                    Builder.CoordinatorDataStore.AuditHistoryAddOffline(AuditEvents.VideoExported, task.Video.Camera.Title, eventDetails);
+                    Builder.CoordinatorDataStore.AuditHistoryAddOffline(AuditEvents.VideoDownload, task.Video.Camera.Title, eventDetails);
                 else
                 {
-                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.VideoExported, task.Video.Camera.Title, eventDetails);
+                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.VideoDownload, task.Video.Camera.Title, eventDetails);
                     if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.Remote)
                         Builder.CoordinatorDataStore.ProcessExportVideoNotification(Builder.CoordinatorDataStore.CurrentUser, task.Video.Camera);
                 }
@@ -1067,9 +1067,9 @@ namespace FenvoBex.TruNav.Client
                 string eventName = CoordinatorText.GetText(TextId.AuditEventTypeSystem);
                 string eventDetails = CoordinatorText.GetText(TextId.AuditSystemBackup);
                 if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.RemoteOffline)
-                    Builder.CoordinatorDataStore.AuditHistoryAddOffline(AuditEvents.SystemBackup, eventName, eventDetails);
+                    Builder.CoordinatorDataStore.AuditHistoryAddOffline(AuditEvents.DatabaseBackup, eventName, eventDetails);
                 else
-                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.SystemBackup, eventName, eventDetails);
+                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.DatabaseBackup, eventName, eventDetails);
             }
 
             if (_currentTask.Type == ScheduledTaskTypeEnum.DatabaseRestore)
@@ -1078,21 +1078,21 @@ namespace FenvoBex.TruNav.Client
                 string eventName = CoordinatorText.GetText(TextId.AuditEventTypeSystem);
                 string eventDetails = CoordinatorText.GetText(TextId.AuditSystemRestore);
                 if (Builder.CoordinatorDataStore.DataAdapter.DatabaseType == DatabaseType.RemoteOffline)
-                    Builder.CoordinatorDataStore.AuditHistoryAddOffline(AuditEvents.SystemRestore, eventName, eventDetails);
+                    Builder.CoordinatorDataStore.AuditHistoryAddOffline(AuditEvents.DatabaseRestore, eventName, eventDetails);
                 else
-                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.SystemRestore, eventName, eventDetails);
+                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.DatabaseRestore, eventName, eventDetails);
             }
 
             if (_currentTask.Type == ScheduledTaskTypeEnum.FirmwareUpload)
             {
                 var task = (ScheduledTaskFirmwareUpload) _currentTask;
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.FirmwareUploaded, task.Device.Title, string.Format("Firmware = {0}", task.FirmwareFilepath));
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.FirmwareUpload, task.Device.Title, string.Format("Firmware = {0}", task.FirmwareFilepath));
             }
 
             if (_currentTask.Type == ScheduledTaskTypeEnum.BulkConfiguration)
             {
                 var task = (ScheduledTaskBulkConfiguration) _currentTask;
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ConfigurationModified, task.Device.Title, "Bulk Configuration Uploaded");
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ConfigurationChange, task.Device.Title, "Bulk Configuration Uploaded");
             }
 
             try
@@ -1164,7 +1164,7 @@ namespace FenvoBex.TruNav.Client
                 {
                     string eventName = CoordinatorText.GetText(TextId.AuditEventTypeSystem);
                     string eventDetails = CoordinatorText.GetText(TextId.AuditSystemRestore);
-                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.SystemRestore, eventName, eventDetails);
+                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.DatabaseRestore, eventName, eventDetails);
                 }
             }
             catch (Exception exception)
@@ -1200,7 +1200,7 @@ namespace FenvoBex.TruNav.Client
                 {
                     var task = (ScheduledTaskVideoExport) _currentTask;
 
-                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.VideoExported, task.Video.Camera.Title, _currentTask.FailureReason);
+                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.VideoDownload, task.Video.Camera.Title, _currentTask.FailureReason);
                     string message = string.Format(CoordinatorText.GetText(TextId.RecurringVideoExportFailedMessage),
                                                     task.Video.Camera.Title, task.Video.Camera.Device.Title, task.EndTime, _currentTask.FailureReason);
                     EmailOnVideoExportFailed(message);
@@ -1238,7 +1238,7 @@ namespace FenvoBex.TruNav.Client
 
             try
             {
-                task.Status = ScheduledTaskStatusEnum.Aborted;
+                task.Status = ScheduledTaskStatusEnum.Cancelled;
                 task.EndTime = System.DateTime.Now;
                 task.StatusMessage = CoordinatorText.GetText(TextId.VideoNotExportCancelled);
 
@@ -1461,7 +1461,7 @@ namespace FenvoBex.TruNav.Client
                 // Log the restore in the audit log.
                 var eventType = CoordinatorText.GetText(TextId.AuditEventTypeSystem);
                 var eventName = CoordinatorText.GetText(TextId.AuditSystemRestore);
-                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.SystemRestore, eventType, eventName);
+                Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.DatabaseRestore, eventType, eventName);
 
 
                 // After a successful restore the application shuts down and restarts. Outside
@@ -1787,7 +1787,7 @@ namespace FenvoBex.TruNav.Client
                     {
                         switch (task.Status)
                         {
-                            case ScheduledTaskStatusEnum.Aborted:
+                            case ScheduledTaskStatusEnum.Cancelled:
                             case ScheduledTaskStatusEnum.Failed:
                             case ScheduledTaskStatusEnum.Successful:
                                 return true;
@@ -1863,7 +1863,7 @@ namespace FenvoBex.TruNav.Client
         /// <param name="message"/>
         public void CoordinatorDeviceManager_DeviceManagerTaskCompleted(DeviceManager.Device device, string message)
         {
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.NameResolution, device.IPAddress, message);
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ConfigurationChange, device.IPAddress, message);
         }
 
         /// <summary>

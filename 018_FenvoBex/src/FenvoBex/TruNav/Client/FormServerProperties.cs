@@ -394,7 +394,7 @@ namespace FenvoBex.TruNav.Client {
         private void SetServerUrl(string newServerUrl) {
             // The data service config is rewritten only for the Axis data service, and never from
             // an empty entry.
-            if (Builder.CoordinatorSettings.Machine.DataServiceCode != DataServiceCode.Axis) {
+            if (Builder.CoordinatorSettings.Machine.DataServiceCode != DataServiceCode.WebService) {
                 return;
             }
             if (newServerUrl.Length == 0) {

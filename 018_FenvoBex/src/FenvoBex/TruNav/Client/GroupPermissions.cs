@@ -112,7 +112,7 @@ namespace FenvoBex.TruNav.Client
                 return;
             }
 
-            if (PermissionMode == PermissionsModelEnum.CustomRoleBased)
+            if (PermissionMode == (PermissionsModelEnum)(-1) /* CustomRoleBased: no role-based model in this version */)
             {
                 permissionsListControl.DisplayView = PermissionDisplayView.RoleBasedPermission;
             }
@@ -456,7 +456,7 @@ namespace FenvoBex.TruNav.Client
         private void PermissionsListControl_PermissionsCheckedAll(bool isChecked)
         {
             Dictionary<PermissionCodeEnum, AuthorizationCodeEnum> permissions = _groupPermissionEditor.GetDisplayPermissions(_currentNodeType, _currentNodeId);
-            var value = isChecked ? AuthorizationCodeEnum.Authorized : AuthorizationCodeEnum.Unauthorized;
+            var value = isChecked ? AuthorizationCodeEnum.Allowed : AuthorizationCodeEnum.NotAllowed;
             if (permissions != null && permissions.Count > 0)
             {
                 foreach (var p in permissions.Keys)
@@ -595,7 +595,7 @@ namespace FenvoBex.TruNav.Client
 
             // The entry is written as soon as the change is made, before Save applies it to the
             // group.
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.PermissionsSet, sourceName, detailsText);
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.PermissionChange, sourceName, detailsText);
         }
 
         #endregion

@@ -307,6 +307,31 @@ namespace FenvoBex.TruNav.Client
             }
         }
 
+        /// <summary>Takes a marker (or people counting group marker) off the map: its title, its shapes and itself.</summary>
+        public void MarkerDelete(Marker marker)
+        {
+            if (_map == null || marker == null)
+            {
+                return;
+            }
+            var pcMarker = marker as MarkerPeopleCountGroup;
+            if (pcMarker != null)
+            {
+                _map.PcMarkers.Remove(pcMarker);
+            }
+            else
+            {
+                _map.Markers.Remove(marker);
+            }
+            panelMap.Controls.Remove(marker.labelMarkerTitle);
+            foreach (Shape shape in marker.Shapes)
+            {
+                panelMap.Controls.Remove(shape);
+            }
+            panelMap.Controls.Remove(marker);
+            marker.MarkerDoubleClicked -= Marker_MarkerDoubleClicked;
+        }
+
         /// <summary>Shows a shape (an intrusion area's outline) on the map.</summary>
         public void ShapeAdd(Shape shape)
         {

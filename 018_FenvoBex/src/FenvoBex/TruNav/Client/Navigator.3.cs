@@ -1047,7 +1047,7 @@ namespace FenvoBex.TruNav.Client
             switch (area.CurrentStatus)
             {
                 // Home
-                case AreaStatus.ArmedStay:
+                case AreaStatus.ArmedPartial:
                     nodeArea.ImageIndex = 102;
                     nodeArea.SelectedImageIndex = 102;
                     nodeArea.ToolTipText = CoordinatorText.GetText(TextId.ArmedStay);
@@ -1067,7 +1067,7 @@ namespace FenvoBex.TruNav.Client
                     nodeArea.ToolTipText = CoordinatorText.GetText(TextId.Disarmed);
                     break;
 
-                case AreaStatus.Disarmed:
+                case AreaStatus.ReadyToArm:
                 default:
                     nodeArea.ImageIndex = 96;
                     nodeArea.SelectedImageIndex = 96;
@@ -1211,11 +1211,11 @@ namespace FenvoBex.TruNav.Client
         {
             switch (status)
             {
-                case AreaStatus.Disarmed:
+                case AreaStatus.ReadyToArm:
                 case AreaStatus.Disconnected:
                     return CoordinatorText.GetText(TextId.Disarmed);
 
-                case AreaStatus.ArmedStay:
+                case AreaStatus.ArmedPartial:
                     return CoordinatorText.GetText(TextId.ArmedStay);
 
                 case AreaStatus.ArmedAway:

@@ -26,9 +26,9 @@ namespace FenvoBex.TruNav.Client
             {
                 case AreaStatus.ArmedAway:
                     return (int)TruNavIcon.ACK_Iarm_Fill;
-                case AreaStatus.ArmedStay:
+                case AreaStatus.ArmedPartial:
                     return (int)TruNavIcon.Ackl_Iarms_Fill;
-                case AreaStatus.Disarmed:
+                case AreaStatus.ReadyToArm:
                     return (int)TruNavIcon.ACK_OKShield_Fill;
                 default:
                     return (int)TruNavIcon.ACK_OKShield_Fill;
@@ -486,7 +486,7 @@ namespace FenvoBex.TruNav.Client
                         // This matches the status-to-icon rule in GetAreaIconIndex.
                         switch (iArea.CurrentStatus)
                         {
-                            case AreaStatus.ArmedStay:
+                            case AreaStatus.ArmedPartial:
                                 areaNode.ImageIndex = (int)TruNavIcon.Ackl_Iarms_Fill;
                                 areaNode.SelectedImageIndex = (int)TruNavIcon.Ackl_Iarms_Fill;
                                 break;
@@ -494,7 +494,7 @@ namespace FenvoBex.TruNav.Client
                                 areaNode.ImageIndex = (int)TruNavIcon.ACK_Iarm_Fill;
                                 areaNode.SelectedImageIndex = (int)TruNavIcon.ACK_Iarm_Fill;
                                 break;
-                            case AreaStatus.Disarmed:
+                            case AreaStatus.ReadyToArm:
                                 areaNode.ImageIndex = (int)TruNavIcon.ACK_OKShield_Fill;
                                 areaNode.SelectedImageIndex = (int)TruNavIcon.ACK_OKShield_Fill;
                                 break;

@@ -555,7 +555,7 @@ namespace FenvoBex.TruNav.Client {
                     // the Title access in the audit call throws.
                     PeopleCountView currentView = node.Tag as PeopleCountView;
                     Builder.CoordinatorNavigator.PeopleCountViewDelete(currentView);
-                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.DeletePeopleCountingView, currentView.Title, CoordinatorText.GetText(TextId.PeopleCountingHistoryOperatorConfiguration));
+                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.PeopleCountView, currentView.Title, CoordinatorText.GetText(TextId.PeopleCountingHistoryOperatorConfiguration));
                 }
             }
         }

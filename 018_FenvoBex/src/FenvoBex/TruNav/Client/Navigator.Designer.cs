@@ -428,7 +428,7 @@ namespace FenvoBex.TruNav.Client
                 {
                     ParkingZone parkingZone = selectedNode.Tag as ParkingZone;
                     Builder.CoordinatorNavigator.ParkingZoneDelete(parkingZone);
-                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ParkingZoneDelete, parkingZone.Title, CoordinatorText.GetText(TextId.Title_DeleteDialog));
+                    Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ParkingZoneView, parkingZone.Title, CoordinatorText.GetText(TextId.Title_DeleteDialog));
                 }
             }
         }

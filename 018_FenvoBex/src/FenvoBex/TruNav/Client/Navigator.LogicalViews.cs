@@ -472,17 +472,17 @@ namespace FenvoBex.TruNav.Client
       // replace it with their own text and icon.
       switch (area.CurrentStatus)
       {
-        case AreaStatus.Alarm:
+        case AreaStatus.BurgAlarm:
           node.ImageIndex = 102;
           node.SelectedImageIndex = 102;
           node.ToolTipText = CoordinatorText.GetText(TextId.Alarmed);
           break;
-        case AreaStatus.PartiallyArmed:
+        case AreaStatus.ArmedPartial:
           node.ImageIndex = 101;
           node.SelectedImageIndex = 101;
           node.ToolTipText = CoordinatorText.GetText(TextId.PartiallyArmed);
           break;
-        case AreaStatus.Disarmed:
+        case AreaStatus.ReadyToArm:
           node.ImageIndex = 95;
           node.SelectedImageIndex = 95;
           node.ToolTipText = CoordinatorText.GetText(TextId.IntrusionArea);

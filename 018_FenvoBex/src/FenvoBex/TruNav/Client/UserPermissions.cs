@@ -154,7 +154,7 @@ namespace FenvoBex.TruNav.Client
 
             // The display view is chosen once, at construction, from the permission model in
             // effect at that moment.
-            if (PermissionMode == PermissionsModelEnum.View)
+            if (PermissionMode == PermissionsModelEnum.Advanced)
             {
                 permissionsListControl.DisplayView = PermissionDisplayView.View;
             }
@@ -536,14 +536,14 @@ namespace FenvoBex.TruNav.Client
             {
                 return;
             }
-            var permissionValue = isChecked ? AuthorizationCodeEnum.Enable : AuthorizationCodeEnum.Disable;
+            var permissionValue = isChecked ? AuthorizationCodeEnum.Allowed : AuthorizationCodeEnum.NotAllowed;
             // If a set throws partway through, the permissions set before it stay changed. The
             // error is shown in a message box and no audit entry is written.
             try
             {
                 foreach (PermissionCodeEnum permission in permissions.Keys)
                 {
-                    permissionValue = isChecked ? AuthorizationCodeEnum.Enable : AuthorizationCodeEnum.Disable;
+                    permissionValue = isChecked ? AuthorizationCodeEnum.Allowed : AuthorizationCodeEnum.NotAllowed;
                     _userPermissionEditor.SetDisplayPermissions(_currentNodeType, _currentNodeId, permission, permissionValue);
                 }
                 Dictionary<PermissionCodeEnum, AuthorizationCodeEnum> result = _userPermissionEditor.GetDisplayPermissions(_currentNodeType, _currentNodeId);
@@ -666,7 +666,7 @@ namespace FenvoBex.TruNav.Client
                 nodeName = string.Format("{0} {1} {2} {3} {4} {5} {6}", nodeName, chngedUserId, User.Name, byPh, permissionCode, to, permissionValue);
             }
          
-            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.UserPermission, modifiedNode, nodeName);
+            Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.PermissionChange, modifiedNode, nodeName);
         }
 
         private void UpdateCurrentTreeNode()
@@ -716,7 +716,7 @@ namespace FenvoBex.TruNav.Client
             permissionsListControl.ApplyState(overrideStatus, PermissionMode);
             // In Device mode, when the current node has an override status, checking a group turns
             // the override on for that node.
-            if (PermissionMode != PermissionsModelEnum.Device || overrideStatus == null)
+            if (PermissionMode != PermissionsModelEnum.Simple || overrideStatus == null)
             {
                 return;
             }
@@ -727,7 +727,7 @@ namespace FenvoBex.TruNav.Client
         {
             // Group controls are meant for the group-based models. In Device mode the override
             // checkbox is hidden.
-            bool groupPermissionMode = PermissionMode != PermissionsModelEnum.Device;
+            bool groupPermissionMode = PermissionMode != PermissionsModelEnum.Simple;
             panelGroups.Visible = groupPermissionMode;
             // Admin users get the group panel and permission list disabled.
             panelGroups.Enabled = !_user.IsAdmin;

@@ -820,5 +820,21 @@ namespace FenvoBex.TruNav.Client.Properties
         internal static string WebsiteHttpProtocol { get { return "http"; } }
 
         internal static string WebsiteHttpsProtocol { get { return "https"; } }
+
+        internal static string CoordinatorHalCommandVideoFailedFormat { get { return "Device {0}, camera {1}: command {2} failed: {3}"; } }
+
+        internal static string CoordinatorHalConnectionTestFailedMessage { get { return "Connection test failed."; } }
+
+        internal static string CoordinatorHalPlaybackLocalFileOpenFailedMessage { get { return "The local video file could not be opened."; } }
+
+        internal static string SarixName { get { return "Sarix name"; } }
+
+        internal static string Failed_Load_DigitalOutput { get { return "Failed to load the digital outputs: "; } }
+
+        internal static string Speaker_DODItem_Add_Error { get { return "Speaker item could not be added."; } }
+
+        internal static string Speaker_ContextMenu_OpeningEventCancelMsg { get { return "Speaker context menu opening cancelled."; } }
+
+        internal static string Speaker_Marker_Text_Label { get { return "{0}"; } }
     }
 }

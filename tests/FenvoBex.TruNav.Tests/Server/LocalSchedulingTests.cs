@@ -7,17 +7,17 @@ using Xunit;
 
 namespace FenvoBex.TruNav.Tests.Server
 {
-    // Runs the local scheduling worker as the service does, against a standalone (SQLite) database:
-    // of two scheduled database backups of this machine, only the one whose time has passed runs.
-    // Compiles as it is; kept out until the program's config holds the AesKey/AesIV that setup installs, a new
-    // SQLite database has the Admin user (id 2), and the SQLite ScheduledTaskAdd stores MachineId and an id.
+    // Runs the local scheduling worker as the service does, against a standalone (SQLite) database made on
+    // first use: of two scheduled database backups, only the one whose time has passed runs (into the
+    // database folder's Backup folder); the other stays scheduled; the service's heartbeat says it stopped.
     public class LocalSchedulingTests
     {
         [Fact]
-        public void OnlyTheDueTaskOfThisMachineRuns()
+        public void OnlyTheDueBackupRuns()
         {
             string folder = Path.Combine(Path.GetTempPath(), "trunav-scheduling-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
+            string backups = Path.Combine(folder, "Backup");
+            Directory.CreateDirectory(backups);
             string settingsPath = SettingsMachine.FilePath;
             string savedSettings = File.Exists(settingsPath) ? File.ReadAllText(settingsPath) : null;
             var machineId = Guid.NewGuid();
@@ -30,23 +30,26 @@ namespace FenvoBex.TruNav.Tests.Server
                     + "<LocalSchedulingServiceInterval>100</LocalSchedulingServiceInterval></MachineSettings>");
                 Builder.Build();
 
-                ScheduledTask due = Backup(machineId, DateTime.Now.AddMinutes(-1), Path.Combine(folder, "due.bak"));
-                ScheduledTask later = Backup(machineId, DateTime.Now.AddHours(1), Path.Combine(folder, "later.bak"));
+                Backup(machineId, DateTime.Now.AddMinutes(-1), "due.bak");
+                ScheduledTask later = Backup(machineId, DateTime.Now.AddHours(1), "later.bak");
 
                 var worker = new LocalSchedulingServiceWorker("LocalSchedulingService");
                 var thread = new Thread(worker.Process);
                 thread.Start();
-                for (int i = 0; i < 100 && !File.Exists(Path.Combine(folder, "due.bak")); i++)
+                for (int i = 0; i < 100 && !File.Exists(Path.Combine(backups, "due.db")); i++)
                 {
                     Thread.Sleep(100);
                 }
+                // A few more cycles, in which the other task is looked at and not yet due.
+                Thread.Sleep(500);
                 worker.Cancel();
                 thread.Join();
 
-                Assert.True(File.Exists(Path.Combine(folder, "due.bak")));
-                Assert.False(File.Exists(Path.Combine(folder, "later.bak")));
+                Assert.True(File.Exists(Path.Combine(backups, "due.db")));
+                Assert.False(File.Exists(Path.Combine(backups, "later.db")));
                 Assert.Equal(ScheduledTaskStatusEnum.Scheduled, Builder.CoordinatorDataStore.ScheduledTaskById(later.Id).Status);
-                Assert.NotEqual(ScheduledTaskStatusEnum.Scheduled, Builder.CoordinatorDataStore.ScheduledTaskById(due.Id).Status);
+                Assert.Single(Builder.CoordinatorDataStore.ScheduledTasksListByStatus(ScheduledTaskStatusEnum.Completed, machineId));
+                Assert.Equal("Stopped", Builder.CoordinatorDataStore.HeartbeatGet(ServiceTypeEnum.LocalScheduling, machineId).StatusMessage);
             }
             finally
             {

@@ -1,0 +1,27 @@
+namespace Calm
+{
+    /// <summary>
+    /// The numbered string table CoordinatorNavigator.4 logs from (decoder reboot / delete
+    /// failures). The table exists nowhere in the tree and nothing here decodes: a slot that was
+    /// never filled reads as its own name, so the log line still says which text was meant.
+    /// </summary>
+    internal static class Globalizer
+    {
+        private static readonly string[] Strings = new string[161];
+
+        public static string String0159
+        {
+            get { return Strings[159] ?? NoText(159); }
+        }
+
+        public static string String0160
+        {
+            get { return Strings[160] ?? NoText(160); }
+        }
+
+        private static string NoText(int index)
+        {
+            return "Calm.Globalizer.String" + index.ToString("0000") + " ";
+        }
+    }
+}
