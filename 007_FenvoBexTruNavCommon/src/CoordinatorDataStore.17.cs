@@ -460,9 +460,9 @@ namespace FenvoBex.TruNav.Common
                 document.Load(reader);
             }
 
-            scheduledTask.DatabaseFile = document.DocumentElement.SelectSingleNode("backup_file").Value;
-            scheduledTask.DatabaseUsername = document.DocumentElement.SelectSingleNode("username").Value;
-            scheduledTask.DatabasePassword = document.DocumentElement.SelectSingleNode("password").Value;
+            scheduledTask.DatabaseFile = document.DocumentElement.SelectSingleNode("backup_file").InnerText;
+            scheduledTask.DatabaseUsername = document.DocumentElement.SelectSingleNode("username").InnerText;
+            scheduledTask.DatabasePassword = document.DocumentElement.SelectSingleNode("password").InnerText;
 
             return scheduledTask;
         }

@@ -1,5 +1,5 @@
 // Written for issue D from the drivers' uses (HikvisionDriver creates it, hands it to the setup
-// forms and reads the edited state back). Kept out with HikvisionDriver (it holds the driver's state).
+// forms and reads the edited state back).
 using System.Collections.Generic;
 using System.Windows.Forms;
 

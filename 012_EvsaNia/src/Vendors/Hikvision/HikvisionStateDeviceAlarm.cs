@@ -1,5 +1,5 @@
-// DRAFT for src/Vendors/Hikvision (issue D, next pass): the alarm part of the device state, written
-// from the drivers' and the alarm pages' uses. Compiles on its own (with HikvisionStateCamera.cs).
+// The alarm part of the device state, written from the drivers' and the alarm pages' uses; open
+// points are marked.
 using System.Collections.Generic;
 
 namespace EvsaNia.Vendors.Hikvision
