@@ -84,5 +84,7 @@ namespace FenvoBex.TruNav.Common
         ScaledPreviewWithPTZPanoramic,
         CustomLayoutLandscape,
         onePlusX,
+        // The layout the thumbnail search window opens in (CoordinatorCameraThumbnailSearch).
+        Playback,
     }
 }

@@ -1,5 +1,5 @@
-// TEMPORARY. Stands in for vendor classes that the core names (DeviceDriverFactory's drivers,
-// the Hikvision capability type of the transcoding calls) while src/Vendors and
+// TEMPORARY. Stands in for vendor classes that the core names (DeviceDriverFactory's drivers
+// that exist nowhere yet) while src/Vendors and
 // src/FenvoBex/Hal/Vendors are kept out of the build. Remove this file, and its Compile line in
 // EvsaNia.csproj, when the vendor folders are compiled (issues D/E).
 using EvsaNia;
@@ -16,9 +16,4 @@ namespace EvsaNia.Vendors.Hikvision
     public class HikVisionISAPIDriver : DeviceDriver { public HikVisionISAPIDriver(Device device) : base(device) { } }
     public class Garnofen20Driver : DeviceDriver { public Garnofen20Driver(Device device) : base(device) { } }
     public class Garnofen50Driver : DeviceDriver { public Garnofen50Driver(Device device) : base(device) { } }
-}
-
-namespace EvsaNia.Vendors.Hikvision.Capabilities
-{
-    public class StreamingChannel { }
 }

@@ -4,7 +4,9 @@
 // CustomActionLibrary only carries them over from an earlier installation). The keys are made once per
 // machine and kept, protected, in this machine's common application data folder, so every program
 // configured here shares them.
-// Usage: mono SetupConfigKeys.exe CONFIG-FILE...
+// A program that needs further protected values (the client's UltraSync keys) names them as NAME=LENGTH (random
+// bytes) or NAME=textLENGTH (random letters and digits); they are made once per machine and kept the same way.
+// Usage: mono SetupConfigKeys.exe CONFIG-FILE... [NAME=LENGTH | NAME=textLENGTH]...
 using System;
 using System.Configuration;
 using System.IO;
@@ -20,9 +22,14 @@ namespace SetupConfigKeys
 
         public static int Main(string[] args)
         {
+            var extra = new System.Collections.Generic.List<string>();
+            foreach (string arg in args)
+            {
+                if (arg.Contains("=")) extra.Add(arg);
+            }
             foreach (string config in args)
             {
-                Write(config);
+                if (!config.Contains("=")) Write(config, extra.ToArray());
             }
             return 0;
         }
@@ -33,7 +40,13 @@ namespace SetupConfigKeys
         /// </summary>
         public static void Write(string configPath)
         {
-            XmlDocument keys = MachineKeys();
+            Write(configPath, new string[0]);
+        }
+
+        /// <summary>As Write(configPath), with the further values named by extraKeys (NAME=LENGTH or NAME=textLENGTH).</summary>
+        public static void Write(string configPath, string[] extraKeys)
+        {
+            XmlDocument keys = MachineKeys(extraKeys);
             var document = new XmlDocument();
             if (File.Exists(configPath)) document.Load(configPath); else document.LoadXml("<configuration />");
             XmlNode appSettings = document.SelectSingleNode("/configuration/appSettings")
@@ -49,12 +62,13 @@ namespace SetupConfigKeys
             ConfigurationManager.RefreshSection("appSettings");
         }
 
-        private static XmlDocument MachineKeys()
+        private static XmlDocument MachineKeys(string[] extraKeys)
         {
             var keys = new XmlDocument();
             if (File.Exists(KeysFile))
             {
                 keys.Load(KeysFile);
+                if (AddExtraKeys(keys, extraKeys)) keys.Save(KeysFile);
                 return keys;
             }
             keys.LoadXml("<appSettings />");
@@ -65,9 +79,34 @@ namespace SetupConfigKeys
                 Add(keys, "AesKey", aes.Key);
                 Add(keys, "AesIV", aes.IV);
             }
+            AddExtraKeys(keys, extraKeys);
             Directory.CreateDirectory(Path.GetDirectoryName(KeysFile));
             keys.Save(KeysFile);
             return keys;
+        }
+
+        /// <summary>Makes each named value the keys lack; true when one was made.</summary>
+        private static bool AddExtraKeys(XmlDocument keys, string[] extraKeys)
+        {
+            bool added = false;
+            foreach (string spec in extraKeys)
+            {
+                int equals = spec.IndexOf('=');
+                string name = spec.Substring(0, equals);
+                string length = spec.Substring(equals + 1);
+                if (keys.DocumentElement.SelectSingleNode(string.Format("add[@key='{0}']", name)) != null) continue;
+                bool text = length.StartsWith("text");
+                byte[] value = new byte[int.Parse(text ? length.Substring(4) : length)];
+                using (var random = RandomNumberGenerator.Create()) random.GetBytes(value);
+                if (text)
+                {
+                    const string letters = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789";
+                    for (int i = 0; i < value.Length; i++) value[i] = (byte)letters[value[i] % letters.Length];
+                }
+                Add(keys, name, value);
+                added = true;
+            }
+            return added;
         }
 
         private static void Add(XmlDocument keys, string name, byte[] value)

@@ -28,12 +28,14 @@
 #include <dlfcn.h>
 #include <netinet/in.h>
 #include <pthread.h>
+#include <stdarg.h>
 #include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include <strings.h>
 #include <sys/socket.h>
+#include <sys/time.h>
 #include <time.h>
 #include <unistd.h>
 
@@ -126,8 +128,9 @@ _Static_assert(sizeof(WorkStateV30) == 2064, "DiagnosticsWorkState_V30");
 /* ---------- settings ---------- */
 
 static struct {
-    char address[64], user[64], password[64], serial[48], name[32], mac[32];
+    char address[64], user[64], password[64], serial[48], name[32], mac[32], isapi_event[64];
     int port, http_port, cameras, alarm_inputs, alarm_outputs, recording_days, listen;
+    int people_counting, face_library, anpr;
     int alarm_after_seconds, alarm_command, alarm_type, alarm_channel;
     uint32_t firmware;
 } cfg;
@@ -148,6 +151,7 @@ static void load_settings(void)
     cfg.port = 8000; cfg.http_port = 8080; cfg.cameras = 4; cfg.alarm_inputs = 4; cfg.alarm_outputs = 1;
     cfg.recording_days = 1; cfg.listen = 1; cfg.firmware = 0x04010200;
     cfg.alarm_after_seconds = 5; cfg.alarm_command = 0x4000; cfg.alarm_type = 3; cfg.alarm_channel = 1;
+    cfg.people_counting = 1; cfg.face_library = 1; cfg.anpr = 0; strcpy(cfg.isapi_event, "vibrationDetection");
     if (env && *env) {
         snprintf(path, sizeof path, "%s", env);
     } else {
@@ -166,7 +170,8 @@ static void load_settings(void)
         while (*v == ' ' || *v == '\t') v++;
 #define STR(key) if (!strcmp(k, #key)) snprintf(cfg.key, sizeof cfg.key, "%s", v)
 #define NUM(key) if (!strcmp(k, #key)) cfg.key = (int)strtol(v, NULL, 0)
-        STR(address); STR(user); STR(password); STR(serial); STR(name); STR(mac);
+        STR(address); STR(user); STR(password); STR(serial); STR(name); STR(mac); STR(isapi_event);
+        NUM(people_counting); NUM(face_library); NUM(anpr);
         NUM(port); NUM(http_port); NUM(cameras); NUM(alarm_inputs); NUM(alarm_outputs); NUM(recording_days); NUM(listen);
         NUM(alarm_after_seconds); NUM(alarm_command); NUM(alarm_type); NUM(alarm_channel);
         if (!strcmp(k, "firmware")) cfg.firmware = (uint32_t)strtoul(v, NULL, 0);
@@ -296,6 +301,8 @@ static void start_listening(void)
     pthread_detach(listen_thread);
 }
 
+static void start_http(void);
+
 /* ---------- SDK: set-up ---------- */
 
 BOOL NET_DVR_Init(void)
@@ -307,6 +314,7 @@ BOOL NET_DVR_Init(void)
         for (i = 0; i < MAX_CAMERAS; i++) snprintf(camera_names[i], sizeof camera_names[i], "Camera %d", i + 1);
         memset(ptz, 0, sizeof ptz);
         start_listening();
+        start_http();
     }
     initialized++;
     pthread_mutex_unlock(&lock);
@@ -1044,3 +1052,679 @@ int ARCHIVER_Connect(const char *path, const char *user, const char *password, v
 BOOL ARCHIVER_DisConnect(int id, uint32_t *errorCode) { (void)id; if (errorCode) *errorCode = 0; return TRUE; }
 BOOL ARCHIVER_StopFrame(int id, int correlation) { (void)id; (void)correlation; return TRUE; }
 BOOL ARCHIVER_ClearFrameRequests(int id) { (void)id; return TRUE; }
+
+/* ---------- ISAPI over HTTP on address:http_port ----------
+   The recorder's HTTP interface as the Hikvision-family drivers ask it (SendHttpCommand of
+   HikvisionNetraDriver and the alert stream of HikvisionDriver), answered from the settings:
+   capabilities (system, video, network, face library, traffic), streaming channel and transcoding
+   proxy settings (a PUT is remembered), snapshots, people counting (current count, reset, overlay
+   flag, statistics search), face libraries (list, add, rename, delete; picture search finds none)
+   and face captures, the content search of plate (vehicle detection) recordings, and the event
+   alert stream. Every request needs the user's password, as Basic or Digest (qop=auth)
+   authorization; anything else gets 401 with a Digest challenge, as the device answers. Paths
+   the recorder does not serve get 404 with a ResponseStatus document. */
+
+static const uint32_t md5_k[64] = {
+    0xd76aa478, 0xe8c7b756, 0x242070db, 0xc1bdceee, 0xf57c0faf, 0x4787c62a, 0xa8304613, 0xfd469501,
+    0x698098d8, 0x8b44f7af, 0xffff5bb1, 0x895cd7be, 0x6b901122, 0xfd987193, 0xa679438e, 0x49b40821,
+    0xf61e2562, 0xc040b340, 0x265e5a51, 0xe9b6c7aa, 0xd62f105d, 0x02441453, 0xd8a1e681, 0xe7d3fbc8,
+    0x21e1cde6, 0xc33707d6, 0xf4d50d87, 0x455a14ed, 0xa9e3e905, 0xfcefa3f8, 0x676f02d9, 0x8d2a4c8a,
+    0xfffa3942, 0x8771f681, 0x6d9d6122, 0xfde5380c, 0xa4beea44, 0x4bdecfa9, 0xf6bb4b60, 0xbebfbc70,
+    0x289b7ec6, 0xeaa127fa, 0xd4ef3085, 0x04881d05, 0xd9d4d039, 0xe6db99e5, 0x1fa27cf8, 0xc4ac5665,
+    0xf4292244, 0x432aff97, 0xab9423a7, 0xfc93a039, 0x655b59c3, 0x8f0ccc92, 0xffeff47d, 0x85845dd1,
+    0x6fa87e4f, 0xfe2ce6e0, 0xa3014314, 0x4e0811a1, 0xf7537e82, 0xbd3af235, 0x2ad7d2bb, 0xeb86d391,
+};
+static const uint8_t md5_s[16] = { 7, 12, 17, 22, 5, 9, 14, 20, 4, 11, 16, 23, 6, 10, 15, 21 };
+
+static void md5_block(uint32_t h[4], const uint8_t *p)
+{
+    uint32_t w[16], a = h[0], b = h[1], c = h[2], d = h[3], f, t;
+    int i, g, s;
+    for (i = 0; i < 16; i++) w[i] = p[i * 4] | p[i * 4 + 1] << 8 | p[i * 4 + 2] << 16 | (uint32_t)p[i * 4 + 3] << 24;
+    for (i = 0; i < 64; i++) {
+        if (i < 16) { f = (b & c) | (~b & d); g = i; }
+        else if (i < 32) { f = (d & b) | (~d & c); g = (5 * i + 1) % 16; }
+        else if (i < 48) { f = b ^ c ^ d; g = (3 * i + 5) % 16; }
+        else { f = c ^ (b | ~d); g = (7 * i) % 16; }
+        s = md5_s[(i / 16) * 4 + i % 4];
+        f += a + md5_k[i] + w[g];
+        t = d; d = c; c = b; b += (f << s) | (f >> (32 - s)); a = t;
+    }
+    h[0] += a; h[1] += b; h[2] += c; h[3] += d;
+}
+
+/* the MD5 of a text as 32 lower-case hex digits (digest authentication) */
+static void md5_hex(const char *text, char out[33])
+{
+    uint32_t h[4] = { 0x67452301, 0xefcdab89, 0x98badcfe, 0x10325476 };
+    size_t n = strlen(text), full = n / 64 * 64, rest = n - full, tail_len = rest < 56 ? 64 : 128, i;
+    uint8_t tail[128];
+    for (i = 0; i < full; i += 64) md5_block(h, (const uint8_t *)text + i);
+    memset(tail, 0, sizeof tail);
+    memcpy(tail, text + full, rest);
+    tail[rest] = 0x80;
+    for (i = 0; i < 8; i++) tail[tail_len - 8 + i] = (uint8_t)(((uint64_t)n * 8) >> (8 * i));
+    for (i = 0; i < tail_len; i += 64) md5_block(h, tail + i);
+    for (i = 0; i < 16; i++) sprintf(out + 2 * i, "%02x", (unsigned)(h[i / 4] >> (8 * (i % 4))) & 0xff);
+}
+
+static int base64_decode(const char *in, char *out, size_t size)
+{
+    static const char digits[] = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789+/";
+    uint32_t acc = 0;
+    int bits = 0;
+    size_t n = 0;
+    const char *p;
+    for (; *in && *in != '=' && *in != '\r' && *in != ' '; in++) {
+        if (!(p = strchr(digits, *in))) return -1;
+        acc = acc << 6 | (uint32_t)(p - digits); bits += 6;
+        if (bits >= 8) { bits -= 8; if (n + 1 >= size) return -1; out[n++] = (char)(acc >> bits); }
+    }
+    out[n] = 0;
+    return (int)n;
+}
+
+/* a growing text */
+typedef struct { char *p; size_t len, cap; } Text;
+
+static void put(Text *t, const char *format, ...)
+{
+    va_list ap;
+    int n;
+    for (;;) {
+        size_t room = t->cap - t->len;
+        va_start(ap, format);
+        n = vsnprintf(t->p ? t->p + t->len : NULL, room, format, ap);
+        va_end(ap);
+        if (n < 0) return;
+        if ((size_t)n < room) { t->len += (size_t)n; return; }
+        t->cap = (t->cap + (size_t)n + 1) * 2;
+        if (!(t->p = realloc(t->p, t->cap))) { t->len = t->cap = 0; return; }
+    }
+}
+
+static void put_escaped(Text *t, const char *s)
+{
+    for (; *s; s++)
+        switch (*s) {
+        case '<': put(t, "&lt;"); break;
+        case '>': put(t, "&gt;"); break;
+        case '&': put(t, "&amp;"); break;
+        case '"': put(t, "&quot;"); break;
+        default: put(t, "%c", *s);
+        }
+}
+
+/* the text of the first <tag>...</tag> at or after xml ("" if none) */
+static char *xml_value(const char *xml, const char *tag, char *out, size_t size)
+{
+    size_t len = strlen(tag), n;
+    const char *p = xml, *s, *e;
+    out[0] = 0;
+    while (p && (p = strchr(p, '<')) != NULL) {
+        p++;
+        if (strncmp(p, tag, len) || (p[len] != '>' && p[len] != ' ' && p[len] != '/')) continue;
+        if (!(s = strchr(p, '>')) || s[-1] == '/' || !(e = strchr(++s, '<'))) break;
+        for (n = 0; s < e && n < size - 1; n++) {    /* the five predefined entities read as their characters */
+            static const char *entities[] = { "&lt;", "<", "&gt;", ">", "&amp;", "&", "&quot;", "\"", "&apos;", "'" };
+            int k;
+            for (k = 0; k < 10 && strncmp(s, entities[k], strlen(entities[k])); k += 2) {}
+            if (k < 10) { out[n] = entities[k + 1][0]; s += strlen(entities[k]); } else out[n] = *s++;
+        }
+        out[n] = 0;
+        break;
+    }
+    return out;
+}
+
+/* "YYYY-MM-DDTHH:MM:SS": with a trailing Z (or another zone) as UTC, else as local time */
+static time_t parse_time(const char *s)
+{
+    DvrTime t;
+    struct tm tm;
+    memset(&t, 0, sizeof t);
+    if (sscanf(s, "%d-%d-%dT%d:%d:%d", &t.Year, &t.Month, &t.Day, &t.Hour, &t.Minute, &t.Second) < 3) return (time_t)-1;
+    if (strlen(s) <= 19) return from_dvr(&t);
+    memset(&tm, 0, sizeof tm);
+    tm.tm_year = t.Year - 1900; tm.tm_mon = t.Month - 1; tm.tm_mday = t.Day;
+    tm.tm_hour = t.Hour; tm.tm_min = t.Minute; tm.tm_sec = t.Second;
+    return timegm(&tm);
+}
+
+/* kind 0: local time, no zone; 1: local time with its offset; 2: UTC with Z; 3: UTC, compact (URIs) */
+static char *format_time(time_t when, int kind, char *out, size_t size)
+{
+    struct tm tm;
+    size_t n;
+    if (kind >= 2) gmtime_r(&when, &tm); else localtime_r(&when, &tm);
+    n = strftime(out, size, kind == 3 ? "%Y%m%dT%H%M%SZ" : kind == 2 ? "%Y-%m-%dT%H:%M:%SZ" : "%Y-%m-%dT%H:%M:%S", &tm);
+    if (kind == 1) {
+        long off = tm.tm_gmtoff < 0 ? -tm.tm_gmtoff : tm.tm_gmtoff;
+        snprintf(out + n, size - n, "%c%02ld:%02ld", tm.tm_gmtoff < 0 ? '-' : '+', off / 3600, off % 3600 / 60);
+    }
+    return out;
+}
+
+static const char xmlns[] = "version=\"2.0\" xmlns=\"http://www.isapi.org/ver20/XMLSchema\"";
+static const char xml_head[] = "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n";
+
+/* per camera: streams 01 (main), 02 (sub) and 07 (the transcoding proxy), people counting state */
+typedef struct { int width, height, bitrate, frame_rate; } StreamCfg;
+static StreamCfg streams[MAX_CAMERAS][3];
+static int counting_overlay[MAX_CAMERAS];
+static time_t counting_reset[MAX_CAMERAS];
+/* face libraries: FDID and name */
+#define MAX_FACE_LIBS 8
+static struct { int id; char name[64]; } face_libs[MAX_FACE_LIBS];
+static int face_lib_count, face_lib_next = 1;
+static int http_fd = -1;
+static char http_realm[64];
+
+/* people walking past camera ch in one hour of the day: busy by day, a few at night */
+static int hourly_enter(int ch, int hour) { return hour >= 7 && hour < 21 ? 4 + (ch * 7 + hour * 3) % 17 : (ch + hour) % 3; }
+static int hourly_exit(int ch, int hour) { int e = hourly_enter(ch, hour); return e > 0 ? e - (ch + hour) % 2 : 0; }
+
+static void count_between(int ch, time_t from, time_t to, long *enter, long *leave)
+{
+    time_t now = time(NULL), t, next;
+    long long e = 0, l = 0;
+    struct tm tm;
+    if (to > now) to = now;
+    for (t = from; t < to; t = next) {
+        next = t - t % 3600 + 3600;
+        if (next > to) next = to;
+        localtime_r(&t, &tm);
+        e += (long long)hourly_enter(ch, tm.tm_hour) * (next - t);
+        l += (long long)hourly_exit(ch, tm.tm_hour) * (next - t);
+    }
+    *enter = (long)(e / 3600); *leave = (long)(l / 3600);
+}
+
+static void put_status(Text *t, const char *url, int code, const char *status, const char *sub)
+{
+    put(t, "%s<ResponseStatus %s>\n<requestURL>/%s</requestURL>\n<statusCode>%d</statusCode>\n<statusString>%s</statusString>\n"
+        "<subStatusCode>%s</subStatusCode>\n</ResponseStatus>\n", xml_head, xmlns, url, code, status, sub);
+}
+
+static void put_stream(Text *t, int id, int ch, const StreamCfg *s, const char *tag)
+{
+    pthread_mutex_lock(&lock);
+    put(t, "%s<%s %s>\n<id>%d</id>\n<channelName>", xml_head, tag, xmlns, id);
+    put_escaped(t, camera_names[ch - 1]);
+    put(t, "</channelName>\n<enabled>true</enabled>\n<Video>\n<enabled>true</enabled>\n<videoInputChannelID>%d</videoInputChannelID>\n"
+        "<videoCodecType>H.264</videoCodecType>\n<videoResolutionWidth>%d</videoResolutionWidth>\n"
+        "<videoResolutionHeight>%d</videoResolutionHeight>\n<videoQualityControlType>VBR</videoQualityControlType>\n"
+        "<constantBitRate>%d</constantBitRate>\n<fixedQuality>60</fixedQuality>\n<vbrUpperCap>%d</vbrUpperCap>\n"
+        "<vbrLowerCap>32</vbrLowerCap>\n<maxFrameRate>%d</maxFrameRate>\n<snapShotImageType>JPEG</snapShotImageType>\n</Video>\n</%s>\n",
+        ch, s->width, s->height, s->bitrate, s->bitrate, s->frame_rate, tag);
+    pthread_mutex_unlock(&lock);
+}
+
+/* the stream behind a streaming channel id: N (camera N's main stream), N01, N02 or N07 */
+static StreamCfg *stream_for(int id, int *ch)
+{
+    int kind = id < 100 ? 1 : id % 100;
+    *ch = id < 100 ? id : id / 100;
+    if (!valid_channel(*ch)) return NULL;
+    return kind == 1 ? &streams[*ch - 1][0] : kind == 2 ? &streams[*ch - 1][1] : kind == 7 ? &streams[*ch - 1][2] : NULL;
+}
+
+/* content search: one plate read per camera and hour (at half past) over the recordings, if the
+   recorder reads plates (anpr=1); other metadata searches find nothing */
+static void content_search(Text *t, const char *body)
+{
+    char value[128], id[64], when[32], until[32], from_uri[32], to_uri[32], plate[16];
+    int track = atoi(xml_value(body, "trackID", value, sizeof value)), ch = track / 100;
+    int position = atoi(xml_value(body, "searchResultPostion", value, sizeof value));
+    int max = atoi(xml_value(body, "maxResults", value, sizeof value)), total = 0, shown = 0;
+    time_t from = parse_time(xml_value(body, "startTime", value, sizeof value));
+    time_t to = parse_time(xml_value(body, "endTime", value, sizeof value)), begin = recordings_begin(), now = time(NULL), at;
+    Text items = { 0 };
+    struct tm tm;
+    int plates = cfg.anpr && strstr(body, "vehicleDetection") && valid_channel(ch) && from != (time_t)-1 && to != (time_t)-1;
+    xml_value(body, "searchID", id, sizeof id);
+    if (max <= 0) max = 50;
+    if (plates) {
+        if (from < begin) from = begin;
+        if (to > now) to = now;
+        for (at = from - from % 3600 + 1800; at + 5 <= to; at += 3600) {
+            if (at < from) continue;
+            if (total++ < position || shown >= max) continue;
+            shown++;
+            gmtime_r(&at, &tm);
+            snprintf(plate, sizeof plate, "%c%c%04d", 'A' + (ch + tm.tm_hour) % 26, 'A' + (tm.tm_hour * 7 + tm.tm_mday) % 26,
+                     (ch * 1000 + tm.tm_hour * 37 + tm.tm_mday) % 10000);
+            format_time(at, 3, from_uri, sizeof from_uri); format_time(at + 5, 3, to_uri, sizeof to_uri);
+            put(&items, "<searchMatchItem>\n<sourceID>{%s}</sourceID>\n<trackID>%d</trackID>\n"
+                "<timeSpan>\n<startTime>%s</startTime>\n<endTime>%s</endTime>\n</timeSpan>\n"
+                "<mediaSegmentDescriptor>\n<contentType>video</contentType>\n<codecType>H.264</codecType>\n"
+                "<playbackURI>rtsp://%s/Streaming/tracks/%d/?starttime=%s&amp;endtime=%s&amp;name=%02d_%ld@%s_%s&amp;size=204800</playbackURI>\n"
+                "</mediaSegmentDescriptor>\n<metadataMatches>\n<metadataDescriptor>recordType.meta.std-cgi.com/vehicleDetection</metadataDescriptor>\n"
+                "</metadataMatches>\n</searchMatchItem>\n", cfg.serial, track, format_time(at, 2, when, sizeof when),
+                format_time(at + 5, 2, until, sizeof until), cfg.address, track, from_uri, to_uri, ch, (long)at, from_uri, plate);
+        }
+    }
+    put(t, "%s<CMSearchResult %s>\n<searchID>", xml_head, xmlns);
+    put_escaped(t, id);
+    put(t, "</searchID>\n<responseStatus>true</responseStatus>\n<responseStatusStrg>%s</responseStatusStrg>\n<numOfMatches>%d</numOfMatches>\n",
+        shown == 0 ? "NO MATCHES" : position + shown < total ? "MORE" : "OK", shown);
+    if (shown) put(t, "<matchList>\n%s</matchList>\n", items.p);
+    put(t, "</CMSearchResult>\n");
+    free(items.p);
+}
+
+/* people counting statistics: one element per hour (daily), day (weekly, monthly) or month (yearly) */
+static void counting_search(Text *t, int ch, const char *body)
+{
+    char type[32], value[64], a[32], b[32];
+    time_t from, to, s, e;
+    long enter, leave;
+    struct tm tm;
+    xml_value(body, "reportType", type, sizeof type);
+    from = parse_time(xml_value(body, "startTime", value, sizeof value));
+    to = parse_time(xml_value(body, "endTime", value, sizeof value));
+    put(t, "%s<CountingStatisticsResult %s>\n<responseStatus>true</responseStatus>\n<responseStatusStrg>OK</responseStatusStrg>\n<matchList>\n",
+        xml_head, xmlns);
+    for (s = from; from != (time_t)-1 && s <= to; s = e) {
+        localtime_r(&s, &tm);
+        if (!strcmp(type, "daily")) tm.tm_hour++;
+        else if (!strcmp(type, "yearly")) tm.tm_mon++;
+        else tm.tm_mday++;
+        tm.tm_isdst = -1;
+        e = mktime(&tm);
+        if (e <= s) break;
+        count_between(ch, s, e, &enter, &leave);
+        put(t, "<matchElement>\n<timeSpan>\n<startTime>%s</startTime>\n<endTime>%s</endTime>\n</timeSpan>\n"
+            "<enterCount>%ld</enterCount>\n<exitCount>%ld</exitCount>\n</matchElement>\n",
+            format_time(s, 0, a, sizeof a), format_time((e - 1 < to ? e - 1 : to), 0, b, sizeof b), enter, leave);
+    }
+    put(t, "</matchList>\n</CountingStatisticsResult>\n");
+}
+
+/* face captures: one per camera and hour (at a quarter past) over the recordings, up to maxResults */
+static void face_capture_search(Text *t, const char *body)
+{
+    char value[64], when[40];
+    time_t from = parse_time(xml_value(body, "snapStartTime", value, sizeof value));
+    time_t to = parse_time(xml_value(body, "snapEndTime", value, sizeof value)), begin = recordings_begin(), now = time(NULL), at;
+    int max = atoi(xml_value(body, "maxResults", value, sizeof value)), n = 0, ch, total = 0;
+    Text items = { 0 };
+    struct tm tm;
+    if (max <= 0) max = 100;
+    if (from < begin) from = begin;
+    if (to > now) to = now;
+    for (at = from - from % 3600 + 900; from != (time_t)-1 && to != (time_t)-1 && at <= to; at += 3600)
+        for (ch = 1; ch <= cfg.cameras && at >= from; ch++) {
+            total++;
+            if (n >= max) continue;
+            n++;
+            localtime_r(&at, &tm);
+            put(&items, "<MatchElement>\n<channelID>%d</channelID>\n<snapTime>%s</snapTime>\n<name>Visitor %02d%02d</name>\n"
+                "<snapPicURL>http://%s:%d/picture/snap/%d/%ld.jpg</snapPicURL>\n<facePicURL>http://%s:%d/picture/face/%d/%ld.jpg</facePicURL>\n"
+                "</MatchElement>\n", ch, format_time(at, 1, when, sizeof when), ch, tm.tm_hour,
+                cfg.address, cfg.http_port, ch, (long)at, cfg.address, cfg.http_port, ch, (long)at);
+        }
+    put(t, "%s<FCSearchResult %s>\n<searchID>", xml_head, xmlns);
+    put_escaped(t, xml_value(body, "searchID", value, sizeof value));
+    put(t, "</searchID>\n<responseStatus>true</responseStatus>\n<responseStatusStrg>%s</responseStatusStrg>\n<numOfMatches>%d</numOfMatches>\n"
+        "<totalMatches>%d</totalMatches>\n<MatchList>\n%s</MatchList>\n</FCSearchResult>\n",
+        n == 0 ? "NO MATCH" : n < total ? "MORE" : "OK", n, total, items.p ? items.p : "");
+    free(items.p);
+}
+
+static void put_face_libs(Text *t)
+{
+    int i;
+    put(t, "%s<FDLibBaseCfgList %s>\n", xml_head, xmlns);
+    pthread_mutex_lock(&lock);
+    for (i = 0; i < face_lib_count; i++) {
+        put(t, "<FDLibBaseCfg>\n<id>%d</id>\n<FDID>%d</FDID>\n<name>", i + 1, face_libs[i].id);
+        put_escaped(t, face_libs[i].name);
+        put(t, "</name>\n<faceLibType>blackFD</faceLibType>\n</FDLibBaseCfg>\n");
+    }
+    pthread_mutex_unlock(&lock);
+    put(t, "</FDLibBaseCfgList>\n");
+}
+
+static int face_lib_index(int id)
+{
+    int i;
+    for (i = 0; i < face_lib_count; i++) if (face_libs[i].id == id) return i;
+    return -1;
+}
+
+typedef struct { char method[8], path[1024], auth[1024]; long length; int expect; char *body; } Request;
+
+static int send_all(int fd, const void *data, size_t len)
+{
+    const char *p = data;
+    while (len > 0) {
+        ssize_t n = send(fd, p, len, MSG_NOSIGNAL);
+        if (n <= 0) return -1;
+        p += n; len -= (size_t)n;
+    }
+    return 0;
+}
+
+static void respond(int fd, int status, const char *type, const void *body, size_t len, const char *extra)
+{
+    Text head = { 0 };
+    put(&head, "HTTP/1.1 %d %s\r\nContent-Type: %s\r\nContent-Length: %lu\r\nConnection: close\r\n%s\r\n", status,
+        status == 200 ? "OK" : status == 401 ? "Unauthorized" : status == 400 ? "Bad Request" : "Not Found", type,
+        (unsigned long)len, extra ? extra : "");
+    if (head.p && send_all(fd, head.p, head.len) == 0 && len) send_all(fd, body, len);
+    free(head.p);
+}
+
+static int read_request(int fd, Request *r)
+{
+    char head[8192], *end, *line, *next, *colon;
+    size_t n = 0, have;
+    ssize_t got;
+    while (!(head[n] = 0, end = strstr(head, "\r\n\r\n"))) {
+        if (n >= sizeof head - 1 || (got = recv(fd, head + n, sizeof head - 1 - n, 0)) <= 0) return -1;
+        n += (size_t)got;
+    }
+    *end = 0;
+    if (sscanf(head, "%7s %1023s", r->method, r->path) != 2) return -1;
+    for (line = strstr(head, "\r\n"); line; line = next) {
+        line += 2;
+        next = strstr(line, "\r\n");
+        if (next) *next = 0;
+        if (!(colon = strchr(line, ':'))) continue;
+        *colon++ = 0;
+        while (*colon == ' ') colon++;
+        if (!strcasecmp(line, "Authorization")) snprintf(r->auth, sizeof r->auth, "%s", colon);
+        else if (!strcasecmp(line, "Content-Length")) r->length = strtol(colon, NULL, 10);
+        else if (!strcasecmp(line, "Expect")) r->expect = strcasecmp(colon, "100-continue") == 0;
+    }
+    if (r->length < 0 || r->length > 1 << 20) return -1;
+    if (!(r->body = calloc(1, (size_t)r->length + 1))) return -1;
+    have = n - (size_t)(end + 4 - head);
+    if (have > (size_t)r->length) have = (size_t)r->length;
+    memcpy(r->body, end + 4, have);
+    if (r->expect && have < (size_t)r->length) send_all(fd, "HTTP/1.1 100 Continue\r\n\r\n", 25);
+    while (have < (size_t)r->length) {
+        if ((got = recv(fd, r->body + have, (size_t)r->length - have, 0)) <= 0) return -1;
+        have += (size_t)got;
+    }
+    return 0;
+}
+
+/* one parameter of a Digest authorization header, quoted or not */
+static char *digest_param(const char *header, const char *key, char *out, size_t size)
+{
+    size_t len = strlen(key), n;
+    const char *p = header, *e;
+    out[0] = 0;
+    while ((p = strstr(p, key)) != NULL) {
+        if ((p == header || p[-1] == ' ' || p[-1] == ',') && p[len] == '=') {
+            p += len + 1;
+            if (*p == '"') e = strchr(++p, '"'); else for (e = p; *e && *e != ',' && *e != ' '; e++) {}
+            if (!e) e = p + strlen(p);
+            n = (size_t)(e - p) < size - 1 ? (size_t)(e - p) : size - 1;
+            memcpy(out, p, n); out[n] = 0;
+            break;
+        }
+        p += len;
+    }
+    return out;
+}
+
+/* the user's password as Basic or Digest authorization (any nonce of ours is accepted) */
+static int authorized(const Request *r)
+{
+    char a[1100], b[1200], ha1[33], ha2[33], want[33];
+    char user[64], realm[128], nonce[128], uri[1024], response[64], qop[16], nc[16], cnonce[128];
+    if (!strncasecmp(r->auth, "Basic ", 6)) {
+        snprintf(b, sizeof b, "%s:%s", cfg.user, cfg.password);
+        return base64_decode(r->auth + 6, a, sizeof a) >= 0 && strcmp(a, b) == 0;
+    }
+    if (strncasecmp(r->auth, "Digest ", 7)) return 0;
+    digest_param(r->auth, "username", user, sizeof user); digest_param(r->auth, "realm", realm, sizeof realm);
+    digest_param(r->auth, "nonce", nonce, sizeof nonce); digest_param(r->auth, "uri", uri, sizeof uri);
+    digest_param(r->auth, "response", response, sizeof response); digest_param(r->auth, "qop", qop, sizeof qop);
+    digest_param(r->auth, "nc", nc, sizeof nc); digest_param(r->auth, "cnonce", cnonce, sizeof cnonce);
+    if (strcmp(user, cfg.user) || strcmp(realm, http_realm)) return 0;
+    snprintf(a, sizeof a, "%s:%s:%s", user, realm, cfg.password); md5_hex(a, ha1);
+    snprintf(a, sizeof a, "%s:%s", r->method, uri); md5_hex(a, ha2);
+    if (*qop) snprintf(b, sizeof b, "%s:%s:%s:%s:%s:%s", ha1, nonce, nc, cnonce, qop, ha2);
+    else snprintf(b, sizeof b, "%s:%s:%s", ha1, nonce, ha2);
+    md5_hex(b, want);
+    return strcasecmp(want, response) == 0;
+}
+
+/* the event stream: a multipart reply kept open; the configured event (isapi_event on camera
+   alarm_channel, as JSON) alarm_after_seconds after it opens, and a video-loss heartbeat (XML,
+   inactive) every ten seconds. Each part ends with the next boundary line's "--boundary", whose
+   line end starts the next part, as the drivers' reader expects. */
+static void alert_stream(int fd)
+{
+    const char *head = "HTTP/1.1 200 OK\r\nContent-Type: multipart/mixed; boundary=boundary\r\nConnection: close\r\n\r\n";
+    time_t opened = time(NULL), now;
+    int event_sent = cfg.alarm_after_seconds <= 0 || !cfg.isapi_event[0], parts = 0;
+    char when[40], body[1024];
+    Text part;
+    if (send_all(fd, head, strlen(head)) < 0) return;
+    for (;;) {
+        sleep(1);
+        now = time(NULL);
+        format_time(now, 1, when, sizeof when);
+        memset(&part, 0, sizeof part);
+        if (!event_sent && now - opened >= cfg.alarm_after_seconds) {
+            event_sent = 1;
+            snprintf(body, sizeof body, "{\"ipAddress\":\"%s\",\"portNo\":%d,\"protocol\":\"HTTP\",\"macAddress\":\"%s\",\"channelID\":%d,"
+                     "\"dateTime\":\"%s\",\"activePostCount\":1,\"eventType\":\"%s\",\"eventState\":\"active\",\"eventDescription\":\"%s alarm\"}",
+                     cfg.address, cfg.http_port, cfg.mac, cfg.alarm_channel, when, cfg.isapi_event, cfg.isapi_event);
+            put(&part, "%sContent-Type: application/json; charset=\"UTF-8\"\r\nContent-Length: %lu\r\n\r\n%s\r\n--boundary",
+                parts++ ? "\r\n" : "--boundary\r\n", (unsigned long)strlen(body), body);
+        } else if ((now - opened) % 10 == 0) {
+            snprintf(body, sizeof body, "<EventNotificationAlert %s>\r\n<ipAddress>%s</ipAddress>\r\n<portNo>%d</portNo>\r\n<protocol>HTTP</protocol>\r\n"
+                     "<macAddress>%s</macAddress>\r\n<channelID>1</channelID>\r\n<dateTime>%s</dateTime>\r\n<activePostCount>0</activePostCount>\r\n"
+                     "<eventType>videoloss</eventType>\r\n<eventState>inactive</eventState>\r\n<eventDescription>videoloss alarm</eventDescription>\r\n"
+                     "</EventNotificationAlert>", xmlns, cfg.address, cfg.http_port, cfg.mac, when);
+            put(&part, "%sContent-Type: application/xml; charset=\"UTF-8\"\r\nContent-Length: %lu\r\n\r\n%s\r\n--boundary",
+                parts++ ? "\r\n" : "--boundary\r\n", (unsigned long)strlen(body), body);
+        } else {
+            continue;
+        }
+        if (!part.p || send_all(fd, part.p, part.len) < 0) { free(part.p); return; }
+        free(part.p);
+    }
+}
+
+static int path_is(const char *path, const char *pattern, int *number)
+{
+    char format[256];
+    int end = -1;
+    snprintf(format, sizeof format, "%s%%n", pattern);
+    if (number) { if (sscanf(path, format, number, &end) < 1) return 0; }
+    else sscanf(path, format, &end);
+    return end >= 0 && path[end] == 0;
+}
+
+static void handle(int fd, Request *r)
+{
+    char url[1024], *path = r->path, *query, value[128], challenge[256];
+    int status = 200, n, ch, get = !strcmp(r->method, "GET"), put_ = !strcmp(r->method, "PUT"), post = !strcmp(r->method, "POST");
+    Text t = { 0 };
+    StreamCfg *s;
+    time_t midnight, now = time(NULL);
+    struct tm tm;
+    long enter, leave;
+    if (!authorized(r)) {
+        static unsigned counter;
+        const char *body = "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<userCheck>\n<statusValue>401</statusValue>\n"
+                           "<statusString>Unauthorized</statusString>\n</userCheck>\n";
+        snprintf(challenge, sizeof challenge, "WWW-Authenticate: Digest qop=\"auth\", realm=\"%s\", nonce=\"%08lx%08x\", stale=\"FALSE\"\r\n",
+                 http_realm, (unsigned long)now, __sync_add_and_fetch(&counter, 1));
+        respond(fd, 401, "application/xml; charset=\"UTF-8\"", body, strlen(body), challenge);
+        return;
+    }
+    while (*path == '/') path++;
+    snprintf(url, sizeof url, "%s", path);
+    if ((query = strchr(path, '?')) != NULL) *query = 0;
+    if (get && !strcmp(path, "ISAPI/Event/notification/alertStream")) { alert_stream(fd); return; }
+    if (get && (!strncmp(path, "picture/", 8) || (path_is(path, "ISAPI/Streaming/channels/%d/picture", &n) && stream_for(n, &ch)))) {
+        respond(fd, 200, "image/jpeg", snapshot_jpeg, sizeof snapshot_jpeg, NULL);
+        return;
+    }
+    if (get && !strcmp(path, "ISAPI/System/capabilities")) {
+        put(&t, "%s<DeviceCap %s>\n<SysCap>\n<isSupportDst>true</isSupportDst>\n<NetworkCap>\n<isSupportWireless>false</isSupportWireless>\n"
+            "<isSupportHttps>false</isSupportHttps>\n</NetworkCap>\n<IOCap>\n<IOInputPortNums>%d</IOInputPortNums>\n<IOOutputPortNums>%d</IOOutputPortNums>\n"
+            "</IOCap>\n<VideoCap>\n<videoInputPortNums>%d</videoInputPortNums>\n</VideoCap>\n<isSupportIntrusion>false</isSupportIntrusion>\n</SysCap>\n"
+            "<SmartCap>\n<isSupportSmartCalibration>false</isSupportSmartCalibration>\n</SmartCap>\n"
+            "<isSupportPeopleCounting>%s</isSupportPeopleCounting>\n<isSupportFaceDetection>%s</isSupportFaceDetection>\n"
+            "<isSupportIntersectionAnalysis>false</isSupportIntersectionAnalysis>\n</DeviceCap>\n", xml_head, xmlns,
+            cfg.alarm_inputs, cfg.alarm_outputs, cfg.cameras, cfg.people_counting ? "true" : "false", cfg.face_library ? "true" : "false");
+    } else if (get && !strcmp(path, "ISAPI/System/Video/capabilities")) {
+        put(&t, "%s<VideoCap %s>\n<videoInputPortNums>%d</videoInputPortNums>\n<isSupportHeatmap>false</isSupportHeatmap>\n"
+            "<isSupportCounting>%s</isSupportCounting>\n</VideoCap>\n", xml_head, xmlns, cfg.cameras, cfg.people_counting ? "true" : "false");
+    } else if (get && !strcmp(path, "ISAPI/System/Network/capabilities")) {
+        put(&t, "%s<NetworkCap %s>\n<isSupportWireless>false</isSupportWireless>\n<isSupportHttps>false</isSupportHttps>\n</NetworkCap>\n",
+            xml_head, xmlns);
+    } else if (get && cfg.face_library && !strcmp(path, "ISAPI/Intelligent/FDLib/capabilities")) {
+        put(&t, "%s<FDLibCap %s>\n<CreateFDLibList size=\"%d\">\n<CreateFDLib>\n<id min=\"1\" max=\"%d\"/>\n<name min=\"0\" max=\"63\"/>\n"
+            "</CreateFDLib>\n</CreateFDLibList>\n<isSupportFCSearch>true</isSupportFCSearch>\n</FDLibCap>\n", xml_head, xmlns,
+            MAX_FACE_LIBS, MAX_FACE_LIBS);
+    } else if (get && cfg.anpr && !strcmp(path, "ISAPI/ITC/capability")) {
+        put(&t, "%s<ITCCap %s>\n<isSupportlicencePlateAuditData>true</isSupportlicencePlateAuditData>\n</ITCCap>\n", xml_head, xmlns);
+    } else if (get && path_is(path, "ISAPI/Streaming/channels/%d", &n) && (s = stream_for(n, &ch)) != NULL) {
+        put_stream(&t, n, ch, s, "StreamingChannel");
+    } else if ((get || put_) && path_is(path, "ISAPI/ContentMgmt/StreamingProxy/channels/%d", &n) && (s = stream_for(n, &ch)) != NULL) {
+        if (put_) {
+            pthread_mutex_lock(&lock);
+            if (*xml_value(r->body, "videoResolutionWidth", value, sizeof value)) s->width = atoi(value);
+            if (*xml_value(r->body, "videoResolutionHeight", value, sizeof value)) s->height = atoi(value);
+            if (*xml_value(r->body, "maxFrameRate", value, sizeof value)) s->frame_rate = atoi(value);
+            if (*xml_value(r->body, "vbrUpperCap", value, sizeof value)) s->bitrate = atoi(value);
+            pthread_mutex_unlock(&lock);
+            put_status(&t, url, 1, "OK", "ok");
+        } else {
+            put_stream(&t, n, ch, s, "StreamingChannel");
+        }
+    } else if (cfg.people_counting && (get || put_) && path_is(path, "ISAPI/System/Video/inputs/channels/%d/counting", &ch) && valid_channel(ch)) {
+        const char *overlay = r->body ? strstr(r->body, "<OverlayConfiguration") : NULL;
+        if (put_) {
+            if (overlay && *xml_value(overlay, "enabled", value, sizeof value)) counting_overlay[ch - 1] = strcmp(value, "true") == 0;
+            put_status(&t, url, 1, "OK", "ok");
+        } else {
+            put(&t, "%s<Counting %s>\n<enabled>true</enabled>\n<OverlayConfiguration>\n<enabled>%s</enabled>\n</OverlayConfiguration>\n</Counting>\n",
+                xml_head, xmlns, counting_overlay[ch - 1] ? "true" : "false");
+        }
+    } else if (cfg.people_counting && get && path_is(path, "ISAPI/System/Video/inputs/channels/%d/counting/initCount", &ch) && valid_channel(ch)) {
+        localtime_r(&now, &tm);
+        tm.tm_hour = tm.tm_min = tm.tm_sec = 0; tm.tm_isdst = -1;
+        midnight = mktime(&tm);
+        count_between(ch, counting_reset[ch - 1] > midnight ? counting_reset[ch - 1] : midnight, now, &enter, &leave);
+        put(&t, "%s<CountingStatics %s>\n<enterCount>%ld</enterCount>\n<exitCount>%ld</exitCount>\n</CountingStatics>\n",
+            xml_head, xmlns, enter, leave);
+    } else if (cfg.people_counting && put_ && path_is(path, "ISAPI/System/Video/inputs/channels/%d/counting/resetCount", &ch) && valid_channel(ch)) {
+        counting_reset[ch - 1] = now;
+        put_status(&t, url, 1, "OK", "ok");
+    } else if (cfg.people_counting && post && ((path_is(path, "ISAPI/System/Video/inputs/channels/%d/counting/search", &ch) && valid_channel(ch))
+               || (path_is(path, "ISAPI/ContentMgmt/InputProxy/channels/%d/video/counting/search", &n)
+                   && valid_channel(ch = n > MAX_CAMERAS ? n - MAX_CAMERAS : n)))) {
+        counting_search(&t, ch, r->body);
+    } else if (cfg.face_library && !strcmp(path, "ISAPI/Intelligent/FDLib") && (get || post || put_)) {
+        if (post) {
+            pthread_mutex_lock(&lock);
+            if (face_lib_count < MAX_FACE_LIBS) {
+                face_libs[face_lib_count].id = n = face_lib_next++;
+                xml_value(r->body, "name", face_libs[face_lib_count++].name, sizeof face_libs[0].name);
+            } else {
+                n = -1;
+            }
+            pthread_mutex_unlock(&lock);
+            if (n < 0) { status = 400; put_status(&t, url, 4, "Invalid Operation", "maxFDLibNumReached"); }
+            else put(&t, "%s<FDLibInfoList %s>\n<FDLibInfo>\n<id>1</id>\n<FDID>%d</FDID>\n</FDLibInfo>\n</FDLibInfoList>\n", xml_head, xmlns, n);
+        } else if (put_) {
+            pthread_mutex_lock(&lock);
+            n = face_lib_index(atoi(xml_value(r->body, "FDID", value, sizeof value)));
+            if (n >= 0) xml_value(r->body, "name", face_libs[n].name, sizeof face_libs[0].name);
+            pthread_mutex_unlock(&lock);
+            if (n < 0) { status = 404; put_status(&t, url, 4, "Invalid Operation", "FDIDNotExist"); }
+            else put_status(&t, url, 1, "OK", "ok");
+        } else {
+            put_face_libs(&t);
+        }
+    } else if (cfg.face_library && !strcmp(r->method, "DELETE") && path_is(path, "ISAPI/Intelligent/FDLib/%d", &n)) {
+        pthread_mutex_lock(&lock);
+        if ((ch = face_lib_index(n)) >= 0) memmove(&face_libs[ch], &face_libs[ch + 1], sizeof face_libs[0] * (size_t)(--face_lib_count - ch));
+        pthread_mutex_unlock(&lock);
+        if (ch < 0) { status = 404; put_status(&t, url, 4, "Invalid Operation", "FDIDNotExist"); }
+        else put_status(&t, url, 1, "OK", "ok");
+    } else if (cfg.face_library && post && !strcmp(path, "ISAPI/Intelligent/FDLib/FDSearch")) {
+        /* the libraries hold no pictures */
+        put(&t, "%s<FDSearchResult %s>\n<searchID>", xml_head, xmlns);
+        put_escaped(&t, xml_value(r->body, "searchID", value, sizeof value));
+        put(&t, "</searchID>\n<responseStatus>true</responseStatus>\n<responseStatusStrg>NO MATCH</responseStatusStrg>\n"
+            "<numOfMatches>0</numOfMatches>\n<totalMatches>0</totalMatches>\n</FDSearchResult>\n");
+    } else if (cfg.face_library && post && !strcmp(path, "ISAPI/Intelligent/FDLib/FCSearch")) {
+        face_capture_search(&t, r->body);
+    } else if (post && !strcmp(path, "ISAPI/ContentMgmt/search")) {
+        content_search(&t, r->body);
+    } else {
+        status = 404;
+        put_status(&t, url, 4, "Invalid Operation", "notSupport");
+    }
+    respond(fd, status, "application/xml; charset=\"UTF-8\"", t.p ? t.p : "", t.len, NULL);
+    free(t.p);
+}
+
+static void *http_client(void *arg)
+{
+    int fd = (int)(intptr_t)arg;
+    struct timeval wait = { 10, 0 };
+    Request r;
+    memset(&r, 0, sizeof r);
+    setsockopt(fd, SOL_SOCKET, SO_RCVTIMEO, &wait, sizeof wait);
+    if (read_request(fd, &r) == 0) handle(fd, &r);
+    else respond(fd, 400, "text/plain", "", 0, NULL);
+    free(r.body);
+    close(fd);
+    return NULL;
+}
+
+static void *http_loop(void *arg)
+{
+    pthread_t t;
+    (void)arg;
+    for (;;) {
+        int c = accept(http_fd, NULL, NULL);
+        if (c < 0) break;
+        if (pthread_create(&t, NULL, http_client, (void *)(intptr_t)c) == 0) pthread_detach(t); else close(c);
+    }
+    return NULL;
+}
+
+/* called with the lock held by NET_DVR_Init */
+static void start_http(void)
+{
+    struct sockaddr_in sa;
+    int one = 1, fd, i;
+    pthread_t t;
+    if (!cfg.listen || cfg.http_port <= 0 || http_fd >= 0) return;
+    snprintf(http_realm, sizeof http_realm, "%s", cfg.name);
+    for (i = 0; i < MAX_CAMERAS; i++) {
+        streams[i][0] = (StreamCfg){ 1920, 1080, 4096, 2500 };
+        streams[i][1] = (StreamCfg){ 704, 576, 1024, 2500 };
+        streams[i][2] = (StreamCfg){ 704, 576, 512, 1200 };
+    }
+    if (cfg.face_library && face_lib_count == 0) {
+        face_libs[0].id = face_lib_next++;
+        snprintf(face_libs[0].name, sizeof face_libs[0].name, "%s faces", cfg.name);
+        face_lib_count = 1;
+    }
+    fd = socket(AF_INET, SOCK_STREAM, 0);
+    if (fd < 0) return;
+    setsockopt(fd, SOL_SOCKET, SO_REUSEADDR, &one, sizeof one);
+    memset(&sa, 0, sizeof sa);
+    sa.sin_family = AF_INET; sa.sin_port = htons((uint16_t)cfg.http_port);
+    if (inet_pton(AF_INET, cfg.address, &sa.sin_addr) != 1 || bind(fd, (struct sockaddr *)&sa, sizeof sa) < 0 || listen(fd, 16) < 0) {
+        close(fd); /* another process already answers on that port */
+        return;
+    }
+    http_fd = fd;
+    if (pthread_create(&t, NULL, http_loop, NULL) == 0) pthread_detach(t);
+}

@@ -31,6 +31,12 @@ namespace EvsaNia
                 camerasByManufacturer[info.Manufacturer] = info;
             }
         }
+
+        /// <summary>Adds a manufacturer's camera catalogue (xml) to a camera list (DeviceDriver.LoadCameraManufacturer).</summary>
+        public static void LoadCameraManufacturer(string manufacturer, string xml, List<CameraManufacturerInfo> cameraManufacturers)
+        {
+            DeviceDriver.LoadCameraManufacturer(manufacturer, xml, cameraManufacturers);
+        }
     }
 
     /// <summary>

@@ -17,7 +17,7 @@ namespace EvsaNia
         private readonly NumericUpDown _numericPort = new NumericUpDown { Minimum = 1, Maximum = 65535, Value = 80 };
         private readonly TextBox _textBoxUserName = new TextBox { Width = 200 };
         private readonly TextBox _textBoxPassword = new TextBox { Width = 200, UseSystemPasswordChar = true };
-        private List<CameraManufacturerInfo> _cameraManufacturers = new List<CameraManufacturerInfo>();
+        protected List<CameraManufacturerInfo> _cameraManufacturers = new List<CameraManufacturerInfo>();
 
         /// <summary>Longest user name / password the device accepts.</summary>
         public int MaxUsernameLength
@@ -61,6 +61,22 @@ namespace EvsaNia
                     _textBoxPassword.Text = model.DefaultProperties.Password ?? string.Empty;
                 }
             };
+        }
+
+        /// <summary>
+        /// Fills _cameraManufacturers when the panel loads; the base keeps the list the driver
+        /// handed in (CameraManufacturers), a device-specific panel loads its own catalogue.
+        /// </summary>
+        protected virtual void LoadCameraInformation()
+        {
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            LoadCameraInformation();
+            _comboBoxManufacturer.Items.Clear();
+            _comboBoxManufacturer.Items.AddRange(_cameraManufacturers.ToArray());
         }
 
         internal static void AddRow(TableLayoutPanel table, string label, Control control)

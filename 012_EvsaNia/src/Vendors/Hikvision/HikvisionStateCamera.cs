@@ -128,11 +128,53 @@ namespace EvsaNia.Vendors.Hikvision
             public List<bool?> IsTriggerAlarm = new List<bool?>();
         }
 
-        /// <summary>One schedule period (OPEN: its fields are read only by the missing schedule pages).</summary>
+        /// <summary>
+        /// One period of a weekly schedule (as the schedule dialogs edit it): the day (0 = Monday ..
+        /// 6 = Sunday) and its start and stop time; a stop hour of 24 is the end of the day.
+        /// </summary>
         public class HikvisionStateCameraSchedule
         {
+            public int Day;
+            public int StartHour;
+            public int StartMinute;
+            public int StopHour;
+            public int StopMinute;
+
+            /// <summary>The period covers the whole day.</summary>
+            [XmlIgnore]
+            public bool IsAllDay => StartHour == 0 && StartMinute == 0 && StopHour >= 24;
+
             public void Copy(HikvisionStateCameraSchedule source)
             {
+                Day = source.Day;
+                StartHour = source.StartHour;
+                StartMinute = source.StartMinute;
+                StopHour = source.StopHour;
+                StopMinute = source.StopMinute;
+            }
+        }
+
+        /// <summary>
+        /// Takes over another camera's settings (the cameras page's "copy to"): everything but the
+        /// camera's identity (index, title, enabled state, camera kind) and what the camera itself
+        /// reports (IPCameraAbilities). The values are copies, not shared with the source.
+        /// </summary>
+        public void CopyCameraProperties(HikvisionStateCamera source)
+        {
+            HikvisionStateCamera copy;
+            using (System.IO.StringReader reader = new System.IO.StringReader(ConfigUtilities.GetXML(typeof(HikvisionStateCamera), source)))
+            {
+                copy = (HikvisionStateCamera)new XmlSerializer(typeof(HikvisionStateCamera)).Deserialize(reader);
+            }
+            string[] identity = { nameof(CameraIndex), nameof(Title), nameof(Enabled), nameof(EnabledNewValue), nameof(IsVisible),
+                nameof(IsIPCamera), nameof(IsEncoderCamera), nameof(IsPanoramicCamera) };
+            foreach (System.Reflection.FieldInfo field in typeof(HikvisionStateCamera).GetFields())
+            {
+                if (Array.IndexOf(identity, field.Name) >= 0 || field.IsDefined(typeof(XmlIgnoreAttribute), false))
+                {
+                    continue;
+                }
+                field.SetValue(this, field.GetValue(copy));
             }
         }
 

@@ -21,17 +21,17 @@ namespace FenvoBex.TruNav.Client
             form.MaximizeBox = false;
             form.MinimizeBox = false;
             form.ShowInTaskbar = false;
-            form.AutoSize = true;
-            form.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            form.MinimumSize = new Size(width, 0);
-
             var grid = new TableLayoutPanel();
             grid.ColumnCount = 2;
             grid.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
             grid.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
-            grid.Dock = DockStyle.Fill;
+            grid.Dock = DockStyle.Top;
             grid.AutoSize = true;
+            grid.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             grid.Padding = new Padding(8);
+            // The rows are added after Begin; the window takes their height when it loads.
+            form.ClientSize = new Size(width, 100);
+            form.Load += (s, e) => form.ClientSize = new Size(width, grid.GetPreferredSize(new Size(width, 0)).Height);
             form.Controls.Add(grid);
             return grid;
         }

@@ -223,8 +223,12 @@ namespace FenvoBex.TruNav.Client
             }
         }
 
-        private static bool IsNumberColumn(string name) =>
-            name == ColumnNames.Index || name == ColumnNames.DeviceCol || name.Equals("No", StringComparison.OrdinalIgnoreCase);
+        /// <summary>A leading row-number column: "No.", "#", or the grid's Index / device column name.</summary>
+        private static bool IsNumberColumn(string name)
+        {
+            string header = name.Trim().TrimEnd('.');
+            return header == ColumnNames.Index || header == ColumnNames.DeviceCol || header == "#" || header.Equals("No", StringComparison.OrdinalIgnoreCase);
+        }
 
         private bool IsBlocked(string type) =>
             type == Licenses.BlockedList || type == Licenses.BlockedType || type.Equals(BLOCKED_TYPE, StringComparison.OrdinalIgnoreCase) || type == "0";

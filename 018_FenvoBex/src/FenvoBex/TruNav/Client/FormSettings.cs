@@ -66,7 +66,7 @@ namespace FenvoBex.TruNav.Client
 
         private void BuildClientTab()
         {
-            var grid = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true, Padding = new Padding(8) };
+            var grid = new TableLayoutPanel { Dock = DockStyle.Top, AutoSize = true, ColumnCount = 2, Padding = new Padding(8) };
             grid.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
             grid.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
             AddCheck(grid, checkBoxShowGridLines, TextId.FormSettings_ShowGridLinesInViewer);

@@ -1,4 +1,3 @@
-using FenvoBex.Hal.Vendors.DordaLia.ConfigurationXmlTranslators;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -8,13 +8,14 @@ namespace DeviceNetIP.Resources
     {
         // Component validation (CoordinatorDllValidation): the assemblies that must be signed with the
         // product's certificate, and that certificate's thumbprint in lower case. No signing
-        // certificate ships with this tree, so the thumbprint is empty and matches no file.
+        // certificate ships with this tree: the build makes one and signs these assemblies with it
+        // (the client's project, BuildSigning.g.cs).
         public static string CoordinatorAssembly1() { return "FenvoBex.TruNav.Common.dll"; }
         public static string CoordinatorAssembly2() { return "FenvoBex.TruNav.CommonUi.dll"; }
         public static string CoordinatorAssembly3() { return "EvsaNia.dll"; }
         public static string CoordinatorAssembly4() { return "FenvoBex.TruNav.Server.exe"; }
         public static string CoordinatorAssembly5() { return "DeviceManager.dll"; }
-        public static string CoordinatorThumbprint() { return string.Empty; }
+        public static string CoordinatorThumbprint() { return BuildSigning.Thumbprint; }
 
         // Classful subnet masks (TruPortal.GetSubnetMaskFromIp).
         public static string DefaultSubnetMask() { return "255.255.255.0"; }
