@@ -9,6 +9,11 @@
    snapshots, one alarm to the message callback after notifications start, and configuration
    get/set (a zeroed structure of the requested size, with the fields the drivers read filled in).
    The PlayM4_* calls draw nothing and return success; the archiver serves no thumbnail frames.
+   The recorder's HTTP (ISAPI) interface, which the drivers ask besides the SDK, is in this file
+   too (its own section at the end): after NET_DVR_Init a listener thread answers on
+   address:http_port with the XML documents the drivers read (capabilities, streaming channels,
+   snapshots, people counting, face libraries and captures, plate content search, event alert
+   stream), built from these settings, behind Basic or Digest authorization with the user's password.
    Built into libTruVNetSDK.so by 012_EvsaNia/EvsaNia.csproj and mapped to the three library names
    by EvsaNia.dll.config (in this folder).
 
@@ -17,9 +22,10 @@
      address=127.0.0.1  port=8000  http_port=8080  user=admin  password=admin12345  cameras=4
      serial=TVR4516STANDIN0001  name=Stand-in recorder  mac=00:1a:2b:3c:4d:5e  alarm_inputs=4
      alarm_outputs=1  recording_days=1  firmware=0x04010200  listen=1  alarm_after_seconds=5
-     alarm_command=0x4000  alarm_type=3  alarm_channel=1
+     alarm_command=0x4000  alarm_type=3  alarm_channel=1  people_counting=1  face_library=1  anpr=0
+     isapi_event=vibrationDetection
    With listen=1 the recorder also accepts (and closes) TCP connections on address:port after
-   NET_DVR_Init, so the drivers' reachability probe finds it.
+   NET_DVR_Init, so the drivers' reachability probe finds it, and serves HTTP on address:http_port.
    Structure layouts follow the C# declarations of 012 (SdkStructures.cs, HikvisionSdk*Types.cs,
    HikvisionNetworkSdkTypes.cs, 00_NET-Structures.cs, DiagnosticsWorkState_V30); sizes are checked
    below against Marshal.SizeOf of those declarations. */

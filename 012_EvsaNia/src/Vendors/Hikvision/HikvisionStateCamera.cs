@@ -90,6 +90,9 @@ namespace EvsaNia.Vendors.Hikvision
 
         public EventRule MotionEventRule = new EventRule();
         public EventRule VideoLossEventRule = new EventRule();
+        public EventRule CameraTamperingEventRule = new EventRule();
+        /// <summary>Per camera (position in the device's Cameras): the camera records on this camera's motion.</summary>
+        public List<bool> MotionTriggerCamera = new List<bool>();
 
         public List<HikvisionStateCameraSchedule> MotionSchedules = new List<HikvisionStateCameraSchedule>();
         public List<HikvisionStateCameraSchedule> VideoLossSchedules = new List<HikvisionStateCameraSchedule>();
@@ -119,13 +122,14 @@ namespace EvsaNia.Vendors.Hikvision
             public bool? IsEmailOn;
             public bool? IsUploadFTPOn;
             public bool? IsPlayAudioOn;
-            public bool? IsTriggerIPAlmOut;
+            /// <summary>The event triggers alarm outputs (which ones: IsTriggerAlarm1On.., IsTriggerIPAlmOut).</summary>
+            public bool? IsTriggerAlarm;
             public bool? IsTriggerAlarm1On;
             public bool? IsTriggerAlarm2On;
             public bool? IsTriggerAlarm3On;
             public bool? IsTriggerAlarm4On;
-            /// <summary>OPEN: used 5 times (IsTriggerAlarm); per-output flags assumed.</summary>
-            public List<bool?> IsTriggerAlarm = new List<bool?>();
+            /// <summary>One flag per IP (digital) alarm output.</summary>
+            public List<bool> IsTriggerIPAlmOut = new List<bool>();
         }
 
         /// <summary>
