@@ -12,7 +12,7 @@ fi
 dotnet build FenvoBex.TruNav.sln -nologo -v:q -clp:ErrorsOnly
 nuget=${NUGET_PACKAGES:-$HOME/.nuget/packages}
 runner="$nuget/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
-tests=tests/FenvoBex.TruNav.Tests/bin/FenvoBex.TruNav.Tests/FenvoBex.TruNav.Tests.dll
+tests=$PWD/tests/FenvoBex.TruNav.Tests/bin/FenvoBex.TruNav.Tests/FenvoBex.TruNav.Tests.dll
 display=:$((90 + RANDOM % 800))
 Xvfb "$display" -screen 0 1280x1024x24 >/dev/null 2>&1 &
 xvfb=$!

@@ -553,6 +553,17 @@ BOOL NET_DVR_GetArrayList(int user, void *list)
 BOOL NET_DVR_GetPDList(int user, void *list)
 { (void)list; if (!valid_user(user)) return fail(E_USER_NOT_EXIST); return fail(E_NOT_SUPPORTED); }
 
+/* PTZ protocols (NET_DVR_PTZCFG: size, 200 x {type, 24-byte name}, count, 8 reserved = 5616 bytes):
+   the recorder offers none */
+BOOL NET_DVR_GetPTZProtocol(int user, void *config)
+{
+    if (!valid_user(user)) return fail(E_USER_NOT_EXIST);
+    if (!config) return fail(E_PARAMETER);
+    memset(config, 0, 5616);
+    *(uint32_t *)config = 5616;
+    return ok();
+}
+
 /* RTSP settings: answered zeroed (the structure's fields are not read yet); a new setting is accepted */
 BOOL NET_DVR_GetRtspConfig(int user, int command, void *out, uint32_t size)
 {

@@ -200,7 +200,10 @@ namespace EvsaNia
         VR1000,
         VS48,
         VideoEncoder,
-        VideoEncoderAritech
+        VideoEncoderAritech,
+        // Serial-port devices a network switch port can carry (CoordinatorNavigator adds them from the port).
+        Acp1v2k4rs485,
+        Acp1v1k2rs232
     }
 
     /// <summary>

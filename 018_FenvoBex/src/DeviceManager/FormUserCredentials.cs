@@ -51,7 +51,7 @@ namespace DeviceManager
 
         public string Username { get { return _textBoxUsername.Text; } }
         public string Password { get { return _textBoxPassword.Text; } }
-        public bool UseSSL { get { return _checkBoxUseSsl.Checked; } }
+        public bool UseSSL { get { return _checkBoxUseSsl.Checked; } set { _checkBoxUseSsl.Checked = value; } }
         public bool SavePassword { get { return _checkBoxSavePassword.Checked; } }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using EvsaNia;
 using EvsaNia.Vendors.Hikvision;
 using Xunit;
@@ -75,6 +76,32 @@ namespace FenvoBex.TruNav.Tests.Hal
                 Assert.Equal("TVR4516STANDIN0001", state.System.SerialNumber);
                 // Local inputs keep their 32 positions, the ones the recorder lacks stay empty.
                 Assert.Equal(32, state.Alarms.InputAlarms.Count);
+            });
+        }
+
+        [Fact]
+        public void TheRecorderSetupSavesACameraTitleAndRefusesABlankOne()
+        {
+            WithDriver(Recorder(DeviceType.Tvr45HD), driver =>
+            {
+                driver.ConnectSync();
+                HikvisionStateDevice state = new HikvisionStateDevice((HikvisionDriver)driver, 1);
+                state.Cameras[0].Enabled = true;
+                state.Cameras[0].Title = "Camera 1";
+                HikvisionNetraDeviceConfigurationUi setup = new HikvisionNetraDeviceConfigurationUi(state);
+                using (Form form = new Form())
+                {
+                    form.Controls.Add(setup);
+                    form.Show(); // the setup makes its pages (cameras, alarms) when shown
+                    TextBox title = (TextBox)form.Controls.Find("textBoxChannelTitle", true)[0];
+                    title.Text = "Entrance";
+                    Assert.True(setup.IsDeviceValidData());
+                    setup.Save();
+                    Assert.Equal("Entrance", state.Cameras[0].Title);
+
+                    title.Text = string.Empty;
+                    Assert.False(setup.IsDeviceValidData());
+                }
             });
         }
     }

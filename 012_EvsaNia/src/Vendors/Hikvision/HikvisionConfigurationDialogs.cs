@@ -1244,6 +1244,11 @@ namespace EvsaNia.Vendors.Hikvision
             string format = CoordinatorText.GetText(TextId.HikvisionDeviceAlarmsAdvancedCheckBoxCamera);
             checkedListBoxRecordCameras.Items.Clear();
             lnkrecCam.Clear();
+            // One record flag per camera; flags the state does not hold yet read as off.
+            while (_currentSelectedChannel.MotionTriggerCamera.Count < _cameras.Count)
+            {
+                _currentSelectedChannel.MotionTriggerCamera.Add(false);
+            }
             for (int i = 0; i < _cameras.Count; i++)
             {
                 if (_cameras[i].Enabled)

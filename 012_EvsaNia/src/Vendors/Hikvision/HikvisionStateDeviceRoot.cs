@@ -522,22 +522,8 @@ namespace EvsaNia.Vendors.Hikvision
     /// <summary>How the device reacts to each of its own events (disk full, network error ...), indexed by event type.</summary>
     public class HikvisionStateDeviceNotifications
     {
-        public List<Notification> Notifications = new List<Notification>();
-
-        /// <summary>
-        /// The reactions to one event type. OPEN: the pages name it plain "Notification" (which,
-        /// outside a class that nests it, is the core EvsaNia.Notification); their base page must
-        /// bring this type into scope.
-        /// </summary>
-        public class Notification
-        {
-            public bool? NotificationTypeBuzzerOnAlarm;
-            public bool? NotificationTypeUploadToClientOnAlarm;
-            public bool? NotificationTypeSendEmailOnAlarm;
-            public bool? NotificationTypeTriggerAlarmOutOnAlarm;
-            /// <summary>Analog outputs first, the IP ones from index 32.</summary>
-            public List<bool?> OutputAlarms = new List<bool?>();
-        }
+        /// <summary>The reactions per event type (the type's code is the index); see HikvisionDeviceNotifications.Notification.</summary>
+        public List<HikvisionDeviceNotifications.Notification> Notifications = new List<HikvisionDeviceNotifications.Notification>();
 
         public override int GetHashCode()
         {

@@ -3,7 +3,7 @@ namespace EvsaNia.Vendors.Hikvision
 	using System;
 	using System.Collections.Generic;
 
-	public partial class Tvr60DeviceAlarms : HikvisionDeviceAlarms
+	public partial class Tvr60DeviceAlarms : HikvisionNetraDeviceAlarms
 	{ 
 		/// <summary>
 		/// Every constructor refills the duration list after the base constructor, so these entries

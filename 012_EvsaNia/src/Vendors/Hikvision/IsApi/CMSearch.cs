@@ -71,14 +71,18 @@ namespace EvsaNia.Vendors.Hikvision
         /// <summary>"MORE" while further results can be fetched.</summary>
         public string responseStatusStrg { get; set; }
         public string numOfMatches { get; set; }
+        [System.Xml.Serialization.XmlArrayItemAttribute("searchMatchItem")]
         public CMSearchResultMatchList[] matchList { get; set; }
     }
 
     [System.SerializableAttribute()]
     public class CMSearchResultMatchList
     {
+        [System.Xml.Serialization.XmlElementAttribute()]
         public CMSearchResultMatchListTimeSpan[] timeSpan { get; set; }
+        [System.Xml.Serialization.XmlElementAttribute()]
         public CMSearchResultMatchListMediaSegmentDescriptor[] mediaSegmentDescriptor { get; set; }
+        [System.Xml.Serialization.XmlElementAttribute()]
         public CMSearchResultMatchListMetadataMatches[] metadataMatches { get; set; }
     }
 
