@@ -101,7 +101,7 @@ namespace EvsaNia.Vendors.Hikvision
     }
 
     /// <summary>
-    /// The setup control of the newer recorders: the cameras and alarms pages for the device, the
+    /// The setup control of the newer recorders: the cameras, alarms and notifications pages for the device, the
     /// cameras page alone for one camera (its state holds that camera only). In the bulk modes the
     /// pages' bulk variants are used.
     /// </summary>
@@ -133,6 +133,14 @@ namespace EvsaNia.Vendors.Hikvision
                 ? HikvisionNetraDeviceAlarms.GetUi(DeviceState)
                 : HikvisionNetraDeviceAlarms.GetBulkConfigurationUi(DeviceState, ConfigMode);
             AddPage(CoordinatorText.GetText(TextId.CommonTabNameAlarms), alarms, alarms.IsValidData, () => alarms.Save());
+            HikvisionDeviceNotifications notifications = CreateNotificationsPage();
+            AddPage(CoordinatorText.GetText(TextId.CommonTabNameNotifications), notifications, notifications.IsValidData, () => notifications.Save());
+        }
+
+        /// <summary>The notifications page of the device type.</summary>
+        protected virtual HikvisionDeviceNotifications CreateNotificationsPage()
+        {
+            return new HikvisionNetraDeviceNotifications(DeviceState, ConfigMode);
         }
     }
 
@@ -147,6 +155,11 @@ namespace EvsaNia.Vendors.Hikvision
         public Garnofen50DeviceConfigurationUi(HikvisionStateDevice deviceState, Camera camera)
             : base(deviceState, camera)
         {
+        }
+
+        protected override HikvisionDeviceNotifications CreateNotificationsPage()
+        {
+            return new Garnofen50DeviceNotifications(DeviceState, ConfigMode);
         }
     }
 

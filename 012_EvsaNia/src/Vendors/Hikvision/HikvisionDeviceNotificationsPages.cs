@@ -119,6 +119,13 @@ namespace EvsaNia.Vendors.Hikvision
             {
                 return;
             }
+            // Without notification settings in the state (the device gave none) the page stays
+            // disabled and saves nothing.
+            if (_deviceState.Notifications.Notifications.Count == 0)
+            {
+                Enabled = false;
+                return;
+            }
             PopulateNotificationTypes();
             PopulateAlarmOutputs();
             if (comboBoxNotificationType.Items.Count == 0)
@@ -168,6 +175,23 @@ namespace EvsaNia.Vendors.Hikvision
         public HikvisionNetraDeviceNotifications(HikvisionStateDevice deviceState) : base(deviceState) { }
 
         public HikvisionNetraDeviceNotifications(HikvisionStateDevice deviceState, ConfigMode mode) : base(deviceState, mode) { }
+
+        /// <summary>A row per own output (maxAnalogAlmout rows), then one per IP alarm output (number 32 on).</summary>
+        protected override void PopulateAlarmOutputs()
+        {
+            checkedListBoxTriggerDigitalOutput.Items.Clear();
+            for (int i = 0; i < maxAnalogAlmout; i++)
+            {
+                checkedListBoxTriggerDigitalOutput.Items.Add("A->" + (i + 1));
+            }
+            foreach (DigitalOutput output in _deviceState.DeviceDriver.Device.DigitalOutputs)
+            {
+                if (output.Number >= IpOutputOffset)
+                {
+                    checkedListBoxTriggerDigitalOutput.Items.Add(output.AlarmType);
+                }
+            }
+        }
 
         protected override void LoadStateNotifications(int notificationType)
         {

@@ -1,0 +1,131 @@
+using System;
+using System.IO;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using EvsaNia;
+using FenvoBex.TruNav.Client;
+using FenvoBex.TruNav.Common;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using Xunit;
+
+namespace FenvoBex.TruNav.Tests.ClientNoDevice
+{
+    /// <summary>
+    /// Client jobs that need no device, through the client's own coordinators on a standalone
+    /// SQLite store set into Builder the way Builder.Build does.
+    /// </summary>
+    public class ClientNoDeviceJobsTests : IDisposable
+    {
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "trunav-j2-" + Guid.NewGuid().ToString("N"));
+
+        public ClientNoDeviceJobsTests()
+        {
+            Directory.CreateDirectory(_folder);
+            Builder.CoordinatorDataStore = Open();
+            Builder.CoordinatorSettings = Builder.CoordinatorDataStore.Settings;
+            Builder.CoordinatorPermissions = Builder.CoordinatorDataStore.CoordinatorPermissions;
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(_folder, true); } catch (IOException) { }
+        }
+
+        private CoordinatorDataStore Open()
+        {
+            var store = new CoordinatorDataStore();
+            store.DataAdapter.DatabaseType = DatabaseType.SqLite;
+            store.DataAdapter.ConnectionString = Path.Combine(_folder, "TruNav.db");
+            store.CurrentUser = new User("admin") { Id = 1 };
+            return store;
+        }
+
+        private static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+
+        /// <summary>Job 24: notification settings typed in the client are kept in the server settings.</summary>
+        [Fact]
+        public void NotificationSettings_AreSavedWithTheServerSettings()
+        {
+            // The main window reads the server settings first (CoordinatorMain).
+            Builder.CoordinatorSettings.RefreshServerSetting();
+            var notifications = new CoordinatorNotifications();
+            notifications.PrimaryEmail = "operator@example.com";
+            notifications.SmtpListenerPort = 2525;
+            Builder.CoordinatorDataStore.SettingsServerSave();
+
+            ServiceSettings saved = Open().SettingsServerLoad().Service;
+            Assert.Equal("operator@example.com", saved.NotificationProcessor_PrimaryEmail);
+            Assert.Equal(2525, saved.NotificationWriter_SmtpListenerPort);
+        }
+
+        /// <summary>
+        /// Job 16: a plate list read from a spreadsheet is shown, numbered, and written into the
+        /// plate file sent to the recorder, blocked plates as the block list.
+        /// </summary>
+        [Fact]
+        public void AnprPlateList_FromExcel_IsWrittenForTheRecorderWithItsListTypes()
+        {
+            string source = Path.Combine(_folder, "plates.xls");
+            var workbook = new HSSFWorkbook();
+            ISheet sheet = workbook.CreateSheet("Plates");
+            string[][] rows = { new[] { "No.", "Plate", "Type", "Start" }, new[] { "1", "AB123", "allowList", "2026-01-01" }, new[] { "2", "XY999", "blockList", "2026-02-01" } };
+            for (int r = 0; r < rows.Length; r++)
+                for (int c = 0; c < rows[r].Length; c++)
+                    (sheet.GetRow(r) ?? sheet.CreateRow(r)).CreateCell(c).SetCellValue(rows[r][c]);
+            using (var stream = File.Create(source))
+                workbook.Write(stream, false);
+
+            var coordinator = new CoordinatorDeviceAnprConfig { Device = new Device { Title = "Recorder 1" } };
+            using (var form = new FormAnprConfiguration(false))
+            {
+                typeof(CoordinatorDeviceAnprConfig).GetField("_formAnprconfig", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(coordinator, form);
+                Call(coordinator, "ImportPlateListFromExcel", source);
+
+                var shown = form.dataGridViewAnprData.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList();
+                Assert.Equal(new[] { "AB123", "XY999" }, shown.Select(r => r.Cells[ColumnNames.PlateNumberCol].Value));
+                Assert.Equal(form.BLOCKED_TYPE, shown[1].Cells[ColumnNames.PlateTypeCol].Value);
+
+                // No recorder answers here: the send fails after the file is written, and the
+                // coordinator's error box is closed as a user would.
+                using (var closer = new Timer { Interval = 200 })
+                {
+                    closer.Tick += (s, e) =>
+                    {
+                        foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                            open.Close();
+                    };
+                    closer.Start();
+                    Call(coordinator, "ImportPlateListToDevice");
+                }
+                IWorkbook sent;
+                using (var stream = File.OpenRead(coordinator.ANPRFilePATH))
+                    sent = new HSSFWorkbook(stream);
+                ISheet plates = sent.GetSheetAt(0);
+                Assert.Equal("AB123", plates.GetRow(1).GetCell(1).StringCellValue);
+                Assert.Equal(Licenses.AllowList, plates.GetRow(1).GetCell(2).StringCellValue);
+                Assert.Equal(Licenses.BlockedList, plates.GetRow(2).GetCell(2).StringCellValue);
+                Assert.Equal(Color.Red, form.statusMessage.ForeColor);
+            }
+        }
+
+        /// <summary>Job 18: the server's password rule (medium: four kinds of character) is applied as the login states it.</summary>
+        [Fact]
+        public void PasswordComplexity_Medium_NeedsLowerUpperDigitAndSpecial()
+        {
+            Builder.CoordinatorDataStore.Settings.Server.Business.AuthenticationComplexity = AuthenticationComplexityEnum.Medium;
+            var login = new CoordinatorLogin();
+            object[] weak = { "password1", string.Empty };
+            object[] strong = { "Pass word1!", string.Empty };
+
+            Assert.False((bool)Call(login, "IsSufficientPasswordComplexity", weak));
+            Assert.NotEqual(string.Empty, weak[1]);
+            Assert.True((bool)Call(login, "IsSufficientPasswordComplexity", strong));
+        }
+    }
+}
