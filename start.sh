@@ -31,4 +31,6 @@ if [ -z "${DISPLAY:-}" ]; then
 fi
 # WebPage64Config reads its arguments only when three are given (URL TITLE CLOSE-TEXT).
 if [ "$name" = webpage64config ] && [ $# -eq 2 ]; then set -- "$1" "$2" Close; fi
+# The client checks its components by file name in the folder it is started from, as its installed shortcut starts it.
+if [ "$name" = client ]; then cd "$(dirname "$exe")"; exe=$(basename "$exe"); fi
 mono --debug "$exe" "$@"

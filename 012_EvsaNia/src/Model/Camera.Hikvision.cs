@@ -1,4 +1,9 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml;
+using System.Xml.Linq;
 
 namespace EvsaNia
 {
@@ -32,10 +37,53 @@ namespace EvsaNia
             }
         }
 
+        /// <summary>
+        /// The model of a camera catalogue (xml): the Camera entry with this Manufacturer and Model
+        /// (case ignored) and, where the entry names a Type, this type; read as
+        /// DeviceDriver.GetCameraModelInfo reads it. Null when the catalogue has no such entry.
+        /// </summary>
+        public static CameraModelInfo GetCameraModelInfo(string manufacturer, string type, string model, string xml)
+        {
+            if (string.IsNullOrEmpty(xml))
+            {
+                return null;
+            }
+            XElement cameras;
+            using (XmlReader reader = XmlReader.Create(new StringReader(xml)))
+            {
+                cameras = XElement.Load(reader);
+            }
+            XElement camera = cameras.Elements("Camera").FirstOrDefault(c =>
+                string.Equals((string)c.Element("Manufacturer"), manufacturer, StringComparison.OrdinalIgnoreCase)
+                && string.Equals((string)c.Element("Model"), model, StringComparison.OrdinalIgnoreCase)
+                && (c.Element("Type") == null || string.Equals((string)c.Element("Type"), type, StringComparison.OrdinalIgnoreCase)));
+            return camera == null ? null : DeviceDriver.GetCameraModelInfo(camera);
+        }
+
         /// <summary>Adds a manufacturer's camera catalogue (xml) to a camera list (DeviceDriver.LoadCameraManufacturer).</summary>
         public static void LoadCameraManufacturer(string manufacturer, string xml, List<CameraManufacturerInfo> cameraManufacturers)
         {
             DeviceDriver.LoadCameraManufacturer(manufacturer, xml, cameraManufacturers);
+        }
+    }
+
+    public partial class CameraModelInfo
+    {
+        /// <summary>The model's resolutions, each once, codec by codec in the order the catalogue gives them.</summary>
+        public List<Resolution> Resolutions
+        {
+            get { return Codecs.SelectMany(codec => codec.Resolutions).Distinct().ToList(); }
+        }
+    }
+
+    public partial class Resolution
+    {
+        /// <summary>The resolution's name in the catalogue (e.g. CIF, QCIF), shown in the lists.</summary>
+        public string Name { get; set; }
+
+        public override string ToString()
+        {
+            return string.IsNullOrEmpty(Name) ? Size : Name;
         }
     }
 

@@ -151,4 +151,37 @@ namespace EvsaNia
             }
         }
     }
+
+    /// <summary>
+    /// The camera's own configuration web page (http://address:port/, port 80 when the camera
+    /// names none), shown in a browser inside a dialog; Camera is set before ShowDialog.
+    /// </summary>
+    public class FormCameraPropertiesWebpage : Form
+    {
+        private readonly WebBrowser _webBrowser = new WebBrowser { Dock = DockStyle.Fill, ScriptErrorsSuppressed = true };
+
+        public FormCameraPropertiesWebpage()
+        {
+            Size = new System.Drawing.Size(1024, 768);
+            StartPosition = FormStartPosition.CenterParent;
+            Button buttonClose = new Button { Text = CoordinatorText.GetText(TextId.CommonButtonClose), DialogResult = DialogResult.Cancel, Dock = DockStyle.Bottom };
+            Controls.Add(_webBrowser);
+            Controls.Add(buttonClose);
+            CancelButton = buttonClose;
+        }
+
+        public Camera Camera { get; set; }
+
+        protected override void OnLoad(System.EventArgs e)
+        {
+            base.OnLoad(e);
+            if (Camera == null)
+            {
+                return;
+            }
+            Text = Camera.Title;
+            int port = Camera.HttpPort > 0 ? Camera.HttpPort : 80;
+            _webBrowser.Navigate(new System.UriBuilder("http", Camera.Address, port).Uri);
+        }
+    }
 }

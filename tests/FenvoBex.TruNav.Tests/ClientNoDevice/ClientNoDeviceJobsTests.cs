@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Data.SQLite;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -126,6 +127,66 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
             Assert.False((bool)Call(login, "IsSufficientPasswordComplexity", weak));
             Assert.NotEqual(string.Empty, weak[1]);
             Assert.True((bool)Call(login, "IsSufficientPasswordComplexity", strong));
+        }
+
+        /// <summary>
+        /// Job 23: a second client asking for a recorder another user holds is shown who holds it
+        /// (FormLeaseRequestor) and is refused when the window closes without a handover.
+        /// </summary>
+        [Fact]
+        public void Lease_SecondClient_AsksTheHolderAndIsRefusedWithoutHandover()
+        {
+            CoordinatorDataStore first = Builder.CoordinatorDataStore;
+            var recorder = new Device { Title = "Recorder 1", Address = "127.0.0.1", Port = 8000, Type = DeviceType.Dvr,
+                FirmwareVersion = "1.0", UserName = "viewer", Password = "pw" };
+            // One playback connection at a time, as the recorder reports it.
+            recorder.Capabilities = new EvsaNia.DeviceCapabilities { MaxPlaybackConnectionsPerDevice = 1 };
+            first.DeviceAdd(recorder);
+            // Two users as the user editor stores them (its insert text is a hidden string here).
+            using (var connection = new SQLiteConnection("Data Source=" + Path.Combine(_folder, "TruNav.db")))
+            {
+                connection.Open();
+                foreach (string name in new[] { "alice", "bob" })
+                    using (var command = connection.CreateCommand())
+                    {
+                        command.CommandText = "INSERT INTO \"User\" (UserName, PasswordHash, IsTempUserName, IsTempPassword, FirstName, LastName, Email, IsForceLoggedOut, _Active) " +
+                            "VALUES (@name, @hash, 0, 0, '', '', '', 0, 1)";
+                        command.Parameters.AddWithValue("@name", first.Encrypt(CoordinatorDataStore.UsersKey, name));
+                        command.Parameters.AddWithValue("@hash", first.DataAdapter.HashSha256GetWithSalt("Secret1!"));
+                        command.ExecuteNonQuery();
+                    }
+            }
+            first.RefreshUsers();
+
+            first.CurrentUser = first.UserGet("alice");
+            var holder = new CoordinatorLeases();
+            holder.DeviceConnected(recorder, ConnectionType.Playback);
+            holder.StopTimer();
+
+            CoordinatorDataStore second = Open();
+            second.Settings.Machine.Id = Guid.NewGuid();
+            second.CurrentUser = second.UserGet("bob");
+            Builder.CoordinatorDataStore = second;
+            var asking = new CoordinatorLeases();
+            var connecting = new System.ComponentModel.CancelEventArgs();
+            string shownHolders = null;
+            using (var closer = new Timer { Interval = 200 })
+            {
+                closer.Tick += (s, e) =>
+                {
+                    FormLeaseRequestor requestor = Application.OpenForms.OfType<FormLeaseRequestor>().FirstOrDefault();
+                    if (requestor == null)
+                        return;
+                    shownHolders = string.Join(",", requestor.LeaseDevicesForConnectedUsers.Select(l => l.User.Name));
+                    requestor.Close();
+                };
+                closer.Start();
+                asking.DeviceConnecting(recorder, ConnectionType.Playback, connecting);
+            }
+            asking.StopTimer();
+
+            Assert.Equal("alice", shownHolders);
+            Assert.True(connecting.Cancel);
         }
     }
 }

@@ -35,7 +35,7 @@ namespace EvsaNia.Vendors.Hikvision
         protected override void LoadStateEventRules(int eventTypeIndex)
         {
             // LegendIP cameras only allow video-loss actions and never trigger recording.
-            if (_currentSelectedChannel.ManufacturerType == EvsaNia.Vendors.Hikvision.DeviceManufactureType.LEGENDIPCAM)
+            if (_currentSelectedChannel.ManufacturerType == (int)HikvisionCameraManufacturer.LegendIP)
             {
                 LoadStateEventRulesLegendIP(eventTypeIndex);
                 return;
@@ -51,7 +51,7 @@ namespace EvsaNia.Vendors.Hikvision
                     enableControl = _currentSelectedChannel.IPCameraAbilities.IsMDAllowed;
                     break;
                 case 2:
-                    enableControl = _currentSelectedChannel.ManufacturerType == DeviceManufactureType.IPCAM &&
+                    enableControl = _currentSelectedChannel.ManufacturerType == (int)HikvisionCameraManufacturer.Hikvision &&
                                    _currentSelectedChannel.IPCameraAbilities.HideAreaNum > 0;
                     break;
             }
@@ -96,7 +96,7 @@ namespace EvsaNia.Vendors.Hikvision
             {
                 case 0:
                     eventRule = _currentSelectedChannel.MotionEventRule;
-                    bool enable = _currentSelectedChannel.ManufacturerType == DeviceManufactureType.IPCAM &&
+                    bool enable = _currentSelectedChannel.ManufacturerType == (int)HikvisionCameraManufacturer.Hikvision &&
                                   _currentSelectedChannel.IPCameraAbilities.IsMDAllowed;
                     EnableTriggerRecording(enable);
 
@@ -148,7 +148,7 @@ namespace EvsaNia.Vendors.Hikvision
                 // 33 maps to index 1.
                 for (int i = 4; i < chkListBoxTriggerAlmOut.Items.Count; i++)
                 {
-                    int index = alarmState.IPAlmOutName[i - 4].Key - 32;
+                    int index = _alarmInput.IPAlmOutName[i - 4].Key - 32;
                     chkListBoxTriggerAlmOut.SetItemChecked(i, eventRule.IsTriggerIPAlmOut[index]);
                 }
             }

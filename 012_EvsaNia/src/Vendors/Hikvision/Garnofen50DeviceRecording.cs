@@ -40,7 +40,7 @@ namespace EvsaNia.Vendors.Hikvision
             }
             else
             {
-                var isHikvisionIPCamera = _currentCameraState.ManufacturerType == (int) ManufacturerType.Hikvision;
+                var isHikvisionIPCamera = _currentCameraState.ManufacturerType == (int) HikvisionCameraManufacturer.Hikvision;
                 if (_currentStreamIndex > 1)
                 {
                     this.comboBoxResolution.Enabled = false;
@@ -80,7 +80,7 @@ namespace EvsaNia.Vendors.Hikvision
         {
             _currentCameraState = _deviceState.Cameras[_currentChannel];
             //for no camera we just disable all
-            if (_currentCameraState.ManufacturerType == (int) ManufacturerType.NoCamera)
+            if (_currentCameraState.ManufacturerType == (int) HikvisionCameraManufacturer.NoCamera)
             {
                 EnableControls(false);
             }
@@ -148,7 +148,7 @@ namespace EvsaNia.Vendors.Hikvision
         {
             if (_currentCameraState == null) { return; }
             this._framerateDropdownValues = new Dictionary<int, Dictionary<int, string>>();
-            this._framerateDropdownValues = _currentCameraState.FrameratesAbilities;
+            this._framerateDropdownValues = _currentCameraState.ResolutionFrameratesAbilities;
             this._subFrameRateDropdownValues = new Dictionary<int, Dictionary<int, string>>();
             this._subFrameRateDropdownValues = _currentCameraState.SubFrameratesAbilities;
         }
@@ -280,7 +280,7 @@ namespace EvsaNia.Vendors.Hikvision
                     _currentCompressionState.MaxBitrate = (uint)ConfigUtilities.GetValue(comboBoxMaxBitrate).Value;
                 }
             }
-            var isHikvisionIPCamera = _currentCameraState.ManufacturerType == (int) ManufacturerType.Hikvision;
+            var isHikvisionIPCamera = _currentCameraState.ManufacturerType == (int) HikvisionCameraManufacturer.Hikvision;
             // Editing the main stream also updates compressions 2 to 4, so Compressions needs at
             // least five entries. Non-Hikvision cameras also get quality, frame rate and bitrate
             // copied.

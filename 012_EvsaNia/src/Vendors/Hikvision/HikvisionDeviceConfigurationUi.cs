@@ -11,8 +11,11 @@ namespace EvsaNia.Vendors.Hikvision
     /// The device setup control of the Hikvision family: it holds the device state the setup pages
     /// edit and shows the pages as tabs. The pages are made when the control is first shown (the
     /// driver sets ConfigMode after creating it); a page never shown is neither checked nor saved,
-    /// so the state goes back as it came in. This family's own pages (system, network, recording,
-    /// notifications) are not written yet: the base control hosts no pages.
+    /// so the state goes back as it came in. The base control hosts no pages. The system, network
+    /// and recording pages (HikvisionDeviceSystem, HikvisionNetraDeviceNetwork,
+    /// HikvisionNetraDeviceRecording and the device types' pages on them) are not hosted yet: the
+    /// driver's state load leaves most of their settings empty, and their Save would fill them, which
+    /// the driver then takes for changes to write to the device.
     /// </summary>
     public class HikvisionDeviceConfigurationUi : UserControl
     {

@@ -209,9 +209,12 @@ namespace EvsaNia.Vendors.Hikvision
     /// <summary>Maker code of a channel's camera (ManufacturerType); the same code space as the IP channel protocols.</summary>
     public enum HikvisionCameraManufacturer
     {
+        /// <summary>The channel has no camera (FindCameraProtocolType found no manufacturer).</summary>
+        NoCamera = -1,
         Hikvision = HikvisionProtocolType.PROTOCOL_HIK,
         Galtebex = GarnofenIPCameraManufacturerType.Galtebex,
-        Panasonic = GarnofenIPCameraManufacturerType.Panasonic
+        Panasonic = GarnofenIPCameraManufacturerType.Panasonic,
+        LegendIP = GarnofenIPCameraManufacturerType.LegendIP
     }
 
     /// <summary>Text (POS / ATM) search: kind and transport of the text. Chosen.</summary>

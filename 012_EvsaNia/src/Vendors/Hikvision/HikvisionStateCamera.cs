@@ -21,6 +21,8 @@ namespace EvsaNia.Vendors.Hikvision
         public bool IsIPCamera;
         public bool IsEncoderCamera;
         public bool IsPanoramicCamera;
+        /// <summary>The maker (protocol) code of the channel's camera, HikvisionCameraManufacturer (the driver's ManufacturerType).</summary>
+        public int ManufacturerType;
 
         // Picture
         public int? VideoFormat;
@@ -100,6 +102,30 @@ namespace EvsaNia.Vendors.Hikvision
         public List<HikvisionStateCameraSchedule> RecordingSchedules = new List<HikvisionStateCameraSchedule>();
         public List<HikvisionStateCameraCompression> Compressions = new List<HikvisionStateCameraCompression>();
 
+        // What the camera offers, as the recording pages list it (value -> text): per stream index
+        // (the index into Compressions) its resolutions and encode stream types; its stream types,
+        // bitrate types and maximum bitrates (key -1: a custom bitrate, "int--MIN--MAX" in its text);
+        // its frame rates as one list, and per resolution value for the main and the substream.
+        [XmlIgnore] public List<Dictionary<int, string>> ResolutionAbilities = NewStreamAbilities();
+        [XmlIgnore] public List<Dictionary<int, string>> EncodeStreamTypeAbilities = NewStreamAbilities();
+        [XmlIgnore] public Dictionary<int, string> StreamTypeAbilities = new Dictionary<int, string>();
+        [XmlIgnore] public Dictionary<int, string> BitrateTypeAbilities = new Dictionary<int, string>();
+        [XmlIgnore] public List<KeyValuePair<int, string>> BitrateAbilities = new List<KeyValuePair<int, string>>();
+        [XmlIgnore] public List<KeyValuePair<int, string>> FrameratesAbilities = new List<KeyValuePair<int, string>>();
+        [XmlIgnore] public Dictionary<int, Dictionary<int, string>> ResolutionFrameratesAbilities = new Dictionary<int, Dictionary<int, string>>();
+        [XmlIgnore] public Dictionary<int, Dictionary<int, string>> SubFrameratesAbilities = new Dictionary<int, Dictionary<int, string>>();
+
+        /// <summary>One empty entry per stream a camera can have (main, sub and the three event streams).</summary>
+        private static List<Dictionary<int, string>> NewStreamAbilities()
+        {
+            var streams = new List<Dictionary<int, string>>();
+            for (int i = 0; i < 5; i++)
+            {
+                streams.Add(new Dictionary<int, string>());
+            }
+            return streams;
+        }
+
         /// <summary>What an IP camera allows (OPEN: the type's real name and source are not shown by the callers).</summary>
         [XmlIgnore]
         public IpCameraAbilities IPCameraAbilities;
@@ -171,7 +197,7 @@ namespace EvsaNia.Vendors.Hikvision
                 copy = (HikvisionStateCamera)new XmlSerializer(typeof(HikvisionStateCamera)).Deserialize(reader);
             }
             string[] identity = { nameof(CameraIndex), nameof(Title), nameof(Enabled), nameof(EnabledNewValue), nameof(IsVisible),
-                nameof(IsIPCamera), nameof(IsEncoderCamera), nameof(IsPanoramicCamera) };
+                nameof(IsIPCamera), nameof(IsEncoderCamera), nameof(IsPanoramicCamera), nameof(ManufacturerType) };
             foreach (System.Reflection.FieldInfo field in typeof(HikvisionStateCamera).GetFields())
             {
                 if (Array.IndexOf(identity, field.Name) >= 0 || field.IsDefined(typeof(XmlIgnoreAttribute), false))
@@ -189,8 +215,9 @@ namespace EvsaNia.Vendors.Hikvision
             public int? Resolution;
             public int? ImageQuality;
             public int? BitrateType;
-            public int? MaxBitrate;
-            public int? FrameRate;
+            /// <summary>Bits per second, or MaxUint (0x80000000) plus a custom rate.</summary>
+            public uint? MaxBitrate;
+            public uint? FrameRate;
         }
     }
 }

@@ -33,6 +33,8 @@ namespace EvsaNia.Vendors.Hikvision
         public bool? TriggerOutputAlarm4;
         /// <summary>One flag per digital (IP channel) alarm output.</summary>
         public List<bool?> TriggerIPAlarmOutput = new List<bool?>();
+        /// <summary>The IP alarm outputs the input can trigger: output number (IP outputs from 32) and name, one per IP row of the rules lists.</summary>
+        public List<KeyValuePair<int, string>> IPAlmOutName = new List<KeyValuePair<int, string>>();
         /// <summary>The alarm audio file played (OPEN: index type assumed).</summary>
         public int? TriggerAlarmAudioFile;
 

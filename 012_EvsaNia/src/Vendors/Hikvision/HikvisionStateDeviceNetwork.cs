@@ -15,6 +15,8 @@ namespace EvsaNia.Vendors.HikVision
         public string MulticastAddress;
         public int? ControlPort;
         public int? HttpPort;
+        /// <summary>The largest packet the device's network card sends (bytes).</summary>
+        public int? Mtu;
         public bool? EnableDHCP;
         public bool? EnableNAT;
         public int? NATServerPort;

@@ -218,6 +218,10 @@ namespace EvsaNia.Vendors.Hikvision
                 Network.EnableNAT = general.Value.NatFlag != 0;
                 Network.NATServerPort = general.Value.NatCommandPort;
                 Network.NATHttpPort = general.Value.NatHttpPort;
+                if (general.Value._ethernet != null && general.Value._ethernet.Length > 0)
+                {
+                    Network.Mtu = general.Value._ethernet[0]._mtu;
+                }
             }
 
             NET_DVR_NETCFG_COMPLEX complex = settings as NET_DVR_NETCFG_COMPLEX;
@@ -265,6 +269,7 @@ namespace EvsaNia.Vendors.Hikvision
             camera.IsIPCamera = cameraConfig.IsIPCamera;
             camera.IsEncoderCamera = cameraConfig.IsEncoderCamera;
             camera.IsPanoramicCamera = cameraConfig.IsPanoramicCamera;
+            camera.ManufacturerType = cameraConfig.ManufacturerType;
             if (cameraConfig.PictureConfig != null)
             {
                 camera.VideoFormat = (int)cameraConfig.PictureConfig.VideoFormat;
@@ -301,8 +306,8 @@ namespace EvsaNia.Vendors.Hikvision
             if (info != null)
             {
                 compression.Resolution = info.GetResolution();
-                compression.MaxBitrate = (int)info.GetVideoBitrate();
-                compression.FrameRate = (int)info.GetVideoFrameRate();
+                compression.MaxBitrate = (uint)info.GetVideoBitrate();
+                compression.FrameRate = (uint)info.GetVideoFrameRate();
             }
             return compression;
         }
@@ -427,6 +432,8 @@ namespace EvsaNia.Vendors.Hikvision
                     general._ethernet[0]._ipAddressMask.IpAddress = Network.SubnetMask;
                 if (Network.ControlPort != null)
                     general._ethernet[0]._port = (ushort)Network.ControlPort.Value;
+                if (Network.Mtu != null)
+                    general._ethernet[0]._mtu = (ushort)Network.Mtu.Value;
             }
             if (Network.HttpPort != null)
                 general._httpPort = (ushort)Network.HttpPort.Value;

@@ -2,7 +2,7 @@ namespace EvsaNia.Vendors.Hikvision
 {
 	using System.Collections.Generic;
 
-	public partial class Tvr60DeviceCameraMDRules : HikvisionDeviceCameraMDRules
+	public partial class Tvr60DeviceCameraMDRules : HikvisionNetraDeviceCameraMotionDetectionRules
 	{
 		public Tvr60DeviceCameraMDRules (int curChannel, List<HikvisionStateCamera> cameras, HikvisionStateDeviceAlarmInput AlmInput, bool updateControls)
 			: base (curChannel, cameras, AlmInput, updateControls)

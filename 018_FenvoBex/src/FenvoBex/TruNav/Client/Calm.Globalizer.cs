@@ -2,8 +2,8 @@ namespace Calm
 {
     /// <summary>
     /// The numbered string table CoordinatorNavigator.4 logs from (decoder reboot / delete
-    /// failures). The table exists nowhere in the tree and nothing here decodes: a slot that was
-    /// never filled reads as its own name, so the log line still says which text was meant.
+    /// failures). The table exists nowhere in the tree and nothing here decodes: as for h.gw, a slot
+    /// that was never filled has no text and says so.
     /// </summary>
     internal static class Globalizer
     {
@@ -21,7 +21,7 @@ namespace Calm
 
         private static string NoText(int index)
         {
-            return "Calm.Globalizer.String" + index.ToString("0000") + " ";
+            throw new System.InvalidOperationException("Calm.Globalizer: slot " + index + " has no text in this tree.");
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using FenvoBex.TruNav.Common;
@@ -6,8 +7,9 @@ using FenvoBex.TruNav.Common;
 namespace FenvoBex.TruNav.Client
 {
     /// <summary>
-    /// Settings window. The client tab edits this machine's and this user's viewer settings
-    /// (written into Builder.CoordinatorSettings on OK; CoordinatorMain saves them). The server tab
+    /// Settings window. The client tab edits this machine's and this user's viewer settings and the
+    /// language of the texts (used from the next start), written into Builder.CoordinatorSettings
+    /// on OK; CoordinatorMain saves them. The server tab
     /// opens the server's own dialogs (properties, notifications, health diagnostics, groups and
     /// users, audit history), each saving its part itself. The UltraSync tab lists the devices
     /// reached through UltraSync. CoordinatorMain chooses which tabs the user may see.
@@ -26,9 +28,16 @@ namespace FenvoBex.TruNav.Client
         private readonly CheckBox checkBoxInactiveTabVideoPause = new CheckBox();
         private readonly CheckBox checkBoxRestoreLastViewState = new CheckBox();
         private readonly CheckBox checkBoxAudioInput = new CheckBox();
+        private readonly CheckBox checkBoxBringEventMonitorForward = new CheckBox();
+        private readonly CheckBox checkBoxHideTabsOnMaximize = new CheckBox();
+        private readonly CheckBox checkBoxPlaybackBookmark = new CheckBox();
+        private readonly CheckBox checkBoxPlaybackExportedVideo = new CheckBox();
+        private readonly ComboBox comboBoxVideoExtension = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
         private readonly CheckBox checkBoxLimitCpu = new CheckBox();
         private readonly NumericUpDown numericUpDownCpuThreshold = new NumericUpDown { Minimum = 10, Maximum = 100 };
         private readonly ComboBox comboBoxCameraOrder = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+        private readonly ComboBox comboBoxLanguage = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+        private List<KeyValuePair<string, string>> _languages = new List<KeyValuePair<string, string>>();
 
         public bool ClientTabVisibile { get; set; } = true;
         public bool ServerTabsVisibile { get; set; } = true;
@@ -38,7 +47,7 @@ namespace FenvoBex.TruNav.Client
         public FormSettings()
         {
             Text = CoordinatorText.GetText(TextId.FormSettings_SettingsTabCaption);
-            Size = new System.Drawing.Size(560, 480);
+            Size = new System.Drawing.Size(560, 620);
             StartPosition = FormStartPosition.CenterParent;
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = MinimizeBox = false;
@@ -74,12 +83,25 @@ namespace FenvoBex.TruNav.Client
             AddCheck(grid, checkBoxInactiveTabVideoPause, TextId.FormSettings_InactiveTabVideoPause);
             AddCheck(grid, checkBoxRestoreLastViewState, TextId.FormSettings_RestoreLastViewState);
             AddCheck(grid, checkBoxAudioInput, TextId.FormSettings_EnableAudioFromDevices);
+            AddCheck(grid, checkBoxBringEventMonitorForward, TextId.ClientSettings_BringEventMonitorForward);
+            AddCheck(grid, checkBoxHideTabsOnMaximize, TextId.ClientSettings_HideTabsOnMaximize);
+            AddCheck(grid, checkBoxPlaybackBookmark, TextId.ClientSettings_PlaybackBookmark);
+            AddCheck(grid, checkBoxPlaybackExportedVideo, TextId.ClientSettings_PlaybackExportedVideoFile);
             AddCheck(grid, checkBoxLimitCpu, TextId.FormSettings_LimitMaxCpuUsage);
             DialogLayout.Row(grid, "%", numericUpDownCpuThreshold);
             comboBoxCameraOrder.Items.Add(CoordinatorText.GetText(TextId.ClientSettings_CameraOrderByTitle));
-            comboBoxCameraOrder.Items.Add(CameraOrder.ByNumber.ToString());
-            DialogLayout.Row(grid, CoordinatorText.GetText(TextId.Common_Title), comboBoxCameraOrder);
+            comboBoxCameraOrder.Items.Add(CoordinatorText.GetText(TextId.ClientSettings_CameraOrderByNumber));
+            DialogLayout.Row(grid, CoordinatorText.GetText(TextId.ClientSettings_CameraOrder), comboBoxCameraOrder);
+            foreach (VideoExtension extension in Enum.GetValues(typeof(VideoExtension)))
+                comboBoxVideoExtension.Items.Add(extension);
+            DialogLayout.Row(grid, CoordinatorText.GetText(TextId.ClientSettings_VideoExtension), comboBoxVideoExtension);
+            // The languages whose texts ship with the program; the choice applies at the next start.
+            _languages = CoordinatorText.SupportedLanguageCodesRetrieve().OrderBy(l => l.Value).ToList();
+            foreach (var language in _languages)
+                comboBoxLanguage.Items.Add(language.Value);
+            DialogLayout.Row(grid, CoordinatorText.GetText(TextId.FormSettings_LabelLanguageSelect), comboBoxLanguage);
             checkBoxLimitCpu.CheckedChanged += (s, e) => numericUpDownCpuThreshold.Enabled = checkBoxLimitCpu.Checked;
+            tabPageClient.AutoScroll = true;
             tabPageClient.Controls.Add(grid);
         }
 
@@ -121,10 +143,16 @@ namespace FenvoBex.TruNav.Client
             checkBoxInactiveTabVideoPause.Checked = user.InactiveTabVideoPause;
             checkBoxRestoreLastViewState.Checked = user.RestoreLastViewState;
             checkBoxAudioInput.Checked = machine.AudioInputEnabled;
+            checkBoxBringEventMonitorForward.Checked = user.BringEventMonitorForward;
+            checkBoxHideTabsOnMaximize.Checked = user.HideTabsOnMaximize;
+            checkBoxPlaybackBookmark.Checked = user.PlaybackBookmark;
+            checkBoxPlaybackExportedVideo.Checked = user.PlaybackExportedVideo;
+            comboBoxVideoExtension.SelectedItem = user.VideoExtension;
             checkBoxLimitCpu.Checked = machine.CpuCopEnabled;
             numericUpDownCpuThreshold.Value = Math.Max(numericUpDownCpuThreshold.Minimum, Math.Min(numericUpDownCpuThreshold.Maximum, machine.CpuCopThreshold));
             numericUpDownCpuThreshold.Enabled = machine.CpuCopEnabled;
             comboBoxCameraOrder.SelectedIndex = machine.CameraOrder == CameraOrder.ByNumber ? 1 : 0;
+            comboBoxLanguage.SelectedIndex = _languages.FindIndex(l => string.Equals(l.Key, machine.SelectedLanguageCode, StringComparison.OrdinalIgnoreCase));
 
             if (ClientTabVisibile)
                 tabControl.TabPages.Add(tabPageClient);
@@ -154,9 +182,20 @@ namespace FenvoBex.TruNav.Client
                 user.InactiveTabVideoPause = checkBoxInactiveTabVideoPause.Checked;
                 user.RestoreLastViewState = checkBoxRestoreLastViewState.Checked;
                 machine.AudioInputEnabled = checkBoxAudioInput.Checked;
+                user.BringEventMonitorForward = checkBoxBringEventMonitorForward.Checked;
+                user.HideTabsOnMaximize = checkBoxHideTabsOnMaximize.Checked;
+                user.PlaybackBookmark = checkBoxPlaybackBookmark.Checked;
+                user.PlaybackExportedVideo = checkBoxPlaybackExportedVideo.Checked;
+                if (comboBoxVideoExtension.SelectedItem != null)
+                    user.VideoExtension = (VideoExtension)comboBoxVideoExtension.SelectedItem;
                 machine.CpuCopEnabled = checkBoxLimitCpu.Checked;
                 machine.CpuCopThreshold = (int)numericUpDownCpuThreshold.Value;
                 machine.CameraOrder = comboBoxCameraOrder.SelectedIndex == 1 ? CameraOrder.ByNumber : CameraOrder.ByTitle;
+                if (comboBoxLanguage.SelectedIndex >= 0 && _languages[comboBoxLanguage.SelectedIndex].Key != machine.SelectedLanguageCode)
+                {
+                    machine.SelectedLanguageCode = _languages[comboBoxLanguage.SelectedIndex].Key;
+                    MessageBox.Show(this, CoordinatorText.GetText(TextId.FormSettings_RestartMessage), Text);
+                }
             }
             DialogResult = DialogResult.OK;
         }
