@@ -10,9 +10,6 @@ namespace EvsaNia.Vendors.Hikvision
     public class Tvr12Driver : DeviceDriver { public Tvr12Driver(Device device) : base(device) { } }
     public class DVSRxUDriver : DeviceDriver { public DVSRxUDriver(Device device) : base(device) { } }
     public class Tvr40Driver : DeviceDriver { public Tvr40Driver(Device device) : base(device) { } }
-    public class TvrR1Driver : DeviceDriver { public TvrR1Driver(Device device) : base(device) { } }
-    public class TvrR2Driver : DeviceDriver { public TvrR2Driver(Device device) : base(device) { } }
-    public class VeDVRDriver : DeviceDriver { public VeDVRDriver(Device device) : base(device) { } }
     public class HikVisionISAPIDriver : DeviceDriver { public HikVisionISAPIDriver(Device device) : base(device) { } }
     public class Garnofen20Driver : DeviceDriver { public Garnofen20Driver(Device device) : base(device) { } }
     public class Garnofen50Driver : DeviceDriver { public Garnofen50Driver(Device device) : base(device) { } }

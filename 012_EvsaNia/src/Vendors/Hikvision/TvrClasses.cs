@@ -28,7 +28,7 @@ namespace EvsaNia.Vendors.Hikvision
 			checkBoxEnableCamera.Visible = false;
 		}
 
-		public override Dictionary<int, string> GetPTZProtocols()
+		protected override Dictionary<int, string> GetPTZProtocols()
 		{
 			if (_ptzProtocols.Count == 0)
 			{
@@ -120,7 +120,7 @@ namespace EvsaNia.Vendors.Hikvision
 		private void InitializeComponent()
 		{
 			groupBoxPtz.SuspendLayout();
-			groupBox_AdjustVideo.SuspendLayout();
+			groupBoxAdjustVideo.SuspendLayout();
 			this.SuspendLayout();
 			checkBoxShowInNavigator.Size = new Size(111, 17);
 			checkBoxShowInNavigator.Text = "Camera not in use";
@@ -129,8 +129,8 @@ namespace EvsaNia.Vendors.Hikvision
 			this.Name = "VeDvrCamerasConfigControl";
 			groupBoxPtz.ResumeLayout(false);
 			groupBoxPtz.PerformLayout();
-			groupBox_AdjustVideo.ResumeLayout(false);
-			groupBox_AdjustVideo.PerformLayout();
+			groupBoxAdjustVideo.ResumeLayout(false);
+			groupBoxAdjustVideo.PerformLayout();
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}
