@@ -658,6 +658,8 @@ namespace EvsaNia
         Stopped,
         Streaming,
         Unknown,
+        // Named by the Garnofen40 driver (as VideoInputState.Failed).
+        Failed,
         LivePause = LivePaused,
         LivePlay = Live,
         LocalFileRecord = RecordingLocally,

@@ -9,8 +9,23 @@ namespace FenvoBex.TruNav.Tests.Panels
     [Collection("CommonStatics")]
     public class AccessControlPanelTests
     {
+        // Runs in its own application domain: under Mono, what this job does to the process's configuration left
+        // the appSettings (the encryption keys) of later tests unread.
         [Fact]
         public void ConnectReadsDoorsThenADoorCommandChangesItsStateAndLogsAnEvent()
+        {
+            System.AppDomain domain = System.AppDomain.CreateDomain("AccessControl", null, System.AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                domain.DoCallBack(RunTheJob);
+            }
+            finally
+            {
+                System.AppDomain.Unload(domain);
+            }
+        }
+
+        private static void RunTheJob()
         {
             CoordinatorText.Initialize("en");
             var settings = TruPortalPanel.LoadSettings(TruPortalPanel.DefaultSettingsPath);

@@ -7,9 +7,7 @@ using System.ComponentModel;
 using System.Xml.Linq;
 using System.Text;
 using System.Web.Script.Serialization;
-using UltraViewEVP.Configuration.XmlTranslator;
-using EvsaNia.Cameras.Dc105;
-using EvsaNia.Keys;
+
 
 namespace EvsaNia.Vendors.Caldaro
 {
@@ -54,7 +52,7 @@ namespace EvsaNia.Vendors.Caldaro
           // pdDiskSize is divided by 1,000,000 and rounded to two decimals. A raw 2000398 becomes
           // 2.0 (2.000398 rounded).
           physicalDisk.CapacityTb = (float)Math.Round(((float)diskSize / 1000000f), 2);
-          physicalDisk.Health = equipmentManager.ExtractString(string.Format("pdStatus[{0}]", disk), diskInfos);
+          physicalDisk.Health = ToDiskStatus(equipmentManager.ExtractString(string.Format("pdStatus[{0}]", disk), diskInfos));
           physicalDisk.Name = equipmentManager.ExtractString(string.Format("pdModelName[{0}]", disk), diskInfos);
           physicalDisk.Type = equipmentManager.ExtractString(string.Format("pdInterfaceType[{0}]", disk), diskInfos);
           disks.Add(physicalDisk);
@@ -347,6 +345,18 @@ namespace EvsaNia.Vendors.Caldaro
 
       //*** Methods *******************************************************
       #region Methods
+
+      /// <summary>
+      /// Replaces the timeline with a new one that reports its markers to this camera's recording
+      /// events and runs in the local time zone.
+      /// </summary>
+      public void CreateNewTimeline()
+      {
+        this.Timeline = new CalroVan.VWTimeLineClass();
+        this.Timeline.RightMarkerReached += this.Timeline_RightMarkerReached;
+        this.Timeline.LeftMarkerReached += this.Timeline_LeftMarkerReached;
+        this.SetupTimelineTimeZone();
+      }
 
       private void Timeline_RightMarkerReached(string RightMarker)
       {

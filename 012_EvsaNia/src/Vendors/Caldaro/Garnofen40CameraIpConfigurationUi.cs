@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using EvsaNia.Helpers;
 using System.Resources;
 
 namespace EvsaNia.Vendors.Caldaro
@@ -128,7 +127,7 @@ namespace EvsaNia.Vendors.Caldaro
             {
                 CameraModelInfo cmi = (CameraModelInfo) cboCameraModel.SelectedItem;
                 CameraTypeInfo cti = (CameraTypeInfo) cboCameraType.SelectedItem;
-                CaldaRoConfigurationVideoInputGeneralIpCameraType cameraType = Garnofen40DriverUtilities.GetVosCameraTypeFromDisplayType(cmi.Model, cti.Name);
+                CaldaRoConfigurationVideoInputGeneralIpCameraType cameraType = Garnofen40DriverUtilities.GetVosCameraTypeFromDisplayType(cmi.Name, cti.Name);
                 if (cameraType == CaldaRoConfigurationVideoInputGeneralIpCameraType.DC105E)
                 {
                     //DC105E camera has no video parameters to validate
@@ -279,7 +278,7 @@ namespace EvsaNia.Vendors.Caldaro
             CameraTypeInfo cti = (CameraTypeInfo)cboCameraType.SelectedItem;
 
             _camera.Type = cti.Name;
-            _camera.Model = cmi.Model;
+            _camera.Model = cmi.Name;
         }
 
         #endregion
@@ -336,20 +335,20 @@ namespace EvsaNia.Vendors.Caldaro
             }
 
             // Look up the selected camera in each manufacturer's listing
-            CameraModelInfo newCamera = CameraIpUtilities.GetCameraModelInfo(currentManufacturer, currentType.Name, currentModel.Model, Properties.Resources.Garnofen40CamerasAxis);
+            CameraModelInfo newCamera = CameraIpUtilities.GetCameraModelInfo(currentManufacturer, currentType.Name, currentModel.Name, Properties.Resources.Garnofen40CamerasAxis);
             // The four listings are searched in the order shown; the first match wins if a
             // combination appears in more than one.
             if (newCamera == null)
             {
-                newCamera = CameraIpUtilities.GetCameraModelInfo(currentManufacturer, currentType.Name, currentModel.Model, Properties.Resources.Garnofen40CamerasGe);
+                newCamera = CameraIpUtilities.GetCameraModelInfo(currentManufacturer, currentType.Name, currentModel.Name, Properties.Resources.Garnofen40CamerasGe);
             }
             if (newCamera == null)
             {
-                newCamera = CameraIpUtilities.GetCameraModelInfo(currentManufacturer, currentType.Name, currentModel.Model, Properties.Resources.Garnofen40CamerasPanasonic);
+                newCamera = CameraIpUtilities.GetCameraModelInfo(currentManufacturer, currentType.Name, currentModel.Name, Properties.Resources.Garnofen40CamerasPanasonic);
             }
             if (newCamera == null)
             {
-                newCamera = CameraIpUtilities.GetCameraModelInfo(currentManufacturer, currentType.Name, currentModel.Model, Properties.Resources.Garnofen40CamerasPsia);
+                newCamera = CameraIpUtilities.GetCameraModelInfo(currentManufacturer, currentType.Name, currentModel.Name, Properties.Resources.Garnofen40CamerasPsia);
             }
 
             _videoTabControl.CameraModelInfo = newCamera;

@@ -6,8 +6,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Pridevio.Dab.Logging;
-using Pridevio.Dab.Logging.Events.Hal;
 
 namespace EvsaNia.Vendors.Caldaro
 {

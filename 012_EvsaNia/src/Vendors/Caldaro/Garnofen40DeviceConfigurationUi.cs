@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using EvsaNia;
-using UltraViewEVP.Configuration.XmlTranslator;
 using CalroVan;
 using VWVIDEOEQUIPMENTMANAGERCONTROLLERLib;
 using EvsaNia.Properties;

@@ -814,7 +814,7 @@ namespace EvsaNia.Vendors.Caldaro
             resolutionCombo.Items.Clear();
             // Models are matched with Contains, so the first catalog entry whose model text
             // contains the display model wins.
-            CameraModelInfo info = _cameraInfoList.Find(cameraInfo => cameraInfo.Model.Contains(model));
+            CameraModelInfo info = _cameraInfoList.Find(cameraInfo => cameraInfo.Name.Contains(model));
             if (info == null)
             {
                 return;
@@ -839,7 +839,7 @@ namespace EvsaNia.Vendors.Caldaro
             }
 
             framerateCombo.Items.Clear();
-            CameraModelInfo info = _cameraInfoList.Find(cameraInfo => cameraInfo.Model.Contains(model));
+            CameraModelInfo info = _cameraInfoList.Find(cameraInfo => cameraInfo.Name.Contains(model));
             if (info == null)
             {
                 return;
@@ -866,7 +866,7 @@ namespace EvsaNia.Vendors.Caldaro
             string frameRateString = frameRate.ToString(CultureInfo.InvariantCulture.NumberFormat).Replace(".0", string.Empty);
 
             bitrateCombo.Items.Clear();
-            CameraModelInfo info = _cameraInfoList.Find(cameraInfo => cameraInfo.Model.Contains(model));
+            CameraModelInfo info = _cameraInfoList.Find(cameraInfo => cameraInfo.Name.Contains(model));
             if (info == null)
             {
                 return;
@@ -1332,8 +1332,8 @@ namespace EvsaNia.Vendors.Caldaro
                                 {
                                     recordingRowInfo.Resolution = string.Format("{0}x{1}", element3.Resolution.Width, element3.Resolution.Height);
                                     recordingRowInfo.CodecType = ConfigUtilities.GetNameAttributeFromEnum(videoInput.PrimaryStream.CodecType);
-                                    float primaryReductionFrame = element1.FrameRate;
-                                    int primaryBandwidth = Int32.Parse(videoInput.PrimaryStream.Bandwidth);
+                                    primaryReductionFrame = element1.FrameRate;
+                                    primaryBandwidth = Int32.Parse(videoInput.PrimaryStream.Bandwidth);
                                     float primaryFrameRte = element3.FrameRate;
                                     recordingRowInfo.Fps = primaryFrameRte;
                                     recordingRowInfo.Bitrate = Garnofen40DriverUtilities.CalculateLowBandwithBitrate(primaryReductionFrame, primaryBandwidth, primaryFrameRte).ToString();
@@ -1416,7 +1416,7 @@ namespace EvsaNia.Vendors.Caldaro
             CameraRecordingRowInfo recordingRowInfo = _recordingRowInfo[e.RowIndex];
             // Alternate and Alternate_Low rows are passed to the dialog as reduction streams.
             bool isReductionStream = recordingRowInfo.StreamType == Garnofen40Enums.StreamType.Alternate || recordingRowInfo.StreamType == Garnofen40Enums.StreamType.Alternate_Low;
-            Garnofen40.Garnofen40SchedulingRecordingForm form = new Garnofen40.Garnofen40SchedulingRecordingForm(recordingRowInfo, isReductionStream);
+            Garnofen40SchedulingRecordingForm form = new Garnofen40SchedulingRecordingForm(recordingRowInfo, isReductionStream);
             DialogResult result = form.ShowDialog();
             if (result == DialogResult.OK)
             {

@@ -18,7 +18,6 @@ namespace EvsaNia.Vendors.Caldaro
     using AxLorvoNo;
 
     using VWEVENTCONTROLLERLib;
-    using VWMOBCAMCONTROLLERLib;
     using VWPLUGINCONTROLLERLib;
     using VWREMOTEUPDATECONTROLLERLib;
     using VWSTORAGEACCESSCONTROLLERLib;
@@ -28,11 +27,8 @@ namespace EvsaNia.Vendors.Caldaro
 
     using EvsaNia.Properties;
 
-    using Tvr20Lib;
-    using Tvr20PlayerLib;
     
     using UltraViewEVP.Configuration;
-    using UltraViewEVP.Configuration.Utilities;
     using VosConfig = UltraViewEVP.Configuration.VWConfigure;
 
     /// <summary>
@@ -604,7 +600,7 @@ namespace EvsaNia.Vendors.Caldaro
                 if (videoInputConfig.General.IpCamera.Model == CaldaRoConfigurationVideoInputGeneralIpCameraModel.DVR)
                 {
                     serialPortIndex++;
-                    CaldaRoConfigurationDeviceSerialPort serialPort = this.CreateSerialPort(serialPortIndex);
+                    CaldaRoConfigurationDeviceSerialPort serialPort = CreateSerialPort(serialPortIndex);
                     serialConfigs.Add(serialPort);
 
                     videoInputConfig.General.PtzEnabled = true;
@@ -984,7 +980,7 @@ namespace EvsaNia.Vendors.Caldaro
                 _vwConfig.Device.SerialPortList = null;
 
                 List<CaldaRoConfigurationDeviceSerialPort> serialConfigs = new List<CaldaRoConfigurationDeviceSerialPort>();
-                CaldaRoConfigurationDeviceSerialPort serialPort = this.CreateSerialPort(0);
+                CaldaRoConfigurationDeviceSerialPort serialPort = CreateSerialPort(0);
                 serialConfigs.Add(serialPort);
                 this._vwConfig.Device.SerialPortList = serialConfigs.ToArray();
 

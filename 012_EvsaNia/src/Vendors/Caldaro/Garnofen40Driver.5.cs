@@ -8,10 +8,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Linq;
-using AxTVR20Lib;
 using EvsaNia.Properties;
-using EvsaNia.Utilities;
-using VwVisSys;
 
 namespace EvsaNia.Vendors.Caldaro
 {

@@ -4,9 +4,7 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using VWConfigLib;
 using UltraViewEVP.Configuration;
-using EvsaNia.Utilities.Conversion;
 using EvsaNia.Properties;
 
 namespace EvsaNia.Vendors.Caldaro

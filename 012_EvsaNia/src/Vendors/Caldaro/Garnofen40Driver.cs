@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using VWSTORAGEACCESSCONTROLLERLib;
-using FenvoBex.Vms.CaldaRoConfigurationVwncspace;
 using System.Threading;
 using System.Management;
+using VideoInputState = EvsaNia.VideoState;
 
 namespace EvsaNia.Vendors.Caldaro
 {

@@ -13,7 +13,6 @@ using System.Web.Script.Serialization;
 using VWVIDEOEQUIPMENTMANAGERCONTROLLERLib;
 using VWSTORAGEACCESSCONTROLLERLib;
 
-using UltraViewEVP.Configuration.XmlTranslator;
 using UltraViewEVP.Configuration;
 
 namespace EvsaNia.Vendors.Caldaro
@@ -1149,7 +1148,7 @@ namespace EvsaNia.Vendors.Caldaro
                 CameraTypeInfo typeInfo = manufacturerInfo.CameraTypes.Find(t => t.Name.Equals(type, StringComparison.OrdinalIgnoreCase));
                 if (typeInfo != null)
                 {
-                    CameraModelInfo modelInfo = typeInfo.Models.Find(m => m.Model.Equals(model, StringComparison.OrdinalIgnoreCase));
+                    CameraModelInfo modelInfo = typeInfo.Models.Find(m => m.Name.Equals(model, StringComparison.OrdinalIgnoreCase));
 
                     return modelInfo;
                 }

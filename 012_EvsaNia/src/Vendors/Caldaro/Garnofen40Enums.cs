@@ -20,10 +20,10 @@ namespace EvsaNia.Vendors.Caldaro
             DownRight = 8
         }
 
-        public enum DefaultScheduleValue
-        {
-
-        }
+        /// <summary>
+        /// The schedule of a day with no entry of its own: 48 half-hour slots ('1' records), all on.
+        /// </summary>
+        public const string DefaultScheduleValue = "111111111111111111111111111111111111111111111111";
 
         public enum LowBandwithMode
         {

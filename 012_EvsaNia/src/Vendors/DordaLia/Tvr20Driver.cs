@@ -7,7 +7,7 @@ namespace EvsaNia.Vendors.DordaLia
     /// </summary>
     public partial class Tvr20Driver
     {
-        public class CameraData
+        public partial class CameraData
         {
         }
     }

@@ -19,5 +19,17 @@ namespace EvsaNia.Vendors.DordaLia
         public EventDeserializedFromXml EventDeserializedFromXml { get; set; }
         public ScheduleDeserializedFromXml ScheduleDeserializedFromXml { get; set; }
         public HolidayDeserializedFromXml HolidayDeserializedFromXml { get; set; }
+
+        /// <summary>The recorder the replies come from (Tvr20DeviceCamerasMotionGrid creates the client for it).</summary>
+        public Device Device { get; private set; }
+
+        public Tvr20Http()
+        {
+        }
+
+        public Tvr20Http(Device device)
+        {
+            Device = device;
+        }
     }
 }

@@ -9,10 +9,6 @@ using System.Text;
 using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
-using EvsaNia.Exceptions;
-using EvsaNia.Vendors.GE.Properties;
-using EvsaNia.Vendors.GE.Vocaltec;
-using EvsaNia.Vendors.GE.XmlTranslator;
 
 namespace EvsaNia.Vendors.GE
 {

@@ -1,10 +1,7 @@
-using AxTvr20PlayerLib;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using EvsaNia.Interfaces;
-using FenvoBex.Log;
 
 namespace EvsaNia.Vendors.GE
 {

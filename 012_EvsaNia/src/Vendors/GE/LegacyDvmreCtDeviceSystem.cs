@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using EvsaNia.Legacy;
 
 namespace EvsaNia.Vendors.GE
 {

@@ -4,10 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 
-using EvsaNia.Vendors.GE.LegacyBindings;
 using EvsaNia.Vendors;
-using FenvoBex.Core;
-using FenvoBex.Core.Commons.CoordinatorHandler;
 
 namespace EvsaNia.Vendors.GE
 {

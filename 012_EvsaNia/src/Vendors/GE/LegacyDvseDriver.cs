@@ -4,9 +4,7 @@ using System.ComponentModel;
 using System.Threading;
 using System.IO;
 using System.Windows.Forms;
-using UltraViewEVP.Configuration.XmlTranslator;
 using System.Xml.Serialization;
-using UltraViewEmbeddedVideoPlayer;
 
 namespace EvsaNia.Vendors.GE
 {

@@ -1,10 +1,4 @@
 using System.Windows.Forms;
-using Com.Genetec.VideoOS.Ocx.Core;
-using Genetec.UltraViewEVP.Configuration;
-using Genetec.UltraViewEVP.Configuration.DataModel;
-using Genetec.UltraViewEVP.Configuration.DataModel.UntypedProperties;
-using Genetec.UltraViewEVP.Configuration.Dependencies;
-using Genetec.UltraViewEVP.Configuration.DevicePropertyPages;
 using System.Drawing;
 using System.Drawing.Design;
 

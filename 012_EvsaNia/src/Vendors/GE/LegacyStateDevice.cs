@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 
-using EvsaNia.Configuration.Vendors.GE;
 
 namespace EvsaNia.Vendors.GE
 {

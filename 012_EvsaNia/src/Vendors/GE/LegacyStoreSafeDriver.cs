@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using EvsaNia.Utilities;
-using FenvoBex.Lm.Common;
 
 namespace EvsaNia.Vendors.GE
 {

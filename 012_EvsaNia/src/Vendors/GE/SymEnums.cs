@@ -1,3 +1,5 @@
+using System;
+
 namespace EvsaNia.Vendors.GE
 {
     /// <summary>
@@ -46,10 +48,13 @@ namespace EvsaNia.Vendors.GE
 
         }
 
-        public enum VideoFormat
+        /// <summary>
+        /// The Sym state devices keep their format as VideoStandard; these name its values here.
+        /// </summary>
+        public static class VideoFormat
         {
-            Ntsc = 0,
-            NTSC = Ntsc
+            public const VideoStandard Ntsc = VideoStandard.Ntsc;
+            public const VideoStandard NTSC = VideoStandard.Ntsc;
         }
 
         public enum AlarmInputMode
@@ -276,9 +281,18 @@ namespace EvsaNia.Vendors.GE
 
         }
 
-        public enum FilterParameter
+        /// <summary>
+        /// The search filter Utilities.CreateSymSearchFilterParameters makes from a SearchRequest and
+        /// ProtocolRawData's search builders write: time span, one bit per camera (bit 0 is camera 1),
+        /// the kind of search and, for motion searches, the grid as comma-separated decimal bytes.
+        /// </summary>
+        public class FilterParameter
         {
-
+            public DateTime StartTime;
+            public DateTime EndTime;
+            public int CameraMask;
+            public SearchRequestType SearchType;
+            public string Parameters = String.Empty;
         }
     }
 }

@@ -38,6 +38,18 @@ namespace EvsaNia.Vendors.GE
             _configMode = configMode;
         }
 
+        /// <summary>The page has no inputs of its own, so its data is always valid.</summary>
+        public bool IsValidData()
+        {
+            return true;
+        }
+
+        /// <summary>Nothing to store: the page has no inputs of its own.</summary>
+        public bool Save()
+        {
+            return true;
+        }
+
         public static UserControl GetUI(SymSafeStateDevice deviceState, ConfigMode configMode)
         {
             switch (deviceState.DeviceType)

@@ -6,7 +6,7 @@ namespace EvsaNia.Vendors.GE
     /// Byte and time conversions of the GE recorders' binary protocol. Multi-byte numbers travel
     /// most significant byte first; times are whole seconds since 1 January 1960.
     /// </summary>
-    public static class Utilities
+    public static partial class Utilities
     {
         private static readonly DateTime DeviceEpoch = new DateTime(1960, 1, 1);
 

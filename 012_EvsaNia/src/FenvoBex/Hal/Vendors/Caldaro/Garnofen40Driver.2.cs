@@ -749,11 +749,11 @@ namespace EvsaNia.Vendors.Caldaro
                 // readings.
                 GetSystemHealthStat(vem, diagnostics);
                 GetDiskInfo(vem, diagnostics);
-                diagnostics.RecordingStatus = null;
+                diagnostics.RecordingStatus = default(RecordingStatus);
                 diagnostics.SystemHealthOverall = null;
                 diagnostics.CamerasInVideoLoss = null;
                 diagnostics.CamerasInAlarm = null;
-                diagnostics.ConnectedStatus = status == 0 ? "Connected" : "Not Connected";
+                diagnostics.ConnectedStatus = status == 0 ? ConnectionStatus.Online : ConnectionStatus.Offline;
             }
             catch (Exception ex)
             {

@@ -14,9 +14,6 @@ using VWVIDEOEQUIPMENTMANAGERCONTROLLERLib;
 using VWSTORAGEACCESSCONTROLLERLib;
 using VWEVENTCONTROLLERLib;
 
-using FenvoBex.Hal.Vendors.Caldaro.Configuration;
-using FenvoBex.Hal.Vendors.Caldaro.Configuration.Garnofen40;
-using FenvoBex.Hal.Vendors.Caldaro.Configuration.Discovery105;
 using System.ComponentModel.Design;
 
 namespace EvsaNia.Vendors.Caldaro
@@ -391,7 +388,7 @@ namespace EvsaNia.Vendors.Caldaro
                     {
                         foreach (CameraModelInfo modelInfo in typeInfo.Models)
                         {
-                            cameraName = string.Format("{0} {1}", mfgInfo.DisplayName, modelInfo.Model);
+                            cameraName = string.Format("{0} {1}", mfgInfo.DisplayName, modelInfo.Name);
                             supportedCameras.Add(cameraName);
                         }
                     }
@@ -525,7 +522,7 @@ namespace EvsaNia.Vendors.Caldaro
                 
                 if (_cameraData.Count == 0)
                 {
-                    Garnofen40Driver.Garnofen40StateDevice stateDevice = this.CreateCamerasFromVosConfiguration(this.Device.Settings);
+                    Garnofen40StateDevice stateDevice = this.CreateCamerasFromVosConfiguration(this.Device.Settings);
 
                     ResyncCameraData(stateDevice, _vwConfig, out updateConfig);
                 }
@@ -547,7 +544,7 @@ namespace EvsaNia.Vendors.Caldaro
 
                 // An empty string makes the camera list come from the device, not from saved
                 // settings.
-                Garnofen40Driver.Garnofen40StateDevice stateData = this.CreateCamerasFromVosConfiguration(string.Empty);
+                Garnofen40StateDevice stateData = this.CreateCamerasFromVosConfiguration(string.Empty);
 
                 GetDeviceInfo();
 
@@ -1209,7 +1206,7 @@ namespace EvsaNia.Vendors.Caldaro
                 
                 string dateTime = equipmentManager.ExtractString("szDateTime", xmlDoc);
 
-                deviceTime = Configuration.Garnofen40.Garnofen40DriverUtilities.FromPridevioTime(dateTime);
+                deviceTime = Garnofen40DriverUtilities.FromPridevioTime(dateTime);
             }
             catch
             {

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Net.Sockets;
 using System.Threading;
+using static EvsaNia.DeviceCapabilities;
 
 #endregion
 
