@@ -18,7 +18,7 @@ namespace EvsaNia.Vendors.GE
         /// <summary>The device speed byte for a fast-forward/rewind speed (1 for an unlisted one).</summary>
         public static int GetLegacyForwardRewindMappingSpeed(int speed)
         {
-            return LegacyForwardRewindSpeeds.IndexOf(speed) + 1 > 0 ? LegacyForwardRewindSpeeds.IndexOf(speed) + 1 : 1;
+            return Math.Max(0, LegacyForwardRewindSpeeds.IndexOf(speed)) + 1;
         }
 
         /// <summary>
