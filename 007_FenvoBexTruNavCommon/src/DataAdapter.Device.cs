@@ -549,45 +549,7 @@ namespace FenvoBex.TruNav.Common
         /// </summary>
         private DataSet PopulateInto(string tableName, string text, params object[] parameters)
         {
-            DataSet dataSet;
-            if (DatabaseType == DatabaseType.SqlServer)
-            {
-                SqlConnection connection = null;
-                try
-                {
-                    connection = SqlServerConnectionOpen(ConnectionString);
-                    var command = new SqlCommand(text, connection);
-                    for (int i = 0; i < parameters.Length; i += 2)
-                        command.Parameters.AddWithValue((string)parameters[i], parameters[i + 1] ?? DBNull.Value);
-                    dataSet = SqlServerDataSetGet(command, Sql.DefaultTableName, tableName);
-                }
-                finally
-                {
-                    SqlServerConnectionClose(connection);
-                }
-            }
-            else
-            {
-                SQLiteConnection connection = null;
-                SQLiteCommand command = null;
-                try
-                {
-                    connection = SqliteConnectionOpen();
-                    command = SqliteCommandCreate(connection);
-                    command.CommandText = text;
-                    for (int i = 0; i < parameters.Length; i += 2)
-                    {
-                        command.Parameters.Add(new SQLiteParameter((string)parameters[i]));
-                        command.Parameters[(string)parameters[i]].Value = parameters[i + 1] ?? DBNull.Value;
-                    }
-                    dataSet = SqliteDataSetGet(command, Sql.DefaultTableName, tableName);
-                }
-                finally
-                {
-                    SqliteCommandDispose(command);
-                    SqliteConnectionClose(connection);
-                }
-            }
+            DataSet dataSet = QueryDataSet(text, tableName, parameters);
             MergeUsingIgnoreSchema(dataSet);
             return dataSet;
         }
@@ -966,42 +928,7 @@ namespace FenvoBex.TruNav.Common
         /// <summary>Runs a query with name/value parameters; its first result set gets the table name given.</summary>
         private DataSet QueryDataSet(string text, string tableName, params object[] parameters)
         {
-            if (DatabaseType == DatabaseType.SqlServer)
-            {
-                System.Data.SqlClient.SqlConnection connection = null;
-                try
-                {
-                    connection = SqlServerConnectionOpen(ConnectionString);
-                    var command = new System.Data.SqlClient.SqlCommand(text, connection);
-                    for (int i = 0; i < parameters.Length; i += 2)
-                        command.Parameters.AddWithValue((string)parameters[i], parameters[i + 1] ?? DBNull.Value);
-                    return SqlServerDataSetGet(command, Sql.DefaultTableName, tableName);
-                }
-                finally
-                {
-                    SqlServerConnectionClose(connection);
-                }
-            }
-
-            System.Data.SQLite.SQLiteConnection sqliteConnection = null;
-            System.Data.SQLite.SQLiteCommand sqliteCommand = null;
-            try
-            {
-                sqliteConnection = SqliteConnectionOpen();
-                sqliteCommand = SqliteCommandCreate(sqliteConnection);
-                sqliteCommand.CommandText = text;
-                for (int i = 0; i < parameters.Length; i += 2)
-                {
-                    sqliteCommand.Parameters.Add(new System.Data.SQLite.SQLiteParameter((string)parameters[i]));
-                    sqliteCommand.Parameters[(string)parameters[i]].Value = parameters[i + 1] ?? DBNull.Value;
-                }
-                return SqliteDataSetGet(sqliteCommand, Sql.DefaultTableName, tableName);
-            }
-            finally
-            {
-                SqliteCommandDispose(sqliteCommand);
-                SqliteConnectionClose(sqliteConnection);
-            }
+            return WebServiceDataSetGet(text, parameters, Sql.DefaultTableName, tableName);
         }
     }
 
