@@ -15,6 +15,7 @@ namespace FenvoBex.TruNav.Tests.Hal
         {
             var factory = new DeviceDriverFactory();
             Assert.IsType<Tvr11Driver>(factory.CreateDeviceDriverFor(new Device { Type = DeviceType.Tvr11 }));
+            Assert.IsType<Garnofen50Driver>(factory.CreateDeviceDriverFor(new Device { Type = DeviceType.Garnofen50 }));
             Assert.IsType<TvRecorderDriver>(factory.CreateDeviceDriverFor(new Device { Type = DeviceType.Garnofen70 }));
             Assert.IsType<HikvisionCameraDriver>(factory.CreateDeviceDriverFor(new Device { Type = DeviceType.TvThermalCamera }));
             Assert.IsType<GalteBexIpSpeaker>(factory.CreateDeviceDriverFor(new Device { Type = DeviceType.IPSpeakerZenitel }));

@@ -66,6 +66,19 @@ namespace FenvoBex.TruNav.Tests.Hal
         }
 
         [Fact]
+        public void TheWebApiDriverAcceptsOnlyTheRightCredentials()
+        {
+            WithConnectedRecorder((driver, device) =>
+            {
+                Func<string, bool> test = password => new DeviceDriverFactory().CreateDeviceDriverFor(
+                    new Device { Type = DeviceType.TvIsApi, Address = "127.0.0.1", HttpPort = 8080, UserName = "admin", Password = password }).TestCredentialsSync();
+
+                Assert.True(test("admin12345"));
+                Assert.False(test("wrong"));
+            });
+        }
+
+        [Fact]
         public void AWrongPasswordGetsNoAnswerFromTheHttpInterface()
         {
             WithConnectedRecorder((driver, device) =>
