@@ -467,6 +467,25 @@ namespace FenvoBex.TruNav.Common {
         public virtual void FromXml(XmlNode markerNode) {
         }
 
+        /// <summary>
+        /// The centre, Id and text in an element of the given name; CenterIdTextFromXml reads them back in this order.
+        /// </summary>
+        protected String CenterIdTextToXml(String element) {
+            return String.Format("<{0}><NormalizedCenter x=\"{1}\" y=\"{2}\" /><Id>{3}</Id><Text>{4}</Text></{0}>",
+                element, NormalizedCenter.X, NormalizedCenter.Y, Id, System.Security.SecurityElement.Escape(Text));
+        }
+
+        protected void CenterIdTextFromXml(XmlNode markerNode) {
+            if (markerNode == null || markerNode.FirstChild == null)
+                return;
+            XmlNode node = markerNode.FirstChild;
+            NormalizedCenter = new PointF(ParseFloatInEnUsFormat(node.Attributes["x"].Value), ParseFloatInEnUsFormat(node.Attributes["y"].Value));
+            node = node.NextSibling;
+            Id = Int32.Parse(node.InnerText);
+            node = node.NextSibling;
+            Text = node.InnerText;
+        }
+
         #endregion // xml
 
         #region Marker Title Methods

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using FenvoBex.TruNav.CommonUi;
@@ -32,30 +31,14 @@ namespace FenvoBex.TruNav.Common
             pictureBox.Image = State == CameraState.Close ? Resources.MarkerCamera_FisheyeGray : Resources.MapMarker_CameraFisheye;
         }
 
-        /// <summary>
-        /// Writes the centre, Id and text; FromXml reads them back in this order.
-        /// </summary>
         public override string ToXml()
         {
-            var xml = new StringBuilder();
-            xml.Append("<MarkerCameraFisheye>");
-            xml.AppendFormat("<NormalizedCenter x=\"{0}\" y=\"{1}\" />", NormalizedCenter.X, NormalizedCenter.Y);
-            xml.AppendFormat("<Id>{0}</Id>", Id);
-            xml.AppendFormat("<Text>{0}</Text>", System.Security.SecurityElement.Escape(Text));
-            xml.Append("</MarkerCameraFisheye>");
-            return xml.ToString();
+            return CenterIdTextToXml("MarkerCameraFisheye");
         }
 
         public override void FromXml(XmlNode markerNode)
         {
-            if (markerNode == null || markerNode.FirstChild == null)
-                return;
-            var node = markerNode.FirstChild;
-            NormalizedCenter = new PointF(ParseFloatInEnUsFormat(node.Attributes["x"].Value), ParseFloatInEnUsFormat(node.Attributes["y"].Value));
-            node = node.NextSibling;
-            Id = Int32.Parse(node.InnerText);
-            node = node.NextSibling;
-            Text = node.InnerText;
+            CenterIdTextFromXml(markerNode);
         }
 
         protected override void Dispose(bool disposing)
