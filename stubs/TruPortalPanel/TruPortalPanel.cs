@@ -46,15 +46,7 @@ namespace TruPortalPanelStandIn
         /// <summary>key=value lines; '#' starts a comment.</summary>
         public static Dictionary<string, string> LoadSettings(string path)
         {
-            var settings = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-            foreach (var line in File.ReadAllLines(path))
-            {
-                var text = line.Trim();
-                int eq = text.IndexOf('=');
-                if (text.StartsWith("#") || eq <= 0) continue;
-                settings[text.Substring(0, eq).Trim()] = text.Substring(eq + 1).Trim();
-            }
-            return settings;
+            return StandIns.StandInSettings.Load(path);
         }
 
         public TruPortalPanel(Dictionary<string, string> settings)
