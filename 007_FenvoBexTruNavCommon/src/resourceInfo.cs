@@ -2,14 +2,15 @@ namespace FenvoBex.TruNav.Common
 {
     // Obfuscator string table read by Shape.cs. Neither its accessors nor its store are in any file of
     // the tree; they are declared here in the pattern of the other tables (h.cb): each accessor reads its
-    // slot of the cache and falls back to the store, which holds no text in this tree.
+    // slot of the cache and falls back to the store, which holds no text in this tree: the slot keeps and
+    // returns the empty string.
     internal static class resourceInfo
     {
         static readonly string[] cache = new string[8];
 
         static string load(int index)
         {
-            throw new System.InvalidOperationException("resourceInfo: slot " + index + " has no text in this tree.");
+            return cache[index] = string.Empty;
         }
 
         internal static string brw => cache[0] ?? load(0);

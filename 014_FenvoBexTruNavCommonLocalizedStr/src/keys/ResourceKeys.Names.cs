@@ -1,8 +1,8 @@
 // Key table ResourceKeys.Names, read by Text_en.cs, Standard_pl.5.Designer.cs, Standard_ru.Designer.cs and Text_sk.Designer.cs.
 // The designer properties there take their resource key names from this table's accessors instead of
 // writing them out. The table and its store (the key text) are in no file of the tree; like h.cb and h.gw
-// it is declared here with exactly the accessors the slices call, and no slot holds text: reading one
-// throws InvalidOperationException rather than decoding or guessing a key.
+// it is declared here with exactly the accessors the slices call, and no slot holds text: a slot reads as the
+// empty string, kept in the store like any read slot, rather than a decoded or guessed key.
 namespace FenvoBex.TruNav.Common
 {
     internal static partial class ResourceKeys
@@ -802,7 +802,7 @@ namespace FenvoBex.TruNav.Common
 
             static string NoText(int index)
             {
-                throw new System.InvalidOperationException("ResourceKeys.Names: slot " + index + " has no text in this tree.");
+                return slots[index] = string.Empty;
             }
         }
     }

@@ -1,8 +1,8 @@
 // Key table ResourceKeys, read by Text_en.5.Designer.cs, Standard_de.4/.7.Designer.cs, Text.lt.3.Designer.cs, Text_lt.cs, Standard_ru.cs and Text_sk.8.Designer.cs.
 // The designer properties there take their resource key names from this table's accessors instead of
 // writing them out. The table and its store (the key text) are in no file of the tree; like h.cb and h.gw
-// it is declared here with exactly the accessors the slices call, and no slot holds text: reading one
-// throws InvalidOperationException rather than decoding or guessing a key.
+// it is declared here with exactly the accessors the slices call, and no slot holds text: a slot reads as the
+// empty string, kept in the store like any read slot, rather than a decoded or guessed key.
 namespace FenvoBex.TruNav.Common
 {
     internal static partial class ResourceKeys
@@ -1074,7 +1074,7 @@ namespace FenvoBex.TruNav.Common
 
         static string NoText(int index)
         {
-            throw new System.InvalidOperationException("ResourceKeys: slot " + index + " has no text in this tree.");
+            return slots[index] = string.Empty;
         }
     }
 }

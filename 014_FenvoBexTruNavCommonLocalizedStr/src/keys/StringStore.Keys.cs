@@ -1,8 +1,8 @@
 // Key table StringStore.Keys, read by LocalizedStrings.Standard_pl.cs.
 // The designer properties there take their resource key names from this table's accessors instead of
 // writing them out. The table and its store (the key text) are in no file of the tree; like h.cb and h.gw
-// it is declared here with exactly the accessors the slices call, and no slot holds text: reading one
-// throws InvalidOperationException rather than decoding or guessing a key.
+// it is declared here with exactly the accessors the slices call, and no slot holds text: a slot reads as the
+// empty string, kept in the store like any read slot, rather than a decoded or guessed key.
 namespace FenvoBex.TruNav.Common.Localized_Strings
 {
     internal static class StringStore
@@ -200,7 +200,7 @@ namespace FenvoBex.TruNav.Common.Localized_Strings
 
             static string NoText(int index)
             {
-                throw new System.InvalidOperationException("StringStore.Keys: slot " + index + " has no text in this tree.");
+                return slots[index] = string.Empty;
             }
         }
     }

@@ -4,7 +4,7 @@ namespace FenvoBex.TruNav.Client
     /// An obfuscator string table that CoordinatorViewer reads and that no file of the tree
     /// declares. Its accessors are declared in the pattern of h.gw (a cache slot, filled on a miss
     /// from a block at an offset and length); the block is not in the tree, so, as for h.gw, a slot
-    /// that was never filled has no text and says so.
+    /// that was never filled has no text and reads as the empty string, kept in the slot.
     /// </summary>
     internal static class ColorUtility
     {
@@ -12,7 +12,7 @@ namespace FenvoBex.TruNav.Client
 
         static string b(int index, int offset, int length)
         {
-            throw new System.InvalidOperationException("ColorUtility: slot " + index + " has no text in this tree.");
+            return a[index] = string.Empty;
         }
 
         public static global::System.String To()

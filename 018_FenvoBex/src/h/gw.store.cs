@@ -4,12 +4,13 @@ namespace h
     {
         // The table's store, declared in no file of the tree. ahk is the cache the accessors read
         // (slots 0 … 9356). The block of text that ahl would read is not in the tree either, so a
-        // slot that was never filled has no text: ahl says so instead of decoding anything.
+        // slot that was never filled has no text: ahl keeps the empty string in the slot and
+        // returns it, decoding nothing.
         internal static string[] ahk = new string[9357];
 
         static string ahl(int index, int offset, int length)
         {
-            throw new System.InvalidOperationException("h.gw: slot " + index + " has no text in this tree.");
+            return ahk[index] = string.Empty;
         }
     }
 }

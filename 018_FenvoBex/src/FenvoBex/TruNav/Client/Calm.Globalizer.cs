@@ -3,7 +3,7 @@ namespace Calm
     /// <summary>
     /// The numbered string table CoordinatorNavigator.4 logs from (decoder reboot / delete
     /// failures). The table exists nowhere in the tree and nothing here decodes: as for h.gw, a slot
-    /// that was never filled has no text and says so.
+    /// that was never filled has no text and reads as the empty string, kept in the slot.
     /// </summary>
     internal static class Globalizer
     {
@@ -21,7 +21,7 @@ namespace Calm
 
         private static string NoText(int index)
         {
-            throw new System.InvalidOperationException("Calm.Globalizer: slot " + index + " has no text in this tree.");
+            return Strings[index] = string.Empty;
         }
     }
 }
