@@ -4,6 +4,8 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 name=${1:-}; shift || true
+# A setup wizard's bundle holds its main package, not installed unless the arguments name it (ID=Present: installed).
+package() { local id=$1; shift; case " $* " in *" --package $id "*|*" --package $id="*) ;; *) echo "--package $id" ;; esac; }
 case "$name" in
   client)          exe=018_FenvoBex/bin/FenvoBex.TruNav.Client/FenvoBex.TruNav.Client.exe ;;
   server)          exe=005_FenvoBexTruNavServer/bin/FenvoBex.TruNav.Server/FenvoBex.TruNav.Server.exe; set -- "$@" --console ;;
@@ -12,8 +14,8 @@ case "$name" in
   webservice)      exe=stubs/Xsp4/bin/Xsp4StandIn/Xsp4StandIn.exe
                    [ -f 020_FenvoBexTruNavWebService/bin/FenvoBex.TruNav.WebService.dll ] || exe=020_FenvoBexTruNavWebService/bin/FenvoBex.TruNav.WebService.dll
                    export MONO_PATH=stubs/Xsp4/bin/Xsp4StandIn; set -- 020_FenvoBexTruNavWebService "$@" ;;
-  setup)           exe=stubs/Burn/bin/BurnStandIn/BurnStandIn.exe; set -- 016_SetupUi/bin/SetupUi/SetupUi.dll --package Setup.msi "$@" ;;
-  clientsetup)     exe=stubs/Burn/bin/BurnStandIn/BurnStandIn.exe; set -- 003_ClientOnlySetupUi/bin/ClientOnlySetupUi/ClientOnlySetupUi.dll --package ClientOnlySetup.msi "$@" ;;
+  setup)           exe=stubs/Burn/bin/BurnStandIn/BurnStandIn.exe; set -- 016_SetupUi/bin/SetupUi/SetupUi.dll $(package Setup.msi "$@") "$@" ;;
+  clientsetup)     exe=stubs/Burn/bin/BurnStandIn/BurnStandIn.exe; set -- 003_ClientOnlySetupUi/bin/ClientOnlySetupUi/ClientOnlySetupUi.dll $(package ClientOnlySetup.msi "$@") "$@" ;;
   *) echo "usage: $0 client|server NAME|webservice|testfixture|webpage64config URL TITLE|setup|clientsetup [ARGS]" >&2; exit 2 ;;
 esac
 if ! grep -q "$(dirname "$exe" | cut -d/ -f1)" FenvoBex.TruNav.sln || [ ! -f "$exe" ]; then
