@@ -117,7 +117,10 @@ namespace CustomActionLibrary
             this.panelNavigationHost.Dock = DockStyle.Bottom;
             this.panelNavigationHost.Name = "panelNavigationHost";
             this.panelNavigationHost.Size = new Size(494, 45);
-            // FormMain
+            // FormMain: scaled with the font as its pages are (AutoScaleMode.Font, 6x13), so their
+            // content and buttons keep their places in it.
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(494, 359);
             this.Controls.Add(this.panelContentHost);
             this.Controls.Add(this.panelNavigationHost);
