@@ -97,6 +97,7 @@ namespace ClientOnlySetupUi
 
         public void Form1_Uninstall_ButtonNextClicked()
         {
+            this.DeleteAllDataOnUninstall = Builder.Form1_Uninstall.DeleteAllData;
             // The log line is written and the progress screen shown before the event fires, so the
             // user sees progress while the handlers run.
             Builder.FormMessages.LogMessage = "Uninstalling product";

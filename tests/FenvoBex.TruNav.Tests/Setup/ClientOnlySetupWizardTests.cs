@@ -26,5 +26,20 @@ namespace FenvoBex.TruNav.Tests.Setup
             Assert.Equal(@"C:\Program Files\Fenvabex\GalteBex Navigator", driver.StandIn.Variables["MyApplicationMsiInstallFolder"]);
             Assert.Contains("  package ClientOnlySetup.msi installed", driver.StandIn.Lines);
         }
+
+        [Fact]
+        public void UninstallHandsTheDeleteDatabaseChoiceToTheCoordinator()
+        {
+            var driver = new WizardDriver(typeof(Builder), () => Builder.FormMain, "ClientOnlySetup.msi=Present");
+            driver.WaitForPage(() => Builder.Form1_Uninstall.Content);
+            driver.OnUi(() => ((CheckBox)Builder.FormMain.Controls.Find("checkBoxDeleteAllData", true).Single()).Checked = true);
+            driver.Click("buttonNext");
+            driver.WaitForPage(() => Builder.Form3_Completion.Content);
+            driver.Click("buttonCancel");
+
+            Assert.Equal(0, driver.WaitForExit());
+            Assert.True(Builder.CoordinatorMain.DeleteAllDataOnUninstall);
+            Assert.Contains("  package ClientOnlySetup.msi removed", driver.StandIn.Lines);
+        }
     }
 }

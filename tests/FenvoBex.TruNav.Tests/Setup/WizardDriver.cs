@@ -31,9 +31,30 @@ namespace FenvoBex.TruNav.Tests.Setup
                 field.SetValue(null, null);
             }
             _mainForm = mainForm;
+            FreeClientOnlySetupMutex();
             StandIn = new StandIn(null, packages);
             _thread = new Thread(() => ExitCode = StandIn.Run(assemblyPath)) { IsBackground = true };
             _thread.Start();
+        }
+
+        /// <summary>
+        /// ClientOnlySetupUi takes its single-instance mutex twice and releases it once, so an ended run's
+        /// thread leaves it abandoned (its own process would have ended with it) and the next run of this
+        /// process would stop at it. It is taken over and released, as a new process would find it.
+        /// </summary>
+        private static void FreeClientOnlySetupMutex()
+        {
+            Mutex mutex;
+            if (!Mutex.TryOpenExisting(@"{20001225-AAAA-BBBB-CCCC-DEC252000000}", out mutex))
+                return;
+            using (mutex)
+            {
+                bool owned;
+                try { owned = mutex.WaitOne(0); }
+                catch (AbandonedMutexException) { owned = true; }
+                if (owned)
+                    mutex.ReleaseMutex();
+            }
         }
 
         public static void WaitFor(Func<bool> condition, string what)
