@@ -128,8 +128,8 @@ namespace SetupUi
             FireStatusMessage(String.Format("Fenvabex file settings updated"));
             UpdateGalteBexNavigatorNebulaSettings();
             FireStatusMessage(String.Format("UltraSync file settings updated"));
-            // Reads Builder.CoordinatorMain.InstallationFolder; this runs inside the constructor,
-            // before the user has chosen a folder on the wizard screens.
+            // Reads this instance's InstallationFolder (Builder.CoordinatorMain is not set yet): this
+            // runs inside the constructor, before the user has chosen a folder on the wizard screens.
             UpdateGalteBexNavigatorConfig();
             FireStatusMessage(String.Format("GalteBexNavigator Config file key values updated"));
         }
@@ -235,7 +235,7 @@ namespace SetupUi
 
         private bool UpdateGalteBexNavigatorConfig()
         {
-            SettingsEncryption config = new SettingsEncryption(Builder.CoordinatorMain.InstallationFolder);           
+            SettingsEncryption config = new SettingsEncryption(InstallationFolder);           
             config.UpdateEncryptionKeysInConfig();
             return true;
         }
