@@ -757,7 +757,7 @@ namespace FenvoBex.TruNav.Common
                 connection.Open();
                 if (isNewDatabase)
                 {
-                    SqliteSchemaCreate(connection);
+                    SqliteSchemaCreate(connection, obj.DataSource);
                 }
                 return connection;
             }

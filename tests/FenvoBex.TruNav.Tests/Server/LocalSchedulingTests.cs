@@ -9,7 +9,7 @@ namespace FenvoBex.TruNav.Tests.Server
 {
     // Runs the local scheduling worker as the service does, against a standalone (SQLite) database made on
     // first use: of two scheduled database backups, only the one whose time has passed runs (into the
-    // database folder's Backup folder); the other stays scheduled; the service's heartbeat says it stopped.
+    // Backup folder made beside the new database); the other stays scheduled; the service's heartbeat says it stopped.
     // It runs in its own application domain, as the service runs in its own process: under Mono, what other
     // tests' programs do to this process's configuration left its appSettings (the encryption keys) unread.
     public class LocalSchedulingTests
@@ -32,7 +32,7 @@ namespace FenvoBex.TruNav.Tests.Server
         {
             string folder = Path.Combine(Path.GetTempPath(), "trunav-scheduling-" + Guid.NewGuid().ToString("N"));
             string backups = Path.Combine(folder, "Backup");
-            Directory.CreateDirectory(backups);
+            Directory.CreateDirectory(folder);
             string settingsPath = SettingsMachine.FilePath;
             string savedSettings = File.Exists(settingsPath) ? File.ReadAllText(settingsPath) : null;
             var machineId = Guid.NewGuid();
