@@ -37,7 +37,14 @@ namespace FenvoBex.TruNav.Common
 
         private static string DefaultFileName
         {
-            get { return Path.GetFileNameWithoutExtension(Process.GetCurrentProcess().MainModule.FileName) + ".log"; }
+            // Named after the program (its entry assembly); where a host made the application domain there is
+            // none, and the process's own name is taken.
+            get
+            {
+                Assembly program = Assembly.GetEntryAssembly();
+                return (program != null ? program.GetName().Name
+                    : Path.GetFileNameWithoutExtension(Process.GetCurrentProcess().MainModule.FileName)) + ".log";
+            }
         }
 
         /// <summary>
