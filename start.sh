@@ -11,6 +11,7 @@ case "$name" in
   server)          exe=005_FenvoBexTruNavServer/bin/FenvoBex.TruNav.Server/FenvoBex.TruNav.Server.exe; set -- "$@" --console ;;
   testfixture)     exe=017_TestFixture/bin/TestFixture/TestFixture.exe ;;
   webpage64config) exe=019_WebPage64Config/bin/WebPage64Config/WebPage64Config.exe ;;
+  xmltranslatortester) exe=021_XmlTranslatorTester/bin/XmlTranslatorTester/XmlTranslatorTester.exe ;;
   webservice)      exe=stubs/Xsp4/bin/Xsp4StandIn/Xsp4StandIn.exe
                    [ -f 020_FenvoBexTruNavWebService/bin/FenvoBex.TruNav.WebService.dll ] || exe=020_FenvoBexTruNavWebService/bin/FenvoBex.TruNav.WebService.dll
                    export MONO_PATH=stubs/Xsp4/bin/Xsp4StandIn; set -- 020_FenvoBexTruNavWebService "$@" ;;
