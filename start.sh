@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts one program of the suite under Mono: ./start.sh NAME [ARGS]
-# NAME: client, server, webservice, testfixture, webpage64config, setup, clientsetup
+# NAME: client, server, webservice, testfixture, webpage64config, setup, clientsetup, xmltranslatortester
 set -euo pipefail
 cd "$(dirname "$0")"
 name=${1:-}; shift || true
@@ -17,7 +17,7 @@ case "$name" in
                    export MONO_PATH=stubs/Xsp4/bin/Xsp4StandIn; set -- 020_FenvoBexTruNavWebService "$@" ;;
   setup)           exe=stubs/Burn/bin/BurnStandIn/BurnStandIn.exe; set -- 016_SetupUi/bin/SetupUi/SetupUi.dll $(package Setup.msi "$@") "$@" ;;
   clientsetup)     exe=stubs/Burn/bin/BurnStandIn/BurnStandIn.exe; set -- 003_ClientOnlySetupUi/bin/ClientOnlySetupUi/ClientOnlySetupUi.dll $(package ClientOnlySetup.msi "$@") "$@" ;;
-  *) echo "usage: $0 client|server NAME|webservice|testfixture|webpage64config URL TITLE|setup|clientsetup [ARGS]" >&2; exit 2 ;;
+  *) echo "usage: $0 client|server NAME|webservice|testfixture|webpage64config URL TITLE|setup|clientsetup|xmltranslatortester ADDRESS FILE [ARGS]" >&2; exit 2 ;;
 esac
 if ! grep -q "$(dirname "$exe" | cut -d/ -f1)" FenvoBex.TruNav.sln || [ ! -f "$exe" ]; then
   echo "$name isn't built yet: its project is not in the solution or ./build.sh has not been run." >&2
