@@ -19,11 +19,13 @@ namespace EvsaNia
         public bool IsHybrid { get; set; }
         public bool IsNvr { get; set; }
         public bool DigitalZoomNotSupported { get; set; }
-        public bool PlaybackPlay { get; set; }
-        public bool PlaybackFastForward { get; set; }
-        public bool PlaybackRewind { get; set; }
-        public bool ExportVideo { get; set; }
-        public bool Search { get; set; }
+        // The callers read these; the drivers set the detailed members each one follows (Search counts the search
+        // kinds that the client's device page counts).
+        public bool PlaybackPlay => PlaybackPlaySpeeds.Length > 0;
+        public bool PlaybackFastForward => PlaybackFastForwardSpeeds.Length > 0;
+        public bool PlaybackRewind => PlaybackRewindSpeeds.Length > 0;
+        public bool ExportVideo => ExportVideoFromDevice;
+        public bool Search => SearchForAlarms || SearchForEvents || SearchForMotion || SearchForText;
         public bool ExportSnapshotWithoutVideo { get; set; }
         public bool PlaybackFastForwardFromFile { get; set; }
         public bool PlaybackRewindFromFile { get; set; }
