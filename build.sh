@@ -20,7 +20,10 @@ trap 'kill $xvfb 2>/dev/null || true' EXIT
 export DISPLAY=$display MONO_IOMAP=all
 sleep 1
 set +e
-mono "$runner" "$tests" -noshadow -parallel none -xml test-results.xml | tee test-output.txt
+# The runner starts from the tests' folder, as a program starts beside its files: the device layer counts a driver as
+# installed when its SDK stands in the program's folder (Application.StartupPath).
+ln -sf "$runner" "$runner.config" "$(dirname "$runner")"/xunit.runner.*.dll "$(dirname "$tests")/"
+mono "$(dirname "$tests")/xunit.console.exe" "$tests" -noshadow -parallel none -xml test-results.xml | tee test-output.txt
 code=${PIPESTATUS[0]}
 set -e
 python3 - <<'PY'
