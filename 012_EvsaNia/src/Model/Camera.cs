@@ -17,9 +17,10 @@ namespace EvsaNia
         /// </summary>
         public int Slot { get; set; }
         /// <summary>
-        /// The camera's number as the device counts it (zero-based; shown plus one).
+        /// The camera's number as the device counts it (zero-based; shown plus one): its Slot. The Hikvision drivers
+        /// set a camera's Slot, the others its Number, and both are read as the one camera number.
         /// </summary>
-        public int Number { get; set; }
+        public int Number { get => Slot; set => Slot = value; }
         public string Title { get; set; } = string.Empty;
         public string Address { get; set; } = string.Empty;
         public string Manufacturer { get; set; } = string.Empty;

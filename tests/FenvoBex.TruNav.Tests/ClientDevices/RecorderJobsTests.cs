@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using EvsaNia;
 using FenvoBex.TruNav.Client;
@@ -32,6 +33,7 @@ namespace FenvoBex.TruNav.Tests.ClientDevices
                 Assert.True(connected);
                 Assert.Equal(4, device.Cameras.Count);
                 Assert.Equal("Camera 1", device.Cameras[0].Title);
+                Assert.Equal(new[] { 0, 1, 2, 3 }, device.Cameras.Select(c => c.Number));
             }
             finally
             {
