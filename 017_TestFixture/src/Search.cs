@@ -85,11 +85,13 @@ namespace TestFixture
 		/// <summary>
 		/// Appends only the results not yet shown: entries before _currentSearchResultIndex were
 		/// added by earlier calls, so each call expects the list to hold those plus any new ones.
-		/// The list is sorted in place first, so the skip applies to start-time order.
+		/// Only the new ones are sorted (in place), so those already shown keep their places: a
+		/// later camera's earlier recordings would otherwise push shown rows past the skip.
 		/// </summary>
 		private void PopulateListView(List<SearchResult> searchResults)
 		{
-			searchResults.Sort(CompareResults);
+			if (searchResults.Count > _currentSearchResultIndex)
+				searchResults.Sort(_currentSearchResultIndex, searchResults.Count - _currentSearchResultIndex, Comparer<SearchResult>.Create(CompareResults));
 			listViewSearchResults.BeginUpdate();
 
 			for (int index = _currentSearchResultIndex; index < searchResults.Count; index++)
