@@ -13,12 +13,14 @@ dotnet build FenvoBex.TruNav.sln -nologo -v:q -clp:ErrorsOnly
 nuget=${NUGET_PACKAGES:-$HOME/.nuget/packages}
 runner="$nuget/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 tests=$PWD/tests/FenvoBex.TruNav.Tests/bin/FenvoBex.TruNav.Tests/FenvoBex.TruNav.Tests.dll
-display=:$((90 + RANDOM % 800))
-Xvfb "$display" -screen 0 1280x1024x24 >/dev/null 2>&1 &
+# Xvfb picks a free display and writes its number once it accepts connections; -noreset keeps it from resetting
+# (and refusing connections for a moment) whenever its last client leaves.
+displayfile=$(mktemp)
+Xvfb -displayfd 3 -noreset -screen 0 1280x1024x24 3>"$displayfile" >/dev/null 2>&1 &
 xvfb=$!
-trap 'kill $xvfb 2>/dev/null || true' EXIT
-export DISPLAY=$display MONO_IOMAP=all
-sleep 1
+trap 'kill $xvfb 2>/dev/null || true; rm -f "$displayfile"' EXIT
+for _ in $(seq 300); do [ -s "$displayfile" ] && break; sleep 0.1; done
+export DISPLAY=:$(cat "$displayfile") MONO_IOMAP=all
 set +e
 # The runner starts from the tests' folder, as a program starts beside its files: the device layer counts a driver as
 # installed when its SDK stands in the program's folder (Application.StartupPath).

@@ -14,6 +14,8 @@ namespace FenvoBex.TruNav.Tests.ClientDevices
     /// </summary>
     public class RecorderJobsTests
     {
+        private const int RecorderWebPort = 8080;
+
         private static Device Recorder(string password)
         {
             return new Device { Type = DeviceType.Tvr45HD, Title = "Recorder", Address = "127.0.0.1", Port = 8000, UserName = "admin", Password = password };
@@ -22,6 +24,8 @@ namespace FenvoBex.TruNav.Tests.ClientDevices
         [Fact]
         public void ConnectingARecorderListsItsCameras()
         {
+            // The driver's thumbnail probe asks the recorder's web port.
+            using var connections = new HttpConnectionPool(RecorderWebPort);
             CoordinatorHal hal = new CoordinatorHal();
             Device device = Recorder("admin12345");
             bool connected = false;
@@ -45,6 +49,8 @@ namespace FenvoBex.TruNav.Tests.ClientDevices
         [Fact]
         public void ASearchOverTheLastTwoHoursReturnsTheCamerasHourlyRecordings()
         {
+            // The driver's thumbnail probe asks the recorder's web port.
+            using var connections = new HttpConnectionPool(RecorderWebPort);
             CoordinatorHal hal = new CoordinatorHal();
             Device device = Recorder("admin12345");
             List<SearchResult> results = null;

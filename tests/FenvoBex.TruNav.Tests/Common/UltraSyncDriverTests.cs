@@ -31,6 +31,7 @@ namespace FenvoBex.TruNav.Tests.Common
                 body.StartsWith("srv.zone.get=S=5E55") ? Zones :
                 body.StartsWith("srv.sitestat=S=5E55") ? SiteStatus : "{\"error\":{\"code\":0}}"))
             {
+                using var connections = new HttpConnectionPool(panelHost.Port);
                 var panel = new IntrusionPanel { IPAddress = "127.0.0.1", Port = panelHost.Port, UserName = "installer", Password = "secret" };
                 var driver = new UltraSyncDriver(panel);
 
@@ -59,6 +60,7 @@ namespace FenvoBex.TruNav.Tests.Common
             CoordinatorText.Initialize("en");
             using (var panelHost = new PanelStandIn(body => "{\"error\":{\"code\":1,\"time\":\"0\"}}"))
             {
+                using var connections = new HttpConnectionPool(panelHost.Port);
                 var panel = new IntrusionPanel { IPAddress = "127.0.0.1", Port = panelHost.Port, UserName = "installer", Password = "wrong" };
                 var driver = new UltraSyncDriver(panel);
 

@@ -75,6 +75,7 @@ namespace FenvoBex.TruNav.Tests.Hal
             {
                 var speaker = new Speaker { Type = DeviceType.IPSpeakerZenitel, Address = "127.0.0.1", UserName = "admin", Password = "pw" };
                 speaker.Port = StartDeviceService(listener);
+                using var connections = new HttpConnectionPool(speaker.Port);
                 speaker.DigitalOutputs.Add(new DigitalOutput { Number = 2, Title = "Gate", ResetIntervalInSec = 3 });
                 bool connected = false;
                 var driver = new GalteBexIpSpeaker(speaker);
@@ -109,6 +110,7 @@ namespace FenvoBex.TruNav.Tests.Hal
             {
                 var speaker = new Speaker { Type = DeviceType.IPSpeakerZenitel, Address = "127.0.0.1", UserName = "admin", Password = "pw" };
                 speaker.Port = StartDeviceService(listener, requests);
+                using var connections = new HttpConnectionPool(speaker.Port);
 
                 new GalteBexIpSpeaker(speaker).TriggerAlarmOutput(new DigitalOutput { Number = 2, AlarmType = "relay2" });
 

@@ -20,6 +20,7 @@ namespace FenvoBex.TruNav.Tests.Panels
             using (var host = new UltraSyncPanel(settings))
             {
                 host.Start();
+                using var connections = new HttpConnectionPool(host.Port);
                 var panel = new IntrusionPanel { Id = 71, IPAddress = "127.0.0.1", Port = host.Port, UserName = settings["user"], Password = settings["password"] };
                 var facade = new IntrusionFacade();
 
@@ -50,6 +51,7 @@ namespace FenvoBex.TruNav.Tests.Panels
             probe.Start();
             int closedPort = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
+            using var connections = new HttpConnectionPool(closedPort);
             var panel = new IntrusionPanel { Id = 73, IPAddress = "127.0.0.1", Port = closedPort, UserName = "installer", Password = "1234" };
             var updates = 0;
             var facade = new IntrusionFacade();

@@ -19,6 +19,7 @@ namespace FenvoBex.TruNav.Tests.Panels
             using (var host = new IpSpeaker(settings))
             {
                 host.Start();
+                using var connections = new HttpConnectionPool(host.Port);
                 var speaker = new Speaker { Type = DeviceType.IPSpeakerZenitel, Address = "127.0.0.1", Port = host.Port, UserName = settings["user"], Password = settings["password"] };
                 var driver = new GalteBexIpSpeaker(speaker);
                 var states = new List<bool>();

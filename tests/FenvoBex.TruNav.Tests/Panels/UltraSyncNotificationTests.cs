@@ -19,6 +19,7 @@ namespace FenvoBex.TruNav.Tests.Panels
             using (var received = new ManualResetEventSlim())
             {
                 host.Start();
+                using var connections = new HttpConnectionPool(host.Port);
                 var panel = new IntrusionPanel { Id = 72, IPAddress = "127.0.0.1", Port = host.Port, UserName = settings["user"], Password = settings["password"] };
                 var facade = new IntrusionFacade();
                 UltraSyncNotification notification = null;

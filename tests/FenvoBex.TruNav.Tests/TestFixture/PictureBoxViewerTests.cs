@@ -123,6 +123,7 @@ namespace FenvoBex.TruNav.Tests.TestFixture
 
         private static Bitmap Snapshot(CameraHttpStandIn standIn)
         {
+            using var connections = new HttpConnectionPool(standIn.Port);
             var device = new Device { Address = "127.0.0.1", HttpPort = standIn.Port, UserName = User, Password = Password, Capabilities = new DeviceCapabilities() };
             var camera = new Camera { Number = 2, Device = device };
             using (var viewer = new PictureBoxViewer())
