@@ -329,6 +329,14 @@ namespace ClientOnlySetupUi
 
         private void BootstrapperApp_ExecuteProgress(object sender, ExecuteProgressEventArgs e)
         {
+            if (Builder.FormMain.InvokeRequired)
+            {
+                Builder.FormMain.Invoke(
+                    new EventHandler<ExecuteProgressEventArgs>(BootstrapperApp_ExecuteProgress),
+                    new object[] { sender, e });
+                return;
+            }
+
             if (_cancelRequested)
             {
                 e.Result = Result.Cancel;

@@ -34,9 +34,8 @@ namespace FenvoBex.TruNav.Tests.Server
             string backups = Path.Combine(folder, "Backup");
             Directory.CreateDirectory(folder);
             string settingsPath = SettingsMachine.FilePath;
-            string savedSettings = File.Exists(settingsPath) ? File.ReadAllText(settingsPath) : null;
             var machineId = Guid.NewGuid();
-            try
+            using (new MachineFilesAside("Settings.xml"))
             {
                 Directory.CreateDirectory(SettingsMachine.Folder);
                 File.WriteAllText(settingsPath, "<?xml version=\"1.0\"?><MachineSettings><Id>" + machineId + "</Id>"
@@ -65,10 +64,6 @@ namespace FenvoBex.TruNav.Tests.Server
                 Assert.Equal(ScheduledTaskStatusEnum.Scheduled, Builder.CoordinatorDataStore.ScheduledTaskById(later.Id).Status);
                 Assert.Single(Builder.CoordinatorDataStore.ScheduledTasksListByStatus(ScheduledTaskStatusEnum.Completed, machineId));
                 Assert.Equal("Stopped", Builder.CoordinatorDataStore.HeartbeatGet(ServiceTypeEnum.LocalScheduling, machineId).StatusMessage);
-            }
-            finally
-            {
-                if (savedSettings == null) File.Delete(settingsPath); else File.WriteAllText(settingsPath, savedSettings);
             }
         }
 

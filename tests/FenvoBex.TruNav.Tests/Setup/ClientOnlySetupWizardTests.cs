@@ -11,6 +11,7 @@ namespace FenvoBex.TruNav.Tests.Setup
         [Fact]
         public void InstallRunsToCompletionUnderTheBurnStandIn_AnEmptyFolderFallsBackToTheDefault()
         {
+            using var machineFiles = new MachineFilesAside(MachineFilesAside.SetupFiles);
             var driver = new WizardDriver(typeof(Builder), () => Builder.FormMain, "ClientOnlySetup.msi");
             driver.WaitForPage(() => Builder.Form1_Eula.Content);
             driver.OnUi(() => ((CheckBox)Builder.FormMain.Controls.Find("checkBoxEulaAccepted", true).Single()).Checked = true);
@@ -30,6 +31,7 @@ namespace FenvoBex.TruNav.Tests.Setup
         [Fact]
         public void UninstallHandsTheDeleteDatabaseChoiceToTheCoordinator()
         {
+            using var machineFiles = new MachineFilesAside(MachineFilesAside.SetupFiles);
             var driver = new WizardDriver(typeof(Builder), () => Builder.FormMain, "ClientOnlySetup.msi=Present");
             driver.WaitForPage(() => Builder.Form1_Uninstall.Content);
             driver.OnUi(() => ((CheckBox)Builder.FormMain.Controls.Find("checkBoxDeleteAllData", true).Single()).Checked = true);

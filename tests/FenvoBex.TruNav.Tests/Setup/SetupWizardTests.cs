@@ -11,6 +11,7 @@ namespace FenvoBex.TruNav.Tests.Setup
         [Fact]
         public void TypicalInstallSkipsFolderAndConfigurationPages_AdvancedGoesThroughThem()
         {
+            using var machineFiles = new MachineFilesAside(MachineFilesAside.SetupFiles);
             var driver = new WizardDriver(typeof(Builder), () => Builder.FormMain, "Setup.msi");
             driver.WaitForPage(() => Builder.Form1_Eula.Content);
             driver.OnUi(() => ((CheckBox)Builder.FormMain.Controls.Find("checkBoxEulaAccepted", true).Single()).Checked = true);
@@ -38,6 +39,7 @@ namespace FenvoBex.TruNav.Tests.Setup
         [Fact]
         public void AdvancedStandaloneInstallRunsToCompletionUnderTheBurnStandIn()
         {
+            using var machineFiles = new MachineFilesAside(MachineFilesAside.SetupFiles);
             var driver = new WizardDriver(typeof(Builder), () => Builder.FormMain, "Setup.msi");
             driver.WaitForPage(() => Builder.Form1_Eula.Content);
             driver.OnUi(() => ((CheckBox)Builder.FormMain.Controls.Find("checkBoxEulaAccepted", true).Single()).Checked = true);
