@@ -11,8 +11,8 @@ namespace FenvoBex.TruNav.Tests.Common
         public void Save_ReloadsTheMachineSettingAndKeepsWhatSetupWrote()
         {
             string path = SettingsMachine.FilePath;
-            string saved = File.Exists(path) ? File.ReadAllText(path) : null;
             string folder = Path.Combine(Path.GetTempPath(), "trunav-settings-" + Guid.NewGuid().ToString("N"));
+            using (new MachineFilesAside("Settings.xml"))
             try
             {
                 Directory.CreateDirectory(SettingsMachine.Folder);
@@ -38,7 +38,6 @@ namespace FenvoBex.TruNav.Tests.Common
             }
             finally
             {
-                if (saved == null) File.Delete(path); else File.WriteAllText(path, saved);
                 try { Directory.Delete(folder, true); } catch (IOException) { }
             }
         }
