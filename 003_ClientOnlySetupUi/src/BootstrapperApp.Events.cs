@@ -58,12 +58,16 @@ namespace ClientOnlySetupUi
 
             LogMessage(string.Format("ApplyComplete (Status: {0})", e.Status));
 
-            // Status 0 means the apply succeeded, and the engine's own result, such as Ok or
-            // Restart, decides the screen. A failure caused by a user cancel is shown as Cancel
+            // Status 0 means the apply succeeded; a restart the engine reports shows the reboot
+            // text on the success screen. A failure caused by a user cancel is shown as Cancel
             // rather than Error.
             if (e.Status == 0)
             {
-                ShowCompletion(e.Result);
+                if (e.Restart != ApplyRestart.None)
+                {
+                    _isRestartRequired = true;
+                }
+                ShowCompletion(Result.Ok);
             }
             else if (_cancelRequested)
             {
