@@ -39,8 +39,8 @@ namespace FenvoBex.TruNav.CommonUi
                 sf.LineAlignment = StringAlignment.Center;
                 using (Font f = new Font(a.c.bt(), 8.25f, FontStyle.Regular))
                 {
-                    // The header text is drawn with the same colour as the header fill.
-                    e.Graphics.DrawString(e.Header.Text, f, new SolidBrush(Color.FromArgb(44, 53, 60)), e.Bounds, sf);
+                    // The header text is drawn in white to contrast with the header fill.
+                    e.Graphics.DrawString(e.Header.Text, f, new SolidBrush(Color.White), e.Bounds, sf);
                 }
             }
         }
