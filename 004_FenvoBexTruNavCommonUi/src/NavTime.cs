@@ -560,12 +560,14 @@ namespace FenvoBex.TruNav.CommonUi
                 // and only the time of day carries data. Example: "02", "30", "15" with the label
                 // showing "PM" gives 02:30:15, then 14:30:15 after the 12 hours are added.
                 DateTime date = new DateTime();
+                if (labelAMPM.Visible)
+                    hours = hours % Hours12;
                 date=date.AddHours(hours);
                 date=date.AddMinutes(minutes);
                 date = date.AddSeconds(seconds);
                 // Only applies while the label is visible, which means a 12-hour culture. A value
-                // of 12 is not shifted because date.Hour is not below 12.
-                if (labelAMPM.Visible && labelAMPM.Text == "PM" && date.Hour < Hours12)
+                // of 12 was reduced to 0 above, so 12 AM is midnight and 12 PM is noon.
+                if (labelAMPM.Visible && labelAMPM.Text == System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat.PMDesignator && date.Hour < Hours12)
                     date = date.AddHours(Hours12);
                 return date;
             }

@@ -40,6 +40,17 @@ namespace FenvoBex.TruNav.Tests.CommonUi
         }
 
         [Fact]
+        public void TwelveHourCultureReadsTwelveAmAsMidnight()
+        {
+            InCulture("en-US", (time, form) =>
+            {
+                time.NavDateTime = new DateTime(2024, 5, 1, 0, 30, 15);
+                Assert.Equal("12:30:15 AM", time.GetTimeString);
+                Assert.Equal(new TimeSpan(0, 30, 15), time.NavDateTime.TimeOfDay);
+            });
+        }
+
+        [Fact]
         public void TwentyFourHourCultureKeepsHoursAndUpWrapsAtTheLimit()
         {
             InCulture("", (time, form) =>
