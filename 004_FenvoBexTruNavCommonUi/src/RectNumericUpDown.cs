@@ -95,6 +95,7 @@ namespace FenvoBex.TruNav.CommonUi
             set
             {
                 numericUpDown.ReadOnly = value;
+                textBox.ReadOnly = value;
             }
         }
 
@@ -191,6 +192,7 @@ namespace FenvoBex.TruNav.CommonUi
             loopTimer.Enabled = false;
             this.loopTimer.Elapsed += new ElapsedEventHandler(loopTimerEvent);
             this.loopTimer.AutoReset = true;
+            this.loopTimer.SynchronizingObject = this;
         }
 
         /// <summary>
@@ -252,7 +254,7 @@ namespace FenvoBex.TruNav.CommonUi
 
         private void CheckDecimal()
         {
-            if (DecimalPlaces > 0)
+            if (DecimalPlaces > 0 && this.textBox.Text.IndexOf(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator) < 0)
             {
                 this.textBox.Text += ".";
                 for (int i = 0; i < DecimalPlaces; i++)
@@ -295,6 +297,10 @@ namespace FenvoBex.TruNav.CommonUi
         /// </summary>
         private void navBitmapButtonUp_MouseDown(object sender, MouseEventArgs e)
         {
+            if (ReadOnly)
+            {
+                return;
+            }
             numericUpDown.UpButton();
             this.ButtonUp = true;
             loopTimer.Enabled = true;
@@ -315,6 +321,10 @@ namespace FenvoBex.TruNav.CommonUi
 
         private void navBitmapButtonDown_MouseDown(object sender, MouseEventArgs e)
         {
+            if (ReadOnly)
+            {
+                return;
+            }
             numericUpDown.DownButton();
             this.ButtonDown = true;
             loopTimer.Enabled = true;           
@@ -340,6 +350,10 @@ namespace FenvoBex.TruNav.CommonUi
 
         private void textBox_KeyDown(object sender, KeyEventArgs e)
         {
+            if (ReadOnly)
+            {
+                return;
+            }
             int keyValue = e.KeyValue;
             // The Up and Down arrows act like pressing the matching button. Return commits the
             // typed text.
