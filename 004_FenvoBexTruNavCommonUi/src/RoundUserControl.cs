@@ -39,31 +39,31 @@ namespace FenvoBex.TruNav.CommonUi
             Point point2 = new Point(bounds.X + bounds.Width, bounds.Y);
             Point point3 = new Point(bounds.X + bounds.Width, bounds.Y + bounds.Height);
             Point point4 = new Point(bounds.X, bounds.Y + bounds.Height);
-            // A zero radius overwrites Selection with NoRound, and Selection keeps that value when
-            // Radius is later raised.
+            // A zero radius draws the outline as NoRound without changing Selection.
+            EdgeRoundSelection selection = Selection;
             if (radius == 0)
             {
-                Selection = EdgeRoundSelection.NoRound;
+                selection = EdgeRoundSelection.NoRound;
             }
 
-            if (Selection == EdgeRoundSelection.AllRound)
+            if (selection == EdgeRoundSelection.AllRound)
             {
                 gp.AddArc(bounds.X, bounds.Y, radius, radius, 180, 90);
                 gp.AddArc(bounds.X + bounds.Width - radius, bounds.Y, radius, radius, 270, 90);
                 gp.AddArc(bounds.X + bounds.Width - radius, bounds.Y + bounds.Height - radius, radius, radius, 0, 90);
                 gp.AddArc(bounds.X, bounds.Y + bounds.Height - radius, radius, radius, 90, 90);
             }
-            else if (Selection == EdgeRoundSelection.NoRound)
+            else if (selection == EdgeRoundSelection.NoRound)
             {
                 gp.AddLines(new[] { point1, point2, point3, point4 });
             }
-            else if (Selection == EdgeRoundSelection.RoundBottom)
+            else if (selection == EdgeRoundSelection.RoundBottom)
             {
                 gp.AddArc(bounds.X + bounds.Width - radius, bounds.Y + bounds.Height - radius, radius, radius, 0, 90);
                 gp.AddArc(bounds.X, bounds.Y + bounds.Height - radius, radius, radius, 90, 90);
                 gp.AddLine(point1, point2);
             }
-            else if (Selection == EdgeRoundSelection.RoundTop)
+            else if (selection == EdgeRoundSelection.RoundTop)
             {
                 gp.AddArc(bounds.X, bounds.Y, radius, radius, 180, 90);
                 gp.AddArc(bounds.X + bounds.Width - radius, bounds.Y, radius, radius, 270, 90);
