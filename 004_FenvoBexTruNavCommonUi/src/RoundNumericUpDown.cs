@@ -39,7 +39,9 @@ namespace FenvoBex.TruNav.CommonUi
         {
             if (face.Width > 0 && face.Height > 0)
             {
-                face.Region = Region.FromHrgn(Win32.CreateRoundRectRgn(0, 0, face.Width, face.Height, 10, 10));
+                IntPtr regionHandle = Win32.CreateRoundRectRgn(0, 0, face.Width, face.Height, 10, 10);
+                face.Region = Region.FromHrgn(regionHandle);
+                face.Region.ReleaseHrgn(regionHandle);
             }
         }
     }

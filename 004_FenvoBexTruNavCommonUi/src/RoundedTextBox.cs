@@ -151,7 +151,9 @@ namespace FenvoBex.TruNav.CommonUi
         {
             if (this.Width > 0 && this.Height > 0)
             {
-                this.Region = Region.FromHrgn(Win32.CreateRoundRectRgn(0, 0, this.Width, this.Height, 20, 20));
+                IntPtr regionHandle = Win32.CreateRoundRectRgn(0, 0, this.Width, this.Height, 20, 20);
+                this.Region = Region.FromHrgn(regionHandle);
+                this.Region.ReleaseHrgn(regionHandle);
             }
             this.Refresh();
         }

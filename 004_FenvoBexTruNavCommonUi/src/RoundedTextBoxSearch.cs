@@ -340,7 +340,15 @@ namespace FenvoBex.TruNav.CommonUi
             // This runs on load and on every resize so the clip region follows the current size.
             // Corners use a 20 by 20 ellipse, and anything outside the region is neither drawn nor
             // reached by the mouse.
-            this.Region = Region.FromHrgn(Win32.CreateRoundRectRgn(0, 0, this.Width, this.Height, 20, 20));
+            IntPtr regionHandle = Win32.CreateRoundRectRgn(0, 0, this.Width, this.Height, 20, 20);
+            Region oldRegion = this.Region;
+            this.Region = Region.FromHrgn(regionHandle);
+            this.Region.ReleaseHrgn(regionHandle);
+            if (oldRegion != null)
+            {
+                oldRegion.Dispose();
+            }
+
             this.Refresh();
         }
 
