@@ -61,8 +61,8 @@ namespace FenvoBex.TruNav.Server
         }
 
         /// <summary>
-        /// Blocks until Cancel is called. If initialization fails, Application.Exit is called but
-        /// the loop below still runs until the stop event is set.
+        /// Blocks until Cancel is called. If initialization fails, Application.Exit is called and
+        /// the stop event is set so the loop below exits at once.
         /// </summary>
         public void Process()
         {
@@ -76,6 +76,7 @@ namespace FenvoBex.TruNav.Server
                 CoordinatorLogging.LogError( "Service: failed to initialize server instance", ex );
 
                 Application.Exit();
+                _stopEvent.Set();
             }
 
             CoordinatorLogging.LogInfo( "Started Process thread" );
