@@ -361,8 +361,8 @@ namespace FenvoBex.TruNav.Server
                 var KeyBytes = Encoding.UTF8.GetBytes(CredentialsSettings.GetCredentialData.EncryptKeyBytes);
                 var EncryptIV = Encoding.UTF8.GetBytes(CredentialsSettings.GetCredentialData.EncryptIV);
 
-                //Replace + with a single quote.
-                hashPassword = hashPassword.Replace('+', '\'');
+                //Replace a single quote with +.
+                hashPassword = hashPassword.Replace('\'', '+');
 
                 // The system by design does not end on a byte level (4 bytes)
                 // being multiples of 4 could be 0, 4, 8, etc.  So multiple 
