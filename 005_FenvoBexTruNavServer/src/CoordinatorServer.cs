@@ -518,8 +518,8 @@ namespace FenvoBex.TruNav.Server
 
         #endregion Dispose
         /// <summary>
-        /// This runs on a background thread, so the exception for a missing current user ends that
-        /// thread and never reaches Start's caller. The known-device and known-decoder snapshots
+        /// This runs on a background thread, so a missing current user is logged and ends the start
+        /// there, and never reaches Start's caller. The known-device and known-decoder snapshots
         /// are taken before the processors start, so devices loaded at startup are not later
         /// reported as added. _knownDevices is appended to, not cleared, so a repeated start would
         /// hold duplicates.
@@ -529,7 +529,10 @@ namespace FenvoBex.TruNav.Server
             CoordinatorLogging.LogInfo(Resources.Str.L_CoordinatorServerStart);
 
             if (Builder.CoordinatorDataStore.CurrentUser == null)
-                throw new Exception(Resources.Str.Ex_CurrentUserIsNull);
+            {
+                CoordinatorLogging.LogError(Resources.Str.Ex_CurrentUserIsNull, new Exception(Resources.Str.Ex_CurrentUserIsNull));
+                return;
+            }
 
             //Add known Devices and CameraDevices
             List<Device> devices = Builder.CoordinatorDataStore.Devices;
