@@ -1248,11 +1248,16 @@ namespace FenvoBex.TruNav.Server
                 TimeSpan to = logicalEvent.EndDate.TimeOfDay;
                 DateTime date1 = DateTime.Now.Date.Add(from);
                 DateTime date2 = DateTime.Now.Date.Add(to);
-                // When the start time is at or after the end time, the end moves to the next day.
-                // A 22:00–06:00 range becomes 22:00 today to 06:00 tomorrow, and equal times give
-                // a 24 h window.
+                // When the start time is at or after the end time, the range crosses midnight.
+                // A 22:00–06:00 range is 22:00 yesterday to 06:00 today before 06:00, otherwise
+                // 22:00 today to 06:00 tomorrow, and equal times give a 24 h window.
                 if (date1 >= date2)
-                    date2 = date2.Add(new TimeSpan(1, 0, 0, 0));
+                {
+                    if (now < date2)
+                        date1 = date1.Add(new TimeSpan(-1, 0, 0, 0));
+                    else
+                        date2 = date2.Add(new TimeSpan(1, 0, 0, 0));
+                }
 
                 return now > date1 && now < date2;
             }
