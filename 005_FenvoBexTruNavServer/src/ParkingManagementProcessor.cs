@@ -311,6 +311,10 @@ namespace FenvoBex.TruNav.Server
             {
                 CoordinatorLogging.LogError($"SearchResultsRetrieved: Exception searching device {device?.Title ?? "Unknown"}.", ex);
             }
+            finally
+            {
+                _threadsWaitingForParkingResponse.SetEvent(device);
+            }
         }
 
         #endregion ------------------------------------------------------------
