@@ -118,26 +118,16 @@ namespace FenvoBex.TruNav.Server
         #region Event handlers -----------------------------------------------------
 
         /// <summary>
-        /// One polling cycle: the timer is stopped for the whole cycle so a slow cycle, up to three
-        /// minutes per device, never overlaps the next tick.
+        /// One polling cycle: the scheduler's one-shot timer stays stopped for the whole cycle and
+        /// is re-armed after it, unless stopped meanwhile, so a slow cycle, up to three minutes
+        /// per device, never overlaps the next tick.
         /// </summary>
         void ParkingManagementTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
-            // Temporarily stop the polling timer
-            _pollingScheduler.Stop();
+            CoordinatorLogging.LogInfo("ParkingManagementTimer_Elapsed:  Polling cycle started...");
 
-            try
-            {
-                CoordinatorLogging.LogInfo("ParkingManagementTimer_Elapsed:  Polling cycle started...");
-
-                PollDevices();
-                HandlePollingResponses();
-            }
-            finally
-            {
-                // Restart the polling timer
-                _pollingScheduler.Start();
-            }
+            PollDevices();
+            HandlePollingResponses();
         }
 
         /// <summary>

@@ -7,6 +7,8 @@ namespace FenvoBex.TruNav.Server
     internal class ParkingPollingScheduler : IDisposable
     {
         System.Timers.Timer _timer = new System.Timers.Timer();
+        readonly object _stateLock = new object();
+        bool _stopped;
 
         TimeSpan _configuredStartTime;
         TimeSpan _configuredPollingInterval;
@@ -24,14 +26,26 @@ namespace FenvoBex.TruNav.Server
 
         void Timer_Elapsed(object sender, ElapsedEventArgs e)
         {
-            FireElapsed(sender, e);
-
-            // Set the interval to create the next polling time.
-            var nextPollingTime = NextPollTime();
-            var interval = nextPollingTime.Subtract(DateTime.Now);
-            // With AutoReset off the timer has already stopped here, and assigning Interval
-            // re-arms it for one more firing, which keeps polling going.
-            Interval = interval;
+            try
+            {
+                FireElapsed(sender, e);
+            }
+            finally
+            {
+                // Set the interval to create the next polling time.
+                var nextPollingTime = NextPollTime();
+                var interval = nextPollingTime.Subtract(DateTime.Now);
+                // With AutoReset off the timer has already stopped here, and assigning Interval
+                // re-arms it for one more firing, which keeps polling going.
+                lock (_stateLock)
+                {
+                    if (!_stopped)
+                    {
+                        Interval = interval;
+                        _timer.Start();
+                    }
+                }
+            }
         }
 
         DateTime NextPollTime()
@@ -146,12 +160,20 @@ namespace FenvoBex.TruNav.Server
 
         public void Start()
         {
-            _timer.Start();
+            lock (_stateLock)
+            {
+                _stopped = false;
+                _timer.Start();
+            }
         }
 
         public void Stop()
         {
-            _timer.Stop();
+            lock (_stateLock)
+            {
+                _stopped = true;
+                _timer.Stop();
+            }
         }
 
         /// <summary>
