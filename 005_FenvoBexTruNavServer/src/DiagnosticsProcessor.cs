@@ -1680,26 +1680,18 @@ namespace FenvoBex.TruNav.Server
 		}
 
 		/// <summary>
-		/// The scheduler is stopped while a diagnostics cycle runs and restarted in finally, so a
-		/// slow cycle is never re-entered by the next Elapsed and a failing cycle does not stop
-		/// future polling.
+		/// The scheduler's one-shot timer stays stopped while a diagnostics cycle runs and the
+		/// scheduler re-arms it afterwards, unless stopped meanwhile, so a slow cycle is never
+		/// re-entered by the next Elapsed and a failing cycle does not stop future polling.
 		/// </summary>
 		private void DiagnosticsTimer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
 		{
-			_pollingSchedulerDiagnostics.Stop();
-			try
-			{
-				CoordinatorLogging.LogInfo("DiagnosticsProcessor.DiagnosticsTimer_Elapsed");
-				// Responses are kept for one cycle only. Clearing first means storage and email
-				// see just this cycle's results.
-				_deviceResponses.Clear();
-				PollDevices();
-				HandlePollingResponses();
-			}
-			finally
-			{
-				_pollingSchedulerDiagnostics.Start();
-			}
+			CoordinatorLogging.LogInfo("DiagnosticsProcessor.DiagnosticsTimer_Elapsed");
+			// Responses are kept for one cycle only. Clearing first means storage and email
+			// see just this cycle's results.
+			_deviceResponses.Clear();
+			PollDevices();
+			HandlePollingResponses();
 		}
 
 		/// <summary>

@@ -10,6 +10,8 @@ namespace FenvoBex.TruNav.Server
         public delegate void BooleanHandler(bool isRunning);
 
         private Timer _timer = new Timer();
+        private readonly object _sync = new object();
+        private bool _stopped;
         private TimeSpan _configuredStartTime;
         private TimeSpan _configuredPollingInterval;
         /// <summary>
@@ -41,16 +43,28 @@ namespace FenvoBex.TruNav.Server
         {
             // Listeners run before the next time is worked out, so a long poll delays
             // rescheduling. Any slot that has already passed is then skipped, not run late.
-            FireElapsed(sender, e);
+            try
+            {
+                FireElapsed(sender, e);
+            }
+            finally
+            {
+                //Determine the next time to fire the polling event
+                DateTime nextTime = NextPollTime();
 
-            //Determine the next time to fire the polling event
-            DateTime nextTime = NextPollTime();
+                //Get the interval in milliseconds until the next polling interval
+                TimeSpan nextInterval = nextTime.Subtract(DateTime.Now);
 
-            //Get the interval in milliseconds until the next polling interval
-            TimeSpan nextInterval = nextTime.Subtract(DateTime.Now);
-
-            //Set the timer interval for the coming polling event
-            this.Interval = nextInterval;
+                //Set the timer interval for the coming polling event
+                lock (_sync)
+                {
+                    if (!_stopped)
+                    {
+                        this.Interval = nextInterval;
+                        _timer.Start();
+                    }
+                }
+            }
         }
 
         /// <summary>
@@ -238,7 +252,11 @@ namespace FenvoBex.TruNav.Server
         /// </summary>
         public void Start()
         {
-            _timer.Start();
+            lock (_sync)
+            {
+                _stopped = false;
+                _timer.Start();
+            }
         }
 
         /// <summary>
@@ -246,7 +264,11 @@ namespace FenvoBex.TruNav.Server
         /// </summary>
         public void Stop()
         {
-            _timer.Stop();
+            lock (_sync)
+            {
+                _stopped = true;
+                _timer.Stop();
+            }
         }
         #endregion
 
