@@ -88,19 +88,24 @@ namespace FenvoBex.TruNav.Server
                 notif.CameraNumbers.Add(camera);
             }
 
-            if (_alarmNotifications.ContainsKey(address))
+            bool added = false;
+            lock (_alarmNotifications)
             {
-                // A repeat only refreshes the stored copy, which moves the quiet-period start to
-                // its Timestamp; no new start event is raised.
-                _alarmNotifications[address] = notif;
-            }
-            else
-            {
-                lock (_alarmNotifications)
+                if (_alarmNotifications.ContainsKey(address))
+                {
+                    // A repeat only refreshes the stored copy, which moves the quiet-period start to
+                    // its Timestamp; no new start event is raised.
+                    _alarmNotifications[address] = notif;
+                }
+                else
                 {
                     _alarmNotifications.Add(address, notif);
+                    added = true;
                 }
+            }
 
+            if (added)
+            {
                 notif.Type = NotificationType.AlarmInputTriggerStart;
                 notif.Message = CoordinatorText.GetText(TextId.SpamControllerAlarmInputTriggeredStart);
                 FireNotificationReceived(notif);
@@ -122,23 +127,34 @@ namespace FenvoBex.TruNav.Server
 
         private void TimerCheck()
         {
-            foreach (string address in new List<string>(_alarmNotifications.Keys))
+            List<string> addresses;
+            lock (_alarmNotifications)
             {
-                Notification notification = _alarmNotifications[address];
+                addresses = new List<string>(_alarmNotifications.Keys);
+            }
 
-                // Seconds is the seconds component only, not TotalSeconds, so a gap of one minute
-                // and two seconds reads as 2.
-                if (DateTime.Now.Subtract(notification.Timestamp).Seconds >= 3)
+            foreach (string address in addresses)
+            {
+                Notification notification;
+                bool expired = false;
+                lock (_alarmNotifications)
                 {
-                    lock (_alarmNotifications)
+                    // TotalSeconds measures the whole gap, so a gap of one minute and two seconds
+                    // reads as 62.
+                    if (_alarmNotifications.TryGetValue(address, out notification)
+                        && DateTime.Now.Subtract(notification.Timestamp).TotalSeconds >= 3)
                     {
+                        expired = true;
                         _alarmNotifications.Remove(address);
                         if (_alarmNotifications.Count == 0)
                         {
                             TimerStop();
                         }
                     }
+                }
 
+                if (expired)
+                {
                     notification.Type = NotificationType.AlarmInputTriggerEnd;
                     notification.Message = CoordinatorText.GetText(TextId.SpamControllerAlarmInputTriggeredEnd);
                     FireNotificationReceived(notification);

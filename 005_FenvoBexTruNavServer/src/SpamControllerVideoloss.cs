@@ -53,17 +53,22 @@ namespace FenvoBex.TruNav.Server
                 string address = $"{notification.DeviceAddress}:{camera}";
                 Notification notif = CreateNotification(notification, camera);
 
-                if (_videolossNotifications.ContainsKey(address))
+                bool added = false;
+                lock (_videolossNotifications)
                 {
-                    _videolossNotifications[address] = notif;
-                }
-                else
-                {
-                    lock (_videolossNotifications)
+                    if (_videolossNotifications.ContainsKey(address))
+                    {
+                        _videolossNotifications[address] = notif;
+                    }
+                    else
                     {
                         _videolossNotifications.Add(address, notif);
+                        added = true;
                     }
+                }
 
+                if (added)
+                {
                     notif.Type = NotificationType.VideolossStart;
                     notif.Message = CoordinatorText.GetText(TextId.SpamControllerVideolossStart);
                     FireNotificationReceived(notif);
@@ -75,22 +80,33 @@ namespace FenvoBex.TruNav.Server
 
         private void TimerCheck()
         {
-            foreach (string address in new List<string>(_videolossNotifications.Keys))
+            List<string> addresses;
+            lock (_videolossNotifications)
             {
-                Notification notification = _videolossNotifications[address];
+                addresses = new List<string>(_videolossNotifications.Keys);
+            }
 
-                // Seconds is the seconds component only, so gaps of a minute or more wrap around.
-                if (DateTime.Now.Subtract(notification.Timestamp).Seconds >= 5)
+            foreach (string address in addresses)
+            {
+                Notification notification;
+                bool expired = false;
+                lock (_videolossNotifications)
                 {
-                    lock (_videolossNotifications)
+                    // TotalSeconds measures the whole gap, so gaps of a minute or more do not wrap.
+                    if (_videolossNotifications.TryGetValue(address, out notification)
+                        && DateTime.Now.Subtract(notification.Timestamp).TotalSeconds >= 5)
                     {
+                        expired = true;
                         _videolossNotifications.Remove(address);
                         if (_videolossNotifications.Count == 0)
                         {
                             TimerStop();
                         }
                     }
+                }
 
+                if (expired)
+                {
                     notification.Type = NotificationType.VideolossEnd;
                     notification.Message = CoordinatorText.GetText(TextId.SpamControllerVideolossEnd);
                     FireNotificationReceived(notification);
