@@ -51,17 +51,22 @@ namespace FenvoBex.TruNav.Server
                 Notification notif = CreateNotification(notification, camera);
 
                 // A repeat replaces the stored copy so its newer Timestamp delays the end event.
-                if (_motionNotifications.ContainsKey(address))
+                bool added = false;
+                lock (_motionNotifications)
                 {
-                    _motionNotifications[address] = notif;
-                }
-                else
-                {
-                    lock (_motionNotifications)
+                    if (_motionNotifications.ContainsKey(address))
+                    {
+                        _motionNotifications[address] = notif;
+                    }
+                    else
                     {
                         _motionNotifications.Add(address, notif);
+                        added = true;
                     }
+                }
 
+                if (added)
+                {
                     notif.Type = NotificationType.MotionStart;
                     notif.Message = CoordinatorText.GetText(TextId.SpamControllerMotionStart);
                     FireNotificationReceived(notif);
@@ -73,26 +78,39 @@ namespace FenvoBex.TruNav.Server
 
         private void TimerCheck()
         {
-            foreach (string address in new List<string>(_motionNotifications.Keys))
+            List<string> addresses;
+            lock (_motionNotifications)
             {
-                Notification notification = _motionNotifications[address];
+                addresses = new List<string>(_motionNotifications.Keys);
+            }
 
-                // Seconds is the seconds component only, not TotalSeconds.
-                if (DateTime.Now.Subtract(notification.Timestamp).Seconds >= 3)
+            foreach (string address in addresses)
+            {
+                Notification notification;
+
+                lock (_motionNotifications)
                 {
-                    lock (_motionNotifications)
+                    if (!_motionNotifications.TryGetValue(address, out notification))
                     {
-                        _motionNotifications.Remove(address);
-                        if (_motionNotifications.Count == 0)
-                        {
-                            TimerStop();
-                        }
+                        continue;
                     }
 
-                    notification.Type = NotificationType.MotionEnd;
-                    notification.Message = CoordinatorText.GetText(TextId.SpamControllerMotionEnd);
-                    FireNotificationReceived(notification);
+                    // TotalSeconds is the whole elapsed time, not only the seconds component.
+                    if (DateTime.Now.Subtract(notification.Timestamp).TotalSeconds < 3)
+                    {
+                        continue;
+                    }
+
+                    _motionNotifications.Remove(address);
+                    if (_motionNotifications.Count == 0)
+                    {
+                        TimerStop();
+                    }
                 }
+
+                notification.Type = NotificationType.MotionEnd;
+                notification.Message = CoordinatorText.GetText(TextId.SpamControllerMotionEnd);
+                FireNotificationReceived(notification);
             }
         }
 
