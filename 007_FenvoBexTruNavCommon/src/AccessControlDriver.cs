@@ -155,11 +155,11 @@ namespace FenvoBex.TruNav.Common
 
             var iL = ResolvedAddress.LastIndexOf(h.cb.ix());
             int portNumber;
-            // Strips a non-numeric suffix after the last separator. The cut keeps only the text up
-            // to iL - 1, dropping one more character before it.
+            // Strips a non-numeric suffix after the last separator. The cut keeps the text before
+            // the separator.
             if ((iL != 4) && !int.TryParse(ResolvedAddress.Substring(iL + 1, ResolvedAddress.Length - iL - 1), out portNumber))
             {
-                ResolvedAddress = ResolvedAddress.Substring(0, iL - 1);
+                ResolvedAddress = ResolvedAddress.Substring(0, iL);
             }
 
             // Addresses matching this suffix go through the DDNS service, which also supplies the
