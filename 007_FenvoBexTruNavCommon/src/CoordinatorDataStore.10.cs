@@ -267,9 +267,10 @@ namespace FenvoBex.TruNav.Common
                 // server call succeeds.
                 deviceFolder.Id = DataAdapter.DeviceFolderAdd(row);
                 DataStore.DeviceFolder.AddDeviceFolderRow(row);
-                // Adding the folder to the cached list builds that list first if it has not been
-                // read yet.
-                DeviceFolders.Add(deviceFolder);
+                // The folder is added to the cached list only if that list has already been read;
+                // otherwise it is built from the table later.
+                if (_deviceFolders != null)
+                    _deviceFolders.Add(deviceFolder);
             }
         }
 
@@ -938,17 +939,17 @@ namespace FenvoBex.TruNav.Common
         }
 
         /// <summary>
-        /// The group table is cleared and reloaded from the server on every call, without holding
+        /// The group table is cleared and reloaded from the server on every call, while holding
         /// the lock.
         /// </summary>
         public List<Group> GetGroups()
         {
-            DataStore.UserGroup.Clear();
-            DataAdapter.GroupsAndUsersPopulate();
-
             List<Group> list = new List<Group>();
             lock (DataStore)
             {
+                DataStore.UserGroup.Clear();
+                DataAdapter.GroupsAndUsersPopulate();
+
                 foreach (DataStore.UserGroupRow row in DataStore.UserGroup.Rows)
                 {
                     Group group = GetGroup(row);
@@ -1074,7 +1075,16 @@ namespace FenvoBex.TruNav.Common
                                 sensor.Panel = panel;
                         }
                         if (!string.IsNullOrEmpty(r.MacAddress))
-                            panel.MacAddress = PhysicalAddress.Parse(r.MacAddress.ToUpper());
+                        {
+                            try
+                            {
+                                panel.MacAddress = PhysicalAddress.Parse(r.MacAddress.ToUpper());
+                            }
+                            catch
+                            {
+                                panel.MacAddress = PhysicalAddress.None;
+                            }
+                        }
                         return panel;
                     }
                 }
