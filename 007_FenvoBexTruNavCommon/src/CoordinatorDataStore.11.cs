@@ -176,13 +176,13 @@ namespace FenvoBex.TruNav.Common
             // A null serial number is stored as an empty string.
             intrusionPanelRow.SerialNumber = string.IsNullOrEmpty(panel.SerialNumber) ? string.Empty : panel.SerialNumber;
             intrusionPanelRow.Port = panel.Port;
-            intrusionPanelRow.MacAddress = panel.MacAddress.ToString();
+            if (panel.MacAddress != null) intrusionPanelRow.MacAddress = panel.MacAddress.ToString();
             intrusionPanelRow.Title = panel.Title;
             intrusionPanelRow.Address = panel.IPAddress;
             intrusionPanelRow.IsSslEnable = panel.UseSsl;
             intrusionPanelRow.Model = panel.Model;
             intrusionPanelRow.IsActive = panel.IsOnline;
-            this._intrusionPanels.Add(panel);
+            this.IntrusionPanels.Add(panel);
             lock (DataStore)
             {
                 // The adapter update runs before the row is added to the table. AcceptChanges then
