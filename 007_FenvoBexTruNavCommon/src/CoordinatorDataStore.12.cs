@@ -24,8 +24,8 @@ namespace FenvoBex.TruNav.Common
         /// <summary>
         /// Runs on its own thread until stop is requested or CurrentUser becomes null. The first
         /// baseline is loaded here so that later markers have something to compare against. The
-        /// loop has no delay of its own between polls, so each iteration is paced only by how long
-        /// the server call takes.
+        /// loop has no delay of its own between successful polls, so each such iteration is paced
+        /// only by how long the server call takes.
         /// </summary>
         private void LastActivityPollContinuously()
 		{
@@ -54,6 +54,10 @@ namespace FenvoBex.TruNav.Common
 					if (CurrentUser == null)
 					{
 						break;
+					}
+					if (_lastActivity == null && !ServerDown)
+					{
+						_lastActivity = LastActivityGetInitialState();
 					}
                     // Any call that returns without throwing counts as proof that the server is
                     // reachable, even if it returns no data.
@@ -96,12 +100,15 @@ namespace FenvoBex.TruNav.Common
                         ServerDown = true;
                     }
 
-                    // Every failed poll that happens one minute or more after the reported-down
-                    // timestamp writes another error log entry.
+                    // A failed poll one minute or more after the reported-down timestamp writes
+                    // an error log entry and moves the timestamp forward.
                     if (DateTime.Now >= _serverReportedDownTimestamp.Add(TimeSpan.FromMinutes(1)))
                     {
                         CoordinatorLogging.LogError(new Exception("Server offline"));
+                        _serverReportedDownTimestamp = DateTime.Now;
                     }
+
+                    Thread.Sleep(250);
 				}
 				catch (Exception exc)
 				{
