@@ -276,7 +276,7 @@ namespace FenvoBex.TruNav.Common
             if (row == null)
                 return;
             var leaseDeviceId = row.LeaseDeviceId;
-            DataAdapter.LeaseCameraDeleteByLeaseCameraId(leaseDeviceId);
+            DataAdapter.LeaseCameraDeleteByLeaseDeviceId(leaseDeviceId);
         }
 
         /// <summary>
