@@ -726,12 +726,13 @@ namespace FenvoBex.TruNav.Common
             DataStore.NetworkSwitchDevice.AcceptChanges();
 
             // The row joins the in-memory table and the cached list only after both database
-            // writes, so a failed write leaves memory untouched. This assumes the cached list has
-            // already been built.
+            // writes, so a failed write leaves memory untouched. The cached list is built before
+            // the row is added, so the new device is not listed twice.
             lock (DataStore)
             {
+                List<NetworkSwitchDevice> devices = NetworkswitchDevices;
                 DataStore.NetworkSwitchDevice.AddNetworkSwitchDeviceRow(row);
-                _networkswitchDevices.Add(panel);
+                devices.Add(panel);
             }
         }
 
