@@ -711,13 +711,13 @@ namespace FenvoBex.TruNav.Common
                 // Add the id of the associated camera
                 notification.CameraNumbers.Add(row.CameraId);
             }
-            // Intrusion and logical rows add the stored CameraId to the list. Every other row has
-            // its list replaced, which drops any id added by the access-control step above.
+            // Intrusion and logical rows add the stored CameraId to the list. Every other row,
+            // except an access-control row, has its list replaced.
             if (IsUltraSyncNotificationIntrusion(notification) || (type == NotificationType.LogicalEvent))
             {
                 notification.CameraNumbers.Add(row.CameraId);
             }
-            else
+            else if (!IsNotificationAccessControl(notification))
             {
               notification.CameraNumbers = NotificationGetCameraNumbers(row);
             }
@@ -1070,6 +1070,8 @@ namespace FenvoBex.TruNav.Common
         /// </summary>
         public void NotificationLogicalNotificationAdd(Notification notification, LogicalEventMetaData metaData)
         {
+            lock (DataStore)
+            {
             
 
             DataStore.NotificationHistoryRow newRow = DataStore.NotificationHistory.NewNotificationHistoryRow();
@@ -1107,6 +1109,7 @@ namespace FenvoBex.TruNav.Common
 
             // Update database
             DataAdapter.NotificationAdd(newRow);
+            }
         }
 
         /// <summary>
