@@ -477,9 +477,9 @@ namespace FenvoBex.TruNav.Common
                 case NotificationType.AlarmInputActivated:
                 case NotificationType.AlarmInputDeactivated:
                     // An alarm counts as device-level when it has no camera list at all, or when
-                    // the list is empty and at least one input port fired. If CameraNumbers is
-                    // empty, PortInputs must not be null.
-                    return notification.CameraNumbers == null || (notification.CameraNumbers.Count == 0 && (notification.PortInputs.Count > 0));
+                    // the list is empty and at least one input port fired. A null PortInputs list
+                    // counts as no input port fired.
+                    return notification.CameraNumbers == null || (notification.CameraNumbers.Count == 0 && (notification.PortInputs != null && notification.PortInputs.Count > 0));
                 case NotificationType.MotionDetected:
                 case NotificationType.MotionStopped:
                 case NotificationType.VideoLoss:
@@ -834,10 +834,14 @@ namespace FenvoBex.TruNav.Common
             if (rowSequence == null)
                 throw (new Exception("PtzSequenceUpdate - Data has been corrupted"));
 
-            // The sequence id is passed where PtzSequencePresetDelete is otherwise given a
-            // sequence-preset id, and no local table rows are removed.
-            DataAdapter.PtzSequencePresetDelete(ptzSequence.Id);
-            DataStore.PtzPresets.AcceptChanges();
+            // Each sequence-preset row of the sequence is deleted by its own id, and the local
+            // table rows are removed as well.
+            foreach (DataStore.PtzSequencePresetsRow row in DataStore.PtzSequencePresets.Select("SequenceId = " + ptzSequence.Id.ToString()))
+            {
+                DataAdapter.PtzSequencePresetDelete(row.PtzSequencePresetId);
+                DataStore.PtzSequencePresets.Rows.Remove(row);
+            }
+            DataStore.PtzSequencePresets.AcceptChanges();
         }
 
         // 11/15/2015.  Provide a way to purge the PTZ presets to get back in sync with the HAL. 
