@@ -803,19 +803,19 @@ namespace FenvoBex.TruNav.Common
         }
 
         /// <summary>
-        /// The old entry is removed under the name as given, not lower-cased, so it is removed only
-        /// if that exact key exists. The new key is also not lower-cased.
+        /// The old entry is removed under its lower-case name, and the new key is also
+        /// lower-cased.
         /// </summary>
         public void UserRename(User user, string newName)
         {
             if (UserNameExists(user.Name))
             {
-                Users.Remove(user.Name);
+                Users.Remove(user.Name.ToLower());
 
                 // update this user record
                 user.Name = newName;
 
-                Users.Add(newName, user);
+                Users.Add(newName.ToLower(), user);
             }
         }
 
@@ -941,14 +941,14 @@ namespace FenvoBex.TruNav.Common
         }
 
         /// <summary>
-        /// Keys are used as given, not lower-cased. Add throws if the new name is already present.
+        /// Keys are lower-cased. Add throws if the new name is already present.
         /// </summary>
         public void UserReplaceName(string oldUsername, User user)
         {
             lock (_users)
             {
-                _users.Remove(oldUsername);
-                _users.Add(user.Name, user);
+                _users.Remove(oldUsername.ToLower());
+                _users.Add(user.Name.ToLower(), user);
             }
         }
 
