@@ -66,9 +66,10 @@ namespace FenvoBex.TruNav.Common
             foreach (DataStore.UserGroupMemberRow member in (DataStore.UserGroupMemberRow[])this.DataStore.UserGroupMember.Select(index))
             {
                 // Find returns null when the membership points at a group id not present in
-                // Groups, so userGroups can hold null entries.
+                // Groups; such entries are skipped.
                 Group group1 = this.Groups.Find((Predicate<Group>)(x => x.Id == member.UserGroupId));
-                userGroups.Add(group1);
+                if (group1 != null)
+                    userGroups.Add(group1);
             }
             List<Group> saveGroups = new List<Group>();
             // Only memberships with IsLdapUser = 0 are gathered here, so the set differs from
@@ -77,7 +78,8 @@ namespace FenvoBex.TruNav.Common
             foreach (DataStore.UserGroupMemberRow updateMember in (DataStore.UserGroupMemberRow[])this.DataStore.UserGroupMember.Select(updateSelect))
             {
                 Group group = this.Groups.Find((Predicate<Group>)(x => x.Id == updateMember.UserGroupId));
-                saveGroups.Add(group);
+                if (group != null)
+                    saveGroups.Add(group);
             }
             List<Group> groupsToRemove = new List<Group>();
             List<Group> groupsToAdd = new List<Group>();
@@ -85,10 +87,10 @@ namespace FenvoBex.TruNav.Common
             // lists and each fills only from its own loop.
             if (saveGroups.Count > 0)
             {
-                // When this branch runs, groupsToRemove and groupsToAdd are the same list as
-                // saveGroups, so every group added to one is also in the other and every group in
-                // it is both removed and re-added below.
-                groupsToRemove = groupsToAdd = saveGroups;
+                // When this branch runs, every group in saveGroups is removed below, and only those
+                // still in the incoming list are re-added.
+                groupsToRemove = saveGroups;
+                groupsToAdd = saveGroups.FindAll((Predicate<Group>)(g => groups.Exists((Predicate<Group>)(x => x.Id == g.Id))));
             }
             // A current membership whose group is absent from the incoming list is scheduled for
             // removal.
@@ -134,7 +136,7 @@ namespace FenvoBex.TruNav.Common
         #region LeaseTransferRequest
         /// <summary>
         /// Reloads the lease transfer requests for the user and client; when ignoreCurrentUser is
-        /// true only rows whose RequestUserId equals userId are returned, despite the flag's name.
+        /// true rows whose RequestUserId equals userId are left out.
         /// </summary>
         public List<LeaseTransferRequest> LeaseTransferRequestGet(int userId, Guid clientId, bool ignoreCurrentUser)
         {
@@ -148,7 +150,7 @@ namespace FenvoBex.TruNav.Common
                 LeaseTransferRequest leaseTransferRequest = LeaseTransferRequestGet(row);
                 if (ignoreCurrentUser)
                 {
-                    if (Convert.ToInt32(row[DataStore.LeaseTransferRequest.RequestUserIdColumn]) == userId)
+                    if (Convert.ToInt32(row[DataStore.LeaseTransferRequest.RequestUserIdColumn]) != userId)
                         leaseTransferRequests.Add(leaseTransferRequest);
                 }
                 else
@@ -892,7 +894,7 @@ namespace FenvoBex.TruNav.Common
         public Website WebSiteCreate(NetworkSwitchDevice networkDevice)
         {
             Website website = new Website();
-            networkDevice.DeviceUrl = string.Format("{0}{1}", (networkDevice.UseSSL ? "https://" : "http://"), networkDevice.IPAddress);
+            networkDevice.DeviceUrl = string.Format("{0}{1}:{2}", (networkDevice.UseSSL ? "https://" : "http://"), networkDevice.IPAddress, networkDevice.Port);
             website.Title = String.Format("{0} - Web Site at {1}:{2}", networkDevice.Title, networkDevice.IPAddress, networkDevice.Port);
             website.Url = networkDevice.DeviceUrl;
             return website;

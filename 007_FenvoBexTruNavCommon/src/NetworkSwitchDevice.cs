@@ -20,7 +20,7 @@ namespace FenvoBex.TruNav.Common
         public string Password = string.Empty;
         public bool UseSSL;
         public bool IsOnline;
-        /// <summary>Page the device's web site is opened at, built from UseSSL and IPAddress.</summary>
+        /// <summary>Page the device's web site is opened at, built from UseSSL, IPAddress and Port.</summary>
         public string DeviceUrl = string.Empty;
         public string ErrorMessage = string.Empty;
     }
