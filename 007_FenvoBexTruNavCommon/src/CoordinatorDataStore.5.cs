@@ -368,10 +368,11 @@ namespace FenvoBex.TruNav.Common
             // The row needs the id the database assigns before the credentials can be encrypted,
             // because Encrypt is keyed on the device id; so the row is inserted first, then
             // re-encrypted and written again by DecoderUpdate below.
+            row.EthernetUsername = string.Empty;
+            row.EtherNetPassword = string.Empty;
             device.Id = this.DataAdapter.DecoderAdd(row);
-            // GetDecoderRow copied the plain user name and password into the row, and that row was
-            // already sent to DecoderAdd; these lines replace them with values encrypted under the
-            // new id.
+            // The row was sent to DecoderAdd with empty credentials; these lines set them to
+            // values encrypted under the new id.
             row.EthernetUsername = Encrypt(device.Id, device.UserName);
             row.EtherNetPassword = Encrypt(device.Id, device.Password);
 
