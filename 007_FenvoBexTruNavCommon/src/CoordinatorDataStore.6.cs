@@ -788,7 +788,7 @@ namespace FenvoBex.TruNav.Common
         /// <returns>exists if true, otherwise false.</returns>
         public bool SpeakerRelayTitleExists(Speaker speaker, string title)
         {
-            foreach (var d in speaker.DigitalOutputs)
+            foreach (var d in speaker.DigitalOutputs ?? new List<DigitalOutput>())
             {
                 if (string.Compare(d.Title.Trim(), title.Trim(), true) == 0)
                 {
