@@ -1031,7 +1031,7 @@ namespace FenvoBex.TruNav.Common
             }
 
             // The fields are copied from camera.Parent by CameraRowGet, but DeviceId is then set
-            // to the given encoder. Credentials are not re-encrypted here.
+            // to the given encoder. Credentials are encrypted before the update.
             DataStore.CameraRow row = this.CameraRowGet(camera);
 
             if (row == null)
@@ -1042,6 +1042,8 @@ namespace FenvoBex.TruNav.Common
             row._RlmDateTime = DateTime.Now;
             row._RlmUserName = UserName;
             row.DeviceId = encoder.Id;
+            row.UserName = Encrypt(camera.Id, camera.UserName);
+            row.Password = this.Encrypt(camera.Id, camera.Password);
             this.DataAdapter.CameraUpdate(row);
         }
 
@@ -1295,9 +1297,9 @@ namespace FenvoBex.TruNav.Common
             StringBuilder titles = new StringBuilder();
             char[] tokens = new char[] { ',' };
 
-             // Unlike the overload above, any empty or non-numeric token makes int.Parse throw,
-             // including an empty input string.
-             int[] idsInt = cameraIds.Split(tokens).Select(int.Parse).ToArray();
+             // Empty entries are skipped, but unlike the overload above, any non-numeric token
+             // makes int.Parse throw.
+             int[] idsInt = cameraIds.Split(tokens, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray();
 
             foreach (int camId in idsInt)
             {
