@@ -807,6 +807,9 @@ namespace FenvoBex.TruNav.Common
       DataStore.DeviceRow row = GetDeviceRow(encoder);
       row.ParentDeviceId = device.Id;
       encoder.Id = DataAdapter.DeviceAdd(row);
+      row.EthernetUsername = Encrypt(encoder.Id, encoder.UserName);
+      row.EtherNetPassword = Encrypt(encoder.Id, encoder.Password);
+      DataAdapter.DeviceUpdate(row);
       DataStore.Device.AddDeviceRow(row);
 
       foreach (Camera camera in encoder.Cameras)

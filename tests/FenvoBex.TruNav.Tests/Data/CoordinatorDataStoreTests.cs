@@ -87,6 +87,28 @@ namespace FenvoBex.TruNav.Tests.Data
         }
 
         [Fact]
+        public void EncoderOfARecorder_KeepsItsLoginAfterReload()
+        {
+            var store = OpenAs(1, "operator");
+            Assert.Empty(store.Devices);
+            var recorder = new Device { Title = "Recorder 1", Address = "127.0.0.1", Port = 8000, Type = DeviceType.Dvr,
+                FirmwareVersion = "1.0", UserName = "viewer", Password = "pw" };
+            var encoder = new Encoder { Title = "Encoder 1", Address = "127.0.0.2", Port = 8000, Type = DeviceType.EncoderHikvision,
+                FirmwareVersion = "1.0", UserName = "encoder", Password = "secret", ParentDevice = recorder };
+            recorder.Encoders.Add(encoder);
+            store.DeviceAdd(recorder);
+
+            // The encoder's login is stored encrypted with its own id, as the recorder's is, and
+            // another client reads it back in clear.
+            var other = Reload();
+            var row = ((DataSet)other.DataStore).Tables["Device"].Rows.Cast<DataRow>().Single(r => (int)r["DeviceId"] == encoder.Id);
+            Assert.NotEqual("secret", row["EtherNetPassword"]);
+            var read = other.GetDevice(encoder.Id);
+            Assert.Equal("encoder", read.UserName);
+            Assert.Equal("secret", read.Password);
+        }
+
+        [Fact]
         public void UserAuthenticate_RefusesWrongPassword()
         {
             var store = Open(_database);
