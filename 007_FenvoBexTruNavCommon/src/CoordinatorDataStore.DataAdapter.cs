@@ -378,7 +378,7 @@ namespace FenvoBex.TruNav.Common
             deviceDiagnostics.PowerOnDuration = !row.IsRecordDurationNull() ? row.PowerOnDuration : string.Empty;
             deviceDiagnostics.FanStatus = !row.IsFanStatusNull() ? row.FanStatus : string.Empty;
             deviceDiagnostics.DeviceTemperatureCelsius = !row.IsSystemTemperatureCelsiusNull() ? row.SystemTemperatureCelsius : string.Empty;
-            deviceDiagnostics.DeviceTemperatureFahrenheit = !row.IsDiskTemperaturesFahrenheitNull() ? row.SystemTemperatureFahrenheit : string.Empty;
+            deviceDiagnostics.DeviceTemperatureFahrenheit = !row.IsSystemTemperatureFahrenheitNull() ? row.SystemTemperatureFahrenheit : string.Empty;
             deviceDiagnostics.HddStatus = !row.IsDiskHealthNull() ? row.DiskHealth : string.Empty;
             deviceDiagnostics.HddTemperatureCelsius = !row.IsDiskTemperaturesCelsiusNull() ? row.DiskTemperaturesCelsius : string.Empty;
             deviceDiagnostics.HddTemperatureFahrenheit = !row.IsDiskTemperaturesFahrenheitNull() ? row.DiskTemperaturesFahrenheit : string.Empty;
