@@ -777,9 +777,9 @@ namespace FenvoBex.TruNav.Common {
                         if (ContainsLogicalViewFolder(row.LogicalViewFolderId)) {
                             newLogicalViewFolder = GetLogicalViewFolder(row.LogicalViewFolderId);
                             newLogicalViewFolder.Title = row.Title;
-                            // A top-level row has a null ParentFolderId; accessing it through the
-                            // typed property depends on how the DataSet handles null there.
-                            newLogicalViewFolder.Parent = LogicalViewFolderGet(row.ParentFolderId);
+                            // A top-level row has a null ParentFolderId, so it is checked before
+                            // the typed property is read.
+                            newLogicalViewFolder.Parent = row.IsParentFolderIdNull() ? null : LogicalViewFolderGet(row.ParentFolderId);
                         } else {
                             newLogicalViewFolder = LogicalViewFolderGet(row.LogicalViewFolderId);
                             // Folders new to the cache are built from the row and appended.
@@ -921,7 +921,7 @@ namespace FenvoBex.TruNav.Common {
                             newMapFolder.Title = row.Title;
                             // Parent is rebuilt as a fresh object chain from the table, not taken
                             // from the cache.
-                            newMapFolder.Parent = MapFolderGet(row.ParentFolderId);
+                            newMapFolder.Parent = row.IsParentFolderIdNull() ? null : MapFolderGet(row.ParentFolderId);
                         } else {
                             newMapFolder = MapFolderGet(row.MapFolderId);
                             MapFolders.Add(newMapFolder);
@@ -1442,11 +1442,11 @@ namespace FenvoBex.TruNav.Common {
             // Any failure to decode, including a null byte array, is logged and yields null rather
             // than an exception.
             try {
-                using (System.IO.MemoryStream ms = new System.IO.MemoryStream(bytes, 0, bytes.Length)) {
-                    ms.Position = 0;
-                    // The second argument makes GDI+ check that the data is a valid image.
-                    return System.Drawing.Image.FromStream(ms, true);
-                }
+                // The stream is left open for the lifetime of the image, as GDI+ requires.
+                System.IO.MemoryStream ms = new System.IO.MemoryStream(bytes, 0, bytes.Length);
+                ms.Position = 0;
+                // The second argument makes GDI+ check that the data is a valid image.
+                return System.Drawing.Image.FromStream(ms, true);
             } catch (Exception e1) {
                 CoordinatorLogging.LogError($"Failed to translate map {mapTitle} from bytes to an image.", e1);
                 return null;
