@@ -139,8 +139,8 @@ namespace FenvoBex.TruNav.Common
         }
 
         /// <summary>
-        /// Sends asynchronously, so delivery errors are not thrown from here and EmailSent fires
-        /// before delivery is known.
+        /// Sends asynchronously, so delivery errors are not thrown from here; EmailSent fires only
+        /// once the send completes without error, and failures are written to the log.
         /// </summary>
         private void SendMessage(string from, string fromDisplayName, string to, string toDisplayName, string subject, string body, string smtpHost, int smtpPort, string smtpUsername, string smtpPassword, bool smtpSSL)
         {
@@ -173,8 +173,18 @@ namespace FenvoBex.TruNav.Common
             message.Subject = subject;
             message.Body = body;
 
+            client.SendCompleted += (sender, e) =>
+            {
+                if (e.Error != null)
+                {
+                    CoordinatorLogging.LogError(e.Error);
+                }
+                else if (!e.Cancelled)
+                {
+                    FireEmailSent(message);
+                }
+            };
             client.SendAsync(message, null);
-            FireEmailSent(message);
         }
 
         public event EmailHandler EmailSent;
