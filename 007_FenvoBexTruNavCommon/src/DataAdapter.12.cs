@@ -373,9 +373,9 @@ namespace FenvoBex.TruNav.Common
                 // permission-filtered rows.
                 command.ExecuteNonQuery();
 
-                // The same command object is reused, so every parameter added in the helpers above
-                // is still attached here; new parameters are appended to that collection rather
-                // than replacing it.
+                // The same command object is reused, so the parameters last added in the helpers
+                // above are still attached here; new parameters are appended to that collection
+                // rather than replacing it.
                 command.CommandText = Sql.EventCenterPopulate;
                 command.Parameters.Add(new SQLiteParameter(QP.pSTART_TIME));
                 command.Parameters[QP.pSTART_TIME].Value = startTime;
@@ -441,9 +441,9 @@ namespace FenvoBex.TruNav.Common
                 if (UserCanViewNotifications(userId, null, deviceId, PermissionCodeEnum.ViewNotifications.ToString(), command, _dataStore.Device.TableName))
                 {
                     command.CommandText = Sql.EventCenterPopulateAccessibleCameras;
-                    // Parameters are added to the shared command on every passing row and are
-                    // never cleared, so each later row adds names already present in the
-                    // collection.
+                    // Parameters are added to the shared command on every passing row, so the
+                    // collection is cleared first and each row binds only its own values.
+                    command.Parameters.Clear();
                     command.Parameters.Add(new SQLiteParameter(QP.INTERNAL_ID));
                     command.Parameters[QP.INTERNAL_ID].Value = deviceId;
                     command.Parameters.Add(new SQLiteParameter(QP.DISPLAY_NAME));
@@ -474,6 +474,7 @@ namespace FenvoBex.TruNav.Common
                 if (UserCanViewNotifications(userId, null, acpId, PermissionCodeEnum.ManageAccessNotifications.ToString(), command, _dataStore.AccessControlPanel.TableName))
                 {
                     command.CommandText = Sql.EventCenterPopulateAccessibleCameras;
+                    command.Parameters.Clear();
                     command.Parameters.Add(new SQLiteParameter(QP.INTERNAL_ID));
                     command.Parameters[QP.INTERNAL_ID].Value = acpId;
                     command.Parameters.Add(new SQLiteParameter(QP.DISPLAY_NAME));
@@ -501,6 +502,7 @@ namespace FenvoBex.TruNav.Common
                 if (UserCanViewNotifications(userId, null, ipId, PermissionCodeEnum.ManageIntrusionNotifications.ToString(), command, _dataStore.IntrusionPanel.TableName))
                 {
                     command.CommandText = Sql.EventCenterPopulateAccessibleCameras;
+                    command.Parameters.Clear();
                     command.Parameters.Add(new SQLiteParameter(QP.INTERNAL_ID));
                     command.Parameters[QP.INTERNAL_ID].Value = ipId;
                     command.Parameters.Add(new SQLiteParameter(QP.DISPLAY_NAME));
@@ -528,6 +530,7 @@ namespace FenvoBex.TruNav.Common
                 if (UserCanViewNotifications(userId, null, switchId, PermissionCodeEnum.ManageNetworkSwitch.ToString(), command, _dataStore.NetworkSwitchDevice.TableName))
                 {
                     command.CommandText = Sql.EventCenterPopulateAccessibleCameras;
+                    command.Parameters.Clear();
                     command.Parameters.Add(new SQLiteParameter(QP.INTERNAL_ID));
                     command.Parameters[QP.INTERNAL_ID].Value = switchId;
                     command.Parameters.Add(new SQLiteParameter(QP.DISPLAY_NAME));
@@ -555,6 +558,7 @@ namespace FenvoBex.TruNav.Common
                 if (UserCanViewNotifications(userId, null, decoderId, PermissionCodeEnum.ManageDecoder.ToString(), command, _dataStore.Decoder.TableName))
                 {
                     command.CommandText = Sql.EventCenterPopulateAccessibleCameras;
+                    command.Parameters.Clear();
                     command.Parameters.Add(new SQLiteParameter(QP.INTERNAL_ID));
                     command.Parameters[QP.INTERNAL_ID].Value = decoderId;
                     command.Parameters.Add(new SQLiteParameter(QP.DISPLAY_NAME));
@@ -592,6 +596,7 @@ namespace FenvoBex.TruNav.Common
                 }
 
                 command.CommandText = Sql.EventCenterPopulateAccessibleDevices;
+                command.Parameters.Clear();
                 command.Parameters.Add(new SQLiteParameter(QP.CAMERA_ID));
                 command.Parameters[QP.CAMERA_ID].Value = Convert.ToInt32(dr[QP.BASE_CAMERA_ID]);
                 command.ExecuteNonQuery();
