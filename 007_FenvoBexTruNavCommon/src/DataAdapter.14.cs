@@ -177,9 +177,8 @@ namespace FenvoBex.TruNav.Common
                 conn = SqlServerConnectionOpen(ConnectionString);
 
                 SqlCommand cmd = new SqlCommand(StoredProcedures.UpdateNetworkSwitchDeviceSqlServer, conn);
-                // SwitchFolderId is passed without a null check here. The SQLite update maps a
-                // null folder to DBNull instead.
-                SqlServerParameterAdd(cmd, "@SwitchFolderId", SqlDbType.Int, row.SwitchFolderId);
+                // A null SwitchFolderId is mapped to DBNull, as in the SQLite update.
+                SqlServerParameterAdd(cmd, "@SwitchFolderId", SqlDbType.Int, row.IsSwitchFolderIdNull() ? DBNull.Value : (object)row.SwitchFolderId);
                 SqlServerParameterAdd(cmd, "@Title", SqlDbType.NVarChar, row.Title);
                 SqlServerParameterAdd(cmd, "@Address", SqlDbType.NVarChar, row.Address);
                 SqlServerParameterAdd(cmd, "@MaxPorts", SqlDbType.Int, row.MaxPorts);
@@ -595,18 +594,18 @@ namespace FenvoBex.TruNav.Common
                 // A parent folder id below -1 is refused as a duplicate title before any
                 // connection is opened. -1 itself and any value from 0 up go through to the
                 // duplicate query.
-                if (row.ParentFolderId < -1)
+                if (!row.IsParentFolderIdNull() && row.ParentFolderId < -1)
                 {
                     throw new DuplicateTitleException();
                 }
 
                 conn = SqlServerConnectionOpen(ConnectionString);
 
-                // The duplicate check on add passes ParentFolderId directly. The add command below
-                // maps a null parent to DBNull.
+                // The duplicate check on add and the add command below both map a null parent
+                // to DBNull.
                 SqlCommand cmd = new SqlCommand(StoredProcedures.IsDuplicateNetworkSwitchDeviceTitleSqlServer, conn);
                 SqlServerParameterAdd(cmd, "@Title", SqlDbType.NVarChar, row.Title);
-                SqlServerParameterAdd(cmd, "@ParentFolderId", SqlDbType.Int, row.ParentFolderId);
+                SqlServerParameterAdd(cmd, "@ParentFolderId", SqlDbType.Int, row.IsParentFolderIdNull() ? DBNull.Value : (object)row.ParentFolderId);
                 var cObjdup = cmd.ExecuteScalar();
                 // Any non-null first cell means a folder with this title already exists under the
                 // same parent.
@@ -693,9 +692,8 @@ namespace FenvoBex.TruNav.Common
             }
 
             // Any parent folder id below -1 counts as a duplicate without querying the database.
-            // This reads row.ParentFolderId directly, after the null check above, so it assumes
-            // the column holds a value.
-            if (row.ParentFolderId < -1)
+            // This reads the nullable value from above, so a null parent never matches.
+            if (parentFolderId < -1)
             {
                 return true;
             }
