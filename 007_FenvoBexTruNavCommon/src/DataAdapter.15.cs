@@ -104,10 +104,8 @@ namespace FenvoBex.TruNav.Common
                 // attached; the insert below inherits all of them too.
                 command.Parameters.Add(new SQLiteParameter(Constants.DataSetCommand.FiledTitleCheck));
                 command.Parameters[Constants.DataSetCommand.FiledTitleCheck].Value = row.Title;
-                // The MAC address parameter is added a second time to the same collection because
-                // the parameters from the first check are never cleared, so the title query sees
-                // the address and port values as well as two entries under this name.
-                command.Parameters.Add(new SQLiteParameter(Constants.DataSetCommand.FiledMacAddressCheck));
+                // The parameters from the first check are never cleared, so the title query sees
+                // the address, port and MAC address values under their single entries.
                 command.Parameters[Constants.DataSetCommand.FiledMacAddressCheck].Value = row.MacAddress;
                 returnData = command.ExecuteScalar();
                 if (returnData != null)
@@ -298,7 +296,7 @@ namespace FenvoBex.TruNav.Common
                 command.CommandText = Constants.SqlQuery.UpdateIntrusionDetectionPanel;
                 command.Parameters.Add(new SQLiteParameter(Constants.DataSetCommand.FiledIntrusionPanelFolderId));
                 // On the local database a null folder id is stored as a database null; the server
-                // update passes the folder id without this check.
+                // update does the same.
                 if (row.IsIntrusionPanelFolderIdNull())
                 {
                     command.Parameters[Constants.DataSetCommand.FiledIntrusionPanelFolderId].Value = DBNull.Value;
@@ -378,7 +376,7 @@ namespace FenvoBex.TruNav.Common
 
                 var command = new SqlCommand(Constants.SqlQuery.UpdateIntrusionDetectionPanelSqlServer, connection);
 
-                SqlServerParameterAdd(command, Constants.DataSetCommand.FiledIntrusionPanelFolderId, SqlDbType.Int, row.IntrusionPanelFolderId);
+                SqlServerParameterAdd(command, Constants.DataSetCommand.FiledIntrusionPanelFolderId, SqlDbType.Int, row.IsIntrusionPanelFolderIdNull() ? DBNull.Value : (Object)row.IntrusionPanelFolderId);
                 SqlServerParameterAdd(command, Constants.DataSetCommand.FiledTitle, SqlDbType.NVarChar, row.Title);
                 SqlServerParameterAdd(command, Constants.DataSetCommand.FiledAddress, SqlDbType.NVarChar, row.Address);
                 SqlServerParameterAdd(command, Constants.DataSetCommand.FiledPort, SqlDbType.Int, row.Port);
