@@ -27,7 +27,7 @@ namespace FenvoBex.TruNav.Common
 			{
 				// A parent id below -1 is refused the same way as a duplicate title, so callers
 				// see a single error type.
-				if (row.ParentFolderId < -1)
+				if (!row.IsParentFolderIdNull() && row.ParentFolderId < -1)
 				{
 					throw new DuplicateTitleException();
 				}
@@ -36,7 +36,7 @@ namespace FenvoBex.TruNav.Common
 				using (SqlCommand cmdTitleCheck = new SqlCommand(SQLCommands.IntrusionDetectionPanelFolderTitleCheck, conn))
 				{
 					SqlServerParameterAdd(cmdTitleCheck, ParameterTitle, SqlDbType.NVarChar, row.Title);
-					SqlServerParameterAdd(cmdTitleCheck, ParameterIntrusionDetectionPanelFolderId, SqlDbType.Int, row.ParentFolderId);
+					SqlServerParameterAdd(cmdTitleCheck, ParameterIntrusionDetectionPanelFolderId, SqlDbType.Int, row.IsParentFolderIdNull() ? DBNull.Value : (object)row.ParentFolderId);
 
 					// Any row returned means the title is already taken under this parent.
 					object o = cmdTitleCheck.ExecuteScalar();
@@ -129,7 +129,7 @@ namespace FenvoBex.TruNav.Common
 			}
 		
 			// A parent id below -1 is treated as a duplicate, so the insert or update is refused.
-			if (row.ParentFolderId < -1)
+			if (iParentId.HasValue && iParentId.Value < -1)
 			{
 				return true;
 			}
