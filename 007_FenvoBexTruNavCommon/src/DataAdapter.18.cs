@@ -170,7 +170,7 @@ namespace FenvoBex.TruNav.Common
 
             // A parent id below -1 is treated as a duplicate before any query runs, so such rows
             // are always rejected without touching the database.
-            if (row.ParentFolderId < -1)
+            if (parentId < -1)
                 return true;
 
             using (var cmd = SqliteCommandCreate(conn))
@@ -243,7 +243,7 @@ namespace FenvoBex.TruNav.Common
 
                 // A parent id below -1 is rejected as a duplicate title before a connection is
                 // opened.
-                if (row.ParentFolderId < -1)
+                if (parentId < -1)
                 {
                     throw new DuplicateTitleException();
                 }
@@ -253,9 +253,8 @@ namespace FenvoBex.TruNav.Common
                     new SqlCommand(Sql.LogicalViewFolderNameAvailable, conn);
 
                 SqlServerParameterAdd(cmd, Sql.TitleParam, SqlDbType.NVarChar, row.Title);
-                // This check passes ParentFolderId directly, unlike the insert below, which sends
-                // DBNull when the parent is null.
-                SqlServerParameterAdd(cmd, Sql.LogicalViewFolderParentFolderParam, SqlDbType.Int, row.ParentFolderId);
+                // This check sends DBNull when the parent is null, as the insert below does.
+                SqlServerParameterAdd(cmd, Sql.LogicalViewFolderParentFolderParam, SqlDbType.Int, row.IsParentFolderIdNull() ? DBNull.Value : (object)row.ParentFolderId);
 
                 var value = cmd.ExecuteScalar();
 
@@ -658,7 +657,7 @@ namespace FenvoBex.TruNav.Common
 
             // A parent id below -1 always counts as a duplicate, matching the check in the SQL
             // Server add.
-            if (row.ParentFolderId < -1)
+            if (parentId < -1)
                 return true;
 
             using (var cmd = SqliteCommandCreate(conn))
@@ -727,7 +726,7 @@ namespace FenvoBex.TruNav.Common
             try
             {
 
-                if (row.ParentFolderId < -1)
+                if (parentId < -1)
                 {
                     throw new DuplicateTitleException();
                 }
@@ -737,9 +736,8 @@ namespace FenvoBex.TruNav.Common
                     new SqlCommand(Sql.MapFolderNameAvailable, conn);
 
                 SqlServerParameterAdd(cmd, Sql.TitleParam, SqlDbType.NVarChar, row.Title);
-                // ParentFolderId is passed directly here, while the insert below sends DBNull for
-                // a null parent.
-                SqlServerParameterAdd(cmd, Sql.MapFolderParentFolderParam, SqlDbType.Int, row.ParentFolderId);
+                // A null parent is sent as DBNull here, as the insert below does.
+                SqlServerParameterAdd(cmd, Sql.MapFolderParentFolderParam, SqlDbType.Int, row.IsParentFolderIdNull() ? DBNull.Value : (object)row.ParentFolderId);
 
                 var value = cmd.ExecuteScalar();
 
