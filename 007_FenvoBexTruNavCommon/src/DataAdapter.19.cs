@@ -113,7 +113,10 @@ namespace FenvoBex.TruNav.Common
                         {
                             //Get the map folder id
                             adSQLITE.CommandText = Sql.Map.Select.DirectoryParentId;
-                            adSQLITE.Parameters.Add(new SQLiteParameter(Literal.NamedDirectoryIdFormatted));
+                            if (!adSQLITE.Parameters.Contains(Literal.NamedDirectoryIdFormatted))
+                            {
+                                adSQLITE.Parameters.Add(new SQLiteParameter(Literal.NamedDirectoryIdFormatted));
+                            }
                             adSQLITE.Parameters[Literal.NamedDirectoryIdFormatted].Value = directoryId;
                             result = adSQLITE.ExecuteScalar();
                             // Both DBNull and -1 mean the directory has no map folder, so nothing
@@ -139,7 +142,10 @@ namespace FenvoBex.TruNav.Common
                             {
                                 //Get the map folder id for the parent
                                 adSQLITE.CommandText = Sql.Map.Select.Temporary.IdTableFolderId;
-                                adSQLITE.Parameters.Add(new SQLiteParameter(Literal.MapFolderIdFormatted));
+                                if (!adSQLITE.Parameters.Contains(Literal.MapFolderIdFormatted))
+                                {
+                                    adSQLITE.Parameters.Add(new SQLiteParameter(Literal.MapFolderIdFormatted));
+                                }
                                 adSQLITE.Parameters[Literal.MapFolderIdFormatted].Value = parentFolderId;
                                 result = adSQLITE.ExecuteScalar();
                                 if (result != DBNull.Value)
@@ -393,7 +399,7 @@ namespace FenvoBex.TruNav.Common
             {
                 cnSQLSERVER = SqlServerConnectionOpen(ConnectionString);
                 SqlCommand adSQLSERVER = new SqlCommand(Sp.Map.Update.Update, cnSQLSERVER);
-                SqlServerParameterAdd(adSQLSERVER, Literal.MapFolderIdFormatted, SqlDbType.Int, row.MapFolderId);
+                SqlServerParameterAdd(adSQLSERVER, Literal.MapFolderIdFormatted, SqlDbType.Int, row.IsMapFolderIdNull() ? DBNull.Value : (object)row.MapFolderId);
                 SqlServerParameterAdd(adSQLSERVER, Literal.TitleFormatted, SqlDbType.NVarChar, row.Title);
                 SqlServerParameterAdd(adSQLSERVER, Literal.ImageFormatted, SqlDbType.Image, row.Image);
                 SqlServerParameterAdd(adSQLSERVER, Literal.MarkersXmlFormatted, SqlDbType.NVarChar, row.MarkersXml);
@@ -578,7 +584,7 @@ namespace FenvoBex.TruNav.Common
                 SqlServerParameterAdd(adSQLSERVER, Literal.DeviceIdFormatted, SqlDbType.Int, row.DeviceId);
                 // On this path a camera id of -1 is also stored as null, the same as a missing
                 // camera.
-                SqlServerParameterAdd(adSQLSERVER, Literal.CameraIdFormatted, SqlDbType.Int, (row.IsCameraIdNull()) | (row.CameraId == -1) ? DBNull.Value : (object)row.CameraId);
+                SqlServerParameterAdd(adSQLSERVER, Literal.CameraIdFormatted, SqlDbType.Int, (row.IsCameraIdNull()) || (row.CameraId == -1) ? DBNull.Value : (object)row.CameraId);
                 SqlServerParameterAdd(adSQLSERVER, Literal.IsDeviceNotificationFormatted, SqlDbType.TinyInt, row.IsDeviceNotification);
                 SqlServerParameterAdd(adSQLSERVER, Literal.NotificationTypeCodeFormatted, SqlDbType.VarChar, row.NotificationTypeCode);
                 SqlServerParameterAdd(adSQLSERVER, Literal.StartDateTimeFormatted, SqlDbType.DateTime, row.StartDateTime);
@@ -597,7 +603,7 @@ namespace FenvoBex.TruNav.Common
             }
             catch (SqlException ex)
             {
-                ex.Message.ToString();
+                throw new Exception(ex.ToString());
             }
             finally
             {

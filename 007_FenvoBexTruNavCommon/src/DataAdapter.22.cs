@@ -57,6 +57,7 @@ namespace FenvoBex.TruNav.Common
                 return false;
             }
 
+            command.Parameters.Clear();
             command.CommandText = TruNavSettings.Localizer.GetString("GroupHasRightsToServerDirectory");
             command.Parameters.Add(new SQLiteParameter(TruNavSettings.Localizer.GetString("GrpId")));
             command.Parameters[TruNavSettings.Localizer.GetString("GrpId")].Value = grpId;
