@@ -49,6 +49,7 @@ namespace FenvoBex.TruNav.Common
 
                 // This looks up the first parent of the device. A DBNull result leaves
                 // parentDirectoryItemId null, so the loop below does not run.
+                command.Parameters.Clear();
                 command.CommandText = DataPath.Directory.GetParentDirectoryItemId;
                 command.Parameters.Add(new SQLiteParameter(DataPath.Directory.DirectoryItemId));
                 command.Parameters[DataPath.Directory.DirectoryItemId].Value = deviceId;
@@ -95,6 +96,7 @@ namespace FenvoBex.TruNav.Common
                     return true;
                 }
 
+                command.Parameters.Clear();
                 command.CommandText = DataPath.Directory.GetParentDirectoryItemForParentAccessControlPanelId;
                 command.Parameters.Add(new SQLiteParameter(DataPath.Directory.DirectoryItemId));
                 command.Parameters[DataPath.Directory.DirectoryItemId].Value = deviceId;
@@ -136,6 +138,7 @@ namespace FenvoBex.TruNav.Common
                     return true;
                 }
 
+                command.Parameters.Clear();
                 command.CommandText = DataPath.Directory.GetParentDirectoryItemForParentIntrusionPanelId;
                 command.Parameters.Add(new SQLiteParameter(DataPath.Directory.DirectoryItemId));
                 command.Parameters[DataPath.Directory.DirectoryItemId].Value = deviceId;
@@ -179,6 +182,7 @@ namespace FenvoBex.TruNav.Common
                     return true;
                 }
 
+                command.Parameters.Clear();
                 command.CommandText = DataPath.Directory.GetParentDirectoryItemIdForNetworkSwitch;
                 command.Parameters.Add(new SQLiteParameter(DataPath.Directory.DirectoryItemId));
                 command.Parameters[DataPath.Directory.DirectoryItemId].Value = deviceId;
@@ -224,6 +228,7 @@ namespace FenvoBex.TruNav.Common
                     return true;
                 }
 
+                command.Parameters.Clear();
                 command.CommandText = DataPath.Directory.GetParentDirectoryItemIdForDecoder;
                 command.Parameters.Add(new SQLiteParameter(DataPath.Directory.DirectoryItemId));
                 command.Parameters[DataPath.Directory.DirectoryItemId].Value = deviceId;
@@ -267,6 +272,7 @@ namespace FenvoBex.TruNav.Common
             // Group rights are consulted only after every direct user check has failed. Each group
             // is tested on its own, with the same device, permission and table.
             int gCounter = 0;
+            command.Parameters.Clear();
             command.CommandText = DataPath.Directory.GetGroupsByUserId;
             command.Parameters.Add(new SQLiteParameter(DataPath.Directory.UserId));
             command.Parameters[DataPath.Directory.UserId].Value = userId;
@@ -316,6 +322,7 @@ namespace FenvoBex.TruNav.Common
                     return true;
                 }
 
+                command.Parameters.Clear();
                 command.CommandText = DataPath.Directory.GetParentDirectoryItemId;
                 command.Parameters.Add(new SQLiteParameter(DataPath.Directory.DirectoryItemId));
                 command.Parameters[DataPath.Directory.DirectoryItemId].Value = deviceId;
@@ -355,6 +362,7 @@ namespace FenvoBex.TruNav.Common
                     return true;
                 }
 
+                command.Parameters.Clear();
                 command.CommandText = DataPath.Directory.GetParentDirectoryItemForParentAccessControlPanelId;
                 command.Parameters.Add(new SQLiteParameter(DataPath.Directory.DirectoryItemId));
                 command.Parameters[DataPath.Directory.DirectoryItemId].Value = deviceId;
@@ -395,6 +403,7 @@ namespace FenvoBex.TruNav.Common
                     return true;
                 }
 
+                command.Parameters.Clear();
                 command.CommandText = DataPath.Directory.GetParentDirectoryItemForParentIntrusionPanelId;
                 command.Parameters.Add(new SQLiteParameter(DataPath.Directory.DirectoryItemId));
                 command.Parameters[DataPath.Directory.DirectoryItemId].Value = deviceId;
@@ -437,6 +446,7 @@ namespace FenvoBex.TruNav.Common
                     return true;
                 }
 
+                command.Parameters.Clear();
                 command.CommandText = DataPath.Directory.GetParentDirectoryItemIdForNetworkSwitch;
                 command.Parameters.Add(new SQLiteParameter(DataPath.Directory.DirectoryItemId));
                 command.Parameters[DataPath.Directory.DirectoryItemId].Value = deviceId;
@@ -480,6 +490,7 @@ namespace FenvoBex.TruNav.Common
                     return true;
                 }
 
+                command.Parameters.Clear();
                 command.CommandText = DataPath.Directory.GetParentDirectoryItemIdForDecoder;
                 command.Parameters.Add(new SQLiteParameter(DataPath.Directory.DirectoryItemId));
                 command.Parameters[DataPath.Directory.DirectoryItemId].Value = deviceId;
@@ -536,6 +547,7 @@ namespace FenvoBex.TruNav.Common
                 return false;
             }
 
+            command.Parameters.Clear();
             command.CommandText = DataPath.Directory.HasGroupRightsTo;
             command.Parameters.Add(new SQLiteParameter(DataPath.Directory.GroupId));
             command.Parameters[DataPath.Directory.GroupId].Value = groupId;
@@ -574,6 +586,7 @@ namespace FenvoBex.TruNav.Common
                 return false;
             }
 
+            command.Parameters.Clear();
             command.CommandText = DataPath.Directory.HasUserRightsTo;
             command.Parameters.Add(new SQLiteParameter(DataPath.Directory.UserId));
             command.Parameters[DataPath.Directory.UserId].Value = userId;
@@ -765,6 +778,7 @@ namespace FenvoBex.TruNav.Common
 
                 // The insert query is expected to return the new id as a scalar. If it returns
                 // nothing, the method returns 0.
+                cmd.Parameters.Clear();
                 cmd.CommandText = DataPath.PtzSequences.Insert;
                 cmd.Parameters.Add(new SQLiteParameter(DataPath.PtzSequences.CameraId));
                 cmd.Parameters[DataPath.PtzSequences.CameraId].Value = row.CameraId;
