@@ -261,10 +261,9 @@ namespace FenvoBex.TruNav.Common
                 parentWebSiteFolderId = row.ParentFolderId;
             }
 
-            // A parent id below -1 is always treated as a duplicate. This test reads
-            // ParentFolderId directly, so on a row whose parent is DBNull the typed getter can
-            // throw.
-            if (row.ParentFolderId < -1)
+            // A parent id below -1 is always treated as a duplicate. This test reads the
+            // nullable copy, so a row whose parent is DBNull is not refused here.
+            if (parentWebSiteFolderId < -1)
             {
                 return true;
             }
@@ -351,7 +350,7 @@ namespace FenvoBex.TruNav.Common
 			try
 			{
 				// Parent ids below -1 are refused before any connection is opened.
-				if (row.ParentFolderId < -1)
+				if (parentWebSiteFolderId < -1)
 				{
 					throw new DuplicateTitleException();
 				}
@@ -359,9 +358,8 @@ namespace FenvoBex.TruNav.Common
 				conn = SqlServerConnectionOpen(ConnectionString);
 				var command = new SqlCommand(Commands.DuplicateWebSiteFolderTitleExists, conn);
 				SqlServerParameterAdd(command, Fields.Title, SqlDbType.NVarChar, row.Title);
-				// This check passes ParentFolderId directly, while the insert below maps a DBNull
-				// parent to DBNull.Value.
-				SqlServerParameterAdd(command, Fields.ParentFolderId, SqlDbType.Int, row.ParentFolderId);
+				// This check, like the insert below, maps a DBNull parent to DBNull.Value.
+				SqlServerParameterAdd(command, Fields.ParentFolderId, SqlDbType.Int, row.IsParentFolderIdNull() ? DBNull.Value : (object) row.ParentFolderId);
 				var obj = command.ExecuteScalar();
 				if (obj != null)
 				{
