@@ -461,7 +461,7 @@ namespace FenvoBex.TruNav.Common
                 // QAErr-550 Unable to add existing node(folder or view panel) after deletion
                 // Because program does not protect predefined node id(-1)
                 // Before addition to database, throw exception
-                if (row.ParentFolderId < -1)
+                if (parentFolderId < -1)
                     throw new DuplicateTitleException();
 
                 // Test duplication using row.Title because row.Title is the info to display on GUI tree node
@@ -473,7 +473,7 @@ namespace FenvoBex.TruNav.Common
                 SqlServerParameterAdd(cmd, DataStore.SpeakerFolderTableTitleColumn
                                     , SqlDbType.NVarChar, row.Title);
                 SqlServerParameterAdd(cmd, DataStore.SpeakerFolderTableParentFolderIdColumn
-                                    , SqlDbType.Int, row.ParentFolderId);
+                                    , SqlDbType.Int, row.IsParentFolderIdNull() ? DBNull.Value : (object)row.ParentFolderId);
 
                 // A non-null scalar means a folder with this title already exists under this
                 // parent. Only a null result lets the insert run on the same open connection.
@@ -571,7 +571,7 @@ namespace FenvoBex.TruNav.Common
             // QAErr-550 Unable to add existing node(folder or view panel) after deletion
             // Because program does not protect predefined node id(-1)
             // Before addition to database, throw exception        
-            if (row.ParentFolderId < -1)
+            if (parentFolderId < -1)
             {
                 // Parent ids below -1 are reported as duplicates, so the caller refuses the change
                 // without querying the database.
@@ -1028,7 +1028,7 @@ namespace FenvoBex.TruNav.Common
                 // QAErr-550 Unable to add existing node(folder or view panel) after deletion
                 // Because program does not protect predefined node id(-1)
                 // Before addition to database, throw exception
-                if (row.ParentFolderId < -1)
+                if (parentFolderId < -1)
                     throw new DuplicateTitleException();
 
                 // Test duplication using row.Title because row.Title is the info to display on GUI tree node
@@ -1040,7 +1040,7 @@ namespace FenvoBex.TruNav.Common
                 SqlServerParameterAdd(cmd, DataStore.AccessControlPanelFolderTableTitleColumn
                                     , SqlDbType.NVarChar, row.Title);
                 SqlServerParameterAdd(cmd, DataStore.AccessControlPanelFolderTableParentFolderIdColumn
-                                    , SqlDbType.Int, row.ParentFolderId);
+                                    , SqlDbType.Int, row.IsParentFolderIdNull() ? DBNull.Value : (object)row.ParentFolderId);
                 
                 // A non-null scalar means a folder with this title already exists under this
                 // parent. Only a null result lets the insert run on the same open connection.
@@ -1136,7 +1136,7 @@ namespace FenvoBex.TruNav.Common
             // QAErr-550 Unable to add existing node(folder or view panel) after deletion
             // Because program does not protect predefined node id(-1)
             // Before addition to database, throw exception        
-            if (row.ParentFolderId < -1)
+            if (parentFolderId < -1)
             {
                 // Parent ids below -1 are reported as duplicates, so the caller refuses the change
                 // without querying the database.

@@ -86,6 +86,47 @@ namespace FenvoBex.TruNav.Tests.Data
             Assert.DoesNotContain(other.DeviceFolders, f => f.Id == folder.Id);
         }
 
+        /// <summary>A folder row as stored: its title and its parent (null at the top level).</summary>
+        private object[] StoredFolder(string table, string idColumn, int id)
+        {
+            using (var connection = new SQLiteConnection("Data Source=" + _database))
+            using (var command = connection.CreateCommand())
+            {
+                connection.Open();
+                command.CommandText = "SELECT Title, ParentFolderId FROM \"" + table + "\" WHERE " + idColumn + " = @id";
+                command.Parameters.AddWithValue("@id", id);
+                using (var reader = command.ExecuteReader())
+                {
+                    Assert.True(reader.Read());
+                    return new[] { reader[0], reader[1] };
+                }
+            }
+        }
+
+        [Fact]
+        public void TopLevelSpeakerAndAccessControlFolders_AreRenamed()
+        {
+            var store = OpenAs(1, "operator");
+            // Folders at the top level have no parent: their ParentFolderId stays null.
+            var speakers = store.DataStore.SpeakerFolder.NewSpeakerFolderRow();
+            speakers.Title = "Speakers";
+            speakers._RlmUserName = "operator";
+            speakers._RlmDateTime = DateTime.Now;
+            int speakersId = store.DataAdapter.SpeakerFolderAdd(speakers);
+            speakers.Title = "Lobby speakers";
+            store.DataAdapter.SpeakerFolderUpdate(speakers);
+            var doors = store.DataStore.AccessControlPanelFolder.NewAccessControlPanelFolderRow();
+            doors.Title = "Doors";
+            doors._RlmUserName = "operator";
+            doors._RlmDateTime = DateTime.Now;
+            int doorsId = store.DataAdapter.AccessControlPanelFolderAdd(doors);
+            doors.Title = "Front doors";
+            store.DataAdapter.AccessControlPanelFolderUpdate(doors);
+
+            Assert.Equal(new object[] { "Lobby speakers", DBNull.Value }, StoredFolder("SpeakerFolder", "SpeakerFolderId", speakersId));
+            Assert.Equal(new object[] { "Front doors", DBNull.Value }, StoredFolder("AccessControlPanelFolder", "AccessControlFolderId", doorsId));
+        }
+
         [Fact]
         public void EncoderOfARecorder_KeepsItsLoginAfterReload()
         {
