@@ -456,11 +456,17 @@ namespace FenvoBex.TruNav.Common
                 // returned.
                 row.BookmarkId = this._clientWebService.BookmarkAdd(modDataset);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Every failure in this block, including network faults, reaches the caller as
-                // DuplicateTitleException.
-                throw new DuplicateTitleException();
+                // A failure whose message names the duplicate-title procedure or carries its
+                // error text reaches the caller as DuplicateTitleException.
+                if (ex.Message.Contains(SqlStatement.DuplicateTitleSProc)
+                    || ex.Message.Contains(SqlStatement.DuplicateTitleErrorMessage))
+                {
+                    throw new DuplicateTitleException();
+                }
+
+                throw;
             }
 
             return row.BookmarkId;
@@ -801,10 +807,16 @@ namespace FenvoBex.TruNav.Common
 
                 row.ChallengeQuestionId = this._clientWebService.ChallengeQuestionAdd(modDataset);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Every remote failure here also surfaces as DuplicateTitleException.
-                throw new DuplicateTitleException();
+                // A remote duplicate-title failure surfaces as DuplicateTitleException.
+                if (ex.Message.Contains(SqlStatement.DuplicateTitleSProc)
+                    || ex.Message.Contains(SqlStatement.DuplicateTitleErrorMessage))
+                {
+                    throw new DuplicateTitleException();
+                }
+
+                throw;
             }
 
             return row.ChallengeQuestionId;
