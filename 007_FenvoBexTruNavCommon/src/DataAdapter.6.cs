@@ -137,11 +137,11 @@ namespace FenvoBex.TruNav.Common
             }
             catch
             {
-                // On failure the delete is rolled back and the method returns normally. The caller
-                // therefore still deletes permissions and updates last-activity stamps.
+                // On failure the delete is rolled back and the error is rethrown. The caller
+                // therefore does not delete permissions or update last-activity stamps.
                 if (trans != null)
                     trans.Rollback();
-                return;
+                throw;
             }
             finally
             {
@@ -282,7 +282,7 @@ namespace FenvoBex.TruNav.Common
                 parentFolderId = row.ParentFolderId;
 
             //Check if the parent folder is set to lower than -1, return true to throw a DuplicateTitleException
-            if (row.ParentFolderId < -1)
+            if (parentFolderId < -1)
             {
                 // Any parent id below -1 is reported as a duplicate, so the caller rejects it with
                 // the same exception.
@@ -667,9 +667,9 @@ namespace FenvoBex.TruNav.Common
                 cmd.Parameters.Add(new SQLiteParameter(SqlQuery.fldIsTimeRange));
                 cmd.Parameters[SqlQuery.fldIsTimeRange].Value = row.IsTimeRange;
                 cmd.Parameters.Add(new SQLiteParameter(SqlQuery.fldStartDate));
-                cmd.Parameters[SqlQuery.fldStartDate].Value = row.StartDate;
+                cmd.Parameters[SqlQuery.fldStartDate].Value = row.IsStartDateNull() ? DBNull.Value : (object)row.StartDate;
                 cmd.Parameters.Add(new SQLiteParameter(SqlQuery.fldEndDate));
-                cmd.Parameters[SqlQuery.fldEndDate].Value = row.EndDate;
+                cmd.Parameters[SqlQuery.fldEndDate].Value = row.IsEndDateNull() ? DBNull.Value : (object)row.EndDate;
                 cmd.Parameters.Add(new SQLiteParameter(SqlQuery.fldSettings));
                 cmd.Parameters[SqlQuery.fldSettings].Value = row.Settings;
                 cmd.Parameters.Add(new SQLiteParameter(SqlQuery.fldRlmUserName));

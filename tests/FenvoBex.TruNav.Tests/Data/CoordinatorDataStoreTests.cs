@@ -150,6 +150,22 @@ namespace FenvoBex.TruNav.Tests.Data
         }
 
         [Fact]
+        public void TopLevelDecoderFolder_IsAddedAndRenamed()
+        {
+            var store = OpenAs(1, "operator");
+            // A folder at the top level has no parent: its ParentFolderId stays null.
+            var row = store.DataStore.DecoderFolder.NewDecoderFolderRow();
+            row.Title = "Decoders";
+            row._RlmUserName = "operator";
+            row._RlmDateTime = DateTime.Now;
+            int id = store.DataAdapter.DecoderFolderAdd(row);
+            row.Title = "Wall decoders";
+            store.DataAdapter.DecoderFolderUpdate(row);
+
+            Assert.Equal(new object[] { "Wall decoders", DBNull.Value }, StoredFolder("DecoderFolder", "DecoderFolderId", id));
+        }
+
+        [Fact]
         public void UserAuthenticate_RefusesWrongPassword()
         {
             var store = Open(_database);
