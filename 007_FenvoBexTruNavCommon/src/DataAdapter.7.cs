@@ -101,7 +101,6 @@ namespace FenvoBex.TruNav.Common
                 cmd.CommandText = TruNavSql.SpeakerUniqueTitlePopulate;
                 cmd.Parameters.Add(new SQLiteParameter(DbSpeakerUniqueTitle));
                 cmd.Parameters[DbSpeakerUniqueTitle].Value = row.Title;
-                cmd.Parameters.Add(new SQLiteParameter(DbSpeakerUniqueMacAddress));
                 cmd.Parameters[DbSpeakerUniqueMacAddress].Value = row.MacAddress;
                 SpeakerId = cmd.ExecuteScalar();
                 // A non-null result means the title and MAC pair exists, reported as -2. The
@@ -698,10 +697,10 @@ namespace FenvoBex.TruNav.Common
                 ParentFolderId = row.ParentFolderId;
             }
 
-            // This reads ParentFolderId directly, after the null check above, so it relies on the
-            // typed row accessor for a null parent. The test runs before the query, so no command
+            // This reads the nullable local set above, so a null parent never counts as out of
+            // range. The test runs before the query, so no command
             // is built for an out-of-range parent.
-            if (row.ParentFolderId < -1)
+            if (ParentFolderId < -1)
             {
                 return true;
             }

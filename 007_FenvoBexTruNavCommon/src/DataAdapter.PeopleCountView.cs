@@ -17,12 +17,12 @@ namespace FenvoBex.TruNav.Common {
             try {
                 // A parent id below -1 is rejected as a duplicate title before any connection is
                 // opened, so callers see the same exception type as for a real title clash.
-                if (row.ParentFolderId < -1)
+                if (parentId < -1)
                     throw new DuplicateTitleException();
                 connection = SqlServerConnectionOpen(ConnectionString);
                 SqlCommand cmd = new SqlCommand(Sql.PeopleCountViewFolderCheckTitleQuery, connection);
                 SqlServerParameterAdd(cmd, Sql.TitleParameter, SqlDbType.NVarChar, row.Title);
-                SqlServerParameterAdd(cmd, Sql.ParentFolderIdParameter, SqlDbType.Int, row.ParentFolderId);
+                SqlServerParameterAdd(cmd, Sql.ParentFolderIdParameter, SqlDbType.Int, row.IsParentFolderIdNull() && !parentId.HasValue ? System.Convert.DBNull : parentId);
                 object result = cmd.ExecuteScalar();
                 // A non-null scalar means a folder with this title already exists under the same
                 // parent. Both add and update then raise DuplicateTitleException instead of
