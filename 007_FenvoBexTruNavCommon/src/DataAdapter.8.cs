@@ -100,7 +100,7 @@ WHERE PeopleCountViewId = :PeopleCountViewId";
                 command.Parameters.Add(new SQLiteParameter(EntityProperty.ShowLogoEnabled));
                 command.Parameters[EntityProperty.ShowLogoEnabled].Value = row.ShowLogoEnabled;
                 command.Parameters.Add(new SQLiteParameter(EntityProperty.CustomLogo));
-                command.Parameters[EntityProperty.CustomLogo].Value = row.CustomLogo;
+                command.Parameters[EntityProperty.CustomLogo].Value = row.IsCustomLogoNull() ? Convert.DBNull : row.CustomLogo;
                 command.Parameters.Add(new SQLiteParameter(EntityProperty.HeaderText));
                 command.Parameters[EntityProperty.HeaderText].Value = row.HeaderText;
                 command.Parameters.Add(new SQLiteParameter(EntityProperty.NoteMessage));
@@ -168,7 +168,7 @@ Settings = @Settings,
 _RlmUserName = @_RlmUserName,
 _RlmDateTime = @_RlmDateTime
 WHERE PeopleCountViewId = @PeopleCountViewId", connection);
-                SqlServerParameterAdd(command, EntityProperty.PeopleCountViewFolderId, SqlDbType.Int, row.PeopleCountViewFolderId);
+                SqlServerParameterAdd(command, EntityProperty.PeopleCountViewFolderId, SqlDbType.Int, row.IsPeopleCountViewFolderIdNull() ? Convert.DBNull : row.PeopleCountViewFolderId);
                 SqlServerParameterAdd(command, EntityProperty.Title, SqlDbType.NVarChar, row.Title);
                 SqlServerParameterAdd(command, EntityProperty.InitialCount, SqlDbType.Int, row.InitialCount);
                 SqlServerParameterAdd(command, EntityProperty.MaxAllowedCount, SqlDbType.Int, row.MaxAllowedCount);
