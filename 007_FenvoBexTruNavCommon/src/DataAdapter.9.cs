@@ -74,9 +74,9 @@ namespace FenvoBex.TruNav.Common
                 table.Rows.Add(newRow);
                 var dataSet = new DataSet();
                 dataSet.Tables.Add(table);
-                // The value returned by the service is written to PeopleCountViewId. The method
-                // then returns PeopleCountViewCameraId, which this call does not change.
-                row.PeopleCountViewId = this._clientWebService.PeopleCountViewCameraAdd(dataSet);
+                // The value returned by the service is written to PeopleCountViewCameraId, which
+                // the method then returns.
+                row.PeopleCountViewCameraId = this._clientWebService.PeopleCountViewCameraAdd(dataSet);
             }
 
             catch (Exception)
@@ -514,8 +514,8 @@ namespace FenvoBex.TruNav.Common
             }
         }
         /// <summary>
-        /// The service result is stored in LogicalViewId, and row.Id is returned as it was before
-        /// the call. Any failure becomes DuplicateTitleException.
+        /// The service result is stored in row.Id, which is then returned. Any failure becomes
+        /// DuplicateTitleException.
         /// </summary>
         private int LogicalViewDecoderAddRemote(LogicalViewDecoderRow row)
         {
@@ -528,7 +528,7 @@ namespace FenvoBex.TruNav.Common
                 table.Rows.Add(newRow);
                 var dataSet = new DataSet();
                 dataSet.Tables.Add(table);
-                row.LogicalViewId = this._clientWebService.LogicalViewDecoderAdd(dataSet);
+                row.Id = this._clientWebService.LogicalViewDecoderAdd(dataSet);
             }
 
             catch (Exception)
@@ -776,8 +776,8 @@ namespace FenvoBex.TruNav.Common
             }
         }
         /// <summary>
-        /// One-row DataSet built from a schema clone. The service result goes to LogicalViewId, the
-        /// unchanged row.Id is returned, and every failure is reported as DuplicateTitleException.
+        /// One-row DataSet built from a schema clone. The service result goes to row.Id, which is
+        /// returned, and every failure is reported as DuplicateTitleException.
         /// </summary>
         private int LogicalViewIntrusionAreaAddRemote(LogicalViewIntrusionAreaRow row)
         {
@@ -790,7 +790,7 @@ namespace FenvoBex.TruNav.Common
                 table.Rows.Add(newRow);
                 var dataSet = new DataSet();
                 dataSet.Tables.Add(table);
-                row.LogicalViewId = this._clientWebService.LogicalViewIntrusionAreaAdd(dataSet);
+                row.Id = this._clientWebService.LogicalViewIntrusionAreaAdd(dataSet);
             }
 
             catch (Exception)
