@@ -113,7 +113,7 @@ namespace FenvoBex.TruNav.Common
                 command.CommandText = Resources.TEXT_CommandText_PtzSequencePresetOrderExists;
                 // The same three parameters are later added again under the same names for the
                 // insert, because the command object is reused and its parameter collection is
-                // never cleared in between.
+                // cleared in between.
                 command.Parameters.Add(new SQLiteParameter("@" + DataStore.PtzSequencePresetsTable.PTZSEQUENCEID));
                 command.Parameters["@" + DataStore.PtzSequencePresetsTable.PTZSEQUENCEID].Value = row.SequenceId;
                 command.Parameters.Add(new SQLiteParameter("@" + DataStore.PtzSequencePresetsTable.PTZPRESETID));
@@ -133,6 +133,7 @@ namespace FenvoBex.TruNav.Common
 
                 //INSERT
                 command.CommandText = Resources.TEXT_CommandText_PtzSequencePresetInsert;
+                command.Parameters.Clear();
                 command.Parameters.Add(new SQLiteParameter("@" + DataStore.PtzSequencePresetsTable.PTZSEQUENCEID));
                 command.Parameters["@" + DataStore.PtzSequencePresetsTable.PTZSEQUENCEID].Value = row.SequenceId;
                 command.Parameters.Add(new SQLiteParameter("@" + DataStore.PtzSequencePresetsTable.PTZPRESETID));
@@ -470,9 +471,9 @@ namespace FenvoBex.TruNav.Common
 
                 //INSERT
                 command.CommandText = Resources.TEXT_CommandText_PtzPresetInsert;
-                // The parameters from the existence check are added again on the same command, so
-                // the collection holds each name twice; the insert text is bound with the values
-                // these calls give.
+                command.Parameters.Clear();
+                // The parameters from the existence check are cleared and added again on the same
+                // command; the insert text is bound with the values these calls give.
                 command.Parameters.Add(new SQLiteParameter("@" + DataStore.PtzPresetsTable.CAMERAID));
                 command.Parameters["@" + DataStore.PtzPresetsTable.CAMERAID].Value = row.CameraId;
                 command.Parameters.Add(new SQLiteParameter("@" + DataStore.PtzPresetsTable.PRESETNUMBER));
