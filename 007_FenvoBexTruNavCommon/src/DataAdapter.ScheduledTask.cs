@@ -103,6 +103,7 @@ namespace FenvoBex.TruNav.Common
                 {
                     scheduledTasksTable.Dispose();
                 }
+                throw;
             }
             finally
             {
@@ -220,6 +221,7 @@ namespace FenvoBex.TruNav.Common
                 {
                     scheduledTasksTable.Dispose();
                 }
+                throw;
             }
             finally
             {
