@@ -9,8 +9,8 @@ namespace FenvoBex.TruNav.Common
 	{
 		/// <summary>
 		/// Inserts the row through the local SQLite store and writes the new id back onto the row.
-		/// Any exception is caught and dropped here, so a failed insert returns the row's existing
-		/// ScheduledTaskId rather than throwing.
+		/// Any exception is rethrown after cleanup, so a failed insert throws rather than
+		/// returning the row's existing ScheduledTaskId.
 		/// </summary>
 		private int ScheduledTaskAddSqlite(DataStore.ScheduledTaskRow row)
 		{
@@ -85,9 +85,10 @@ namespace FenvoBex.TruNav.Common
 			}
 			catch (Exception ex)
 			{
-				// The exception is captured but not rethrown, so callers cannot tell a failed
+				// The exception is captured and rethrown, so callers can tell a failed
 				// insert from a successful one.
 				var testEx = ex;
+				throw;
 			}
 			finally
 			{
@@ -527,6 +528,7 @@ namespace FenvoBex.TruNav.Common
 			catch (Exception)
 			{
 				if (scheduledTaskDataTable != null) { scheduledTaskDataTable.Dispose(); }
+				throw;
 			}
 			finally
 			{
