@@ -165,8 +165,8 @@ namespace FenvoBex.TruNav.Common
 					sequenceId++;
 					
 					command.CommandText = Constants.SqliteStoredProcedureName.SettingsInsert;
-					// The SettingsKey parameter is added again although it already exists on this
-					// command, so the collection then holds two entries with the same name.
+					// Parameters from the earlier queries are cleared, so each name is held once.
+					command.Parameters.Clear();
 					command.Parameters.Add(new SQLiteParameter(Constants.SqliteParameterName.SequenceId));
 					command.Parameters[Constants.SqliteParameterName.SequenceId].Value = sequenceId;
 
@@ -186,6 +186,7 @@ namespace FenvoBex.TruNav.Common
 				else
 				{
 					command.CommandText = Constants.SqliteStoredProcedureName.SettingsUpdate;
+					command.Parameters.Clear();
 
 					// Settings Key.
 					command.Parameters.Add(new SQLiteParameter(Constants.SqliteParameterName.SettingsKey));
