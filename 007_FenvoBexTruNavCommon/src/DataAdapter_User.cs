@@ -60,7 +60,6 @@ namespace FenvoBex.TruNav.Common
                 command.Parameters[cb.bjc()].Value = Convert.DBNull;                                    //@CertificateFile
                 command.Parameters.Add(new SQLiteParameter(cb.auk()));
                 command.Parameters[cb.auk()].Value = row.ConnectionPriority;                            //@ConnectionPriority
-                command.Parameters.Add(new SQLiteParameter(cb.bht()));
                 command.Parameters[cb.bht()].Value = row.PasswordHash;                                  //@PasswordHash
                 command.Parameters.Add(new SQLiteParameter(cb.bjd()));
                 // A PasswordExpirationDays of 0 means the password never expires and stores NULL.
