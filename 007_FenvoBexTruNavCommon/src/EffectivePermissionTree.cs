@@ -809,6 +809,7 @@ namespace FenvoBex.TruNav.Common
                     ResetFolderNodeChildrenPermissions(null, changedPermissions, DirectoryNodeType.AccsessControlPanelFolder) |
                     ResetFolderNodeChildrenPermissions(null, changedPermissions, DirectoryNodeType.IntrusionPanelFolder) |
                     ResetFolderNodeChildrenPermissions(null, changedPermissions, DirectoryNodeType.NetworkSwitchDeviceFolder) |
+                    ResetFolderNodeChildrenPermissions(null, changedPermissions, DirectoryNodeType.DecoderFolder) |
                     ResetFolderNodeChildrenPermissions(null, changedPermissions, DirectoryNodeType.PeopleCountingFolder) |
                     ResetFolderNodeChildrenPermissions(null, changedPermissions, DirectoryNodeType.SpeakerFolder) |
                     ResetFolderNodeChildrenPermissions(null, changedPermissions, DirectoryNodeType.ParkingZone);
@@ -2434,12 +2435,12 @@ namespace FenvoBex.TruNav.Common
                 // This effectively selects all those item that are enabled.
                 if (userGroupStatus.Value)
                 {
-                    // Processing stops at the first enabled group that is missing from the data
-                    // store. Enabled groups after it are not added.
+                    // An enabled group that is missing from the data store is skipped. Enabled
+                    // groups after it are still added.
                     if (dataStore.UserGroup.FindByUserGroupId(userGroupStatus.Key) == null)
                     {
                         // Group is Missing;
-                        return;
+                        continue;
                     }
                     else
                     {
@@ -2447,7 +2448,7 @@ namespace FenvoBex.TruNav.Common
                         int groupKey = dataStore.UserGroup.FindByUserGroupId(userGroupStatus.Key).UserGroupId;
                         // A new membership row is added only when the lookup finds no existing row
                         // for this group, which avoids a duplicate for the same user and group.
-                        if (dataStore.UserGroupMember.Select(TruNavConfigDataStore.UserGroupMemberTable.USERGROUPID_COLUMN.ColumnName + " = " + userRow.UserId).Cast<DataStore.UserGroupMemberRow>().ToList().Find(x => x.UserGroupId == groupKey) == null)
+                        if (userRow.GetUserGroupMemberRows().ToList().Find(x => x.UserGroupId == groupKey) == null)
                         {
                             dataStore.UserGroupMember.AddUserGroupMemberRow(dataStore.UserGroup.FindByUserGroupId(userGroupStatus.Key), userRow, 1, false, userRow.UserName, System.DateTime.Now, null);
                         }
