@@ -122,8 +122,8 @@ namespace FenvoBex.TruNav.Common
         }
 
         /// <summary>
-        /// Call this on the UI thread before subscribing. If it is never called, the first event
-        /// captures whichever thread fires it.
+        /// Call this on the UI thread before subscribing. If it is never called, events are raised
+        /// on whichever thread fires them.
         /// </summary>
         public void SetDispatcherBeforeEventSubscribe()
         {
@@ -140,10 +140,11 @@ namespace FenvoBex.TruNav.Common
             {
                 return;
             }
-            // Late capture binds the handlers to the firing thread's dispatcher from then on.
+            // Without a dispatcher set beforehand, handlers run on the firing thread.
             if (_dispatcher == null)
             {
-                _dispatcher = Dispatcher.CurrentDispatcher;
+                CurrentStatusChanged(this);
+                return;
             }
             _dispatcher.Invoke((Delegate) CurrentStatusChanged, this);
         }
