@@ -299,13 +299,12 @@ namespace FenvoBex.TruNav.Common
         }
 
         /// <summary>
-        /// The version attribute is written from Id, so a map with Id 0 reloads as version 0 and
-        /// gets its coordinates rescaled again.
+        /// The version attribute is written as 1, so reloaded coordinates are not rescaled again.
         /// </summary>
         public string ToXml()
         {
             StringBuilder stringBuilder = new StringBuilder();
-            stringBuilder.AppendFormat("<map version=\"{0}\" >", Id);
+            stringBuilder.Append("<map version=\"1\" >");
             stringBuilder.Append(Markers.ToXml());
             stringBuilder.Append(PcMarkers.ToXml());
             stringBuilder.Append("</map>");

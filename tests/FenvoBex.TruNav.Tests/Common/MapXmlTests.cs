@@ -27,7 +27,7 @@ namespace FenvoBex.TruNav.Tests.Common
             var loaded = new Map { Id = 5 };
             loaded.CreateMarkersFromXml(xml);
 
-            Assert.Equal(5f, loaded.Version);
+            Assert.Equal(1f, loaded.Version);
             Assert.Equal(2, loaded.Markers.Count);
             var marker = Assert.IsType<MarkerNetworkSwitch>(loaded.Markers[0]);
             Assert.Equal(12, marker.Id);
@@ -42,7 +42,7 @@ namespace FenvoBex.TruNav.Tests.Common
         public void CreateMarkersFromXml_RescalesVersionZeroCentresToTheImageWidth()
         {
             CoordinatorText.Initialize("en");
-            string xml = SavedMapWithSwitch(0).ToXml();
+            string xml = SavedMapWithSwitch(0).ToXml().Replace("<map version=\"1\" >", "<map version=\"0\" >");
 
             // Before version 1 centres were stored for a 332 pixel wide view; this image is twice as wide.
             // The stored centre is first rounded to whole pixels (50.5 to the even 50).
@@ -50,6 +50,18 @@ namespace FenvoBex.TruNav.Tests.Common
             loaded.CreateMarkersFromXml(xml);
 
             Assert.Equal(new PointF(200f, 100f), loaded.Markers[0].NormalizedCenter);
+        }
+
+        [Fact]
+        public void CreateMarkersFromXml_KeepsTheCentresOfAMapSavedWithIdZero()
+        {
+            CoordinatorText.Initialize("en");
+            string xml = SavedMapWithSwitch(0).ToXml();
+
+            var loaded = new Map { Id = 0, Image = new Bitmap(664, 10) };
+            loaded.CreateMarkersFromXml(xml);
+
+            Assert.Equal(new PointF(100f, 50.5f), loaded.Markers[0].NormalizedCenter);
         }
     }
 }
