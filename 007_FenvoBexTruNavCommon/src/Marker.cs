@@ -367,10 +367,11 @@ namespace FenvoBex.TruNav.Common {
         }
 
         private void Marker_MouseUpLeft(object sender, MouseEventArgs e) {
+            bool rotating = RotateMode || IsMarkerRotating == true;
             // Erases the last frame drawn during the drag before the move is applied.
             DrawReversibleFrame(_silhouette);
             FireMarkerMouseUp(this, e);
-            if (!MarkerLocationChanged()) {
+            if (rotating || !MarkerLocationChanged()) {
                 return;
             }
 
