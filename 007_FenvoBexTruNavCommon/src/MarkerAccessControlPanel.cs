@@ -143,7 +143,7 @@ namespace FenvoBex.TruNav.Common
             // Online for a new instance.
             StringBuilder markerBuilder = new StringBuilder();
             markerBuilder.Append(XmlTags.Node_MarkerAccessControlPanel);
-            markerBuilder.AppendFormat(XmlTags.Text_MarkerName, Text);
+            markerBuilder.AppendFormat(XmlTags.Text_MarkerName, System.Security.SecurityElement.Escape(Text));
             markerBuilder.AppendFormat(XmlTags.Node_MarkerCenter, NormalizedCenter.X, NormalizedCenter.Y);
             markerBuilder.AppendFormat(XmlTags.Node_MarkerId, Id);
             markerBuilder.Append(XmlTags.Node_MarkerAccessControlPanelEnd);
