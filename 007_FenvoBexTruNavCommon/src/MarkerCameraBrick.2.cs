@@ -15,9 +15,8 @@ namespace FenvoBex.TruNav.Common
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
-            // The static image lists are also created inside this components container. The first
-            // instance to be disposed disposes them, while the static fields still hold them for
-            // any later instance.
+            // The static image lists are created outside this components container, so disposing
+            // one instance leaves them usable by any later instance.
             if (disposing && (components != null))
             {
                 components.Dispose();
@@ -61,15 +60,15 @@ namespace FenvoBex.TruNav.Common
             new global::System.ComponentModel.ComponentResourceManager(typeof(FenvoBex.TruNav.Common.MarkerCameraBrick));
             if (imageListGreen == null)
             {
-                imageListGreen = new System.Windows.Forms.ImageList(this.components);
+                imageListGreen = new System.Windows.Forms.ImageList();
             }
             if (imageListGray == null)
             {
-                imageListGray = new System.Windows.Forms.ImageList(this.components);
+                imageListGray = new System.Windows.Forms.ImageList();
             }
             if (imageListRed == null)
             {
-                imageListRed = new System.Windows.Forms.ImageList(this.components);
+                imageListRed = new System.Windows.Forms.ImageList();
             }
             this.toolStripMenuItemOrientation = new CommonUi.CustomToolStripMenuItem("orientationToolStripMenuItem");
             this.toolStripMenuItemNorth = new CommonUi.CustomToolStripMenuItem("northToolStripMenuItem");
