@@ -218,7 +218,7 @@ namespace FenvoBex.TruNav.Common
 			// 
 			// toolStripMenuItemDelete
 			// 
-			toolStripMenuItemDelete.DisplayStyle = ToolStripItemDisplayStyle.None;
+			toolStripMenuItemDelete.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
 			toolStripMenuItemDelete.Image = (Image)resources.GetObject(h.cb.dkq());
 			toolStripMenuItemDelete.Name = h.cb.diz();
 			toolStripMenuItemDelete.ParentMenu = null;

@@ -162,7 +162,7 @@ namespace FenvoBex.TruNav.Common
             this.contextMenuStrip.Name = "contextMenuStrip";
             this.contextMenuStrip.Size = new Size(108, 4);
             //// toolStripMenuItemDelete
-            this.toolStripMenuItemDelete.DisplayStyle = ToolStripItemDisplayStyle.None;
+            this.toolStripMenuItemDelete.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
             this.toolStripMenuItemDelete.Image = ((Image)(resources.GetObject("toolStripMenuItemDelete.Image")));
             this.toolStripMenuItemDelete.Name = "toolStripMenuItemDelete";
             this.toolStripMenuItemDelete.ParentMenu = null;
