@@ -57,7 +57,7 @@ namespace FenvoBex.TruNav.Common
 			StringBuilder s = new StringBuilder();
 			s.Append(h.cb.dkg());
 			s.AppendFormat(h.cb.dik(), NormalizedCenter.X, NormalizedCenter.Y);
-			s.AppendFormat(h.cb.dkh(), Text);
+			s.AppendFormat(h.cb.dkh(), System.Security.SecurityElement.Escape(Text));
 			s.AppendFormat(h.cb.dki(), Id);
 			s.AppendFormat(h.cb.dkj(), CameraSlot);
 			s.AppendFormat(h.cb.dkk(), OutputNumber);

@@ -260,7 +260,7 @@ namespace FenvoBex.TruNav.Common
             // center, state, default state, parent ID, ID, cameras) must match its read order.
             StringBuilder markerBuilder = new StringBuilder();
             markerBuilder.Append(XmlTags.Node_Marker);
-            markerBuilder.AppendFormat(XmlTags.Text_MarkerName, Text);
+            markerBuilder.AppendFormat(XmlTags.Text_MarkerName, System.Security.SecurityElement.Escape(Text));
             markerBuilder.AppendFormat(XmlTags.Node_MarkerCenter, NormalizedCenter.X, NormalizedCenter.Y);
             // Enum values are written by name, which TryParse in FromXml reads back.
             markerBuilder.AppendFormat(XmlTags.Node_MarkerState, State);

@@ -56,7 +56,7 @@ namespace FenvoBex.TruNav.Common
 		{
 			StringBuilder s = new StringBuilder();
 			s.AppendFormat(h.cb.dkr(), Id);
-			s.AppendFormat(h.cb.dij(), Text);
+			s.AppendFormat(h.cb.dij(), System.Security.SecurityElement.Escape(Text));
 			s.AppendFormat(h.cb.din(), ParentId);
 			s.Append(LinkedCameras.ToXml());
 			s.Append(Shapes.ToXml());
@@ -259,7 +259,7 @@ namespace FenvoBex.TruNav.Common
 		{
 			StringBuilder s = new StringBuilder();
 			s.AppendFormat(h.cb.dlf(), Id);
-			s.AppendFormat(h.cb.dij(), Text);
+			s.AppendFormat(h.cb.dij(), System.Security.SecurityElement.Escape(Text));
 			s.AppendFormat(h.cb.dik(), NormalizedCenter.X, NormalizedCenter.Y);
 			s.AppendFormat(h.cb.din(), ParentId);
 			s.Append(LinkedCameras.ToXml());
