@@ -83,7 +83,7 @@ namespace FenvoBex.TruNav.Common
         {
             var sb = new System.Text.StringBuilder();
             sb.AppendFormat("<MarkerIntrusionPanel id=\"{0}\">", Id);
-            sb.AppendFormat("<text>{0}</text>", Text);
+            sb.AppendFormat("<text>{0}</text>", System.Security.SecurityElement.Escape(Text));
             // Invariant culture keeps a dot as the decimal separator, so the values read back
             // through ParseFloatInEnUsFormat.
             sb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "<position x=\"{0}\" y=\"{1}\" />", NormalizedCenter.X, NormalizedCenter.Y);
