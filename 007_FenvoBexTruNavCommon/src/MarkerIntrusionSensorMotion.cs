@@ -72,7 +72,7 @@ namespace FenvoBex.TruNav.Common
         {
             var sb = new System.Text.StringBuilder();
             sb.AppendFormat("<MarkerIntrusionSensorMotion id=\"{0}\">", Id);
-            sb.AppendFormat("<text>{0}</text>", Text);
+            sb.AppendFormat("<text>{0}</text>", System.Security.SecurityElement.Escape(Text));
             sb.AppendFormat("<parent id=\"{0}\" />", ParentId);
             sb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "<position x=\"{0}\" y=\"{1}\" />", NormalizedCenter.X, NormalizedCenter.Y);
             sb.Append(LinkedCameras.ToXml());
