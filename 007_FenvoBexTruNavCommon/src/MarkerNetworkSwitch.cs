@@ -112,9 +112,8 @@ namespace FenvoBex.TruNav.Common
             // Id and then Text.
             xml.AppendFormat("<NormalizedCenter x=\"{0}\" y=\"{1}\" />", NormalizedCenter.X, NormalizedCenter.Y);
             xml.AppendFormat("<Id>{0}</Id>", Id);
-            // Text is written without escaping, so a tag text holding '<' or '&' yields XML that
-            // will not parse back.
-            xml.AppendFormat("<Text>{0}</Text>", Text);
+            // Text is escaped, so a tag text holding '<' or '&' still yields XML that parses back.
+            xml.AppendFormat("<Text>{0}</Text>", System.Security.SecurityElement.Escape(Text));
             xml.Append("</MarkerNetworkSwitch>");
             return xml.ToString();
         }

@@ -63,5 +63,18 @@ namespace FenvoBex.TruNav.Tests.Common
 
             Assert.Equal(new PointF(100f, 50.5f), loaded.Markers[0].NormalizedCenter);
         }
+
+        [Fact]
+        public void CreateMarkersFromXml_RebuildsALabelHoldingXmlCharacters()
+        {
+            CoordinatorText.Initialize("en");
+            var map = new Map { Id = 5 };
+            map.Markers.Add(new MarkerNetworkSwitch { Id = 12, Text = "Core & <edge>", NormalizedCenter = new PointF(1f, 2f) });
+
+            var loaded = new Map { Id = 5 };
+            loaded.CreateMarkersFromXml(map.ToXml());
+
+            Assert.Equal("Core & <edge>", Assert.IsType<MarkerNetworkSwitch>(Assert.Single(loaded.Markers)).Text);
+        }
     }
 }
