@@ -97,7 +97,7 @@ namespace FenvoBex.TruNav.Common
         /// </summary>
         public override Color StateColor
         {
-            get { return Color.Green; }
+            get { return ((SolidBrush)_stateColor).Color; }
             set
             {
                 // Only Red and Orange are recognised; every other colour, including Color.Empty,
@@ -141,6 +141,7 @@ namespace FenvoBex.TruNav.Common
         {
             // The font is recomputed on every paint, so the text follows the control's current
             // Size.
+            f.Dispose();
             f = FindFont(e.Graphics, Title, Size, preferedFont);
 
             // Get the extent in pixels of our example string.
@@ -182,6 +183,7 @@ namespace FenvoBex.TruNav.Common
             e.Graphics.DrawString(Title, f, Brushes.Black, room);
 
             // The count gets its own fitted font because its length differs from the title's.
+            f.Dispose();
             f = FindFont(e.Graphics, CurrentCount.ToString(), Size, preferedFont);
             room.X = Size.Width * 2 / 4 + 1;
 
@@ -256,6 +258,7 @@ namespace FenvoBex.TruNav.Common
 			xmlDataBuilder.AppendFormat("<PointF X='{0}' Y='{1}'/>", NormalizedCenter.X, NormalizedCenter.Y);
             xmlDataBuilder.AppendFormat("<Id>{0}", Id);
 			xmlDataBuilder.Append("</Id>");
+			xmlDataBuilder.Append("</Center>");
 
 			return (xmlDataBuilder.ToString());
 		}
