@@ -2,6 +2,7 @@ namespace FenvoBex.TruNav.Common
 {
     using System.ComponentModel;
     using System.Drawing;
+    using System.Security;
     using System.Text;
     using System.Windows.Forms;
     using System.Xml;
@@ -60,9 +61,8 @@ namespace FenvoBex.TruNav.Common
             var builder = new StringBuilder();
             builder.Append($"<{"MarkerSpeaker"}>");
             builder.AppendFormat("<{0}>", "Label");
-            // The label is appended as raw text, so characters such as '<' or '&' in it end up
-            // unescaped in the output.
-            builder.Append(this.Text);
+            // The label is appended with characters such as '<' or '&' escaped for XML.
+            builder.Append(SecurityElement.Escape(this.Text));
             builder.AppendFormat("</{0}>", "Label");
             // The centre is written in the normalized coordinates that FromXml reads back into
             // NormalizedCenter.
