@@ -65,11 +65,12 @@ namespace FenvoBex.TruNav.Common
                 return false;
             }
 
-            // Cameras are matched by position and only IsEntryCamera is compared, so [entry, exit]
+            // Cameras are matched by position and Camera and IsEntryCamera are compared, so [entry, exit]
             // differs from [exit, entry].
             var IsSame = (this.ParkingCameras.Count == newZone.ParkingCameras.Count &&
                          this.ParkingCameras.Zip(newZone.ParkingCameras, (pc1, pc2) => pc1.IsEntryCamera ==
-                                                                                       pc2.IsEntryCamera).All(
+                                                                                       pc2.IsEntryCamera &&
+                                                                                       Equals(pc1.Camera, pc2.Camera)).All(
                                                                                            result => result == true));
          
             return (this.Title == newZone.Title && this.MaxAllowed == newZone.MaxAllowed &&
