@@ -272,7 +272,10 @@ namespace FenvoBex.TruNav.Common
                     break;
 
                 case PermissionCodeEnum.ViewNotifications:
-                    SetValue(PermissionCodeEnum.AcknowledgeNotifications, null);
+                    if (_list.ContainsKey(PermissionCodeEnum.AcknowledgeNotifications) && (value = _list[PermissionCodeEnum.AcknowledgeNotifications]) != null && (bool)value)
+                    {
+                        SetValue(PermissionCodeEnum.AcknowledgeNotifications, null);
+                    }
                     break;
 
                 case PermissionCodeEnum.WatchLiveVideo:
@@ -321,6 +324,15 @@ namespace FenvoBex.TruNav.Common
 
                 case PermissionCodeEnum.ViewNotifications:
                     SetValue(PermissionCodeEnum.AcknowledgeNotifications, false);
+                    break;
+
+                case PermissionCodeEnum.WatchLiveVideo:
+                    SetValue(PermissionCodeEnum.WatchPlaybackVideo, false);
+                    SetValue(PermissionCodeEnum.PanTiltZoom, false);
+                    SetValue(PermissionCodeEnum.WatchVideoHBW, false);
+                    SetValue(PermissionCodeEnum.WatchPlaybackVideoHBW, false);
+                    SetValue(PermissionCodeEnum.ExportVideo, false);
+                    SetValue(PermissionCodeEnum.ViewDiskAnalysis, false);
                     break;
 
                 case PermissionCodeEnum.WatchPlaybackVideo:
