@@ -9,7 +9,7 @@ namespace FenvoBex.TruNav.Common
     /// </summary>
     public enum PermissionsModelEnum
 	{
-		Simple = PermissionDisplayView.Simple,
-		Advanced = PermissionDisplayView.Advanced,
+		Simple = (int)PermissionDisplayView.Simple,
+		Advanced = (int)PermissionDisplayView.Advanced,
 	}
 }
