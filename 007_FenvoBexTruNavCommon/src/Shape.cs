@@ -214,7 +214,7 @@ namespace FenvoBex.TruNav.Common
 
         public virtual void SetBounds(RectangleF bounds)
         {
-            NormalizedBounds = new RectangleF(bounds.Top / Magnification, bounds.Left / Magnification,
+            NormalizedBounds = new RectangleF(bounds.Left / Magnification, bounds.Top / Magnification,
                 bounds.Width / Magnification, bounds.Height / Magnification);
         }
 
