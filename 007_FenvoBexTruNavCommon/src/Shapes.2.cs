@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Security;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
@@ -427,7 +428,7 @@ namespace FenvoBex.TruNav.Common
             // the current zoom.
             s.AppendFormat("<{0} ", "ShapePolygon");
             s.AppendFormat("Id=\"{0}\" ", Id);
-            s.AppendFormat("Tooltip=\"{0}\" ", TooltipText);
+            s.AppendFormat("Tooltip=\"{0}\" ", SecurityElement.Escape(TooltipText));
             s.AppendFormat("HighlightColor=\"{0}\" ", FillColorHighlighted.ToArgb());
             s.AppendFormat(">"); // Close attribute tag
             for (var i = 0; i < NormalizedVertices.Count; i++)
@@ -780,7 +781,7 @@ namespace FenvoBex.TruNav.Common
             var s = new StringBuilder();
             s.AppendFormat("<{0} ", "ShapeRectangle");
             s.AppendFormat("Id=\"{0}\" ", Id);
-            s.AppendFormat("Tooltip=\"{0}\" ", TooltipText);
+            s.AppendFormat("Tooltip=\"{0}\" ", SecurityElement.Escape(TooltipText));
             s.AppendFormat("FillColor=\"{0}\" ", FillColor.ToArgb());
             s.AppendFormat("XNormalized=\"{0}\" YNormalized=\"{1}\" WidthNormalized=\"{2}\" HeightNormalized=\"{3}\" />",
                 x, y, cx, cy);
