@@ -210,12 +210,11 @@ namespace FenvoBex.TruNav.Common
         private Bitmap StringToImage(string str)
         {
             // Convert.FromBase64String throws FormatException on text that is not valid base64.
-            using (MemoryStream stream = new MemoryStream(Convert.FromBase64String(str)))
-            {
-                // GDI+ requires a bitmap's source stream to stay open for the life of the Bitmap.
-                // This stream is disposed when the method returns.
-                return new Bitmap(stream);
-            }
+            MemoryStream stream = new MemoryStream(Convert.FromBase64String(str));
+
+            // GDI+ requires a bitmap's source stream to stay open for the life of the Bitmap.
+            // This stream is therefore left open and is not disposed here.
+            return new Bitmap(stream);
         }
 
         /// <summary>
