@@ -19,7 +19,15 @@ namespace EvsaNia
         private void ProcessIncomingMessage()
         {
             TcpListener listener = new TcpListener(IPAddress.Any, _port);
-            listener.Start();
+            try
+            {
+                listener.Start();
+            }
+            catch (Exception e)
+            {
+                FireException(e);
+                return;
+            }
 
             while (_listenerEnabled)
             {

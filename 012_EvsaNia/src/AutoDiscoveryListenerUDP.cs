@@ -19,7 +19,16 @@ namespace EvsaNia
 
         private void ProcessIncomingMessage()
         {
-            UdpClient udpListener = new UdpClient(_port);
+            UdpClient udpListener;
+            try
+            {
+                udpListener = new UdpClient(_port);
+            }
+            catch (Exception e)
+            {
+                FireException(e);
+                return;
+            }
             IPAddress ipAddress = IPAddress.Parse(_address);
             IPEndPoint ipEndpoint = new IPEndPoint(ipAddress, _port);
 
