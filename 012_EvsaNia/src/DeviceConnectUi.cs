@@ -105,7 +105,7 @@ namespace EvsaNia
                 textBoxUsername.MaxLength = _device.Capabilities.MaxUserNameLength;
                 textBoxPassword.Enabled = _device.Capabilities.MaxPasswordLength > 0;
                 textBoxPassword.MaxLength = _device.Capabilities.MaxPasswordLength;
-                comboBoxStreamingType.SelectedValue = _device.StreamingProtocol;
+                comboBoxStreamingType.SelectedValue = (int) _device.StreamingProtocol;
                 checkBoxSslEnable.Checked = _device.UseSSL;
                 roundCheckBoxUseSecurePort.Checked = _device.UseSecurePort;
             }
@@ -192,7 +192,7 @@ namespace EvsaNia
 
                 // Values not found in the list fall back to the first entry rather than clearing
                 // the selection.
-                int index = comboBoxStreamingType.Items.IndexOf(value);
+                int index = comboBoxStreamingType.Items.Cast<KeyValuePair<int, string>>().ToList().FindIndex(p => p.Key == (int) value);
                 if (index < 0)
                 {
                     index = 0;
