@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using EvsaNia.Vendors.Hikvision.Capabilities;
@@ -110,9 +111,10 @@ namespace EvsaNia
             FrameRatesDictionary = new List<KeyValuePair<int, string>>( );
             foreach ( string x in frameRates )
             {
-                // Removes every "00" in the string, so "2500" becomes "25". A value of "0" has no
-                // "00" and stays "0", which is then shown as "Full Frame Rate".
-                var tmp = x.Replace( "00", string.Empty  );
+                // Values are in hundredths of fps, so "2500" becomes "25" and "1250" becomes "12.5".
+                // A value of "0" stays "0", which is then shown as "Full Frame Rate".
+                int hundredths;
+                var tmp = int.TryParse( x, out hundredths ) ? ( hundredths / 100.0 ).ToString( CultureInfo.InvariantCulture ) : x.Replace( "00", string.Empty  );
                 FrameRatesDictionary.Add( new KeyValuePair<int, string>( count, tmp == "0" ? "Full Frame Rate" : tmp) );
                 count++;
             }
