@@ -2090,7 +2090,10 @@ namespace EvsaNia
                 // validated path. What is left is used below as a substring to find the exported
                 // part files.
                 lastVideoIndex = video.Camera.Device.Capabilities.ExportedVideoFileExtensions.Length - 1;
-                containednameOfOriginalVideoFiles = validatedFilepath.Trim(video.Camera.Device.Capabilities.ExportedVideoFileExtensions[lastVideoIndex].ToCharArray());
+                string exportedExtension = video.Camera.Device.Capabilities.ExportedVideoFileExtensions[lastVideoIndex];
+                containednameOfOriginalVideoFiles = validatedFilepath.EndsWith(exportedExtension, StringComparison.OrdinalIgnoreCase)
+                    ? validatedFilepath.Substring(0, validatedFilepath.Length - exportedExtension.Length).TrimEnd('.')
+                    : validatedFilepath;
 
                 cameraNumbers.Add(video.Camera.Number);
                 cameraTitle.Add(video.Camera.Title);
