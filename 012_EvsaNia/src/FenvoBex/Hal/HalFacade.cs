@@ -1038,8 +1038,12 @@ namespace EvsaNia
 
 		protected void FireVideoProtectAborted(List<Camera> cameras, DateTime startTime, DateTime endTime, bool isProtected)
 		{
-			if (VideoProtectAborted == null) return;
-			_dispatcher.Invoke(VideoProtectAborted, cameras, startTime, endTime, isProtected);
+			try
+			{
+				if (VideoProtectAborted == null) return;
+				_dispatcher.Invoke(VideoProtectAborted, cameras, startTime, endTime, isProtected);
+			}
+			catch (Exception x) { FireException(new Exception("Exception while handling a Hal.VideoProtectAborted event", x)); }
 		}
 		#endregion
 
@@ -1049,8 +1053,12 @@ namespace EvsaNia
 
 		protected void FireVideoProtectionCompleted(List<Camera> cameras, DateTime startTime, DateTime endTime, bool isProtected)
 		{
-			if (VideoProtectCompleted == null) return;
-			VideoProtectCompleted(cameras, startTime, endTime, isProtected);
+			try
+			{
+				if (VideoProtectCompleted == null) return;
+				_dispatcher.Invoke(VideoProtectCompleted, cameras, startTime, endTime, isProtected);
+			}
+			catch (Exception x) { FireException(new Exception("Exception while handling a Hal.VideoProtectCompleted event", x)); }
 		}
 		#endregion
 
