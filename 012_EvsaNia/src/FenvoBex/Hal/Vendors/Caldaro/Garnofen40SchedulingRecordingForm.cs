@@ -83,14 +83,13 @@ namespace EvsaNia.Vendors.Caldaro
                     // last one in the list wins.
                     foreach (CaldaRoConfigurationVideoInputRecordingContinuousRecording recording in video.Recording.ContinuousRecording)
                     {
-                        // The main grid comes from Primary and the alternate grid from
-                        // PrimaryDecimated_1 or Alternate. PrimaryDecimated_0 never feeds the grid
-                        // here.
+                        // The main grid comes from Primary or PrimaryDecimated_0 and the alternate
+                        // grid from PrimaryDecimated_1, PrimaryDecimated_2, Alternate or
+                        // AlternateDecimated_0.
                         switch (recording.Stream)
                         {
                        
                             case CaldaRoConfigurationVideoInputRecordingContinuousRecordingStream.PrimaryDecimated_0:
-                                break;
                             case CaldaRoConfigurationVideoInputRecordingContinuousRecordingStream.Primary:
                                 if (_isAlternateStream)
                                     break;
@@ -98,7 +97,9 @@ namespace EvsaNia.Vendors.Caldaro
                                 PopulateSchedule(recording.Schedule);
                                 break;
                             case CaldaRoConfigurationVideoInputRecordingContinuousRecordingStream.PrimaryDecimated_1:
+                            case CaldaRoConfigurationVideoInputRecordingContinuousRecordingStream.PrimaryDecimated_2:
                             case CaldaRoConfigurationVideoInputRecordingContinuousRecordingStream.Alternate:
+                            case CaldaRoConfigurationVideoInputRecordingContinuousRecordingStream.AlternateDecimated_0:
                                 if (_isAlternateStream)
                                     PopulateSchedule(recording.Schedule);
                                 break;
@@ -135,7 +136,7 @@ namespace EvsaNia.Vendors.Caldaro
 
             // A fractional slot count, as with a +5:45 offset (11.5 slots), leaves a half index,
             // which rounds away from zero: slot 0 gives 324.5, stored as 325.
-            return (int)Math.Round(shift, 0, MidpointRounding.AwayFromZero);
+            return (int)Math.Round(shift, 0, MidpointRounding.AwayFromZero) % maxSize;
         }
 
         /// <summary>
@@ -243,9 +244,10 @@ namespace EvsaNia.Vendors.Caldaro
         private void SaveState()
         {
             Garnofen40Driver.CameraData cameraData = _recordingRowInfo.CameraData;
+            if (cameraData == null) return;
             CaldaRoConfiguration config = cameraData.ConfigurationData.VosConfig;
 
-            if (config.VideoInputList == null) return;
+            if (config == null || config.VideoInputList == null) return;
 
 
             foreach (CaldaRoConfigurationVideoInput video in config.VideoInputList)
