@@ -166,7 +166,7 @@ namespace EvsaNia.Vendors.DordaLia
 
         /// <summary>
         /// A null argument gives false. Otherwise only the cameras are compared, using the
-        /// all-against-all rule in CamerasAreEqual.
+        /// index-by-index rule in CamerasAreEqual.
         /// </summary>
         public bool EqualsCameraOnly(Tvr20StateDevice _deviceState)
         {
@@ -222,21 +222,21 @@ namespace EvsaNia.Vendors.DordaLia
         }
 
         /// <summary>
-        /// Every alarm is compared with every alarm of the other state, not pairwise by index. The
-        /// result is true only when all entries across both lists are equal to one another. If
-        /// either list is empty, the result is true, and lists of different lengths can still
-        /// compare as equal.
+        /// Alarms are compared pairwise by index. The result is true only when both lists have
+        /// the same length and each alarm equals the alarm at the same position.
         /// </summary>
         private bool AlarmsAreEqual(Tvr20StateDevice tvr20StateDevice)
         {
-            foreach (var alarmState in Alarms)
+            if (Alarms.Count != tvr20StateDevice.Alarms.Count)
             {
-                foreach (var otherAlarmState in tvr20StateDevice.Alarms)
+                return false;
+            }
+
+            for (var i = 0; i < Alarms.Count; i++)
+            {
+                if (!Alarms[i].Equals(tvr20StateDevice.Alarms[i]))
                 {
-                    if (!alarmState.Equals(otherAlarmState))
-                    {
-                        return false;
-                    }
+                    return false;
                 }
             }
 
@@ -244,20 +244,21 @@ namespace EvsaNia.Vendors.DordaLia
         }
 
         /// <summary>
-        /// The same all-against-all comparison applies to cameras. The result is true when either
-        /// list is empty, and it is false as soon as any two cameras differ, even if they sit at
-        /// different positions.
+        /// The same pairwise comparison applies to cameras. The result is false when the lists
+        /// differ in length or any camera differs from the camera at the same position.
         /// </summary>
         private bool CamerasAreEqual(Tvr20StateDevice tvr20StateDevice)
         {
-            foreach (var cameraState in Cameras)
+            if (Cameras.Count != tvr20StateDevice.Cameras.Count)
             {
-                foreach (var otherCameraState in tvr20StateDevice.Cameras)
+                return false;
+            }
+
+            for (var i = 0; i < Cameras.Count; i++)
+            {
+                if (!Cameras[i].Equals(tvr20StateDevice.Cameras[i]))
                 {
-                    if (!cameraState.Equals(otherCameraState))
-                    {
-                        return false;
-                    }
+                    return false;
                 }
             }
 
