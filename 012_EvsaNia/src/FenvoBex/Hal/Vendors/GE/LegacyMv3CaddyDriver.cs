@@ -77,6 +77,7 @@ namespace EvsaNia.Vendors.GE
                 {
                     // The 1960-01-01 value marks that the playback socket could not be opened.
                     _caddyLastRecordedTime = new DateTime(1960, 1, 1);
+                    return;
                 }
             }
 
