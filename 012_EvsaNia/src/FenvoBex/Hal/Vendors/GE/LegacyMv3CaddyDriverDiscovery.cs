@@ -73,6 +73,8 @@ namespace EvsaNia.Vendors.GE
         private void DoListen()
         {
             var socketUdp = new UdpClient();
+            try
+            {
 
 
             var endPointUdpServer = new IPEndPoint(IPAddress.Any, _port);
@@ -92,10 +94,10 @@ namespace EvsaNia.Vendors.GE
                 var endPointRemote = new IPEndPoint(IPAddress.Any, _port);
                 byte[] bytes = socketUdp.Receive(ref endPointRemote);
 
-                // A datagram shorter than one 31-byte message ends DoListen.
+                // A datagram shorter than one 31-byte message is skipped.
                 if (bytes.Length < _udpMessageLength)
                 {
-                    return;
+                    continue;
                 }
 
                 // Each 31-byte slice is handed on, so a 62-byte datagram gives offsets 0 and 31.
@@ -107,8 +109,12 @@ namespace EvsaNia.Vendors.GE
                 }
             }
             socketUdp.Client.Shutdown(SocketShutdown.Receive);
+            }
+            finally
+            {
             socketUdp.Client.Close();
             _statusChecker.Stop();
+            }
             FireLogInfo("Mv3 Caddy Discovery listener stopped");
         }
 
