@@ -667,13 +667,12 @@ namespace EvsaNia.Vendors.Hikvision
             // Braces are injected through {0} and {5} because literal braces would clash with
             // string.Format placeholders.
             string cmdData1 = "{0}\"searchID\":\"\",\"searchResultPosition\":0,\"maxResultNumber\":100,\"maxResults\":100," +
-                              "\"reportType\":\"{1}\",\"startTime\":\"{2}T00:00:00\"," +
-                              "\"endTime\":\"{3}T23:59:59\",\"entranceID\":\"{4}\"{5}";
+                              "\"reportType\":\"{1}\",\"startTime\":\"{2}\"," +
+                              "\"endTime\":\"{3}\",\"entranceID\":\"{4}\"{5}";
 
             GetTimeIntervalParameters(type, selectedDate, out var intervalStart, out var intervalEnd);
 
-            // The times already include a time of day, and the template appends T00:00:00 and
-            // T23:59:59 to them again.
+            // The times already include a time of day, so the template adds no time suffix.
             string data =
                 string.Format(cmdData1, "{", type.ToString().ToLower(), FormatIsapiDateTime(intervalStart), FormatIsapiDateTime(intervalEnd), flow.ToString(), "}");
 
@@ -805,8 +804,8 @@ namespace EvsaNia.Vendors.Hikvision
             
             try
             {
-                // Times are formatted with a literal Z suffix but are not converted to PRIDEVIO first,
-                // so local DateTime values are sent unchanged.
+                // Times are converted to PRIDEVIO first and then formatted with a literal Z suffix,
+                // so local DateTime values match the label they are sent with.
                 string data = string.Format(@"<?xml version=""1.0"" encoding=""UTF-8""?>
 <FCSearchDescription>
 <searchID>{0}</searchID>
@@ -817,8 +816,8 @@ namespace EvsaNia.Vendors.Hikvision
 <faceMatchInfoEnable>true</faceMatchInfoEnable>
 </FCSearchDescription>", 
                     Guid.NewGuid(), 
-                    startTime.ToString("yyyy-MM-ddTHH:mm:ssZ"), 
-                    endTime.ToString("yyyy-MM-ddTHH:mm:ssZ"));
+                    startTime.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ssZ"), 
+                    endTime.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ssZ"));
                 
                 string response = SendHttpCommand(device, cmd, false, data, "POST");
                 
