@@ -759,7 +759,7 @@ namespace EvsaNia.Vendors.Hikvision
             uint port = (uint)subport;
             for (int i = 0; i < port; ++i)
             {                
-                if(!HikvisionInterop.PlayM4_FEC_DelPort(dewarpParentPort, port))
+                if(!HikvisionInterop.PlayM4_FEC_DelPort(dewarpParentPort, (uint)i))
                 {
                     ErrorCodeHikSdk err = (ErrorCodeHikSdk)HikvisionInterop.PlayM4_GetLastError(dewarpParentPort);
                     FireLogWarning(err.ToString());
@@ -995,6 +995,11 @@ namespace EvsaNia.Vendors.Hikvision
                 CameraData cd = GetCameraData(video);
                 int dewarpParentPort = cd.DewarpParentStreamPort;
                 uint dewarpStreamPort = cd.DewarpStreamPort;
+                VideoView view = video as VideoView;
+                if (view != null && view.DisplayType.ToString().Contains("Dewarp"))
+                {
+                    dewarpStreamPort = view.DewarpSubPort;
+                }
                 if(!HikvisionInterop.PlayM4_FEC_DelPort(dewarpParentPort, dewarpStreamPort))
                 {
                     ErrorCodeHikSdk err = (ErrorCodeHikSdk)HikvisionInterop.PlayM4_GetLastError(dewarpParentPort);
