@@ -191,7 +191,7 @@ namespace EvsaNia
 			// UI for the type now selected.
 			deviceConnectUi = deviceAdd;
 
-			deviceAdd.UltraSyncRegister += UltraSyncRegister;
+			if (deviceAdd != null) deviceAdd.UltraSyncRegister += UltraSyncRegister;
 			checkBoxUltraSync.Checked = false;
 			UltraSyncSupportedDeviceEnable(deviceType);
 
