@@ -968,12 +968,14 @@ namespace EvsaNia
             this.CancelButton = this.buttonClose;
             this.ClientSize = new System.Drawing.Size(486, 637);
             this.Controls.Add(this.panelMiddle);
+            this.Controls.Add(this.panelTop);
             this.Controls.Add(this.panelBottom);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "FormDeviceDiagnostics";
             this.Text = "Recorder Diagnostics";
             this.Controls.SetChildIndex(this.panelBottom, 0);
+            this.Controls.SetChildIndex(this.panelTop, 0);
             this.Controls.SetChildIndex(this.panelMiddle, 0);
             this.panelBottom.ResumeLayout(false);
             this.panelTop.ResumeLayout(false);
