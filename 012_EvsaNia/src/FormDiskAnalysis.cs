@@ -70,7 +70,8 @@ namespace EvsaNia
 
             Text = string.Format("{0} - {1}", CoordinatorText.GetText(TextId.FormDiskAnalysis_Title), device.Title);
             this.diskAnalysis.AddTracks( device, searchResults );
-            // The subscription is added on every call, not once in the constructor.
+            // The subscription is removed and re-added on every call, so it is held only once.
+            this.diskAnalysis.TracksDoubleClicked -= new DiskAnalysis.DateTimeCameraNumbersHandler( FireTracksDoubleClicked );
             this.diskAnalysis.TracksDoubleClicked += new DiskAnalysis.DateTimeCameraNumbersHandler( FireTracksDoubleClicked );
         }
 
