@@ -818,10 +818,11 @@ namespace EvsaNia
 			Device deviceTemp = new Device();
 			deviceTemp.Type = videoFileTag.DeviceType;
 
-			// When a driver for this device type is already known, its live Device object is
-			// reused instead of the temporary one. Its Title is then overwritten and its Cameras
-			// list is cleared below, which changes that shared device.
-			if (_knownDeviceDrivers.Contains(deviceTemp))
+			// When a driver for this device type is already known and its device isn't connected,
+			// that Device object is reused instead of the temporary one. Its Title is then
+			// overwritten and its Cameras list is cleared below, which changes that shared device.
+			if (_knownDeviceDrivers.Contains(deviceTemp)
+			    && !_knownDeviceDrivers.GetDeviceDriver(deviceTemp).Device.IsConnected)
 			{
 				deviceTemp = _knownDeviceDrivers.GetDeviceDriver(deviceTemp).Device;
 			}
