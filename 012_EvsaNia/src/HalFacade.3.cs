@@ -169,6 +169,20 @@ namespace EvsaNia
 
                 Video[] videos = GetVideoFromPlaybackFileTag(sourceFilepath, videoFileTag);
 
+                // Null and empty camera lists both mean every camera in the file.
+                if (videos != null && cameraNumbers != null && cameraNumbers.Count > 0)
+                {
+                    List<Video> requestedVideos = new List<Video>();
+                    foreach (Video candidate in videos)
+                    {
+                        if (cameraNumbers.Contains(candidate.Camera.Number))
+                        {
+                            requestedVideos.Add(candidate);
+                        }
+                    }
+                    videos = requestedVideos.ToArray();
+                }
+
                 // A file whose tag yields no videos returns null without logging or exporting.
                 // Callers must handle null as well as an array.
                 if (videos == null || videos.Length == 0)
