@@ -386,27 +386,35 @@ namespace EvsaNia
                     return true;
                 if (currentEncoderCount != driver.Device.Encoders.Count)
                     return true;
+                int newChildCameraCount = 0;
                 foreach (Encoder encoder in driver.Device.Encoders)
                 {
-                    if (currentChildCameraCount != encoder.Cameras.Count)
-                        return true;
+                    newChildCameraCount += encoder.Cameras.Count;
                 }
+                if (currentChildCameraCount != newChildCameraCount)
+                    return true;
+                int newPanoramicChildCameraCount = 0;
                 foreach (CameraPanoramic panoramic in driver.Device.PanoramicCameras)
                 {
-                    if (currentPanoramicChildCameraCount != panoramic.Cameras.Count)
-                        return true;
+                    newPanoramicChildCameraCount += panoramic.Cameras.Count;
                 }
+                if (currentPanoramicChildCameraCount != newPanoramicChildCameraCount)
+                    return true;
+                int newMutilViewChildCameraCount = 0;
                 foreach (CameraMultiViewer multipal in driver.Device.MultiViewCameras)
                 {
-                    if (currentMutilViewChildCameraCount != multipal.Cameras.Count)
-                        return true;
+                    newMutilViewChildCameraCount += multipal.Cameras.Count;
                 }
+                if (currentMutilViewChildCameraCount != newMutilViewChildCameraCount)
+                    return true;
 
+                int newThermalCameraCount = 0;
                 foreach (CameraThermal thermalCameraCount in driver.Device.ThermalCameras)
                 {
-                    if (currentThermalCameraCount != thermalCameraCount.Cameras.Count)
-                        return true;
+                    newThermalCameraCount += thermalCameraCount.Cameras.Count;
                 }
+                if (currentThermalCameraCount != newThermalCameraCount)
+                    return true;
                 return false;
             }
             catch (Exception ex)
@@ -469,7 +477,7 @@ namespace EvsaNia
                 DeviceDriver driver = DeviceDriverInitialize(device);
                 _knownDeviceDrivers.Add(device, driver);
                 // The count per device type has to match the entries in _knownDeviceDrivers.
-                // ConnectSync and DeviceDriverShutdown decrement it only when Remove succeeds.
+                // ConnectSync, DisconnectSync and DeviceDriverShutdown decrement it only when Remove succeeds.
                 ConnectionsByDeviceType.IncrementConnectionCount(driver.Device.Type);
                 return driver;
             }
@@ -923,7 +931,8 @@ namespace EvsaNia
                 driver = GetDeviceDriverWithoutConnecting(device);
                 // The entry is dropped even when the driver isn't connected. The next call for
                 // this device creates and counts a new driver.
-                _knownDeviceDrivers.Remove(device);
+                if (_knownDeviceDrivers.Remove(device))
+                    ConnectionsByDeviceType.DecrementConnectionCount(driver.Device.Type);
 
                 // A driver that is not connected is removed without a DisconnectSync call to the
                 // driver.

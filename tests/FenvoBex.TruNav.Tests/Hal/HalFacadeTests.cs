@@ -30,5 +30,29 @@ namespace FenvoBex.TruNav.Tests.Hal
             var ex = Assert.Throws<Exception>(() => hal.SetLanguage("zz"));
             Assert.Contains("zz", ex.Message);
         }
+
+        /// <summary>A recorder (the stand-in, 127.0.0.1:8000) connected, disconnected and connected again counts once.</summary>
+        [Fact]
+        public void ARecorderConnectedAgainAfterADisconnectCountsAsOneConnection()
+        {
+            // The driver's thumbnail probe asks the recorder's web port.
+            using var connections = new HttpConnectionPool(8080);
+            var hal = new HalFacade();
+            var device = new Device { Type = DeviceType.Tvr45HD, Title = "Recorder", Address = "127.0.0.1", Port = 8000, UserName = "admin", Password = "admin12345" };
+            int before = ConnectionsByDeviceType.ConnectionCount(device.Type);
+            try
+            {
+                hal.ConnectSync(device);
+                hal.DisconnectSync(device);
+                hal.ConnectSync(device);
+
+                Assert.Equal(before + 1, ConnectionsByDeviceType.ConnectionCount(device.Type));
+            }
+            finally
+            {
+                hal.DisconnectSync(device);
+                hal.Dispose();
+            }
+        }
     }
 }
