@@ -68,6 +68,7 @@ namespace EvsaNia
 
             // set to allow the response to be zipped
             httpWebRequest.Headers[HttpRequestHeader.AcceptEncoding] = "gzip";
+            httpWebRequest.AutomaticDecompression = DecompressionMethods.GZip;
 
             // set the http method to use, GET or PUT
             httpWebRequest.Method = method;

@@ -547,9 +547,9 @@ namespace EvsaNia.Vendors.Hikvision
 			request.Proxy = null;
 			request.KeepAlive = false;
 			request.Timeout = 15000;
-			// Asking for gzip while the request does not enable automatic decompression means a
-			// compressed reply would reach the XML reader as raw bytes.
+			// A gzip reply is decompressed before it reaches the XML reader.
 			request.Headers["Accept-Encoding"] = "gzip";
+			request.AutomaticDecompression = DecompressionMethods.GZip;
 			request.UseDefaultCredentials = true;
 
 			// create payload XML body and render it to request

@@ -461,6 +461,7 @@ namespace EvsaNia.Vendors.Hikvision
                 webRequest.PreAuthenticate = false;
                 webRequest.Accept = "*/*";
                 webRequest.Headers[HttpRequestHeader.AcceptEncoding] = "gzip";
+                webRequest.AutomaticDecompression = DecompressionMethods.GZip;
                 webRequest.Method = method;
                 webRequest.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(device.UserName + ":" + device.Password));
                 CredentialCache myCache = new CredentialCache();
@@ -511,6 +512,7 @@ namespace EvsaNia.Vendors.Hikvision
             webRequest.PreAuthenticate = false;
             webRequest.Accept = "*/*";
             webRequest.Headers[HttpRequestHeader.AcceptEncoding] = "gzip";
+            webRequest.AutomaticDecompression = DecompressionMethods.GZip;
             webRequest.Method = method;
             if (method != "PUT" && postData.Length > 0)
             {

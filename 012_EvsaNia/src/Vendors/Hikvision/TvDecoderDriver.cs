@@ -844,6 +844,7 @@ namespace EvsaNia.Vendors.Hikvision
             request.PreAuthenticate = false;
             request.Accept = "*/*";
             request.Headers[HttpRequestHeader.AcceptEncoding] = "gzip";
+            request.AutomaticDecompression = DecompressionMethods.GZip;
             request.Method = method;
 
             string currentUserName = username;
