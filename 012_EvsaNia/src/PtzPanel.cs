@@ -313,7 +313,7 @@ namespace EvsaNia
                 return;
 
             //마우스가 영역 밖일 경우에는 zoom toward mouse location을 지원하지 않는다
-            if (!this.Bounds.Contains(e.Location))
+            if (!this.ClientRectangle.Contains(e.Location))
                 return;
 
             // 간혹 NotchValue를 가지지 않고 진동에 의해 이벤트가 발생하는 경우가 있다
@@ -371,7 +371,7 @@ namespace EvsaNia
             // Get the current mouse position.
             Point pt = PointToClient(Cursor.Position);
 
-            if (!Bounds.Contains(pt)) return;
+            if (!ClientRectangle.Contains(pt)) return;
 
             if (_video == null) return;
             if (_video.Camera == null) return;
@@ -608,8 +608,8 @@ namespace EvsaNia
             }
 
             // Calculate new magnification factor.
-            int oldLeft = (int)(MouseCoordinates.X * Magnification);
-            int oldTop = (int)(MouseCoordinates.Y * Magnification);
+            int oldLeft = MouseCoordinates.X - panelVideo.Left;
+            int oldTop = MouseCoordinates.Y - panelVideo.Top;
             
             originalRect.Width = this.Width;
             originalRect.Height = this.Height;
