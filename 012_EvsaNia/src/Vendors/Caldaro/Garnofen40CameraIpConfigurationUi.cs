@@ -133,7 +133,7 @@ namespace EvsaNia.Vendors.Caldaro
                     //DC105E camera has no video parameters to validate
                     return true;
                 }
-                bool valid = _videoTabControl.IsValid;
+                bool valid = _videoTabControl == null || _videoTabControl.IsValid;
                 if (!valid)
                 {
                     // Index 2 is taken to be the video tab; keep it in step with the tab order of
@@ -169,42 +169,50 @@ namespace EvsaNia.Vendors.Caldaro
             if (cameraType == CaldaRoConfigurationVideoInputGeneralIpCameraType.DC105E)
             {
                 CaldaRoConfiguration discoveryConfig = null;
-                // DC105E configurations are cached per camera address, so each address is queried
-                // at most once per ConfigurationData.
-                if(!this._cameraData.ConfigurationData.Discovery105Configuration.ContainsKey(_camera.Address))
+                // DC105E configurations that were read are cached per camera address, so a cached
+                // address is not queried again for the same ConfigurationData.
+                if(this._cameraData.ConfigurationData == null || !this._cameraData.ConfigurationData.Discovery105Configuration.ContainsKey(_camera.Address))
                 {
                     string message = string.Empty;
                     discoveryConfig = Garnofen40DriverUtilities.GetVosConfig(_camera.Address, _camera.Port, out message);
-                    _cameraData.ConfigurationData.Discovery105Configuration.Add(_camera.Address, discoveryConfig);
+                    // An unreachable camera gives no configuration, or an empty one without video
+                    // inputs; neither is cached.
+                    if (discoveryConfig != null && discoveryConfig.VideoInputList != null && this._cameraData.ConfigurationData != null)
+                    {
+                        _cameraData.ConfigurationData.Discovery105Configuration.Add(_camera.Address, discoveryConfig);
+                    }
                 }
                 else
                 {
                     discoveryConfig = _cameraData.ConfigurationData.Discovery105Configuration[_camera.Address];
                 }
-                // The DC105E configuration is read from its first video input and first serial
-                // port only.
-                checkBox_ActivityDetection.Checked = discoveryConfig.VideoInputList[0].General.EnableActivityDetection;
-                // The combo values must be the enum's numeric values for this assignment to select
-                // an item.
-                cboBaudRate.SelectedValue = (int)discoveryConfig.Device.SerialPortList[0].BaudRate;
-                if (discoveryConfig.Device.General.VOSVersion.StartsWith("4.2.1"))
+                if (discoveryConfig != null && discoveryConfig.VideoInputList != null)
                 {
-                    //motion grid is not available with VOS 4.2.1
-                    canShowMotionGrid = false;
-                }
-                // The enum's name attribute must hold the rate as decimal text, or int.Parse
-                // throws.
-                _camera.PtzBaudRate = int.Parse(ConfigUtilities.GetNameAttributeFromEnum(discoveryConfig.Device.SerialPortList[0].BaudRate));
+                    // The DC105E configuration is read from its first video input and first serial
+                    // port only.
+                    checkBox_ActivityDetection.Checked = discoveryConfig.VideoInputList[0].General.EnableActivityDetection;
+                    // The combo values must be the enum's numeric values for this assignment to select
+                    // an item.
+                    cboBaudRate.SelectedValue = (int)discoveryConfig.Device.SerialPortList[0].BaudRate;
+                    if (discoveryConfig.Device.General.VOSVersion.StartsWith("4.2.1"))
+                    {
+                        //motion grid is not available with VOS 4.2.1
+                        canShowMotionGrid = false;
+                    }
+                    // The enum's name attribute must hold the rate as decimal text, or int.Parse
+                    // throws.
+                    _camera.PtzBaudRate = int.Parse(ConfigUtilities.GetNameAttributeFromEnum(discoveryConfig.Device.SerialPortList[0].BaudRate));
 
-                // Netmask and Gateway only for DC105
-                textBoxNetmask.Text = discoveryConfig.Device.Network.Netmask;
-                textBoxGateway.Text = discoveryConfig.Device.Network.DefaultGateway;
+                    // Netmask and Gateway only for DC105
+                    textBoxNetmask.Text = discoveryConfig.Device.Network.Netmask;
+                    textBoxGateway.Text = discoveryConfig.Device.Network.DefaultGateway;
+                }
             }
             else
             {
                 // Only DC105E cameras can show the motion grid.
                 canShowMotionGrid = false;
-                if (vosConfig.VideoInputList != null && vosConfig.VideoInputList.Length > 0)
+                if (vosConfig != null && vosConfig.VideoInputList != null && vosConfig.VideoInputList.Length > 0)
                 {
                     // Model and Type are overwritten on every pass, so they end up from the
                     // matching channel or, with no match, from the last channel.
@@ -262,7 +270,10 @@ namespace EvsaNia.Vendors.Caldaro
             _cameraData.Netmask = textBoxNetmask.Text.Trim();
             _cameraData.Gateway = textBoxGateway.Text.Trim();
             // An indeterminate check state is saved as off.
-            _videoTabControl.Save(this._cameraData, checkBox_ActivityDetection.CheckState == CheckState.Checked);
+            if (_videoTabControl != null)
+            {
+                _videoTabControl.Save(this._cameraData, checkBox_ActivityDetection.CheckState == CheckState.Checked);
+            }
         }
 
         /// <summary>
@@ -298,7 +309,7 @@ namespace EvsaNia.Vendors.Caldaro
 
             // Without a VOS configuration there is no video tab, and the camera combos keep the
             // enabled state the base gave them.
-            if (this._cameraData.ConfigurationData.VosConfig != null)
+            if (this._cameraData.ConfigurationData != null && this._cameraData.ConfigurationData.VosConfig != null)
             {
                 _videoTabControl = new Garnofen40CameraIpConfigurationVideoUi(camera, _cameraData);
                 this.tabPage_Video.Controls.Add(_videoTabControl);
@@ -391,7 +402,7 @@ namespace EvsaNia.Vendors.Caldaro
             {
                 // Only the video tab's dirty flag is reported; edits to this page's own fields are
                 // not counted.
-                return this._videoTabControl.IsFormDirty;
+                return this._videoTabControl != null && this._videoTabControl.IsFormDirty;
             }
         }
         #endregion
