@@ -1057,10 +1057,14 @@ namespace EvsaNia.Vendors.Caldaro
             // as well, while primary low-bandwidth stream 0 is kept.
             this._videoInput.AlternateStream = null;
 
-            // Without a Recording the method stops here, so decimated streams 1 and 2 and the
-            // camera capabilities are left as they were.
+            // Without a Recording only decimated streams 1 and 2 are removed before the method
+            // stops, so the camera capabilities are left as they were.
             if (this._videoInput.Recording == null)
             {
+                if (this._videoInput.PrimaryStream.DecimatedStreamList != null)
+                {
+                    this._videoInput.PrimaryStream.DecimatedStreamList = this._videoInput.PrimaryStream.DecimatedStreamList.Where(s => s.Index != "1" && s.Index != "2").ToArray();
+                }
                 return;
             }
 
@@ -1491,7 +1495,8 @@ namespace EvsaNia.Vendors.Caldaro
                         continuousRecordingList.Add(recordingAlt);
                     }
 
-                    var recContinousLb = continuousRecordingList.Find(recLowBandWidth => recLowBandWidth.Stream == CaldaRoConfigurationVideoInputRecordingContinuousRecordingStream.AlternateDecimated_0);
+                    var recContinousLb = continuousRecordingList.Find(recLowBandWidth => recLowBandWidth.Stream == CaldaRoConfigurationVideoInputRecordingContinuousRecordingStream.AlternateDecimated_0 ||
+                        recLowBandWidth.Stream == CaldaRoConfigurationVideoInputRecordingContinuousRecordingStream.PrimaryDecimated_2);
 
                     if (lowBandwidthModeAlternate == Garnofen40Enums.LowBandwithMode.LiveAndRecord)
                     {
@@ -2216,8 +2221,12 @@ namespace EvsaNia.Vendors.Caldaro
                     value = trackBarQualityPrimary.Minimum;
                 }
 
-                // Only the lower bound is clamped; a stored value above Maximum makes the Value
-                // setter throw ArgumentOutOfRangeException.
+                // Both bounds are clamped, so the Value setter receives a value in range.
+                if (value > trackBarQualityPrimary.Maximum)
+                {
+                    value = trackBarQualityPrimary.Maximum;
+                }
+
                 trackBarQualityPrimary.Value = value;
             }
 
@@ -2364,7 +2373,7 @@ namespace EvsaNia.Vendors.Caldaro
                 {
                     // A stored bitrate missing from the fixed list falls back to position 0, the
                     // lowest.
-                    int index = _trackBarRangeAlt.IndexOf(Int32.Parse(_videoInput.AlternateStream.Bandwidth));
+                    int index = _trackBarRangeAlt.IndexOf(Int32.Parse(isDiscovery105 ? _videoInput.PrimaryStream.Bandwidth : _videoInput.AlternateStream.Bandwidth));
                     trackBarQualityAlt.Value = index != -1 ? index : 0;
                 }
                 else
