@@ -312,6 +312,7 @@ namespace EvsaNia.Vendors.Caldaro
             comboBoxAlarmIn2.Items.Clear();
             comboBoxAlarmIn3.Items.Clear();
             comboBoxAlarmIn4.Items.Clear();
+            _alarmMapping.Clear();
 
             // Index 0 is the empty entry that means "no camera"; the selection handler relies on
             // it.
@@ -350,8 +351,8 @@ namespace EvsaNia.Vendors.Caldaro
                                     comboBoxAlarmIn4.Items.Add(name);
 
                                     // The first stream recorded on a given event name wins.
-                                    // _alarmMapping is never cleared, so entries from earlier
-                                    // calls also take precedence.
+                                    // _alarmMapping is cleared at the start of each call, so only
+                                    // the current configuration counts.
                                     if (!_alarmMapping.ContainsKey(recording.RecordOnEvent))
                                     {
                                         _alarmMapping.Add(recording.RecordOnEvent, name);
