@@ -199,6 +199,7 @@ namespace EvsaNia.Vendors.Caldaro
 				{
 				var message = string.Format(CoordinatorText.GetText(TextId.CommonErrorMessageCannotSeek), time);
 				FireCommandVideoFailed(video, Command.PlaybackSeek, message);
+				return;
 				}
 
 
@@ -420,6 +421,10 @@ namespace EvsaNia.Vendors.Caldaro
 					PopulateTimeline(cd, DateTime.Now.Subtract(new TimeSpan(0, 0, 30)), video.IsAlternateStream, video.IsBandwidthHigh);
 					cd.Timeline.Seek(cd.Timeline.GetMaxEnd());
 					ConnectVideo(video, cd);
+					if (cd.Timeline == null || cd.Timeline.GetNumberOfSources() == 0)
+						{
+						return;
+						}
 
 					cd.Timeline.SetLeftMarker(cd.Timeline.GetMinStart());
 					cd.Timeline.SetRightMarker(cd.Timeline.GetMaxEnd());
@@ -985,6 +990,10 @@ namespace EvsaNia.Vendors.Caldaro
 					}
 				var queryHandle = _storage.DatabaseQuery(query);
 				var firstResult = _storage.GetNext(queryHandle);
+				if (queryHandle > 0)
+					{
+					_storage.ReleaseQuery(queryHandle);
+					}
 
 				if (!string.IsNullOrEmpty(firstResult))
 					{
