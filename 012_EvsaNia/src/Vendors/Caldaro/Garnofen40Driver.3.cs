@@ -732,9 +732,8 @@ namespace EvsaNia.Vendors.Caldaro
                 throw new Exception("Camera data is null!");
             }
 
-            // The main video is assigned only when Video is already non-null. When it is null it
-            // stays null, and later IsAlternateStream accesses throw.
-            if (cameraData.Video != null)
+            // The main video is assigned whenever the camera data does not already hold it.
+            if (cameraData.Video != mainVideo)
             {
                 cameraData.Video = mainVideo;
             }
@@ -921,6 +920,7 @@ namespace EvsaNia.Vendors.Caldaro
             // A timeout of -1 is passed so that long remote copies are not cut off.
             storageAccess.TimeOut = -1;
             string atClipfile = string.Empty;
+            bool exportFailed = false;
             try
             {
                 storageAccess.Connect();
@@ -1019,6 +1019,12 @@ namespace EvsaNia.Vendors.Caldaro
             catch (Exception exc)
             {
                 this.FireLogWarning(exc.Message + exc.StackTrace);
+                if (!(exc is ThreadAbortException))
+                {
+                    exportFailed = true;
+                    this.FireCommandVideoFailed(exInfo.CameraData.Video, Command.ExportVideo, "Unable to export video. " + exc.Message);
+                }
+
                 if (!string.IsNullOrEmpty(atClipfile))
                 {
                     // The path is changed to .aborted before deleting. The file is deleted only if
@@ -1031,9 +1037,13 @@ namespace EvsaNia.Vendors.Caldaro
             {
                 storageAccess.Disconnect();
                 storageAccess = null;
-                // Reports the final progress and completion even after a failure or cancellation.
-                this.FireExportProgress(exInfo.CameraData.Video, Garnofen40Driver.LowBandwidthPortShift);
-                this.FireCommandVideoCompleted(exInfo.CameraData.Video, Command.ExportVideo);
+                // Reports the final progress and completion even after a cancellation; an exception
+                // is reported as a failure instead.
+                if (!exportFailed)
+                {
+                    this.FireExportProgress(exInfo.CameraData.Video, Garnofen40Driver.LowBandwidthPortShift);
+                    this.FireCommandVideoCompleted(exInfo.CameraData.Video, Command.ExportVideo);
+                }
             }
 
             this.FireLogInfo("Exit Export Thread");
