@@ -383,8 +383,9 @@ namespace EvsaNia.Vendors.Caldaro
             }
 
             // The thread is blocked for 30 seconds, then credentials are polled every 10 seconds
-            // with no upper limit. If the device never accepts them again, this handler never
-            // returns.
+            // with no upper limit, on a background task. If the device never accepts them again,
+            // that task never ends.
+            Task.Factory.StartNew(() => {
             Thread.Sleep(30000);
             FireFirmwareUploading(this.Device, 75);
             
@@ -413,6 +414,7 @@ namespace EvsaNia.Vendors.Caldaro
             {
                 FireFirmwareUploaded(this.Device, firmwareFilepath);
             }
+            });
         }
 
         /// <summary>
