@@ -212,7 +212,7 @@ namespace EvsaNia.Vendors.Caldaro
             }
 
             // Keep a copy of the current configuration around for comparision later
-            _initialVWConfig = (CaldaRoConfiguration)ConfigUtilities.GetDeserializedObjectFromXml(typeof(CaldaRoConfiguration), responseData);
+            _initialVWConfig = (CaldaRoConfiguration)ConfigUtilities.GetDeserializedObjectFromXml(typeof(CaldaRoConfiguration), this.Device.Settings);
             
             // Set the configuration
             _vwConfig = vosConfig;
@@ -746,11 +746,10 @@ namespace EvsaNia.Vendors.Caldaro
                 else
                 {
                     this._device.Settings = vosResponse;
-                }
 
-                // The port is switched even when the push returned false, as long as it did not
-                // throw.
-                _device.Port = int.Parse(_vwConfig.Device.Network.TunnelPort);
+                    // The port is switched only when the push succeeded.
+                    _device.Port = int.Parse(_vwConfig.Device.Network.TunnelPort);
+                }
             }
             catch (Exception ex)
             {
@@ -788,10 +787,13 @@ namespace EvsaNia.Vendors.Caldaro
                     Garnofen40DriverUtilities.RemoveUnusedConfigValues(vosConfig);
 
                     string response = string.Empty;
-                    Garnofen40DriverUtilities.PushVosConfig(this.Device.Address, this.Device.Port, vosConfig, out response);
+                    if (!Garnofen40DriverUtilities.PushVosConfig(this.Device.Address, this.Device.Port, vosConfig, out response))
+                    {
+                        this.FireException(new Exception("Cannot push configuraiton to GARNOFEN40 " + this.Device.Address));
+                        return;
+                    }
 
-                    // The response is cached even when the push failed, which can leave Settings
-                    // empty.
+                    // The response is cached once the push succeeded.
                     this.Device.Settings = response;
                     _vwConfig = vosConfig;
 
