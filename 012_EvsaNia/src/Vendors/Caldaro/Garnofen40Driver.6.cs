@@ -281,9 +281,8 @@ namespace EvsaNia.Vendors.Caldaro
                         int maxBitrate = GetMaxBitrateFromStreams(alternateStreamBitrate, vosConfig);
                         int storage = Garnofen40DriverUtilities.StorageInMBPerStream(alternateStreamBitrate, maxBitrate, maxStorage, out percentage);
 
-                        // The codec check and codec name come from the primary stream, even for
-                        // entries that record the alternate stream.
-                        if (videoInput.PrimaryStream.CodecType == CaldaRoConfigurationVideoInputPrimaryStreamCodecType.MJPEG)
+                        // The codec check and codec name come from the alternate stream.
+                        if (videoInput.AlternateStream.CodecType == CaldaRoConfigurationVideoInputAlternateStreamCodecType.MJPEG)
                         {
                             int minutes = Garnofen40DriverUtilities.StorageInTimePerStream(storage, alternateStreamBitrate) / 60;
                             continuous.TimeLength = minutes.ToString();
@@ -291,7 +290,7 @@ namespace EvsaNia.Vendors.Caldaro
                         else
                         {
                             string brand = ConfigUtilities.GetNameAttributeFromEnum(videoInput.General.IpCamera.Manufacturer);
-                            string codec = ConfigUtilities.GetNameAttributeFromEnum(videoInput.PrimaryStream.CodecType);
+                            string codec = ConfigUtilities.GetNameAttributeFromEnum(videoInput.AlternateStream.CodecType);
                             int libraryTime = api.GetTimeLength(brand,
                             alternateStreamBitrate,
                             int.Parse(videoInput.AlternateStream.Resolution.Width),
@@ -365,7 +364,7 @@ namespace EvsaNia.Vendors.Caldaro
                         int maxBitrate = GetMaxBitrateFromStreams(alternateStreamBitrate, vosConfig);
                         int storage = Garnofen40DriverUtilities.StorageInMBPerStream(alternateStreamBitrate, maxBitrate, maxStorage, out percentage);
 
-                        if (videoInput.PrimaryStream.CodecType == CaldaRoConfigurationVideoInputPrimaryStreamCodecType.MJPEG)
+                        if (videoInput.AlternateStream.CodecType == CaldaRoConfigurationVideoInputAlternateStreamCodecType.MJPEG)
                         {
                             int minutes = Garnofen40DriverUtilities.StorageInTimePerStream(storage, alternateStreamBitrate) / 60;
                             eventRec.TimeLength = minutes.ToString();
@@ -373,7 +372,7 @@ namespace EvsaNia.Vendors.Caldaro
                         else
                         {
                             string brand = ConfigUtilities.GetNameAttributeFromEnum(videoInput.General.IpCamera.Manufacturer);
-                            string codec = ConfigUtilities.GetNameAttributeFromEnum(videoInput.PrimaryStream.CodecType);
+                            string codec = ConfigUtilities.GetNameAttributeFromEnum(videoInput.AlternateStream.CodecType);
                             int libraryTime = api.GetTimeLength(brand,
                             alternateStreamBitrate,
                             int.Parse(videoInput.AlternateStream.Resolution.Width),
@@ -542,11 +541,21 @@ namespace EvsaNia.Vendors.Caldaro
 
                         // For PrimaryDecimated_2, the frame rate is taken by list position [2]
                         // rather than by Index, so the list must have at least three entries.
-                        // PrimaryDecimated_1 falls through with the full primary bitrate.
+                        // PrimaryDecimated_1 uses the decimated stream with Index "1", if present.
                         if (eventRec.Stream == CaldaRoConfigurationVideoInputRecordingEventRecordingStream.PrimaryDecimated_2)
                         {
                             int lowPriorityBandwith = Garnofen40DriverUtilities.CalculateLowBandwithBitrate(videoInput.PrimaryStream.FrameRate, primaryStreamBitrate, videoInput.PrimaryStream.DecimatedStreamList[2].FrameRate);
                             primaryStreamBitrate = lowPriorityBandwith;
+                        }
+                        else if (videoInput.PrimaryStream.DecimatedStreamList != null)
+                        {
+                            foreach (CaldaRoConfigurationVideoInputPrimaryStreamDecimatedStream stream in videoInput.PrimaryStream.DecimatedStreamList)
+                            {
+                                if (stream.Index == "1")
+                                {
+                                    primaryStreamBitrate = Garnofen40DriverUtilities.CalculateLowBandwithBitrate(videoInput.PrimaryStream.FrameRate, int.Parse(videoInput.PrimaryStream.Bandwidth), stream.FrameRate);
+                                }
+                            }
                         }
 
                         int maxBitrate = GetMaxBitrateFromStreams(primaryStreamBitrate, vosConfig);
