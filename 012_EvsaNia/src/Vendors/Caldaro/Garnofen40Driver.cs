@@ -1007,6 +1007,8 @@ namespace EvsaNia.Vendors.Caldaro
             // direction per call. For example, the full frame becomes left 4, top 4, right 96,
             // bottom 96.
             speed = 4;
+            if (cd.DigitalZoomRight - cd.DigitalZoomLeft <= speed * 2 || cd.DigitalZoomBottom - cd.DigitalZoomTop <= speed * 2)
+                return;
             //NOTE: Digital zoom works with right and bottom while going left and up indicating inwards directions
             cd.DigitalZoomLeft += speed;
             cd.DigitalZoomTop += speed;
@@ -1018,9 +1020,8 @@ namespace EvsaNia.Vendors.Caldaro
 
         private void DigitalZoomOut(CameraData cd, int speed)
         {
-            //Note: as speed isn't used like GUARD SDK 1 to 8 we have to manually do
-            if (speed > 10)
-                speed = (int)Math.Round(speed / 10f, MidpointRounding.AwayFromZero);
+            // Steps stay on the grid of 4 that the border checks rely on.
+            speed = 4;
 
             // The full, unzoomed view is the window top 0, left 0, bottom 100, right 100 (the
             // value of LowBandwidthPortShift), so zooming out from there does nothing.
@@ -1066,13 +1067,13 @@ namespace EvsaNia.Vendors.Caldaro
                 cd.DigitalZoomRight += speed;
                 cd.DigitalZoomBottom += speed * 2;
             }
-            else if (cd.DigitalZoomRight == 0)
+            else if (cd.DigitalZoomRight == LowBandwidthPortShift)
             {
                 cd.DigitalZoomLeft -= speed * 2;
                 cd.DigitalZoomTop -= speed;
                 cd.DigitalZoomBottom += speed;
             }
-            else if (cd.DigitalZoomBottom == 0)
+            else if (cd.DigitalZoomBottom == LowBandwidthPortShift)
             {
                 cd.DigitalZoomLeft -= speed;
                 cd.DigitalZoomTop -= speed * 2;
