@@ -42,5 +42,13 @@ namespace FenvoBex.TruNav.Tests.HalVendors
                 Read<NotificationGSensorDeserializedFromXml>("<G_SENSOR_SETTING><BUZ_ENABLE>2</BUZ_ENABLE></G_SENSOR_SETTING>"));
             Assert.IsType<FormatException>(ex.InnerException);
         }
+
+        [Fact]
+        public void SwitchingTheLiveAudioChannelFromOneToTwoWritesTwo()
+        {
+            var audio = new AudioDeserialzedFromXml { LiveChannelAsInteger = 1 };
+            audio.LiveChannelAsInteger = 2;
+            Assert.Equal(2, audio.LiveChannelAsInteger);
+        }
     }
 }

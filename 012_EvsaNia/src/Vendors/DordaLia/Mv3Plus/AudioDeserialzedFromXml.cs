@@ -77,9 +77,11 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
                 if (value == 1)
                 {
                     LiveChannel01Enabled = true;
+                    LiveChannel02Enabled = false;
                 }
                 if (value == 2)
                 {
+                    LiveChannel01Enabled = false;
                     LiveChannel02Enabled = true;
                 }
             }
