@@ -146,7 +146,7 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
             ConfigUtilities.SetValue(this.textBoxServicePortGateway, DeviceState.NetworkSettings.ServicePortStaticGateway);
             ConfigUtilities.SetValue(this.textBoxServicePortDnsServer1, DeviceState.NetworkSettings.ServicePortStaticDnsServe1);
             ConfigUtilities.SetValue(this.textBoxServicePortDnsServer2, DeviceState.NetworkSettings.ServicePortStaticDnsServer2);
-            ConfigUtilities.SetValue(this.numericUpDownServicePortHttpPort, DeviceState.NetworkSettings.HttpPort);
+            ConfigUtilities.SetValue(this.numericUpDownServicePortHttpPort, DeviceState.NetworkSettings.ServicePortHttpPort);
         }
         
         private void LoadAlarmServerSettings()
