@@ -2751,8 +2751,10 @@ namespace EvsaNia.Vendors.DynaColor
 				DirectoryInfo d = new DirectoryInfo(destinationDir);
 				FileInfo[] files = d.GetFiles();
 				int extensionIndex = cameraData.Video.Camera.Device.Capabilities.ExportedVideoFileExtensions.Length - 1;
-				string destinationFilenameCleaned = cameraData.ExportInfo.VideoFile.Filepath.Trim(
-					cameraData.Video.Camera.Device.Capabilities.ExportedVideoFileExtensions[extensionIndex].ToCharArray());
+				string exportedExtension = cameraData.Video.Camera.Device.Capabilities.ExportedVideoFileExtensions[extensionIndex];
+				string destinationFilenameCleaned = cameraData.ExportInfo.VideoFile.Filepath.EndsWith(exportedExtension, StringComparison.OrdinalIgnoreCase)
+					? cameraData.ExportInfo.VideoFile.Filepath.Substring(0, cameraData.ExportInfo.VideoFile.Filepath.Length - exportedExtension.Length).TrimEnd('.')
+					: cameraData.ExportInfo.VideoFile.Filepath;
 
 				foreach (FileInfo finfo in files)
 				{

@@ -186,8 +186,11 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
         {
             // Handles not created by a driver in this process are ignored. Callbacks can fire for
             // connections already removed from the map.
-            if (!AllMv3PlusDrivers.ContainsKey(hDevice)) return 0;            
-            Mv3PlusDriver mv3PlusDriver = AllMv3PlusDrivers[hDevice];
+            Mv3PlusDriver mv3PlusDriver;
+            lock (AllMv3PlusDrivers)
+            {
+                if (!AllMv3PlusDrivers.TryGetValue(hDevice, out mv3PlusDriver)) return 0;
+            }
 
             if (mv3PlusDriver != null)
             {
@@ -465,9 +468,10 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
                 // the name stem.
                 channel = video.Camera.Device.Capabilities.ExportedVideoFileExtensions.Length - 1;
 
-                // String.Trim with a char array strips any of those characters from both ends, not
-                // the extension as a whole string.
-                legendFile = videoFile.Filepath.Trim(video.Camera.Device.Capabilities.ExportedVideoFileExtensions[channel].ToCharArray());                
+                // The extension is removed as a whole string from the end of the path, together with
+                // the dot before it.
+                string exportedExtension = video.Camera.Device.Capabilities.ExportedVideoFileExtensions[channel];
+                legendFile = videoFile.Filepath.EndsWith(exportedExtension, StringComparison.OrdinalIgnoreCase) ? videoFile.Filepath.Substring(0, videoFile.Filepath.Length - exportedExtension.Length).TrimEnd('.') : videoFile.Filepath;
 
                 cameraNumbers.Add(video.Camera.Number);
                 cameraTitles.Add(video.Camera.Title);
@@ -838,9 +842,11 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
 
         public static int OnGpsDataRetrieved(IntPtr hInstance, IntPtr hDevice, int iMetaType, ref IntPtr pMetadata)
         {
-            if (!AllMv3PlusDrivers.ContainsKey(hDevice)) return 0;
-            
-            Mv3PlusDriver mv3PlusDriver = AllMv3PlusDrivers[hDevice];
+            Mv3PlusDriver mv3PlusDriver;
+            lock (AllMv3PlusDrivers)
+            {
+                if (!AllMv3PlusDrivers.TryGetValue(hDevice, out mv3PlusDriver)) return 0;
+            }
             
             if (mv3PlusDriver != null)
             {
@@ -1065,9 +1071,12 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
 
             // If the SDK returns a handle that is already registered, this returns Zero. The
             // opened source is left as is.
-            if (AllMv3PlusDrivers.ContainsKey(pointer)) return IntPtr.Zero;
-            if (pointer != IntPtr.Zero)
-                AllMv3PlusDrivers.Add(pointer, this);
+            lock (AllMv3PlusDrivers)
+            {
+                if (AllMv3PlusDrivers.ContainsKey(pointer)) return IntPtr.Zero;
+                if (pointer != IntPtr.Zero)
+                    AllMv3PlusDrivers.Add(pointer, this);
+            }
 
             return pointer;
         }
@@ -1097,9 +1106,12 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
                 return IntPtr.Zero;
             }
 
-            if (AllMv3PlusDrivers.ContainsKey(pointer)) return IntPtr.Zero;
-            if (pointer != IntPtr.Zero)
-                AllMv3PlusDrivers.Add(pointer, this);
+            lock (AllMv3PlusDrivers)
+            {
+                if (AllMv3PlusDrivers.ContainsKey(pointer)) return IntPtr.Zero;
+                if (pointer != IntPtr.Zero)
+                    AllMv3PlusDrivers.Add(pointer, this);
+            }
 
             return pointer;
         }
@@ -1122,16 +1134,22 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
                 return false;
             }
             
-            if(AllMv3PlusDrivers.ContainsKey(pointer))
-                AllMv3PlusDrivers.Remove(pointer);
+            lock (AllMv3PlusDrivers)
+            {
+                if(AllMv3PlusDrivers.ContainsKey(pointer))
+                    AllMv3PlusDrivers.Remove(pointer);
+            }
 
             return true;
         }
 
         protected void RemoveConnectionPointerFromList(IntPtr pointer)
         {
-            if (AllMv3PlusDrivers.ContainsKey(pointer))
-                AllMv3PlusDrivers.Remove(pointer);
+            lock (AllMv3PlusDrivers)
+            {
+                if (AllMv3PlusDrivers.ContainsKey(pointer))
+                    AllMv3PlusDrivers.Remove(pointer);
+            }
         }
 
         private DateTime DayOccurrence(int year, int month, DayOfWeek day, int occurrenceNumber, int hour, int minutes)
@@ -1159,11 +1177,16 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
                 return false;
                 
             // When the start month is after the end month, the period spans the new year and its
-            // start is taken from the previous year.
+            // start is taken from the previous year, or from this year once the start month is reached.
             int year = _daylightSavingInformation.StartMonth > _daylightSavingInformation.EndMonth ? (datetime.Year - 1) : datetime.Year;
 
             DateTime startDst = DayOccurrence(year, _daylightSavingInformation.StartMonth, (DayOfWeek)_daylightSavingInformation.StartWeekday, _daylightSavingInformation.StartWeek, _daylightSavingInformation.StartHour, _daylightSavingInformation.StartMinute);
             DateTime endDst = DayOccurrence(datetime.Year, _daylightSavingInformation.EndMonth, (DayOfWeek)_daylightSavingInformation.EndWeekday, _daylightSavingInformation.EndWeek, _daylightSavingInformation.EndHour, _daylightSavingInformation.EndMinute);
+            if (_daylightSavingInformation.StartMonth > _daylightSavingInformation.EndMonth && datetime.Month - 1 >= _daylightSavingInformation.StartMonth)
+            {
+                startDst = DayOccurrence(datetime.Year, _daylightSavingInformation.StartMonth, (DayOfWeek)_daylightSavingInformation.StartWeekday, _daylightSavingInformation.StartWeek, _daylightSavingInformation.StartHour, _daylightSavingInformation.StartMinute);
+                endDst = DayOccurrence(datetime.Year + 1, _daylightSavingInformation.EndMonth, (DayOfWeek)_daylightSavingInformation.EndWeekday, _daylightSavingInformation.EndWeek, _daylightSavingInformation.EndHour, _daylightSavingInformation.EndMinute);
+            }
             // The end is extended by one hour, so times in the repeated hour when daylight saving
             // ends still count as inside the period.
             endDst = endDst.AddHours(1);
@@ -1179,7 +1202,7 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
             if (!Convert.ToBoolean(_daylightSavingInformation.Enabled))
                 return false;
 
-            int year = _daylightSavingInformation.StartMonth > _daylightSavingInformation.EndMonth ? (datetime.Year - 1) : datetime.Year;
+            int year = _daylightSavingInformation.StartMonth > _daylightSavingInformation.EndMonth && datetime.Month - 1 < _daylightSavingInformation.StartMonth ? (datetime.Year - 1) : datetime.Year;
 
             DateTime startDst = DayOccurrence(year, _daylightSavingInformation.StartMonth, (DayOfWeek)_daylightSavingInformation.StartWeekday, _daylightSavingInformation.StartWeek, _daylightSavingInformation.StartHour, _daylightSavingInformation.StartMinute);
             DateTime endDst = DayOccurrence(datetime.Year, _daylightSavingInformation.EndMonth, (DayOfWeek)_daylightSavingInformation.EndWeekday, _daylightSavingInformation.EndWeek, _daylightSavingInformation.EndHour, _daylightSavingInformation.EndMinute);
@@ -1219,7 +1242,7 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
                 bool isUnderDaylightSavingsOnStartTime = IsDateUnderDaylightSavingsOnStartTime(dateTime);
                 bool isUnderDaylightSavingsOnEndTime = IsDateUnderDaylightSavingsOnEndTime(dateTime);
 
-                int year = _daylightSavingInformation.StartMonth > _daylightSavingInformation.EndMonth ? (dateTime.Year - 1) : dateTime.Year;
+                int year = _daylightSavingInformation.StartMonth > _daylightSavingInformation.EndMonth && dateTime.Month - 1 < _daylightSavingInformation.StartMonth ? (dateTime.Year - 1) : dateTime.Year;
 
                 dst = DayOccurrence(year, _daylightSavingInformation.StartMonth, (DayOfWeek)_daylightSavingInformation.StartWeekday, _daylightSavingInformation.StartWeek, _daylightSavingInformation.StartHour, _daylightSavingInformation.StartMinute);
 
@@ -1256,7 +1279,7 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
                 bool isUnderDaylightSavingsOnEndTime = IsDateUnderDaylightSavingsOnEndTime(dateTime);
                
 
-                int year = _daylightSavingInformation.StartMonth > _daylightSavingInformation.EndMonth ? (dateTime.Year - 1) : dateTime.Year;
+                int year = _daylightSavingInformation.StartMonth > _daylightSavingInformation.EndMonth && dateTime.Month - 1 < _daylightSavingInformation.StartMonth ? (dateTime.Year - 1) : dateTime.Year;
 
                 dst = DayOccurrence(year, _daylightSavingInformation.StartMonth, (DayOfWeek)_daylightSavingInformation.StartWeekday, _daylightSavingInformation.StartWeek, _daylightSavingInformation.StartHour, _daylightSavingInformation.StartMinute);
 
@@ -1350,16 +1373,22 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
             {
                 Mv3PlusInterop.SdkShellCloseSource(_liveConnectionPointer, _deviceParam.dwModal);
                 Mv3PlusInterop.SdkShellReleaseSource(_liveConnectionPointer);
-                if (AllMv3PlusDrivers.ContainsKey(_liveConnectionPointer))
-                    AllMv3PlusDrivers.Remove(_liveConnectionPointer);
+                lock (AllMv3PlusDrivers)
+                {
+                    if (AllMv3PlusDrivers.ContainsKey(_liveConnectionPointer))
+                        AllMv3PlusDrivers.Remove(_liveConnectionPointer);
+                }
             }
 
             if (_playbackConnectionPointer != IntPtr.Zero)
             {
                 Mv3PlusInterop.SdkShellCloseSource(_playbackConnectionPointer, _deviceParam.dwModal);
                 Mv3PlusInterop.SdkShellReleaseSource(_playbackConnectionPointer);
-                if (AllMv3PlusDrivers.ContainsKey(_playbackConnectionPointer))
-                    AllMv3PlusDrivers.Remove(_playbackConnectionPointer);
+                lock (AllMv3PlusDrivers)
+                {
+                    if (AllMv3PlusDrivers.ContainsKey(_playbackConnectionPointer))
+                        AllMv3PlusDrivers.Remove(_playbackConnectionPointer);
+                }
             }
 
             // Both handles are cleared even when the SDK calls above fail, so later calls open new
@@ -1371,8 +1400,11 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
             {               
                 Mv3PlusInterop.SdkShellCloseSource(_videoExportData.ArchiveConnectionPointer, _deviceParam.dwModal);
                 Mv3PlusInterop.SdkShellReleaseSource(_videoExportData.ArchiveConnectionPointer);
-                if (AllMv3PlusDrivers.ContainsKey(_videoExportData.ArchiveConnectionPointer))
-                    AllMv3PlusDrivers.Remove(_videoExportData.ArchiveConnectionPointer);
+                lock (AllMv3PlusDrivers)
+                {
+                    if (AllMv3PlusDrivers.ContainsKey(_videoExportData.ArchiveConnectionPointer))
+                        AllMv3PlusDrivers.Remove(_videoExportData.ArchiveConnectionPointer);
+                }
                 _videoExportData.ArchiveConnectionPointer = IntPtr.Zero;
                 // Clearing the export data lets a new export start after reconnecting.
                 _videoExportData = null;
@@ -2162,6 +2194,7 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
             LoadDeviceRecordingDateParameters();
             _diskAnalysisWorker = new BackgroundWorker();
             _diskAnalysisWorker.DoWork += new DoWorkEventHandler(DiskAnalysis_DoWork);
+            _diskAnalysisWorker.WorkerSupportsCancellation = true;
             _diskAnalysisWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(DiskAnalysis_RunWorkerCompleted);                       
             _diskAnalysisWorker.RunWorkerAsync();
         }
@@ -2192,7 +2225,10 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
             }
 
             if (_worker.CancellationPending)
+            {
+                ConnectionClose(pointer);
                 return;
+            }
 
             InitializeSearchRequestForDiskAnalysis(_channelCount);
             DoSearch(pointer, SearchType.DiskAnalysis, _diskAnalysisWorker);
@@ -2641,11 +2677,11 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
         /// </summary>
         public override void SearchAbort()
         {
-            _searchAborted = true;
             if (_searchWorker == null)
                 return;
             if (_searchWorker.IsBusy)
             {
+                _searchAborted = true;
                 _searchWorker.CancelAsync();
             }
         }

@@ -124,11 +124,14 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
             // The scan callbacks arrive with a zero device handle, so this driver is registered
             // under IntPtr.Zero to receive them. Any older entry under that key is replaced first,
             // because Add would throw on a duplicate key.
-            if (AllMv3PlusDrivers.ContainsKey(IntPtr.Zero))
+            lock (AllMv3PlusDrivers)
             {
-                AllMv3PlusDrivers.Remove(IntPtr.Zero);
+                if (AllMv3PlusDrivers.ContainsKey(IntPtr.Zero))
+                {
+                    AllMv3PlusDrivers.Remove(IntPtr.Zero);
+                }
+                AllMv3PlusDrivers.Add(IntPtr.Zero, this);
             }
-            AllMv3PlusDrivers.Add(IntPtr.Zero, this);
             Mv3PlusInterop.SdkShellScanHDD(_modelType);
             // Keeps the worker busy for a second after the scan is requested, so DiscoveryStop can
             // see IsBusy during that time.
