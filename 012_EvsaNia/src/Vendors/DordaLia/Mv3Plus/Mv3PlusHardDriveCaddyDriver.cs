@@ -223,11 +223,10 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
                     {
                         if (_videoExportData == null) return;
                         if (!CompareVideoExportPointer(hDevice)) return;
-                        ProcessPostVideoExport();
-                        // The stop event must come before the exception, but
-                        // ProcessPostVideoExport has already set _videoExportData to null at this
-                        // point.
+                        // The stop event must come before the exception, and before
+                        // ProcessPostVideoExport sets _videoExportData to null.
                         FireCommandVideoCompleted(_videoExportData.Videos[0], Command.ExportStop);
+                        ProcessPostVideoExport();
                         FireException(new Exception("Couldn't export video, video data not available"));
                     }
                         break;
@@ -256,9 +255,11 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
                         // SDK buffer is only read here.
                         Marshal.Copy(imagedata.ImageBuffer, imagebuffer, 0, (int) imagedata.ImageSize);
                         var ms = new MemoryStream(imagebuffer);
-                        var image = Image.FromStream(ms);
-                        // The stream is closed straight after decoding, while GDI+ may still need
-                        // it for this image.
+                        Image image;
+                        using (var decoded = Image.FromStream(ms))
+                            image = new Bitmap(decoded);
+                        // The stream is closed after the image is copied into a bitmap that does
+                        // not depend on it.
                         ms.Close();
                         var localExportTime = ConvertPridevioTimeToLocalTime(imagedata.ImageTime);
                         var exportTime = ConvertSecondsSince1970ToDateTime(localExportTime);
@@ -539,13 +540,11 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
 
         private void HardDriveStatusRetrieve()
         {
-            // If discovery was stopped, pending results are dropped and the flag is set back to
-            // false. As a result, the next scan callback raises events again even without a new
-            // DiscoveryStart.
+            // If discovery was stopped, pending results are dropped and the flag stays set until
+            // the next DiscoveryStart.
             if (_hardDriveDiscoveryStopped)
             {
                 _devicesPresent.Clear();
-                _hardDriveDiscoveryStopped = false;
                 return;
             }
             foreach (var device in _devicesPresent)
@@ -582,7 +581,7 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
                 Mv3PlusInterop.SdkShellGetTableInfo(connectionPointer, (int)MobileDataTable.Vehicle, out responseSize, vehiclePointer);
                 var lastUsedVehicleIdString = LastUsedVehicleIdRetrieve(vehiclePointer, responseSize);
                 caddy.Title = lastUsedVehicleIdString;
-                ConnectionCloseAsync(connectionPointer);           
+                ConnectionRelease(connectionPointer);
             }
         }
 
