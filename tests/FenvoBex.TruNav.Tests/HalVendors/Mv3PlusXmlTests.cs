@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using System.Xml.Serialization;
 using EvsaNia.Vendors.DordaLia.Mv3Plus;
 using Xunit;
@@ -49,6 +51,22 @@ namespace FenvoBex.TruNav.Tests.HalVendors
             var audio = new AudioDeserialzedFromXml { LiveChannelAsInteger = 1 };
             audio.LiveChannelAsInteger = 2;
             Assert.Equal(2, audio.LiveChannelAsInteger);
+        }
+
+        [Fact]
+        public void TheDiskSizeIsReadWithADotUnderACommaCulture()
+        {
+            var old = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var info = Read<DeviceInfoDeserializedFromXml>("<dev_info><hdd_size_1>465.7 GB</hdd_size_1></dev_info>");
+                Assert.Equal(465.7f, info.HddSizeinGb);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = old;
+            }
         }
     }
 }

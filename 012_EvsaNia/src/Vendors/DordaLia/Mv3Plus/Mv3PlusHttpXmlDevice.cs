@@ -1,6 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using System.Text.RegularExpressions;
+using System.Globalization;
 
 namespace EvsaNia.Vendors.DordaLia.Mv3Plus
 {
@@ -76,7 +77,7 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
                 // 0.5; the unit is dropped.
                 var extractdigit = Regex.Match(Hdd1SizeinGbAsString ?? string.Empty, @"(\d+\.?\d*|\.\d+)"); // extract the first number
                 // The result is ignored: with no digits the value stays 0.
-                float.TryParse(extractdigit.Value, out hddsize);
+                float.TryParse(extractdigit.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out hddsize);
                 return hddsize;
             }
         }
