@@ -110,12 +110,26 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
                 return false;
             }          
 
-            return true;
+            // Only sections with a value equality of their own are compared: general and date/time
+            // have none, and diagnostics and disk hold status rather than settings.
+            return SupportedChannelCount == other.SupportedChannelCount &&
+                Equals(stateDeviceAudio, other.stateDeviceAudio) &&
+                Equals(WirelessSettings, other.WirelessSettings) &&
+                Equals(NetworkSettings, other.NetworkSettings) &&
+                AlarmInputList.SequenceEqual(other.AlarmInputList) &&
+                Equals(Notifications, other.Notifications) &&
+                Equals(AlarmOutput, other.AlarmOutput) &&
+                EventsList.SequenceEqual(other.EventsList) &&
+                Equals(GSensor, other.GSensor) &&
+                Equals(OsdCameraCycle, other.OsdCameraCycle) &&
+                Equals(DataManagement, other.DataManagement) &&
+                Cameras.SequenceEqual(other.Cameras) &&
+                Equals(ComPorts, other.ComPorts);
         }
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return SupportedChannelCount.GetHashCode();
         }  
 
         /// <summary>
