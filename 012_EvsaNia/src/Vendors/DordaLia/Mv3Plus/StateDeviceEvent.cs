@@ -96,6 +96,7 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
                 && StartupDisable == sdeOther.StartupDisable
                 && TriggerMaskDuration == sdeOther.TriggerMaskDuration
                 && TriggerDelayDuration == sdeOther.TriggerDelayDuration
+                && EventPriority == sdeOther.EventPriority
                 && InputEnabled == sdeOther.InputEnabled
                 && SpeedEnabled == sdeOther.SpeedEnabled
                 && ImpactEnabled == sdeOther.ImpactEnabled
