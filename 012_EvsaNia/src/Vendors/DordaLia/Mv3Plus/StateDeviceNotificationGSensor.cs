@@ -22,10 +22,10 @@ namespace EvsaNia.Vendors.DordaLia.Mv3Plus
                 return false;
             }
 
-            // HddMode is not compared, so two states that differ only in HddMode are treated as
-            // equal.
+            // All notification fields, including HddMode, are compared.
             if ((this.GSensorEnabled == state.GSensorEnabled) &&
                 (this.HddEnabled == state.HddEnabled) &&
+                (this.HddMode == state.HddMode) &&
                 (this.BuzzerEnabled == state.BuzzerEnabled) &&
                 (this.BuzzerMode == state.BuzzerMode) &&
                 (this.FaultLedEnabled == state.FaultLedEnabled) &&
