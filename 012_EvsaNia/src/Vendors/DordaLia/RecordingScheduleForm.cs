@@ -892,8 +892,9 @@ namespace EvsaNia.Vendors.DordaLia
         private void SetStateOnHolidayControls()
         {
             // The cast unboxes the bound enum value, which LoadHolidayData or the user has
-            // selected.
-            var selectedOccurence = (Tvr20Enums.HolidayOccurrence)comboBoxHolidayOccurrence.SelectedValue;
+            // selected. With nothing selected, all date inputs are disabled as for Never.
+            var selectedOccurence = comboBoxHolidayOccurrence.SelectedValue as Tvr20Enums.HolidayOccurrence?
+                                    ?? Tvr20Enums.HolidayOccurrence.Never;
             switch (selectedOccurence)
             {
                 case Tvr20Enums.HolidayOccurrence.Never:
