@@ -352,6 +352,7 @@ namespace EvsaNia.Vendors.DordaLia
                 Resolution == other.Resolution &&
                 ImageQuality == other.ImageQuality &&
                 Framerate == other.Framerate &&
+                FramerateForAlarm == other.FramerateForAlarm &&
                 FramerateForEvent == other.FramerateForEvent &&
                 RecordAudio == other.RecordAudio &&
                 PtzId == other.PtzId &&
@@ -368,6 +369,7 @@ namespace EvsaNia.Vendors.DordaLia
                 Sharpness == other.Sharpness &&
                 MotionTrigger == other.MotionTrigger &&
                 MotionSensitivity == other.MotionSensitivity &&
+                TargetSize == other.TargetSize &&
                 GridAsString == other.GridAsString
                 );
         }
