@@ -62,20 +62,23 @@ namespace EvsaNia.Vendors.DordaLia
             if (obj == null || GetType() != obj.GetType()) { return false; }
             StateDeviceSystemDaylightSavingsTime other = obj as StateDeviceSystemDaylightSavingsTime;
             if (other == null) { return false; }
-            // Hour strings have their spaces removed only on this instance, so "07 : 00" here
-            // matches "07:00" on the other one, but not the other way round. A null StartHour or
-            // EndHour on this instance throws NullReferenceException, while a null on the other
-            // side just compares unequal. Nullable fields compare equal when both are null and
-            // unequal when only one is.
+            // Hour strings have their spaces removed on both instances, so "07 : 00" matches
+            // "07:00" either way round. A null StartHour or EndHour matches only another null.
+            // Nullable fields compare equal when both are null and unequal when only one is.
             return this.DaylightSavingsEnable == other.DaylightSavingsEnable &&
                 this.StartMonth == other.StartMonth &&
                 this.StartDayOfMonth == other.StartDayOfMonth &&
                 this.StartDayOfWeek == other.StartDayOfWeek &&
-                this.StartHour.Replace(" ", string.Empty) == other.StartHour &&
+                StripHourSpaces(this.StartHour) == StripHourSpaces(other.StartHour) &&
                 this.EndMonth == other.EndMonth &&
                 this.EndDayOfMonth == other.EndDayOfMonth &&
                 this.EndDayOfWeek == other.EndDayOfWeek &&
-                this.EndHour.Replace(" ", string.Empty) == other.EndHour;
+                StripHourSpaces(this.EndHour) == StripHourSpaces(other.EndHour);
+        }
+
+        private static string StripHourSpaces(string hour)
+        {
+            return hour == null ? null : hour.Replace(" ", string.Empty);
         }
 
         /// <summary>
