@@ -152,18 +152,20 @@ namespace EvsaNia.Vendors.DordaLia
 
 
         /// <summary>
-        /// Does not cancel the switch; it selects the first invalid page instead, checking Cameras
-        /// before Recording.
+        /// Cancels the switch away from the first invalid page and keeps that page selected, checking
+        /// Cameras before Recording.
         /// </summary>
         private void tabControlMain_Selecting(object sender, TabControlCancelEventArgs e)
         {
             if (!_cameraUi.IsValid())
             {
+                e.Cancel = e.TabPage != tabPageCameras;
                 tabControlMain.SelectedTab = tabPageCameras;
             }
 
             else if (!_recordingUi.IsValid())
             {
+                e.Cancel = e.TabPage != tabPageRecording;
                 tabControlMain.SelectedTab = tabPageRecording;
             }
         }
