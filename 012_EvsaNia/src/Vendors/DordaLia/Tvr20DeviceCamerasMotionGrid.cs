@@ -399,7 +399,11 @@ namespace EvsaNia.Vendors.DordaLia
             }
             else
             {
-                cameraData.VideoDisplayContainer.VideoDisplay.OnButtonJpgEx(0, _filepathForSnapshot);
+                if (cameraData.VideoDisplayContainer.VideoDisplay.OnButtonJpgEx(0, _filepathForSnapshot) == -1)
+                {
+                    motionGridControl.BackgroundImage = null;
+                    return;
+                }
             }
 
             // Image.FromFile keeps the file open until the image is disposed, which is why
