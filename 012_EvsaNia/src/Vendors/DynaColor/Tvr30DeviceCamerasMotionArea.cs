@@ -85,7 +85,7 @@ namespace EvsaNia.Vendors.DynaColor
             }
             catch (Exception ex)
             {
-                throw new Exception(ex.Message);
+                System.Diagnostics.Trace.TraceError(ex.ToString());
             }
             finally
             {
