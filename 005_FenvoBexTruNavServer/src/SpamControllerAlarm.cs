@@ -136,29 +136,31 @@ namespace FenvoBex.TruNav.Server
             foreach (string address in addresses)
             {
                 Notification notification;
-                bool expired = false;
+
                 lock (_alarmNotifications)
                 {
+                    if (!_alarmNotifications.TryGetValue(address, out notification))
+                    {
+                        continue;
+                    }
+
                     // TotalSeconds measures the whole gap, so a gap of one minute and two seconds
                     // reads as 62.
-                    if (_alarmNotifications.TryGetValue(address, out notification)
-                        && DateTime.Now.Subtract(notification.Timestamp).TotalSeconds >= 3)
+                    if (DateTime.Now.Subtract(notification.Timestamp).TotalSeconds < 3)
                     {
-                        expired = true;
-                        _alarmNotifications.Remove(address);
-                        if (_alarmNotifications.Count == 0)
-                        {
-                            TimerStop();
-                        }
+                        continue;
+                    }
+
+                    _alarmNotifications.Remove(address);
+                    if (_alarmNotifications.Count == 0)
+                    {
+                        TimerStop();
                     }
                 }
 
-                if (expired)
-                {
-                    notification.Type = NotificationType.AlarmInputTriggerEnd;
-                    notification.Message = CoordinatorText.GetText(TextId.SpamControllerAlarmInputTriggeredEnd);
-                    FireNotificationReceived(notification);
-                }
+                notification.Type = NotificationType.AlarmInputTriggerEnd;
+                notification.Message = CoordinatorText.GetText(TextId.SpamControllerAlarmInputTriggeredEnd);
+                FireNotificationReceived(notification);
             }
         }
 

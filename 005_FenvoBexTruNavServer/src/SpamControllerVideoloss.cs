@@ -89,28 +89,30 @@ namespace FenvoBex.TruNav.Server
             foreach (string address in addresses)
             {
                 Notification notification;
-                bool expired = false;
+
                 lock (_videolossNotifications)
                 {
-                    // TotalSeconds measures the whole gap, so gaps of a minute or more do not wrap.
-                    if (_videolossNotifications.TryGetValue(address, out notification)
-                        && DateTime.Now.Subtract(notification.Timestamp).TotalSeconds >= 5)
+                    if (!_videolossNotifications.TryGetValue(address, out notification))
                     {
-                        expired = true;
-                        _videolossNotifications.Remove(address);
-                        if (_videolossNotifications.Count == 0)
-                        {
-                            TimerStop();
-                        }
+                        continue;
+                    }
+
+                    // TotalSeconds measures the whole gap, so gaps of a minute or more do not wrap.
+                    if (DateTime.Now.Subtract(notification.Timestamp).TotalSeconds < 5)
+                    {
+                        continue;
+                    }
+
+                    _videolossNotifications.Remove(address);
+                    if (_videolossNotifications.Count == 0)
+                    {
+                        TimerStop();
                     }
                 }
 
-                if (expired)
-                {
-                    notification.Type = NotificationType.VideolossEnd;
-                    notification.Message = CoordinatorText.GetText(TextId.SpamControllerVideolossEnd);
-                    FireNotificationReceived(notification);
-                }
+                notification.Type = NotificationType.VideolossEnd;
+                notification.Message = CoordinatorText.GetText(TextId.SpamControllerVideolossEnd);
+                FireNotificationReceived(notification);
             }
         }
 
