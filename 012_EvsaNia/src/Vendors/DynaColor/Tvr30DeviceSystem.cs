@@ -160,6 +160,9 @@ namespace EvsaNia.Vendors.DynaColor
                 // logoff session
                 _tvr30Driver.LogOffHttpSession(_tvr30Driver.Device, guid);
 
+                // resume polling the device time
+                _timerUpdateDeviceTime.Start();
+
             }
 
             // Cleared only after a successful pass. A failed validation leaves the page dirty, so
@@ -494,7 +497,7 @@ namespace EvsaNia.Vendors.DynaColor
                 _config.Bits = (int)numericPtzBitsValue.Value;
             }
 
-            if (comboBoxPtzParity.SelectedValue != null)
+            if (numericPtzStopValue.BackColor != ltFromChanged)
             {
                 _config.Stop = (int)numericPtzStopValue.Value;
             }
