@@ -706,7 +706,7 @@ namespace EvsaNia.Vendors.DynaColor
 				}
 			}
 
-			if (connectToChannels.Length == 1)
+			if (GetActiveChannelCount(isLive: true) == 1)
 			{
 				FireVideoOpened(video, ConnectionType.Live);
 				StreamSetPrimary(video);
@@ -1196,7 +1196,7 @@ namespace EvsaNia.Vendors.DynaColor
 
 			for (int i = startingIndex; i < endingIndex; i++)
 			{
-				string binaryBuffer = Convert.ToString(Int32.Parse(motionData[i]), 2);
+				string binaryBuffer = Convert.ToString(Int32.Parse(motionData[i]), 2).PadLeft(16, '0');
 				char[] charArray = binaryBuffer.ToCharArray();
 				Array.Reverse(charArray);
 				data.Append(new string(charArray).Substring(0, 16));
@@ -1732,6 +1732,14 @@ namespace EvsaNia.Vendors.DynaColor
 					case (int)Tvr30DriverEnums.FirmwareUpgradeStatus.Success:
 						value = Tvr30DriverEnums.FirmwareUpgradeStatus.Completed;
 						FireFirmwareUploading(this.Device, (int)TvrProgress.Finished);
+						break;
+					default:
+						// Negative values are failures; other values mean the upgrade is still running.
+						if (result < 0)
+						{
+							FireException(new Exception(string.Format("Firmware upgrade failed with status {0}.", result)));
+							return;
+						}
 						break;
 				}
 			} while (value == Tvr30DriverEnums.FirmwareUpgradeStatus.InProgress);
@@ -3223,9 +3231,12 @@ namespace EvsaNia.Vendors.DynaColor
 						{
 							Thread.Sleep(250);
 						}
-					} while (result < 0);				
+					} while (result < 0 && IsConnectionActive(data.LiveHandle));				
 
-					localTime = Converters.ConvertFromUnixTime(result);
+					if (result >= 0)
+					{
+						localTime = Converters.ConvertFromUnixTime(result);
+					}
 					break;
 				}
 			}
@@ -3388,7 +3399,7 @@ namespace EvsaNia.Vendors.DynaColor
 
 				GuardApiFailureStatus(result);
 				if (video.IsLive
-					&& connectToChannels.Length == 1)
+					&& GetActiveChannelCount(isLive: false) == 1)
 				{
 					FireVideoOpened(video, ConnectionType.Playback);
 				}
@@ -4038,7 +4049,7 @@ namespace EvsaNia.Vendors.DynaColor
 						results.MaxChannels = int.Parse(parameter);
 						break;
 					case 10:
-						string[] cameraTitles = parameter.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+						string[] cameraTitles = parameter.Split(new char[] { ',' }, StringSplitOptions.None);
 						results.CameraTitles.AddRange(cameraTitles);
 						break;
 					case 11:
