@@ -377,6 +377,7 @@ namespace EvsaNia.Vendors.DynaColor
             finally
             {
                 if ( g != null && (hdc != IntPtr.Zero)) g.ReleaseHdc(hdc);
+                if (g != null) g.Dispose();
             }
         }
 
@@ -388,6 +389,7 @@ namespace EvsaNia.Vendors.DynaColor
         {
             IntPtr hMemDc = IntPtr.Zero;
             IntPtr hBmpFrame = IntPtr.Zero;
+            IntPtr hOldBmp = IntPtr.Zero;
 
             try
             {
@@ -395,7 +397,7 @@ namespace EvsaNia.Vendors.DynaColor
                 // would be monochrome.
                 hMemDc = CreateCompatibleDC(dc);
                 hBmpFrame = CreateCompatibleBitmap(dc, width, height);
-                SelectObject(hMemDc, hBmpFrame);
+                hOldBmp = SelectObject(hMemDc, hBmpFrame);
 
                 if (_video.IsLocalFilePlayback)
                 {
@@ -427,7 +429,11 @@ namespace EvsaNia.Vendors.DynaColor
                     // Measured at 10pt. If the text's height comes within 10 px of the control
                     // height, 6pt is used instead. For example, at height 100 any measured height
                     // of 90 px or more switches to 6pt.
-                    SizeF stringSize = g.MeasureString(posText, new Font("Arial", fontSize, FontStyle.Bold));
+                    SizeF stringSize;
+                    using (Font measureFont = new Font("Arial", fontSize, FontStyle.Bold))
+                    {
+                        stringSize = g.MeasureString(posText, measureFont);
+                    }
                     
                     // Dynacolor pos string seems to be ~6 pixels over control height;  we compensate by using a smaller font.
                     if (stringSize.Height >= (height - fontSize))
@@ -439,13 +445,16 @@ namespace EvsaNia.Vendors.DynaColor
                         fontSize = 10;
                     }
 
-                    // Draw shadow string at low offset.
-                    g.DrawString(posText, new Font("Arial", fontSize, FontStyle.Bold),
-                        new SolidBrush(System.Drawing.Color.Black), new PointF(2, 2));
+                    using (Font font = new Font("Arial", fontSize, FontStyle.Bold))
+                    using (SolidBrush shadowBrush = new SolidBrush(System.Drawing.Color.Black))
+                    using (SolidBrush textBrush = new SolidBrush(System.Drawing.Color.White))
+                    {
+                        // Draw shadow string at low offset.
+                        g.DrawString(posText, font, shadowBrush, new PointF(2, 2));
 
-                     // Draw foreground string.
-                    g.DrawString(posText, new Font("Arial", fontSize, FontStyle.Bold),
-                        new SolidBrush(System.Drawing.Color.White), new PointF(1, 1));
+                        // Draw foreground string.
+                        g.DrawString(posText, font, textBrush, new PointF(1, 1));
+                    }
                 }
 
 
@@ -453,7 +462,12 @@ namespace EvsaNia.Vendors.DynaColor
             }
             finally
             {
-                // The bitmap is deleted before the DC even though it is still selected into it.
+                // The original bitmap is selected back into the DC before the frame bitmap is deleted.
+                if (hOldBmp != IntPtr.Zero)
+                {
+                    SelectObject(hMemDc, hOldBmp);
+                }
+
                 if (hBmpFrame != IntPtr.Zero)
                 {
                     DeleteObject(hBmpFrame);
