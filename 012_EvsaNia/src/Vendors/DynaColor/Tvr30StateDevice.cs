@@ -2833,7 +2833,7 @@ namespace EvsaNia.Vendors.DynaColor
                         float value = (float)currentState.GetValue(i);
                         if (value != Convert.ToSingle(InvalidInt))
                         {
-                            float initialCameraState = (float)initialState.GetValue(i);
+                            float initialCameraState = initialState.GetValue(i) == null ? Convert.ToSingle(InvalidInt) : (float)initialState.GetValue(i);
                             if (initialCameraState == Convert.ToSingle(InvalidInt) || initialCameraState != value)
                             {
                                 buffer.Append(string.Format("{0}[{1}]={2}&", command, i, value));
@@ -2845,7 +2845,7 @@ namespace EvsaNia.Vendors.DynaColor
                         int enumInt = (int)currentState.GetValue(i);
                         if (enumInt != InvalidInt)
                         {
-                            int initialCameraState = (int)initialState.GetValue(i);
+                            int initialCameraState = initialState.GetValue(i) == null ? InvalidInt : (int)initialState.GetValue(i);
                             if (initialCameraState == InvalidInt || initialCameraState != enumInt)
                             {
                                 buffer.Append(string.Format("{0}[{1}]={2}&", command, i, enumInt));
