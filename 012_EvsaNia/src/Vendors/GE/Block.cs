@@ -98,7 +98,12 @@ namespace EvsaNia.Vendors.GE
         /// </returns>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            // Hashes the same 16 data bytes that Equals compares.
+            int hash = 17;
+            if (_blockData != null)
+                for (int i = 0; i < 16 && i < _blockData.Length; i++)
+                    hash = unchecked(hash * 31 + _blockData[i]);
+            return hash;
         }
         /// <summary>
         /// Determines whether the specified <see cref="T:System.Object"/> is equal to the current <see cref="T:System.Object"/>.
