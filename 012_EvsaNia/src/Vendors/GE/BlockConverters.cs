@@ -147,15 +147,15 @@ namespace EvsaNia.Vendors.GE
             int blockCount = (endBlockIndex - startBlockIndex) + 1;
             int byteCount = (endByteIndex - startByteIndex) + 1;
             int blockIndex = startBlockIndex;
-            // Each block takes a 16-byte slot in the buffer. The copy always starts at block byte
-            // 0, so startByteIndex only affects the length.
+            // Each block takes a 16-byte slot in the buffer. The copy starts at block byte
+            // startByteIndex in each block.
             byte[] allTheBytes = new byte[blockCount * 16];
 
             for (int i = 0; i < blockCount; i++)
             {
                 // Bytes past byteCount in each slot stay zero and are removed as NULs below. With
-                // byteCount 8 over two blocks, text comes from block bytes 0-7 of each.
-                System.Array.Copy(configBlocks[blockIndex++].BlockData, 0, allTheBytes, (i * 16), byteCount);
+                // byteCount 8 and startByteIndex 0 over two blocks, text comes from block bytes 0-7 of each.
+                System.Array.Copy(configBlocks[blockIndex++].BlockData, startByteIndex, allTheBytes, (i * 16), byteCount);
             }
 
             string text = System.Text.Encoding.UTF8.GetString(allTheBytes);
