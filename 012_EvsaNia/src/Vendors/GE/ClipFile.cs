@@ -43,7 +43,7 @@ namespace EvsaNia.Vendors.GE
 
         #region Opening A Clip File
         /// <summary>
-        /// Opens the File For Writing in the Mode Open Or Create In Write Mode [Default]
+        /// Opens the File For Writing in the Mode Create In Write Mode [Default]
         /// </summary>
         /// <param name="fileName">Name of the File to be Opened</param>
         /// <returns>An Integer "0" if the File is Opened Successfully or otherwise returns and throws an exception</returns>
@@ -52,11 +52,11 @@ namespace EvsaNia.Vendors.GE
             try
             {
                     // If a stream is already held, the call keeps it, returns 0 and does not open
-                    // fileName. OpenOrCreate does not truncate, so an existing longer file keeps
-                    // its bytes past the last write.
+                    // fileName. Create truncates an existing file, so none of its earlier bytes
+                    // remain.
                     if (_fs == null)
                     {
-                        _fs = new FileStream(fileName, FileMode.OpenOrCreate, FileAccess.Write);
+                        _fs = new FileStream(fileName, FileMode.Create, FileAccess.Write);
                         return 0;
                     }
             }
@@ -75,16 +75,21 @@ namespace EvsaNia.Vendors.GE
             {
                 // The header is appended at the end of the written data and must be written before
                 // Close.
-                if (!isFirmwarupload && !includeAudio)
+                try
                 {
-                    byte[] DisAuSDKHeader = EvsaNia.Vendors.GE.Utilities.GetDisableAudioSDKHeader();
-                    _fs.Write(DisAuSDKHeader, 0, DisAuSDKHeader.Length);
+                    if (!isFirmwarupload && !includeAudio && _fs.CanWrite)
+                    {
+                        byte[] DisAuSDKHeader = EvsaNia.Vendors.GE.Utilities.GetDisableAudioSDKHeader();
+                        _fs.Write(DisAuSDKHeader, 0, DisAuSDKHeader.Length);
+                    }
                 }
-
-                _fs.Close();
-                // Cleared so that OpenFile and OpenFileRead, which only open when _fs is null, can
-                // open the next file.
-                _fs = null;
+                finally
+                {
+                    _fs.Close();
+                    // Cleared so that OpenFile and OpenFileRead, which only open when _fs is null, can
+                    // open the next file.
+                    _fs = null;
+                }
                 return 0;
             }
             // 1 means no file was open.
