@@ -150,25 +150,16 @@ namespace EvsaNia.Vendors.GE
             if (this._performanceCounterCpu == null)
                 return;
 
-            if (_refernceCount == 0)
+            lock (lockObject)
             {
-                lock (lockObject)
+                // A monitor thread that is still running picks up the new reference itself.
+                if (++_refernceCount == 1 && _monitorThread == null)
                 {
-                    if (_refernceCount == 0)
-                    {
-                        _refernceCount = 1;
-                        _monitorThread = new Thread(new ThreadStart(MonitorCpuPerformance));
-                        _monitorThread.IsBackground = true;
-                        _monitorThread.Name = "CPU Cop";
-                        _monitorThread.Start();
-                    }
+                    _monitorThread = new Thread(new ThreadStart(MonitorCpuPerformance));
+                    _monitorThread.IsBackground = true;
+                    _monitorThread.Name = "CPU Cop";
+                    _monitorThread.Start();
                 }
-            }
-            else
-            {
-                // This increment happens outside the lock and is not atomic, so concurrent Start
-                // and Stop calls can lose counts.
-                ++_refernceCount;
             }
 
         }
@@ -182,9 +173,12 @@ namespace EvsaNia.Vendors.GE
             if (this._performanceCounterCpu == null)
                 return;
 
-            --_refernceCount;
-            if (_refernceCount < 0)
-                _refernceCount = 0;
+            lock (lockObject)
+            {
+                --_refernceCount;
+                if (_refernceCount < 0)
+                    _refernceCount = 0;
+            }
         }
 
         /// <summary>
@@ -195,13 +189,29 @@ namespace EvsaNia.Vendors.GE
         {
             try
             {
-                while (_refernceCount > 0)
+                while (true)
                 {
+                    lock (lockObject)
+                    {
+                        if (_refernceCount <= 0)
+                        {
+                            _monitorThread = null;
+                            return;
+                        }
+                    }
                     DoMonitorCpuPerformance();
                     Thread.Sleep(100);
                 }
             }
             catch (Exception) { }
+            finally
+            {
+                lock (lockObject)
+                {
+                    if (_monitorThread == Thread.CurrentThread)
+                        _monitorThread = null;
+                }
+            }
         }
 
         private void DoMonitorCpuPerformance()
