@@ -14,11 +14,10 @@ namespace EvsaNia.Vendors.GE
         public static bool IsNonZeroNumericOrAllZero(string value, out string error)
         {
             // Allows all zero's OR a number starting with 1-9.
-            Regex regex = new Regex("([1-9][0-9][0-9][0-9]|0000)$");
+            Regex regex = new Regex("^([1-9][0-9]{3,}|0000)$");
 
-            // Only the end of the pattern is anchored, so any value ending in four matching digits
-            // passes, such as 12345. Null passes, but an empty string fails.
-            if(value == null || regex.IsMatch(value))
+            // The whole value must match the pattern. Null and an empty string both pass.
+            if(string.IsNullOrEmpty(value) || regex.IsMatch(value))
             {
                 error = string.Empty;
                 return true;
