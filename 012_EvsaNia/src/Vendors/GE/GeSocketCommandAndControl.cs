@@ -264,7 +264,13 @@ namespace EvsaNia.Vendors.GE
                 if (IsServerDisconnect(sex))
                 {
                     Log(String.Format("Couldn't send message to {0}:{1}. The device dropped the connection unexpectedly", _remoteAddress, _remotePort));
+                    TcpClient oldClient = _tcpClient;
                     ReconnectAndResend(bytes);
+                    if (oldClient != _tcpClient)
+                    {
+                        if (oldClient != null) oldClient.Close();
+                        WaitForResponseInBackground();
+                    }
                     return;
                 }
 
@@ -355,7 +361,11 @@ namespace EvsaNia.Vendors.GE
         }
         private void DoWaitForResponse()
         {
-            byte[] bytes = DoGetResponse();
+            byte[] bytes;
+            lock (this)
+            {
+                bytes = DoGetResponse();
+            }
             if (bytes == null) return;
 
             Log(String.Format("Received message from {0}:{1} ({2})", _remoteAddress, _remotePort, MessageType(bytes)));
@@ -384,16 +394,17 @@ namespace EvsaNia.Vendors.GE
             while (!_stopRequested)
             {
                 byte[] bytes;
+                TcpClient client = _tcpClient;
 
                 try
                 {
 
-                    if (_tcpClient == null) return null;
+                    if (client == null) return null;
 
                     // Has no effect on reads, because ReadBytes polls DataAvailable; the timeout
                     // there uses the same ResponseTimeOut.
-                    _tcpClient.ReceiveTimeout = (int)this._responseTimeOut.TotalMilliseconds;
-                    NetworkStream clientStream = _tcpClient.GetStream();
+                    client.ReceiveTimeout = (int)this._responseTimeOut.TotalMilliseconds;
+                    NetworkStream clientStream = client.GetStream();
 
                     int bytesRead = ReadMessageHeader(clientStream, headerBuffer);
                     if (bytesRead == 0)
@@ -459,6 +470,7 @@ namespace EvsaNia.Vendors.GE
                     // Checks the inner exception, which is how ReadBytes wraps its timeout as a
                     // ConnectionTimedOut SocketException.
                     if (this.IsShuttingDown(ex)) return null;
+                    if (client != _tcpClient) return null;
                     if (this.IsTimeout(ex)) throw new Exception("The device failed to respond.");
 
                     // When the termination of our own application is pending ignore any
