@@ -119,7 +119,7 @@ namespace EvsaNia.Vendors.GE
 
             // A refill is needed when fewer than 4 bytes, the size of the sync marker, remain
             // after the position. The block number counts only reads that returned data, so it
-            // stays the index of the block now in the buffer.
+            // stays one past the index of the block now in the buffer.
             if (cd.LocalPlaybackBufferSize == 0 || cd.LocalPlaybackBufferSize < (cd.LocalPlaybackCurrentPosition + 4))
             {
                 LocalFileReadNext(cd);
@@ -221,10 +221,10 @@ namespace EvsaNia.Vendors.GE
         {
             if (cd.LocalPlaybackIndexStack.Count == 0)
             {
-                cd.LocalPlaybackCurrentBlockNumber--;
-                // For example, block 3 becomes 2, and the read starts at byte 2 *
-                // LOCAL_PLAYBACK_BUFFER_SIZE. Going below block 0 is reported as end of data, with
-                // the block number clamped to 0.
+                cd.LocalPlaybackCurrentBlockNumber -= 2;
+                // After a read the number is one past the block in the buffer, so for example 3
+                // becomes 1, and the read starts at byte 1 * LOCAL_PLAYBACK_BUFFER_SIZE. Going below
+                // block 0 is reported as end of data, with the block number clamped to 0.
                 long prevBlockPosition = cd.LocalPlaybackCurrentBlockNumber * LOCAL_PLAYBACK_BUFFER_SIZE;
 
                 if (prevBlockPosition < 0)
@@ -248,9 +248,9 @@ namespace EvsaNia.Vendors.GE
                 }
                 while (prevFrameType != LocalPlaybackFrameType.InvalidFrame && cd.LocalPlaybackCurrentPosition < cd.LocalPlaybackBufferSize);
                 // The forward parse raised the block number by one when it read the block.
-                // Restoring it keeps the number equal to the block in the buffer, 2 in the example
-                // above.
-                cd.LocalPlaybackCurrentBlockNumber = prevBlockNumber;
+                // Setting it to one past the block read keeps the number one past the block in the
+                // buffer, 2 in the example above.
+                cd.LocalPlaybackCurrentBlockNumber = prevBlockNumber + 1;
             }
 
             if (cd.LocalPlaybackIndexStack.Count == 0)
@@ -450,7 +450,8 @@ namespace EvsaNia.Vendors.GE
                         return;
                     }
 
-                    cd.LocalPlaybackEndTime = LocalFileGetDateTime(cd.LocalPlaybackBuffer[7], cd.LocalPlaybackBuffer[8], cd.LocalPlaybackBuffer[9], cd.LocalPlaybackBuffer[10]);
+                    int headerStart = start - LOCAL_PLAYBACK_VIDEOHEADER_DATASIZE;
+                    cd.LocalPlaybackEndTime = LocalFileGetDateTime(cd.LocalPlaybackBuffer[headerStart + 7], cd.LocalPlaybackBuffer[headerStart + 8], cd.LocalPlaybackBuffer[headerStart + 9], cd.LocalPlaybackBuffer[headerStart + 10]);
 
                     if (cd.LocalPlaybackEndTime >= cd.LocalPlaybackSeekTime)
                     {
@@ -587,6 +588,9 @@ namespace EvsaNia.Vendors.GE
             }
             cd.LocalPlaybackRewind = false;
             cd.LocalPlaybackFrameStep = false;
+            // The stop event is cleared before the thread starts, so a stop left set by an
+            // earlier session does not end this one at once.
+            cd.LocalPlaybackEventStopThread.Reset();
             // Both events are set, so the thread's first wait passes at once and it plays
             // continuously.
             cd.LocalPlaybackFrameStepEvent.Set();
@@ -651,6 +655,7 @@ namespace EvsaNia.Vendors.GE
             }
             cd.LocalPlaybackRewind = false;
             cd.LocalPlaybackFrameStep = false;
+            cd.LocalPlaybackEventStopThread.Reset();
             cd.LocalPlaybackFrameStepEvent.Set();
 
             cd.LocalPlaybackPlayEvent.Set();
@@ -669,11 +674,12 @@ namespace EvsaNia.Vendors.GE
 
             if (cd.LocalPlaybackThread != null && cd.LocalPlaybackThread.IsAlive)
             {
-                // The stop event is set only if the thread is alive. Join is then called in either
-                // case, and it returns at once for a finished thread.
+                // The stop event is set only if the thread is alive. Join is then called for any
+                // existing thread, and it returns at once for a finished thread.
                 cd.LocalPlaybackEventStopThread.Set();
             }
-            cd.LocalPlaybackThread.Join();
+            if (cd.LocalPlaybackThread != null)
+                cd.LocalPlaybackThread.Join();
 
             cd.LocalPlaybackBuffer = null;
 
@@ -695,9 +701,6 @@ namespace EvsaNia.Vendors.GE
             LocalPlaybackThreadObject threadObject = (LocalPlaybackThreadObject)localPlaybackThreadObject;
             try
             {
-                // The stop event is cleared when the thread starts, so a stop left set by an
-                // earlier session does not end this one at once.
-                threadObject.Cd.LocalPlaybackEventStopThread.Reset();
                 LocalFileStartPlaying(threadObject);
             }
             catch (Exception ex)
