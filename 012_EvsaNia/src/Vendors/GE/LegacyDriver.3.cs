@@ -685,7 +685,11 @@ namespace EvsaNia.Vendors.GE
 
                 bitmapMemorySt.Write(dibImageArray, 0, arrayLength);
 
-                imageToReturn = new Bitmap(bitmapMemorySt);
+                bitmapMemorySt.Position = 0;
+                using (Bitmap streamBitmap = new Bitmap(bitmapMemorySt))
+                {
+                    imageToReturn = new Bitmap(streamBitmap);
+                }
 
 
                 // Rotating 180° and then flipping on X amounts to a vertical flip, turning the
@@ -812,8 +816,8 @@ namespace EvsaNia.Vendors.GE
         {
             _isVideoExport = true;
             CameraData camData = (CameraData)e.Argument;
-            // Result is set first so that every exit path, including the early returns, gives
-            // RunWorkerCompleted the camera data.
+            // Result is set first so that every successful exit path gives RunWorkerCompleted
+            // the camera data. Failure paths clear it after reporting the failure.
             e.Result = camData;
             VideoExportData exportInfo = camData.ExportInfo;
             int attemptCounter = 0;
@@ -842,6 +846,7 @@ namespace EvsaNia.Vendors.GE
             {
                 FireLogWarning("Could not start video export because device refused the connection");
                 FireCommandVideoFailed(exportInfo.VideoInfo, Command.ExportVideo, "Could not start video export because device refused the connection");
+                e.Result = null;
                 return;
             }
 
@@ -867,10 +872,14 @@ namespace EvsaNia.Vendors.GE
                     if (IsCancellationPending(exportInfo, _convertedVideoRenderer) == true) break;
 
                     byte[] videoData = GetExportVideoData(exportInfo.CameraNumber);
-                    // A missing or empty block ends the export here. The finally block still stops
-                    // the renderer, and RunWorkerCompleted still writes the footer and reports
-                    // 100.
-                    if (null == videoData) return;
+                    // A missing or empty block ends the export here as a failure. The finally block
+                    // still stops the renderer.
+                    if (null == videoData)
+                    {
+                        FireCommandVideoFailed(camData.Video, Command.ExportVideo, "No video data received for export.");
+                        e.Result = null;
+                        return;
+                    }
 
                     byte[] audioData = GetExportAudioData(videoData);
 
@@ -922,6 +931,7 @@ namespace EvsaNia.Vendors.GE
             catch (Exception ex)
             {
                 FireCommandVideoFailed(camData.Video, Command.ExportVideo, ex.Message);
+                e.Result = null;
                 FireException(ex);
             }
             finally
