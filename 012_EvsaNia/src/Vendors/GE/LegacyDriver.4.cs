@@ -1273,8 +1273,12 @@ namespace EvsaNia.Vendors.GE
                 // The reader opens with shared read and write access, so it does not block a
                 // writer that opens the file later.
                 _localPlaybackBinReader = new BinaryReader(File.Open(video.LocalFilePlayback.Filepath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
+                data.LocalPlaybackBinReader = _localPlaybackBinReader;
             }
-            data.LocalPlaybackBinReader = _localPlaybackBinReader;
+            else
+            {
+                data.LocalPlaybackBinReader = null;
+            }
 
            
         }
@@ -1345,8 +1349,20 @@ namespace EvsaNia.Vendors.GE
                     && !data.IsLive && data.Video.DrawingSurface != null)
                 {
                     System.Drawing.Image _snapShot = GetCameraImageOnPause(data.Video.DrawingSurface);
-                    data.Video.DrawingSurface.BackgroundImage = _snapShot;
-                    data.Video.DrawingSurface.BackgroundImageLayout = ImageLayout.Stretch;
+                    System.Windows.Forms.Control surface = data.Video.DrawingSurface;
+                    MethodInvoker setBackground = delegate
+                    {
+                        surface.BackgroundImage = _snapShot;
+                        surface.BackgroundImageLayout = ImageLayout.Stretch;
+                    };
+                    if (surface.InvokeRequired)
+                    {
+                        surface.Invoke(setBackground);
+                    }
+                    else
+                    {
+                        setBackground();
+                    }
                     
                 }
             }
