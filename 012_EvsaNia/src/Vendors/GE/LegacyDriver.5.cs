@@ -270,10 +270,9 @@ namespace EvsaNia.Vendors.GE
             CameraData cameraData = this.GetCameraData(cameraNumber);
             if (cameraData.Video == null || cameraData.Video.State == VideoState.Closed)
                 return;
-            // This draws the frame last stored by the single-camera path, not the frame just
-            // received.
+            // This draws the frame just received.
             if (cameraData.HasVideo && (cameraData.Video.State == VideoState.Live || cameraData.Video.State == VideoState.RecordingLocally))
-                cameraData.VideoRenderer.ProcessWaveletData(this._legacyLiveVideoData, this._legacyLiveVideoData.Length, 30);
+                cameraData.VideoRenderer.ProcessWaveletData(videoData, videoData.Length, 30);
             if (this._geSocketLiveVideoControl == null)
                 return;
             byte[] bytes = ProtocolRawData.SendNextPreviousWaveletCsCdImage(100, (byte)0, this._legacyDeviceLiveSpeed);
