@@ -702,7 +702,7 @@ namespace EvsaNia.Vendors.GE
                     throw new Exception("Connection was rejected by the device.  An invalid password was provided.");
             }
 
-            if (!IsDeviceTypeValid(_unitId))
+            if (_unitId != -1 && !IsDeviceTypeValid(_unitId))
             {
                 DeviceType currentDeviceType = _device.Type;
                 _device.Type = GetDeviceTypeFromUnitId(_unitId);
