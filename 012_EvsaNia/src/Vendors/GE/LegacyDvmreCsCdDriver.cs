@@ -202,6 +202,7 @@ namespace EvsaNia.Vendors.GE
                 {
                     FireCommandVideoFailed(video, Command.LiveShow, "Live socket not available.");
                     FireException(new Exception("Live socket not available. LiveVideoShow()"));
+                    return;
                 }
                 SetVideoState(video, VideoState.Live);
                 FireCommandVideoCompleted(video, Command.LiveResume);
@@ -237,6 +238,7 @@ namespace EvsaNia.Vendors.GE
                 {
                     FireCommandVideoFailed(video, Command.LiveShow, ex.Message.ToString());
                     FireException(new Exception("Failed to connect.", ex));
+                    return;
                 }
             }
 
@@ -276,6 +278,7 @@ namespace EvsaNia.Vendors.GE
                 {
                     FireCommandVideoFailed(video, Command.LiveShow, "Live socket not available.");
                     FireException(new Exception("Live socket not available. LiveVideoShow()"));
+                    return;
                 }
 
                 _legacyDeviceLiveState = VideoState.Live;
