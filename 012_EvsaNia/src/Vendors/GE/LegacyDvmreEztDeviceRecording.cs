@@ -294,6 +294,7 @@ namespace EvsaNia.Vendors.GE
 
             // Record timer settings
             _currentRecordTimer.Day = (LegacyEnums.RecordingTimerDate?)ConfigUtilities.GetValue(comboBoxRecordTimerDay);
+            _currentRecordTimer.LinkToMacro = (LegacyEnums.MacroLink?)ConfigUtilities.GetValue(comboBoxLinkToMacro);
             _currentRecordTimer.Status = (LegacyEnums.RecordingTimerStatus?)ConfigUtilities.GetValue(comboBoxRecordTimerStatus);
             // A timer keeps only hours and minutes. The picker's date part is dropped.
             _currentRecordTimer.StartHour = dateTimePickerRecordTimerStart.Value.Hour;
