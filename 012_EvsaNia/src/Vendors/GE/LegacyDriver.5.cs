@@ -613,14 +613,20 @@ namespace EvsaNia.Vendors.GE
             this.ConnectOnCommandAndControlSocket(false);
             if (this._deviceStateToSend.Equals((object)this._deviceStateInitial))
                 return;
-            this.FireConfigurationDeviceChanging(this.Device);
-            this._deviceStateToSend.ConfigurationWrite();
-            this._deviceStateToSend.SetRequiredBitToUpdateBlock(this._deviceStateInitial);
-            this.ConfigurationDeviceSpecificBlocksSet();
-            if (this.ConfigurationDeviceShouldReboot())
-                this.RebootDevice();
-            this.UpdateDeviceCameraTitles(this._deviceStateToSend);
-            this.DisconnectCommandAndControlSocket();
+            try
+            {
+                this.FireConfigurationDeviceChanging(this.Device);
+                this._deviceStateToSend.ConfigurationWrite();
+                this._deviceStateToSend.SetRequiredBitToUpdateBlock(this._deviceStateInitial);
+                this.ConfigurationDeviceSpecificBlocksSet();
+                if (this.ConfigurationDeviceShouldReboot())
+                    this.RebootDevice();
+                this.UpdateDeviceCameraTitles(this._deviceStateToSend);
+            }
+            finally
+            {
+                this.DisconnectCommandAndControlSocket();
+            }
             this.FireConfigurationDeviceChanged(this.Device);
         }
 
@@ -709,16 +715,28 @@ namespace EvsaNia.Vendors.GE
         public override void ConfigurationDeviceRetrieve()
         {
             this.ConnectOnCommandAndControlSocket(false);
-            this.ConfigurationDeviceGet();
-            this.DisconnectCommandAndControlSocket();
+            try
+            {
+                this.ConfigurationDeviceGet();
+            }
+            finally
+            {
+                this.DisconnectCommandAndControlSocket();
+            }
             this.FireConfigurationDeviceRetrieved(this.Device);
         }
 
         public override void ConfigurationDeviceBulkRetrieve()
         {
             this.ConnectOnCommandAndControlSocket(false);
-            this.ConfigurationDeviceGet();
-            this.DisconnectCommandAndControlSocket();
+            try
+            {
+                this.ConfigurationDeviceGet();
+            }
+            finally
+            {
+                this.DisconnectCommandAndControlSocket();
+            }
             this._deviceState = new LegacyStateDevice((DeviceDriver)this, this._socketMessage.MessageData);
             string xmlFromSerializedObject = this._deviceState.GetXmlFromSerializedObject();
             this._deviceStateInitial = (LegacyStateDevice)ConfigUtilities.GetDeserializedObjectFromXml(typeof(LegacyStateDevice), xmlFromSerializedObject);
@@ -752,18 +770,24 @@ namespace EvsaNia.Vendors.GE
         public override void ConfigurationDeviceBulkSet(object deviceStateXML)
         {
             this.ConnectOnCommandAndControlSocket(false);
-            this.ConfigurationDeviceGet();
-            this._deviceState = new LegacyStateDevice((DeviceDriver)this, this._socketMessage.MessageData);
-            string xmlFromSerializedObject = this._deviceState.GetXmlFromSerializedObject();
-            this._deviceStateInitial = (LegacyStateDevice)ConfigUtilities.GetDeserializedObjectFromXml(typeof(LegacyStateDevice), xmlFromSerializedObject);
-            LegacyStateDevice deserializedObjectFromXml = (LegacyStateDevice)ConfigUtilities.GetDeserializedObjectFromXml(typeof(LegacyStateDevice), (string)deviceStateXML);
-            this._deviceStateToSend = this._deviceState;
-            deserializedObjectFromXml.SaveStateDeviceTo(this._deviceStateToSend, false);
-            this._deviceStateToSend.ConfigurationWrite();
-            this._deviceStateToSend.SetRequiredBitToUpdateBlock(this._deviceStateInitial);
-            this.ConfigurationDeviceSpecificBlocksSet();
-            this.FireConfigurationDeviceChanged(this.Device);
-            this.DisconnectCommandAndControlSocket();
+            try
+            {
+                this.ConfigurationDeviceGet();
+                this._deviceState = new LegacyStateDevice((DeviceDriver)this, this._socketMessage.MessageData);
+                string xmlFromSerializedObject = this._deviceState.GetXmlFromSerializedObject();
+                this._deviceStateInitial = (LegacyStateDevice)ConfigUtilities.GetDeserializedObjectFromXml(typeof(LegacyStateDevice), xmlFromSerializedObject);
+                LegacyStateDevice deserializedObjectFromXml = (LegacyStateDevice)ConfigUtilities.GetDeserializedObjectFromXml(typeof(LegacyStateDevice), (string)deviceStateXML);
+                this._deviceStateToSend = this._deviceState;
+                deserializedObjectFromXml.SaveStateDeviceTo(this._deviceStateToSend, false);
+                this._deviceStateToSend.ConfigurationWrite();
+                this._deviceStateToSend.SetRequiredBitToUpdateBlock(this._deviceStateInitial);
+                this.ConfigurationDeviceSpecificBlocksSet();
+                this.FireConfigurationDeviceChanged(this.Device);
+            }
+            finally
+            {
+                this.DisconnectCommandAndControlSocket();
+            }
         }
 
         public override Form ConfigurationDeviceGetUi()

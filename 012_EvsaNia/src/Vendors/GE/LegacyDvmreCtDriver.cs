@@ -251,8 +251,10 @@ namespace EvsaNia.Vendors.GE
             }
 
             // Connects on the command socket before reading and writing the configuration, and
-            // disconnects at the end. An exception between the two skips the disconnect.
+            // disconnects at the end, also when a step between the two throws.
             ConnectOnCommandAndControlSocket(false);
+            try
+            {
 
             // Get the current device state.
             // We want to keep the network, comm and timezone info static.
@@ -271,7 +273,11 @@ namespace EvsaNia.Vendors.GE
             UpdateDeviceCameraTitles(_deviceStateToSend);
 
             ConfigurationDeviceSpecificBlocksSet();
-            DisconnectCommandAndControlSocket();
+            }
+            finally
+            {
+                DisconnectCommandAndControlSocket();
+            }
 
             // Listeners are told only after the device blocks are sent and the socket is closed.
             FireConfigurationDeviceChanged(Device);

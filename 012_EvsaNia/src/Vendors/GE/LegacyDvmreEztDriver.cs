@@ -77,6 +77,8 @@ namespace EvsaNia.Vendors.GE
             // The software will connect to the device and pull the current configuration.
             // Only the command and control socket is required here because we don't need to retrieve video.
             ConnectOnCommandAndControlSocket(false);
+            try
+            {
 
             // Using the connection we retrieve the device'state configuration.
             ConfigurationDeviceGet();
@@ -101,8 +103,12 @@ namespace EvsaNia.Vendors.GE
             // A specific blcok of configuration can be applied here. For instance the password which have not been stored into the file system for security reasons.
             ConfigurationDeviceSpecificBlocksSet();
 
-            // The command and control connection is closed now that the configuration has been applied.
-            DisconnectCommandAndControlSocket();
+            }
+            finally
+            {
+                // The command and control connection is closed whether or not the configuration was applied.
+                DisconnectCommandAndControlSocket();
+            }
 
             // Fire an event to the application which was requesting to send this configuration in order to let them know that the task is finished.
             this.FireConfigurationDeviceChanged(this.Device);
