@@ -184,8 +184,8 @@ namespace EvsaNia.Vendors.GE
                 }
                 else
                 {
-                    // This also runs when DoWork returned early because there was no recorded
-                    // data, since e.Result was already set at that point.
+                    // This runs only when DoWork did not fail, since the failure paths clear
+                    // e.Result.
                     WriteVideoFileFooter(result.Video, result.ExportInfo.VideoFile);
                     FireExportProgress(result.Video, 100);
                     FireCommandVideoCompleted(result.Video, Command.ExportVideo);
@@ -204,8 +204,8 @@ namespace EvsaNia.Vendors.GE
             _isVideoExport = true;
             //Get Information
             CameraData cameraData = ((CameraData)e.Argument);
-            // The result is set first so that every exit path, including the early return and the
-            // catch, still hands the CameraData to the completed handler.
+            // The result is set first so that a normal exit or a break hands the CameraData to the
+            // completed handler. The failure paths clear it so no footer is written.
             e.Result = cameraData;
             VideoExportData exportInfo = cameraData.ExportInfo;
 
@@ -230,6 +230,7 @@ namespace EvsaNia.Vendors.GE
                 videoRenderer.StartExportVideo(exportInfo.VideoFile.Filepath, cameraData.Video.Camera.Title);
                 byte[] data;
                 bool firstPass = true;
+                byte[] prevData = null;
 
                 //Export Loop
                 do
@@ -256,12 +257,13 @@ namespace EvsaNia.Vendors.GE
                     if (firstPass && lastRecordedTime != exportInfo.VideoFile.StartTime)
                     {
                         FireCommandVideoFailed(cameraData.Video, Command.ExportVideo, string.Format("No recorded data for specified time range.\nLast recorded data is {0}\n", lastRecordedTime));
+                        e.Result = null;
                         return;
                     }
                     firstPass = false;
 
                     //5 Exit - The device just returns the same last image after recording time has run out.
-                    if (IsCancellationPending(exportInfo, videoRenderer))
+                    if (IsCancellationPending(exportInfo, videoRenderer) || (lastRecordedTime == prevLastRecordedTime && IsSameData(data, prevData)))
                     {
                         break;
                     }
@@ -291,6 +293,7 @@ namespace EvsaNia.Vendors.GE
 
                     //7 Get Ready for Next Loop
                     prevLastRecordedTime = lastRecordedTime;
+                    prevData = data;
                 }
                 while (lastRecordedTime < exportInfo.VideoFile.EndTime);                
             }
@@ -300,11 +303,28 @@ namespace EvsaNia.Vendors.GE
                 // completed handler still runs afterwards.
                 FireCommandVideoFailed(cameraData.Video, Command.ExportVideo, E.Message);                
                 FireException(E);
+                e.Result = null;
             }
             finally
             {
                 videoRenderer.StopExportVideo();
             }
+        }
+
+        private static bool IsSameData(byte[] first, byte[] second)
+        {
+            if (first == null || second == null || first.Length != second.Length)
+            {
+                return false;
+            }
+            for (int i = 0; i < first.Length; i++)
+            {
+                if (first[i] != second[i])
+                {
+                    return false;
+                }
+            }
+            return true;
         }
 
         /// <summary>
@@ -728,7 +748,7 @@ namespace EvsaNia.Vendors.GE
                 _legacyDevicePlaybackSpeed = 0;
 
                 //0X42 Start Wavelet - forward at 100% speed, meaning the last forward images also have 100% speed
-                byte[] message = ProtocolRawData.SendNextPreviousWaveletImage((byte)cameraData.Video.Camera.Number, 0, _legacyDevicePlaybackSpeed);
+                byte[] message = ProtocolRawData.SendNextPreviousWaveletImage(100, 0, _legacyDevicePlaybackSpeed);
 
                 byte[] response = _geSocketCommandAndControl.SendSync(message);
                 SocketMessage socketMessage = Utilities.CreateSocketMessage(response);
