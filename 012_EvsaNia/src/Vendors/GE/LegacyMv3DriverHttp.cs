@@ -255,7 +255,7 @@ namespace EvsaNia.Vendors.GE
                 + "Accept-Encoding: gzip, deflate\r\n"
                 + "User-Agent: Mozilla/4.0 (compatible; MSIE 7.0; Windows NT 5.2; WOW64\r\n"
                 + "Host: " + Device.Address + "\r\n"
-                + "Content-Length: 76\r\n"
+                + "Content-Length: " + System.Text.Encoding.ASCII.GetByteCount(postData) + "\r\n"
                 + "Connection: Keep-Alive\r\n"
                 + "Cache-Control: no-cache\r\n"
                 + "Authorization: Basic " + encodedUserInfo + "\r\n"
@@ -274,7 +274,22 @@ namespace EvsaNia.Vendors.GE
             
             byte[] bytePostRequest = System.Text.Encoding.ASCII.GetBytes(PostRequest);
             int bytesSent = tcpclnt.Client.Send(bytePostRequest);
-            if(bytesSent > 100)
+            if(bytesSent < bytePostRequest.Length)
+            {
+                return false;
+            }
+            byte[] responseBuffer = new byte[256];
+            int bytesRead;
+            try
+            {
+                bytesRead = tcpclnt.Client.Receive(responseBuffer);
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
+            string[] statusLine = System.Text.Encoding.ASCII.GetString(responseBuffer, 0, bytesRead).Split(' ');
+            if(statusLine.Length > 1 && statusLine[1].StartsWith("2"))
             {
                 return true;
             }
@@ -305,7 +320,7 @@ namespace EvsaNia.Vendors.GE
                 + "Accept-Encoding: gzip, deflate\r\n"
                 + "User-Agent: Mozilla/4.0 (compatible; MSIE 7.0; Windows NT 5.2; WOW64\r\n"
                 + "Host: " + Device.Address + "\r\n"
-                + "Content-Length: 76\r\n"
+                + "Content-Length: " + System.Text.Encoding.ASCII.GetByteCount(postData) + "\r\n"
                 + "Connection: Keep-Alive\r\n"
                 + "Cache-Control: no-cache\r\n"
                 + "Authorization: Basic " + encodedUserInfo + "\r\n"
