@@ -61,10 +61,12 @@ namespace EvsaNia.Vendors.GE
 
         private void DoProcessingIncomingNotifications()
         {
-            if (!_stopRequested)
+            while (!_stopRequested)
             {
-                _notificationEvent.WaitOne(TimeSpan.FromSeconds(55));
-                HandleNotification();
+                if (_notificationEvent.WaitOne(TimeSpan.FromSeconds(55)) && !_stopRequested)
+                {
+                    HandleNotification();
+                }
             }
         }
 
