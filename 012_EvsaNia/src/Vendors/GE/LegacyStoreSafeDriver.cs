@@ -171,6 +171,8 @@ namespace EvsaNia.Vendors.GE
             }
 
             ConnectOnCommandAndControlSocket(false);
+            try
+            {
 
             // The current configuration is read first so the file state is applied on top of the
             // device's own raw data.
@@ -186,9 +188,12 @@ namespace EvsaNia.Vendors.GE
 
             UpdateDeviceCameraTitles(_deviceStateToSend);
             ConfigurationDeviceSpecificBlocksSet();
-            // The command socket opened above is closed only on this path; an exception in the
-            // steps before it leaves it open.
+            }
+            finally
+            {
+            // The command socket opened above is closed whether or not the steps before it succeed.
             DisconnectCommandAndControlSocket();
+            }
 
             FireConfigurationDeviceChanged(Device);
         }
