@@ -47,7 +47,16 @@ namespace EvsaNia.Vendors.GE
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + WifiEnable.GetHashCode();
+                hash = hash * 31 + (WifiServer1 != null ? WifiServer1.GetHashCode() : 0);
+                hash = hash * 31 + (WifiServer2 != null ? WifiServer2.GetHashCode() : 0);
+                hash = hash * 31 + (Gateway != null ? Gateway.GetHashCode() : 0);
+                hash = hash * 31 + WifiPort;
+                return hash;
+            }
         }
     }
 }
