@@ -294,6 +294,7 @@ namespace EvsaNia.Vendors.GE
         private void InputControls_OnChange(object sender, EventArgs e)
         {
             Control c = (Control)sender;
+            _shouldRebootDevice = true;
             if (!(c is CheckBox))
             {
                 c.BackColor = System.Drawing.SystemColors.Window;
