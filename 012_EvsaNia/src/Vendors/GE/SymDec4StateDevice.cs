@@ -1196,9 +1196,8 @@ namespace EvsaNia.Vendors.GE
             }
 
             _networkState.IpSettingDhcpEnabled = Convert.ToBoolean(BlockConverters.ByteGet(_configBlocks, 193, 1, 1));
-            // The name service type is read from block 217, byte 2, but the write below puts it
-            // into block 193, byte 2. That byte is then overwritten by the IP address written
-            // right after it.
+            // The name service type is read from block 217, byte 2, and the write below puts it
+            // back into the same byte.
             _networkState.ServiceNameType = (SymDec4Enums.NetworkNameServiceType)BlockConverters.ByteGet(_configBlocks, 217, 2, 2);
             _networkState.IpSettingAddress = BlockConverters.IpAddressGet(_configBlocks, 193, 2);
             _networkState.IpSettingSubnetMask = BlockConverters.IpAddressGet(_configBlocks, 193, 6);
@@ -1246,7 +1245,7 @@ namespace EvsaNia.Vendors.GE
             }
 
             BlockConverters.ByteSet(Convert.ToInt32(_networkState.IpSettingDhcpEnabled), _configBlocks, 193, 1, 1);
-            BlockConverters.ByteSet((int?)_networkState.ServiceNameType, _configBlocks, 193, 2, 2);
+            BlockConverters.ByteSet((int?)_networkState.ServiceNameType, _configBlocks, 217, 2, 2);
             BlockConverters.IpAddressSet(_networkState.IpSettingAddress, _configBlocks, 193, 2);
             BlockConverters.IpAddressSet(_networkState.IpSettingSubnetMask, _configBlocks, 193, 6);
             BlockConverters.IpAddressSet(_networkState.IpSettingGateway, _configBlocks, 193, 10);
