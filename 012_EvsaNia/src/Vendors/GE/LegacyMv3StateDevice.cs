@@ -51,7 +51,7 @@ namespace EvsaNia.Vendors.GE
 
             public override int GetHashCode()
             {
-                return base.GetHashCode();
+                return DeviceDateTime.GetHashCode();
             }
         }
 

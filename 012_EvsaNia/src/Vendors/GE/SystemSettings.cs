@@ -32,7 +32,14 @@ namespace EvsaNia.Vendors.GE
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (VideoStandard == null ? 0 : VideoStandard.GetHashCode());
+                hash = hash * 31 + (DaylightRegion == null ? 0 : DaylightRegion.GetHashCode());
+                hash = hash * 31 + (AudioLevel == null ? 0 : AudioLevel.GetHashCode());
+                return hash;
+            }
         }
 
 
