@@ -74,6 +74,12 @@ namespace EvsaNia.Vendors.GE
         {
             try
             {
+                if (bDisposing && _videoControl != null)
+                {
+                    _videoControl.SizeChanged -= new EventHandler(VideoControl_SizeChanged);
+                    _videoControl = null;
+                }
+
                 if (_pVideoRenderer != IntPtr.Zero)
                 {
                     DisposeVideoRenderer(_pVideoRenderer);
@@ -322,19 +328,19 @@ namespace EvsaNia.Vendors.GE
         #region Text Overlay.
 
         /// <summary>
-        /// ASCII yields one byte per character, so text.Length and fontName.Length equal the
-        /// encoded byte counts. Both unmanaged copies are freed right after the native call.
+        /// The encoded byte counts size both unmanaged copies, which are freed right after the
+        /// native call.
         /// </summary>
         public void TextOverlayWriteLine(string text, string fontName, int fontSize, int foreColor, int backColor, 
             int xLocation, int yLocation, int lineSpacing)
         {
             byte[] buff = Encoding.ASCII.GetBytes(text);
-            IntPtr pTextBuf = Marshal.AllocCoTaskMem(text.Length);
-            Marshal.Copy(buff, 0, pTextBuf, text.Length);
+            IntPtr pTextBuf = Marshal.AllocCoTaskMem(buff.Length);
+            Marshal.Copy(buff, 0, pTextBuf, buff.Length);
 
             byte[] fontBuff = Encoding.ASCII.GetBytes(fontName);
-            IntPtr pFontNameBuf = Marshal.AllocCoTaskMem(fontName.Length);
-            Marshal.Copy(fontBuff, 0, pFontNameBuf, fontName.Length);
+            IntPtr pFontNameBuf = Marshal.AllocCoTaskMem(fontBuff.Length);
+            Marshal.Copy(fontBuff, 0, pFontNameBuf, fontBuff.Length);
 
             CallTextOverlayWriteLine(_pVideoRenderer, pTextBuf, buff.Length, pFontNameBuf, fontBuff.Length,
                 fontSize, foreColor, backColor, xLocation, yLocation, lineSpacing);
