@@ -640,7 +640,7 @@ public struct NET_DVR_VQD_ALARM
     public int dwEventType; // 0- 截面一致性（场景变更异常）
     public float fThreshold;
     public int dwPicDataLen; // 图片数据大小，dwPicLen为0时该字段无效
-    public byte pImage;// 图片数据地址，当dwPicLen为0，为值
+    public nint pImage;// 图片数据地址，当dwPicLen为0，为值
     [MarshalAs(UnmanagedType.ByValArray, SizeConst = 128)]
     public byte[] byRes;
 }
