@@ -98,10 +98,11 @@ namespace EvsaNia.Vendors.Hikvision
             notificationState.NotificationTypeSendEmailOnAlarm = ConfigUtilities.GetValue(checkBoxSendEmailNotification);
 
             // Outputs are written whatever the trigger checkbox says, so unchecked rows save as
-            // false, never null.
+            // false; an Indeterminate local row saves as null.
             for (int i = 0; i < maxAnalogAlmout; i++)
             {
-                notificationState.OutputAlarms[i] = checkedListBoxTriggerDigitalOutput.GetItemChecked(i);
+                var outputState = checkedListBoxTriggerDigitalOutput.GetItemCheckState(i);
+                notificationState.OutputAlarms[i] = outputState == CheckState.Indeterminate ? (bool?)null : outputState == CheckState.Checked;
             }
 
             int ipInitialIndex = 32;
