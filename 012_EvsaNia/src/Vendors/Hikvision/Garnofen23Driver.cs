@@ -189,6 +189,8 @@ namespace EvsaNia.Vendors.Hikvision
                     (uint) (int) SpeedHikSdk.Normal, 0))
                 {
                     HandleError();
+                    HikvisionInterop.NET_DVR_StopPlayBack(data.PlaybackHandle);
+                    data.PlaybackHandle = -1;
                     return false;
                 }
 
@@ -230,6 +232,8 @@ namespace EvsaNia.Vendors.Hikvision
                     CommandHikSdk.NetDvrPlaySetTime, timePtr, size, IntPtr.Zero, 0))
                 {
                     HandleError();
+                    HikvisionInterop.NET_DVR_StopPlayBack(data.PlaybackHandle);
+                    data.PlaybackHandle = -1;
                     return false;
                 }
 
@@ -369,6 +373,7 @@ namespace EvsaNia.Vendors.Hikvision
             if (_supportsSmoothStream && info.StreamType == 3)
             {
                 info.LinkMode = 0x8; //for smoothstreaming configuration
+                Marshal.StructureToPtr(info, ptr, true);
             }
 
             if (video.EnableRealDataDiagnostic || (video.StreamType == StreamType.Transcode))
