@@ -84,7 +84,6 @@ namespace EvsaNia.Vendors.Hikvision
                     if (notificationType == 2 || notificationType == 3)
                     {
                         checkedListBoxTriggerDigitalOutput.SetItemCheckState(i, CheckState.Unchecked);
-                        _enableDigitalAlmOut = false;
                         continue;
                     }
                     if (currentNotification.OutputAlarms[i - maxAnalogAlmout + digitalIndex] != null)
@@ -95,6 +94,10 @@ namespace EvsaNia.Vendors.Hikvision
                     {
                         checkedListBoxTriggerDigitalOutput.SetItemCheckState(i, CheckState.Unchecked);
                     }
+                }
+                if (notificationType == 2 || notificationType == 3)
+                {
+                    _enableDigitalAlmOut = false;
                 }
 
             }
