@@ -313,7 +313,7 @@ namespace EvsaNia.Vendors.Hikvision
             for (int cameraIndex = 0; cameraIndex < _cameraCount; cameraIndex++)
             {
                 HikvisionStateCamera camera = _deviceState.Cameras[cameraIndex];
-                if (!camera.IsIPCamera || _mode == ConfigMode.Add)
+                if (camera.IsIPCamera || _mode == ConfigMode.Add)
                 {
                     // Labels count from CameraIndex 32, so CameraIndex 32 is shown as "IP Camera
                     // 1".
