@@ -412,6 +412,10 @@ namespace EvsaNia.Vendors.Hikvision
         /// </summary>
         private void ExportImageData()
         {
+            if (pictureBoxSpaceHeat.Image == null)
+            {
+                return;
+            }
             // The dialog is disposed when the block exits, whether the user saves or cancels.
             using (SaveFileDialog saveFileDialog = new SaveFileDialog())
             {
