@@ -134,8 +134,11 @@ namespace EvsaNia.Vendors.Hikvision
             Resolution res = (Resolution)cboResolution.SelectedItem;
             string rate = (string)cboFrameRate.SelectedItem;
 
-            _vosConfig.VideoInputList[0].PrimaryStream.Resolution.Width = res.Size.Split('x')[0];
-            _vosConfig.VideoInputList[0].PrimaryStream.Resolution.Height = res.Size.Split('x')[1];
+            if (res != null)
+            {
+                _vosConfig.VideoInputList[0].PrimaryStream.Resolution.Width = res.Size.Split('x')[0];
+                _vosConfig.VideoInputList[0].PrimaryStream.Resolution.Height = res.Size.Split('x')[1];
+            }
 
             _vosConfig.VideoInputList[0].PrimaryStream.FrameRate = Converters.FloatParse(rate);
 
@@ -158,8 +161,11 @@ namespace EvsaNia.Vendors.Hikvision
                 _vosConfig.VideoInputList[0].PrimaryStream.DecimatedStreamList = new CaldaRoConfigurationVideoInputPrimaryStreamDecimatedStream[1] { decimatedStream };
             }
 
-            _vosConfig.VideoInputList[0].PrimaryStream.DecimatedStreamList[0].Resolution.Width = res.Size.Split('x')[0];
-            _vosConfig.VideoInputList[0].PrimaryStream.DecimatedStreamList[0].Resolution.Height = res.Size.Split('x')[1];
+            if (res != null)
+            {
+                _vosConfig.VideoInputList[0].PrimaryStream.DecimatedStreamList[0].Resolution.Width = res.Size.Split('x')[0];
+                _vosConfig.VideoInputList[0].PrimaryStream.DecimatedStreamList[0].Resolution.Height = res.Size.Split('x')[1];
+            }
 
             _vosConfig.VideoInputList[0].PrimaryStream.DecimatedStreamList[0].FrameRate = Converters.FloatParse(rate);
             // SnmpSettings is created on demand so the trap list can always be assigned.
