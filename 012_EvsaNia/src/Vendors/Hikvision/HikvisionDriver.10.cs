@@ -826,6 +826,8 @@ namespace EvsaNia.Vendors.Hikvision
                     {
                         throw new Exception(string.Format("SDK call failed - Can't get Timezone DST - {0}", GetErrorMessage()));
                     }
+
+                    return new NET_DVR_ZONEANDDST();
                 }
 
                 INET_DVR_ZONEANDDST configuration = (NET_DVR_ZONEANDDST)Marshal.PtrToStructure(ptrConfig, typeof(NET_DVR_ZONEANDDST));
@@ -894,6 +896,8 @@ namespace EvsaNia.Vendors.Hikvision
                                 GetErrorMessage())
                         );
                     }
+
+                    return new NET_DVR_HOLIDAY_PARAM_CFG();
                 }
 
                 var configuration = (NET_DVR_HOLIDAY_PARAM_CFG)Marshal.PtrToStructure(ptrConfig, typeof(NET_DVR_HOLIDAY_PARAM_CFG));
@@ -934,6 +938,8 @@ namespace EvsaNia.Vendors.Hikvision
                                 GetErrorMessage())
                         );
                     }
+
+                    return new NET_DVR_SNMPCFG();
                 }
 
                 var configuration = (NET_DVR_SNMPCFG)Marshal.PtrToStructure(ptrConfig, typeof(NET_DVR_SNMPCFG));
@@ -974,6 +980,8 @@ namespace EvsaNia.Vendors.Hikvision
                                 GetErrorMessage())
                         );
                     }
+
+                    return new NET_DVR_FTPCFG();
                 }
 
                 var configuration = (NET_DVR_FTPCFG)Marshal.PtrToStructure(ptrConfig, typeof(NET_DVR_FTPCFG));
