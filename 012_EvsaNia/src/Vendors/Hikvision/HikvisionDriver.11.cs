@@ -410,7 +410,7 @@ namespace EvsaNia.Vendors.Hikvision
 
 			// CompressionConfig
 			INET_DVR_COMPRESSIONCFG compressionConfig = cameraConfig.CompressionConfig;
-			SetConfigurationForCompression_V30(compressionConfig, (channelNumber) + 1);
+			bool compressionSaved = SetConfigurationForCompression_V30(compressionConfig, (channelNumber) + 1);
 
 			// PicConfigInternl
 			INET_DVR_PICCFG picConfig = cameraConfig.PictureConfig;
@@ -430,7 +430,7 @@ namespace EvsaNia.Vendors.Hikvision
 				var overlayStrings = cameraConfig.TextOverlayConfig;
 				SetTextOverlay_V30(overlayStrings, (channelNumber) + 1);
 			}
-			return true;
+			return compressionSaved;
 		}
 
 		protected virtual void SetInputAlarms(List<INET_DVR_ALARMINCFG> inputAlarms)
