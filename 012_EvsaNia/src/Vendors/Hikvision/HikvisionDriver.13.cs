@@ -550,8 +550,8 @@ namespace EvsaNia.Vendors.Hikvision
                 if (this.GetPlaybackPosition(video) < 100)
                 {
                     // A requested speed above the current multiplier means leaving slow or fast
-                    // mode, so normal speed is restored. Otherwise one slow-down step is sent and
-                    // the requested speed is stored.
+                    // mode, so normal speed is restored. Otherwise one slow-down step is sent; a
+                    // fast multiplier is stepped down below, any other is set to the requested speed.
                     if (speed > cameraData.ForwardMultiplier)
                     {
                         if (!HikvisionInterop.NET_DVR_PlayBackControl(cameraData.PlaybackHandle, 7, 0, 0))
@@ -573,7 +573,10 @@ namespace EvsaNia.Vendors.Hikvision
                         return;
                     }
 
-                    cameraData.ForwardMultiplier = speed;
+                    if (cameraData.ForwardMultiplier <= 1)
+                    {
+                        cameraData.ForwardMultiplier = speed;
+                    }
                 }
                 else
                 {
@@ -582,8 +585,8 @@ namespace EvsaNia.Vendors.Hikvision
                 }
             }
 
-            // The state is derived from the stored multiplier, which has just been assigned the
-            // requested speed. A value above 1 steps down one entry in the fast-forward table. For
+            // The state is derived from the stored multiplier. A value above 1 steps down one
+            // entry in the fast-forward table. For
             // example, with a table of 1, 2, 4, a stored 4 becomes 2 and the state stays
             // FastForwarding; a stored 2 becomes 1 and the state becomes Playing. Index 0 would
             // read entry -1 and throw.
