@@ -599,7 +599,11 @@ namespace EvsaNia.Vendors.Hikvision
             // Completion is reported as aborted or finished, with the effective time span actually
             // touched. The cancel flag is then reset for the next run.
             var cameras = this.GetRequestCameras();
-            if (_protectCanceled)
+            if (e.Error != null)
+            {
+                FireException(e.Error);
+            }
+            if (_protectCanceled || e.Error != null)
             {
                 FireVideoProtectAborted(cameras, _protectEffectiveStartTime, _protectEffectiveEndTime, true);
             }
@@ -614,7 +618,11 @@ namespace EvsaNia.Vendors.Hikvision
         private void unprotectWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             var cameras = this.GetRequestCameras();
-            if (_protectCanceled)
+            if (e.Error != null)
+            {
+                FireException(e.Error);
+            }
+            if (_protectCanceled || e.Error != null)
             {
                 FireVideoProtectAborted(cameras, _protectEffectiveStartTime, _protectEffectiveEndTime, false);
             }
@@ -637,10 +645,7 @@ namespace EvsaNia.Vendors.Hikvision
                 {
                     return;
                 }
-                if (worker != null)
-                {
-                    this.SearchCamera(true, _searchRequest.CameraNumbers[index], 0xFF, worker);
-                }
+                this.SearchCamera(true, _searchRequest.CameraNumbers[index], 0xFF, worker);
             }
 
             // The effective span starts inverted so the first file sets both ends. If no files are
