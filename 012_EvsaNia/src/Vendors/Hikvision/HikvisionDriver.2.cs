@@ -24,7 +24,7 @@ namespace EvsaNia.Vendors.Hikvision
                 ++_referenceCount;
             }
 
-            if ((_deviceTimePcTimeDelta.HasValue) && (!_deviceTimePcTimeDelta.HasValue))
+            if (!_deviceTimePcTimeDelta.HasValue)
             {
                 GetDeviceDateTimeReferenceForNotifications(this.Device);
             }    
