@@ -728,7 +728,7 @@ namespace EvsaNia.Vendors.Hikvision
                 uint minute = (uint)time;
                 uint second = (uint)time;
                 return new DateTime(HikvisionInterop.GetTimeExYear(year), HikvisionInterop.GetTimeExMonth(month),
-                        HikvisionInterop.GetTimeExDay(day), HikvisionInterop.GetTimeExMinute(hour), HikvisionInterop.GetTimeExMinute(minute),
+                        HikvisionInterop.GetTimeExDay(day), HikvisionInterop.GetTimeExHour(hour), HikvisionInterop.GetTimeExMinute(minute),
                         HikvisionInterop.GetTimeExSecond(second));
             }
             catch
