@@ -80,12 +80,11 @@ namespace EvsaNia.Vendors.Hikvision
             resultNotification.DeviceAddress = notification.ipV4;
             //subract 1 because server expects cameraslot to be zero based
             int i = notification.channel;
-            // Channels 0 and 1 are shifted down by one, so both 0 and 1 become -1 and 0. Channels
-            // above 1 are added unchanged. The result is not a uniform zero-based slot, so slot 1
-            // can never come from channel 2.
+            // Every channel is shifted down by one, so channel 1 becomes slot 0 and channel 2
+            // becomes slot 1.
             if (i > 1)
             {
-                resultNotification.CameraNumbers.Add(i);
+                resultNotification.CameraNumbers.Add(i - 1);
             }
             else
             {
@@ -215,12 +214,12 @@ namespace EvsaNia.Vendors.Hikvision
             resultNotification.DeviceAddress = notification.ipAddress;
 
             int i = notification.channelID;
-            // Same mapping as the people density path: channelID 0 gives -1, 1 gives 0, and 2 or
-            // more pass through unchanged. Changing one method without the other makes the two
+            // Same mapping as the people density path: every channelID is shifted down by one, so
+            // 1 gives 0 and 2 gives 1. Changing one method without the other makes the two
             // event types disagree on camera numbers.
             if (i > 1)
             {
-                resultNotification.CameraNumbers.Add(i);
+                resultNotification.CameraNumbers.Add(i - 1);
             }
             else
             {
@@ -336,12 +335,11 @@ namespace EvsaNia.Vendors.Hikvision
             try
             {
                 // For a bare file name, the directory part is the temp directory itself without
-                // its trailing separator, such as "C:\Temp". That string never starts with
-                // normalizedTempDir, which ends in a separator, so this check throws for every
-                // file name that reaches it.
+                // its trailing separator, such as "C:\Temp". A separator is appended before the
+                // prefix test against normalizedTempDir, which ends in a separator.
                 var directoryPart = Path.GetDirectoryName(fullPath);
                 if (!string.IsNullOrEmpty(directoryPart) && 
-                    !Path.GetFullPath(directoryPart).StartsWith(normalizedTempDir, StringComparison.OrdinalIgnoreCase))
+                    !(Path.GetFullPath(directoryPart) + Path.DirectorySeparatorChar).StartsWith(normalizedTempDir, StringComparison.OrdinalIgnoreCase))
                 {
                     throw new UnauthorizedAccessException("Path resolution resulted in unauthorized directory access.");
                 }
