@@ -243,7 +243,6 @@ namespace EvsaNia.Vendors.Hikvision
                     //from the stream object.                   
                     MemoryStream stream1 = new MemoryStream(bytes);
                     Image image = Image.FromStream(stream1);
-                    image.Save(stream1, System.Drawing.Imaging.ImageFormat.Jpeg);
 
                     Camera camera = GetCamera(cameraNumber - 1);
                     FireExportSnapshotImageFromDeviceCompleted(camera, image, startTime);
