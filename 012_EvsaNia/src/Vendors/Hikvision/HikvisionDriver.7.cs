@@ -102,8 +102,8 @@ namespace EvsaNia.Vendors.Hikvision
 		{
 			var video = e.Result as Video;
 			var cd = GetCameraData(video);
-			// A handle of 0 is treated as a failure here, although IsLive treats 0 as live (> -1).
-			if (cd.LiveHandle > 0)
+			// Any handle that IsLive treats as live (> -1), including 0, counts as success here.
+			if (cd.LiveHandle > -1)
 			{
 				LiveVideoShowRequestVideoSucceeded(video, cd);
 				return;
