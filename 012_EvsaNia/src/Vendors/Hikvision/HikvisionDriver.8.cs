@@ -113,13 +113,13 @@ namespace EvsaNia.Vendors.Hikvision
             if (video.IsLive || video.IsPlayback || video.IsLocalFilePlayback)
             {
                 snapshot = FrameExportSnapshot(video);
+                FireCommandVideoCompleted(video, Command.ExportSnapshot);
             }
             else
             {
                 snapshot = FrameExportSnapshotVideoNotOpen(video);
             }
 
-            FireCommandVideoCompleted(video, Command.ExportSnapshot);
             return snapshot;
         }
 
@@ -185,6 +185,7 @@ namespace EvsaNia.Vendors.Hikvision
                             string fileName = new string(fileData.FileName);
                             var fileSize = fileData.FileSize;
                             numberOfFiles++;
+                            FindClose();
                             isQuerying = true; // Quit loop after first response from SDK.
                             break;
                         case SearchResponse.IsFinding:
@@ -1056,12 +1057,22 @@ namespace EvsaNia.Vendors.Hikvision
                         LinkMode = (int)EnumLinkMode.LinkModeMainStream
                     };
                     var livePlayPreviewInformation = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(clientInfo));
-                    System.Runtime.InteropServices.Marshal.StructureToPtr(clientInfo, livePlayPreviewInformation, false);
-                    int liveHandle = HikvisionInterop.NET_DVR_RealPlay_V30(_userId, livePlayPreviewInformation, null, IntPtr.Zero, true);
+                    int liveHandle;
+                    try
+                    {
+                        System.Runtime.InteropServices.Marshal.StructureToPtr(clientInfo, livePlayPreviewInformation, false);
+                        liveHandle = HikvisionInterop.NET_DVR_RealPlay_V30(_userId, livePlayPreviewInformation, null, IntPtr.Zero, true);
+                    }
+                    finally
+                    {
+                        System.Runtime.InteropServices.Marshal.FreeHGlobal(livePlayPreviewInformation);
+                    }
                     if (liveHandle < 0)
                     {
                         throw new Exception("SDK call failed");
                     }
+                    HikvisionInterop.NET_DVR_StopRealPlay(cd.LiveHandle);
+                    cd.LiveHandle = liveHandle;
                     cd.LiveStreamPort = HikvisionInterop.NET_DVR_GetRealPlayerIndex(System.Convert.ToUInt32(liveHandle));
                 }
                 cd.PosVideoPort = cd.LiveStreamPort;
