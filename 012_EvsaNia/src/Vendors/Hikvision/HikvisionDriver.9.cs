@@ -204,7 +204,10 @@ namespace EvsaNia.Vendors.Hikvision
             Bitmap bitmap = null;
             using (MemoryStream memstr = new MemoryStream(data))
             {
-                bitmap = new Bitmap(memstr);
+                using (Bitmap decoded = new Bitmap(memstr))
+                {
+                    bitmap = new Bitmap(decoded);
+                }
             }
             return bitmap;
         }
