@@ -602,6 +602,7 @@ namespace EvsaNia.Vendors.Hikvision
                 if (!HikvisionInterop.NET_DVR_GetDVRConfig(_userId, 1280u, channelIndex, unmanaged, (uint)jpegConfigSize, out dwReturn))
                 {
                     FireLogWarning("Get_JPEG_CaptureConfig - SDK call failed Couldn't retrieve Device Configuration: " + GetErrorMessage());
+                    return jpegConfig;
                 }
 
                 jpegConfig = (NET_DVR_JPEG_CAPTURE_CFG)Marshal.PtrToStructure(unmanaged, typeof(NET_DVR_JPEG_CAPTURE_CFG));
