@@ -511,11 +511,13 @@ namespace EvsaNia.Vendors.Hikvision
 
             StreamPacketData streamPacketData = new StreamPacketData();
 
+            bool sysHeadAppended = false;
             if (this._sysHeadBuffer != null)
             {
                // The packet is sent with the stored system header in front of it. The combined
-               // buffer is allocated with AllocHGlobal here, and nothing in this class frees it.
+               // buffer is allocated with AllocHGlobal here and freed after the callback returns.
                AppendSysHeadToBuffer(out streamPacketData, buffer, size);
+               sysHeadAppended = true;
             }
             else
             {
@@ -529,7 +531,17 @@ namespace EvsaNia.Vendors.Hikvision
             streamPacketData.CameraNumber = (uint)this.Video.Camera.Slot;
             streamPacketData.Tag = this.Video.Tag;
 
-            this.StreamPacketDataCallback(this.Video, streamPacketData);
+            try
+            {
+               this.StreamPacketDataCallback(this.Video, streamPacketData);
+            }
+            finally
+            {
+               if (sysHeadAppended)
+               {
+                  Marshal.FreeHGlobal(streamPacketData.Buffer);
+               }
+            }
          }
 
          protected void StreamVideoProcess(uint type, IntPtr buffer, uint size)
@@ -549,8 +561,8 @@ namespace EvsaNia.Vendors.Hikvision
                return;
             }
 
-            // Video and audio both feed the same decoder. If both are enabled, each payload packet
-            // is given to STD_InputData twice.
+            // Video and audio both feed the same decoder. If both are enabled, only the video path
+            // gives each payload packet to STD_InputData.
             StreamFrameDecode(buffer, size);
          }
 
@@ -566,7 +578,7 @@ namespace EvsaNia.Vendors.Hikvision
                return;
             }
 
-            if (!this.StreamAudioEnable)
+            if (!this.StreamAudioEnable || this.StreamVideoEnable)
             {
                return;
             }
