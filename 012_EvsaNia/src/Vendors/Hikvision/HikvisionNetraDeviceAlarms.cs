@@ -455,11 +455,20 @@ namespace EvsaNia.Vendors.Hikvision
                         var alarmOutSelected = (AlarmInputName)checkedListBox_AlarmOutCopyTo.SelectedItem;
                         if (alarmOutSelected.Index != _currentSelectedAlarmOutput)
                         {
-                            // The target slot is given the same object as the current output, not
-                            // a copy, so both indices then refer to one instance and later edits
-                            // through either index show in both.
-                            _deviceState.Alarms.OutputAlarms[alarmOutSelected.Index] =
-                                _deviceState.Alarms.OutputAlarms[_currentSelectedAlarmOutput];
+                            // The duration and schedules are copied into the target, which keeps
+                            // its own name; each schedule is a new object, so later edits through
+                            // either index do not show in the other.
+                            _deviceState.Alarms.OutputAlarms[alarmOutSelected.Index].AlarmDuration =
+                                _deviceState.Alarms.OutputAlarms[_currentSelectedAlarmOutput].AlarmDuration;
+                            _deviceState.Alarms.OutputAlarms[alarmOutSelected.Index].Schedules =
+                                _deviceState.Alarms.OutputAlarms[_currentSelectedAlarmOutput].Schedules.ConvertAll(
+                                    sch =>
+                                    {
+                                        HikvisionStateCamera.HikvisionStateCameraSchedule temp =
+                                            new HikvisionStateCamera.HikvisionStateCameraSchedule();
+                                        temp.Copy(sch);
+                                        return temp;
+                                    });
                         }
                     }
                 }
@@ -859,6 +868,7 @@ namespace EvsaNia.Vendors.Hikvision
                 if (audioForm.ShowDialog(this) == DialogResult.OK)
                 {
                     _deviceState.AlarmState.AlarmAudio = audioForm.AlarmAudioConfiguration;
+                    _alarmAudioState = _deviceState.AlarmState.AlarmAudio;
                 }
             }
         }
