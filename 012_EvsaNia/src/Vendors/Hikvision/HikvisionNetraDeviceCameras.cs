@@ -808,7 +808,7 @@ namespace EvsaNia.Vendors.Hikvision
                     alarmArea.Height = (int)tamperingGrid.HideAlarmHeight;
 
                     _currentCameraState.CamerTamperingArea = alarmArea;
-                    _currentCameraState.CameraTampering = tamperingGrid.MotionSensitivity;
+                    _currentCameraState.CameraTampering = tamperingGrid.MotionSensitivity + 1;
                 }
                 this.Cursor = Cursors.Default;
             }
@@ -1136,6 +1136,11 @@ namespace EvsaNia.Vendors.Hikvision
             comboBoxChannel.SelectedIndex = cameraNumber;
             comboBoxChannel.Enabled = false;
             _currentCameraState = _deviceState.Cameras.Find(c => c.CameraIndex == cameraNumber);
+            int channel = _deviceState.Cameras.FindIndex(c => c.CameraIndex == cameraNumber);
+            if (channel >= 0)
+            {
+                _currentChannel = channel;
+            }
         }
 
         public static HikvisionNetraDeviceCameras GetUI(HikvisionStateDevice configurationUIObject)
