@@ -31,9 +31,12 @@ namespace EvsaNia.Vendors.Hikvision {
             {
                 using (var stream = response.GetResponseStream())
                 {
-                    // GDI+ may keep reading the stream after FromStream, and the stream is
-                    // disposed when this block exits.
-                    return Image.FromStream(stream);
+                    // GDI+ may keep reading the stream after FromStream, so the image is read
+                    // from an in-memory copy that stays open after this block exits.
+                    var memoryStream = new MemoryStream();
+                    stream.CopyTo(memoryStream);
+                    memoryStream.Position = 0;
+                    return Image.FromStream(memoryStream);
                 }
             }
         }
@@ -180,11 +183,11 @@ namespace EvsaNia.Vendors.Hikvision {
                         {
                             // Set Bitwise flag to signify a locked file.
 
-                            _searchResulType = findData.FileLocked == Convert.ToByte(FileIsLocked.locked)
+                            var resultType = findData.FileLocked == Convert.ToByte(FileIsLocked.locked)
                                 ? _searchResulType | SearchResultType.Locked
                                 : _searchResulType & ~SearchResultType.Locked;
 
-                            var result1 = new SearchResult(startTime, endTime, Device, camera, _searchResulType,
+                            var result1 = new SearchResult(startTime, endTime, Device, camera, resultType,
                                 _searchResultDescription, fileName, "", fileSize);
                             _searchResults.Add(result1);
                         }
@@ -314,6 +317,7 @@ namespace EvsaNia.Vendors.Hikvision {
                 }
             }
 
+            HikvisionInterop.NET_DVR_StopSearch(searchHandle);
             FireSearchResultsRetrieved(Device, _searchResults);
         }
 
