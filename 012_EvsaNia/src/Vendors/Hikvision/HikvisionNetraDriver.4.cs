@@ -94,16 +94,15 @@ namespace EvsaNia.Vendors.Hikvision
             }
 
             // Alarm input and output structures are sent only when the alarm section changed.
-            // Alarm audio sits inside that same check, so an audio change alone, with no other
-            // alarm change, is never sent here.
+            // Alarm audio has its own check, so an audio change alone is also sent.
             if (!_initialDeviceState.Alarms.Equals(_currentDeviceState.Alarms))
             {
                 SetInputAlarms(_configurationDevice.InputAlarms);
                 SetOutputAlarms(_configurationDevice.OutputAlarms);
-                if (!_initialDeviceState.AlarmState.AlarmAudio.Equals(_currentDeviceState.AlarmState.AlarmAudio))
-                {
-                    SetAlarmAudioConfiguration(_configurationDevice.AlarmAudioCfg);
-                }
+            }
+            if (!_initialDeviceState.AlarmState.AlarmAudio.Equals(_currentDeviceState.AlarmState.AlarmAudio))
+            {
+                SetAlarmAudioConfiguration(_configurationDevice.AlarmAudioCfg);
             }
 
             // SetDvrNotifications does its own comparison and sends only when notifications
@@ -250,14 +249,14 @@ namespace EvsaNia.Vendors.Hikvision
             // complete even when some cameras failed.
             if (camerasNotSet.Count > 0)
             {
-                // Only the first failed entry is checked. A camera whose index is above 31 gets
-                // the credential/port message. A failure at index 31 or lower produces no
-                // exception at all.
-                if (camerasNotSet[0].Key > 31)
+                // When any failed camera has an index above 31, the credential/port message is
+                // used. Otherwise a general message lists the failed cameras.
+                if (camerasNotSet.Any(c => c.Key > 31))
                 {
                     var cameras = CreateCameraList(camerasNotSet);
                     throw new Exception(string.Format("May not saved all of the configuration changes because the camera authentication credentials or port for Camera(s) {0} may be incorrect.", cameras));
                 }
+                throw new Exception(string.Format("May not saved all of the configuration changes for Camera(s) {0}.", CreateCameraList(camerasNotSet)));
             }
         }
 
