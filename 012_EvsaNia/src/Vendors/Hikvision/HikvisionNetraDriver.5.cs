@@ -298,13 +298,13 @@ namespace EvsaNia.Vendors.Hikvision
         private void SearchByEvents(bool isDiskAnalysis, int mainEventType, BackgroundWorker worker)
         {
             // Cancellation is checked before the search opens and after each file is found.
-            // Returning early on cancellation skips FindClose.
+            // Cancellation after the search opens leaves the loop, so FindClose still runs.
             if (worker.CancellationPending) return;
             FindFileByEvent(mainEventType);
 
             while (FindNextFileByEvent())
             {
-                if (worker.CancellationPending) return;
+                if (worker.CancellationPending) break;
 
                 // During disk analysis, matches are walked but no results are fired to listeners.
                 if (!isDiskAnalysis)
