@@ -489,6 +489,11 @@ namespace EvsaNia.Vendors.Hikvision
             device.UseSSL = Convert.ToBoolean(httpsConfig.Enable);
         }
 
+        private volatile bool _anprDisplayEnabled;
+
+        // When the last ANPR request was sent; the next query starts no later than this.
+        private DateTime _anprLastRequestTime;
+
         // Timer to send GET request for ANPR Polling
         private void InitializeTimerAnprRealtime()
         {
@@ -506,8 +511,12 @@ namespace EvsaNia.Vendors.Hikvision
             DateTime adv5 = _anprRealTimeResult.realTime;
             // Each tick moves the query start 5 seconds forward while the timer fires every
             // second. Results are therefore asked for from a point that moves forward faster than
-            // real time.
+            // real time until it reaches the time of the last request, where it is held.
             adv5 = adv5.AddSeconds(5);
+            if (adv5 > _anprLastRequestTime)
+            {
+                adv5 = _anprLastRequestTime;
+            }
             _anprRealTimeResult.realTime = adv5;
             ANPRPosTextOutOfBandStart(_anprRealTimeResult.video);
         }
@@ -525,6 +534,7 @@ namespace EvsaNia.Vendors.Hikvision
                 if (enable)
                 {
                     _anprRealTimeResult.video = video;
+                    _anprDisplayEnabled = true;
                     DateTime currentTimeSubtract = DateTime.Now;
                     // Polling starts two minutes in the past, so plates read just before display
                     // was turned on still show up.
@@ -538,6 +548,7 @@ namespace EvsaNia.Vendors.Hikvision
                 }
                 else
                 {
+                    _anprDisplayEnabled = false;
                     timerAnprRealtime.Stop();
                     _anprWorker.CancelAsync();
                 }
@@ -577,7 +588,10 @@ namespace EvsaNia.Vendors.Hikvision
 
         private void AnprWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            timerAnprRealtime.Start();
+            if (_anprDisplayEnabled)
+            {
+                timerAnprRealtime.Start();
+            }
         }
 
         /// <summary>
@@ -605,6 +619,7 @@ namespace EvsaNia.Vendors.Hikvision
             DateTime dtTemp = _anprRealTimeResult.realTime;
             // The time is sent with four fractional digits, for example "202401051345020000".
             string xmlBody = string.Format(requestContent, dtTemp.ToString("yyyyMMddHHmmssffff"));
+            _anprLastRequestTime = DateTime.Now;
 
             string responseContent = SendHttpCommand(video.Camera.Device, uri, false, xmlBody, "POST");
             if (string.IsNullOrEmpty(responseContent))
@@ -861,9 +876,9 @@ namespace EvsaNia.Vendors.Hikvision
                         if (GetErrorCode() == ErrorCodeHikSdk.SocketHasbeenDisconnected)
                         {
                             DateTime dtTime = PlaybackGetTime(video);
-                            // This compares against MaxValue, but PlaybackGetTime reports failure
-                            // as MinValue. On failure, the reseek then goes ahead with MinValue.
-                            if (dtTime == DateTime.MaxValue) return;
+                            // This compares against MinValue, which is how PlaybackGetTime reports
+                            // failure. If the time can't be read, the session is not rebuilt.
+                            if (dtTime == DateTime.MinValue) return;
                             DoSeekForRange_V40(video, dtTime);
                             // The pause gives the newly opened playback session time to settle
                             // before control codes are sent to it.
@@ -898,7 +913,7 @@ namespace EvsaNia.Vendors.Hikvision
                     if (GetErrorCode() == ErrorCodeHikSdk.SocketHasbeenDisconnected)
                     {
                         DateTime dtTime = PlaybackGetTime(video);
-                        if (dtTime == DateTime.MaxValue) return;
+                        if (dtTime == DateTime.MinValue) return;
                         DoSeekForRange_V40(video, dtTime);
                         System.Threading.Thread.Sleep(250);
                         if (!HikvisionInterop.NET_DVR_PlayBackControl_V40(camData.PlaybackHandle, (int)PlaybackControlCode.PlaybackNormalPlay, 0, 0, IntPtr.Zero, 0))
