@@ -155,7 +155,7 @@ namespace EvsaNia.Vendors.Hikvision
                 strData = "{{\"PersonQueueCountingDescription\":{{\"reportType\":\"{0}\",\"startTime\":\"{1}T00:00:00Z\",\"RuleList\":[{2}],\"WaitTimeList\":[{{\"minWaitTime\":{3}, \"maxWaitTime\":{4}}}], \"endTime\":{5}}}}}";
 
             }
-            string data = string.Format(strData, reportType, startTime.ToString("yyyy-MM-dd"), ruleListString, minWaitTime, maxWaitTime, endTime.HasValue ? endTime.GetValueOrDefault().ToString("yyyy-MM-ddTHH:mm:ssZ") : "null");
+            string data = string.Format(strData, reportType, startTime.ToString("yyyy-MM-dd"), ruleListString, minWaitTime, maxWaitTime, endTime.HasValue ? "\"" + endTime.GetValueOrDefault().ToString("yyyy-MM-ddTHH:mm:ssZ") + "\"" : "null");
             string jsonString = SendHttpCommand(camera.Device, url, false, data, "POST");
             PersonQueueCountingResult results = new PersonQueueCountingResult();
             JavaScriptSerializer jse = new JavaScriptSerializer();
@@ -185,7 +185,7 @@ namespace EvsaNia.Vendors.Hikvision
                 strData = "{{\"PersonQueueTimeDescription\":{{\"reportType\":\"{0}\",\"startTime\":\"{1}T00:00:00Z\",\"RuleList\":[{2}],\"CountList\":[{{\"minCount\":{3}, \"maxCount\":{4}}}], \"endTime\":{5}}}}}";
 
             }
-            string data = string.Format(strData, reportType, startTime.ToString("yyyy-MM-dd"), ruleListString, minCount, maxCount, endTime.HasValue ? endTime.GetValueOrDefault().ToString("yyyy-MM-ddTHH:mm:ssZ") : "null");
+            string data = string.Format(strData, reportType, startTime.ToString("yyyy-MM-dd"), ruleListString, minCount, maxCount, endTime.HasValue ? "\"" + endTime.GetValueOrDefault().ToString("yyyy-MM-ddTHH:mm:ssZ") + "\"" : "null");
             string jsonString = SendHttpCommand(camera.Device, url, false, data, "POST");
             PersonQueueTimeResult results = new PersonQueueTimeResult();
             JavaScriptSerializer jse = new JavaScriptSerializer();
@@ -463,9 +463,13 @@ namespace EvsaNia.Vendors.Hikvision
                 webRequest.Headers[HttpRequestHeader.AcceptEncoding] = "gzip";
                 webRequest.AutomaticDecompression = DecompressionMethods.GZip;
                 webRequest.Method = method;
-                webRequest.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(device.UserName + ":" + device.Password));
+                if (uri.Scheme == Uri.UriSchemeHttps)
+                {
+                    webRequest.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(device.UserName + ":" + device.Password));
+                }
                 CredentialCache myCache = new CredentialCache();
                 myCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Digest", new NetworkCredential(device.UserName, device.Password));
+                myCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Basic", new NetworkCredential(device.UserName, device.Password));
                 webRequest.Credentials = myCache;
                 webRequest.Proxy = null;
                 using (var webResponse = (HttpWebResponse)webRequest.GetResponse())
@@ -538,9 +542,13 @@ namespace EvsaNia.Vendors.Hikvision
                 passwordEncoded = password;
             }
 
-            webRequest.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(userNameEncoded + ":" + passwordEncoded));
+            if (uri.Scheme == Uri.UriSchemeHttps)
+            {
+                webRequest.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(userNameEncoded + ":" + passwordEncoded));
+            }
             CredentialCache myCache = new CredentialCache();
             myCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Digest", new NetworkCredential(userNameEncoded, passwordEncoded));
+            myCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Basic", new NetworkCredential(userNameEncoded, passwordEncoded));
             webRequest.Credentials = myCache;
             webRequest.Proxy = null;
             if (postData.Length > 0)
@@ -642,7 +650,10 @@ namespace EvsaNia.Vendors.Hikvision
                     {
                         if(webResponse.ContentType.Contains("image/jpeg"))
                         {
-                            return new Bitmap(receiveStream);
+                            using (var bmp = Image.FromStream(receiveStream))
+                            {
+                                return new Bitmap(bmp);
+                            }
                         }
                         else
                         {
@@ -696,9 +707,13 @@ namespace EvsaNia.Vendors.Hikvision
                 {
                     using (WebClient wc = new WebClient())
                     {
-                        wc.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(device.UserName + ":" + device.Password));
+                        if (uri.Scheme == Uri.UriSchemeHttps)
+                        {
+                            wc.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(device.UserName + ":" + device.Password));
+                        }
                         CredentialCache myCache = new CredentialCache();
                         myCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Digest", new NetworkCredential(device.UserName, device.Password));
+                        myCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Basic", new NetworkCredential(device.UserName, device.Password));
                         wc.Credentials = myCache;
                         wc.DownloadFile(strUrl, file);
                     }
@@ -712,9 +727,13 @@ namespace EvsaNia.Vendors.Hikvision
                     webRequest.PreAuthenticate = false;
                     webRequest.Accept = "text/html,application/xhtml+xml,application/xml;q=0.9,*.*;q=0.8";
                     webRequest.Method = method;
-                    webRequest.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(device.UserName + ":" + device.Password));
+                    if (uri.Scheme == Uri.UriSchemeHttps)
+                    {
+                        webRequest.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(device.UserName + ":" + device.Password));
+                    }
                     CredentialCache myCache = new CredentialCache();
                     myCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Digest", new NetworkCredential(device.UserName, device.Password));
+                    myCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Basic", new NetworkCredential(device.UserName, device.Password));
                     webRequest.Credentials = myCache;
                     webRequest.Proxy = null;
                     byte[] bytes = ReadBytesFromFile(file);
@@ -806,9 +825,13 @@ namespace EvsaNia.Vendors.Hikvision
                 webReques.KeepAlive = false;
                 if (method == "PUT" || method == "POST")
                     webReques.ServicePoint.Expect100Continue = false; //Can not set The first buffer addition fails
-                webReques.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(device.UserName + ":" + device.Password));
+                if (uri.Scheme == Uri.UriSchemeHttps)
+                {
+                    webReques.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(device.UserName + ":" + device.Password));
+                }
                 CredentialCache myCache = new CredentialCache();
                 myCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Digest", new NetworkCredential(device.UserName, device.Password));
+                myCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Basic", new NetworkCredential(device.UserName, device.Password));
                 webReques.Credentials = myCache;
                 webReques.Proxy = null;
                 using (Stream requestStream = webReques.GetRequestStream())
