@@ -520,7 +520,7 @@ namespace EvsaNia.Vendors.Hikvision
             List<Camera> knownDeviceCameras)
         {
             var camera = FindCamera(devInfo, chanInfo, slot, knownDeviceCameras);
-            var hvCamera = camera;
+            var hvCamera = camera?.Parent as CameraMultiViewer;
             if (camera == null || hvCamera == null)
             {
                 if (camera != null)
@@ -549,7 +549,7 @@ namespace EvsaNia.Vendors.Hikvision
             List<Camera> knownDeviceCameras)
         {
             var camera = FindCamera(devInfo, chanInfo, slot, knownDeviceCameras);
-            var hvCamera = camera;
+            var hvCamera = camera?.Parent as CameraThermal;
             if (camera == null || hvCamera == null)
             {
                 if (camera != null)
