@@ -563,8 +563,11 @@ namespace EvsaNia.Vendors.Hikvision
             {
                 return;
             }
-            video.DrawingSurface.BackgroundImage = this.ExportSnapshotForDewarpStream(video);
-            video.DrawingSurface.BackgroundImageLayout = ImageLayout.Stretch;
+            video.DrawingSurface.Invoke((MethodInvoker)delegate
+            {
+                video.DrawingSurface.BackgroundImage = this.ExportSnapshotForDewarpStream(video);
+                video.DrawingSurface.BackgroundImageLayout = ImageLayout.Stretch;
+            });
         }
 
         /// <summary>
