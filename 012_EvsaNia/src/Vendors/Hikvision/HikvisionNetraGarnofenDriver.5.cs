@@ -1028,7 +1028,10 @@ namespace EvsaNia.Vendors.Hikvision
                 }
 
                 // The flag is read from the first SmartCap element in the reply.
-                var isSmartCalibrationEleemnt = doc.Descendants("SmartCap").FirstOrDefault().Element("isSupportSmartCalibration");
+                var smartCapElement = doc.Descendants("SmartCap").FirstOrDefault();
+                if (smartCapElement == null)
+                    return false;
+                var isSmartCalibrationEleemnt = smartCapElement.Element("isSupportSmartCalibration");
                 if (isSmartCalibrationEleemnt == null)
                     return false;
 
