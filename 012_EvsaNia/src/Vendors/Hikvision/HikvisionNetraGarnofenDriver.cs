@@ -410,6 +410,7 @@ namespace EvsaNia.Vendors.Hikvision
                     new HikvisionCameraDriver(panoramicCamera);
                 }
                 
+                camera.PanoramicCamera = panoramicCamera;
                 camera.Parent = panoramicCamera;
                 panoramicCamera.Cameras.Add(camera);
             }
@@ -574,8 +575,11 @@ namespace EvsaNia.Vendors.Hikvision
         /// </summary>
         private void PopulateChannelStructs(ref NET_DVR_IPPARACFG_V40 config, List<Camera> allCameras)
         {
-            // more cameras than IP channels; nothing to do
-            if (allCameras.Count > config.NoIpChan) return;
+            // more cameras than IP channels; the table cannot be written
+            if (allCameras.Count > config.NoIpChan)
+            {
+                throw new Exception("Error in CamerasIpSet.  More cameras than IP channels.");
+            }
 
             NET_DVR_IPCHANINFO[] channels = config.IPChanInfo;
 
