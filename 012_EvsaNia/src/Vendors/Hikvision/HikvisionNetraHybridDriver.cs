@@ -53,6 +53,7 @@ namespace EvsaNia.Vendors.Hikvision
 
                 var resolvedDeviceAddress = string.Empty;
                 var resolvedDataPort = 0;
+                var loginPort = Device.Port;
 
                 // A DDNS lookup failure is only logged. The connection then proceeds with whatever
                 // address ResolveDeviceAddress returns for the unresolved value.
@@ -68,6 +69,8 @@ namespace EvsaNia.Vendors.Hikvision
                         FireLogWarning(ex.Message);
                     }
 
+                    if (resolvedDataPort > 0)
+                        loginPort = resolvedDataPort;
                     resolvedDeviceAddress = ResolveDeviceAddress(resolvedDeviceAddress);
                 }
                 else
@@ -77,13 +80,13 @@ namespace EvsaNia.Vendors.Hikvision
 
                 if (Device.UseSecurePort)
                 {
-                    _userId = HikvisionInterop.NET_DVR_Login_V31(resolvedDeviceAddress, Device.Port,
+                    _userId = HikvisionInterop.NET_DVR_Login_V31(resolvedDeviceAddress, loginPort,
                         Device.UserName, Device.Password, 1,
                         deviceInfoPointer);
                 }
                 else
                 {
-                    _userId = HikvisionInterop.NET_DVR_Login_V30(resolvedDeviceAddress, Device.Port,
+                    _userId = HikvisionInterop.NET_DVR_Login_V30(resolvedDeviceAddress, loginPort,
                         Device.UserName, Device.Password, deviceInfoPointer);
                 }
 
