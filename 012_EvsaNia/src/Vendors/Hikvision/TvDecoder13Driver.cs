@@ -93,6 +93,7 @@ namespace EvsaNia.Vendors.Hikvision
       catch (Exception ex)
       {
         Console.WriteLine(ex);
+        throw;
       }
     }
 
