@@ -127,7 +127,7 @@ namespace EvsaNia.Vendors.Hikvision
 
                 string deviceAddress = string.Empty;
                 IPAddress address;
-                int devicePort = 0;
+                int devicePort = Device.Port;
 
                 if (!IPAddress.TryParse(Device.Address, out address))
                 {
@@ -156,7 +156,7 @@ namespace EvsaNia.Vendors.Hikvision
                     _webPort = Device.UseSSL ? 443 : 80;
                 }
 
-                _userId = HikvisionInterop.NET_DVR_Login(_deviceAddress, Device.Port, Device.UserName, Device.Password, deviceInfoPointer);
+                _userId = HikvisionInterop.NET_DVR_Login(_deviceAddress, devicePort, Device.UserName, Device.Password, deviceInfoPointer);
                 if (_userId < 0)
                 {
                     var errorMessage = string.Format(CoordinatorText.GetText(TextId.HikvisionCommonCouldNotConnectToDevice), Device.Title);
@@ -552,8 +552,11 @@ namespace EvsaNia.Vendors.Hikvision
                 HttpWebRequest request = SetupHttpRequest(username, password, deviceAddress, string.Empty, command);
                 using (HttpWebResponse resp = (HttpWebResponse)request.GetResponse())
                 {
-                    Stream stream = resp.GetResponseStream();
-                    image = new Bitmap(stream);
+                    using (Stream stream = resp.GetResponseStream())
+                    using (Bitmap source = new Bitmap(stream))
+                    {
+                        image = new Bitmap(source);
+                    }
                 }
             }
             catch (Exception exception)
@@ -694,6 +697,7 @@ namespace EvsaNia.Vendors.Hikvision
             GetHttpsPort(loginID, address, devicePort, username, password, out port, out isSsl);
             if (isSsl)
             {
+                HikvisionInterop.NET_DVR_Logout(loginID);
                 return;
             }
             NET_DVR_NETCFG_V30 deviceNetworkCfgV30 = new NET_DVR_NETCFG_V30();
@@ -805,9 +809,6 @@ namespace EvsaNia.Vendors.Hikvision
                 commandString = $"{protocol}://[{deviceAddress}]:{port}/{command}";
             }
 
-            ServicePointManager.ServerCertificateValidationCallback += 
-                ((sender, cert, chain, sslPolicyErrors) => true);
-
             try
             {
                 using (HttpWebResponse resp = (HttpWebResponse)SetupHttpRequest(Device.UserName, Device.Password, commandString, inputString, commandVerb, 10000).GetResponse())
@@ -839,6 +840,7 @@ namespace EvsaNia.Vendors.Hikvision
             Uri uri = new Uri(commandString);
 
             var request = (HttpWebRequest)WebRequest.Create(commandString);
+            request.ServerCertificateValidationCallback = (sender, cert, chain, sslPolicyErrors) => true;
             request.KeepAlive = true;
             request.Timeout = timeout;
             request.PreAuthenticate = false;
@@ -855,12 +857,19 @@ namespace EvsaNia.Vendors.Hikvision
                 currentUserName = Encode(username);
                 currentPassword = Encode(password);
             }
-            request.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(currentUserName + ":" + currentPassword));
+            if (uri.Scheme == Uri.UriSchemeHttps)
+            {
+                request.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(currentUserName + ":" + currentPassword));
+            }
 
             CredentialCache credentialCache = new CredentialCache();
             credentialCache.Add(
                 new Uri(uri.GetLeftPart(UriPartial.Authority)),
                 "Digest",
+                new NetworkCredential(currentUserName, currentPassword));
+            credentialCache.Add(
+                new Uri(uri.GetLeftPart(UriPartial.Authority)),
+                "Basic",
                 new NetworkCredential(currentUserName, currentPassword));
             request.Credentials = credentialCache;
 
@@ -1252,7 +1261,10 @@ namespace EvsaNia.Vendors.Hikvision
                 decoderCamera.StreamType = DecoderStreamType.RTSP;
             }
          
-            _decoderCameras.Add(channel.Id, decoderCamera);
+            if (decoderCamera.ChannelId != 0)
+            {
+                _decoderCameras.Add(channel.Id, decoderCamera);
+            }
         }
 
         public void PopulateSceneViews()
