@@ -534,8 +534,7 @@ namespace EvsaNia.Vendors.Hikvision
                         xDoc = System.Xml.Linq.XDocument.Load(reader);
                     }
                     // Only the first element of the reply, the root, is read. A missing
-                    // triggerFlag leaves IsTriggered at its previous value rather than setting it
-                    // to false.
+                    // triggerFlag sets IsTriggered to false.
                     var triggerFlag = xDoc.Descendants().FirstOrDefault().Element("triggerFlag");
                     var name = xDoc.Descendants().FirstOrDefault().Element("name");
 
@@ -544,6 +543,10 @@ namespace EvsaNia.Vendors.Hikvision
                     if (triggerFlag != null && triggerFlag.Value.ToUpper() == "TRUE")
                     {
                         pDigitalOutput.IsTriggered = true;
+                    }
+                    else
+                    {
+                        pDigitalOutput.IsTriggered = false;
                     }
 
                     if (name != null)
@@ -1041,6 +1044,7 @@ namespace EvsaNia.Vendors.Hikvision
 
             processInfo.Add(Device);
             processInfo.Add(pProcess);
+            processInfo.Add(this);
 
             // let the process start and then kick off the worker to wait for the exit it
             // and also remove the items from the browser tabs. Let the work clean up the
@@ -1052,8 +1056,10 @@ namespace EvsaNia.Vendors.Hikvision
 
         private void WaitForProcessExitWroker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            Device device = e.Result as Device;
-            FireConfigurationDeviceUiProcessExited(device);
+            List<object> processInfo = e.Result as List<object>;
+            Device device = processInfo[0] as Device;
+            var driver = processInfo[2] as TvRecorderDriver;
+            driver.FireConfigurationDeviceUiProcessExited(device);
         }
 
         private void WaitForProcessExitWorker_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
@@ -1066,7 +1072,7 @@ namespace EvsaNia.Vendors.Hikvision
             var proc = (processInfo[1] as System.Diagnostics.Process);
             proc.WaitForExit();
 
-            e.Result = device; // pass back the same thing we got on the argument.
+            e.Result = processInfo; // pass back the same thing we got on the argument.
         }
 
         public override void UpdateDeviceAfterWebPageConfig()
