@@ -70,11 +70,13 @@ namespace EvsaNia.Vendors.Hikvision
 
 		protected override void LoadStatePtz (HikvisionStateDeviceAlarmInput InputAlarmState, int _currentSelectedPtzCameraIndex)
 		{
-			// With no cameras the combo box has no row to select, so the PTZ controls are left as
-			// they are.
-			if (_numberOfCameras == 0) return; 
+			// The index passed in is a row of the combo box, and lnkrecCam gives that row's camera.
+			// With no enabled cameras the combo box has no row to select, so the PTZ controls are
+			// left as they are.
+			if (_numberOfCameras == 0 || _currentSelectedPtzCameraIndex >= lnkrecCam.Count) return; 
 
 			comboBoxPtzChannel.SelectedIndex = _currentSelectedPtzCameraIndex;
+			_currentSelectedPtzCameraIndex = lnkrecCam [_currentSelectedPtzCameraIndex].Index;
 			numericUpDownPtzShadowTour.Maximum = 1;
 
 			radioButtonPtzPreset.Enabled = true;
@@ -102,6 +104,13 @@ namespace EvsaNia.Vendors.Hikvision
 			numericUpDownPtzPreset.Text = InputAlarmState.PtzPresetNumber [_currentSelectedPtzCameraIndex].ToString();
 			numericUpDownPtzPresetTour.Text = InputAlarmState.PtzPresetTourNumber [_currentSelectedPtzCameraIndex].ToString();
 			numericUpDownPtzShadowTour.Text = InputAlarmState.PtzShadowTourNumber [_currentSelectedPtzCameraIndex].ToString();
+		}
+
+		protected override void SaveStatePtz (HikvisionStateDeviceAlarmInput InputAlarmState, int cameraIndex)
+		{
+			// cameraIndex is a row of the combo box; the PTZ settings go to that row's camera.
+			if (cameraIndex >= lnkrecCam.Count) return;
+			base.SaveStatePtz (InputAlarmState, lnkrecCam [cameraIndex].Index);
 		}
 
 		protected override void SaveStateInputAlarms (HikvisionStateDeviceAlarmInput InputAlarmState)
