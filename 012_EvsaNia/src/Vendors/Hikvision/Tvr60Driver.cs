@@ -292,7 +292,7 @@ namespace EvsaNia.Vendors.Hikvision
                 for (int index = 0; index < deviceAndEncCameras.Count; index++)
                 {
                     // The HikDVR is limited to 32 cameras.  Analog Cameras are in 1-32. Extra cameras are used for IP Cameras.
-                    if (deviceAndEncCameras.Count > 32)
+                    if (index - device1SerialCameraCount >= 32)
                     {
                         break;
                     }
@@ -459,14 +459,14 @@ namespace EvsaNia.Vendors.Hikvision
                 this._cameraData.Remove(ipCamera);
             }
 
-            // Encoders are still listed during this write, so their device entries are still sent.
-            // They are cleared from the model only after the device has been updated.
-            CamerasIpSet();
+            // Encoders are cleared from the model before this write, so their device entries and
+            // channels are left disabled on the device.
             if (device.Encoders.Count > 0)
             {
                 device.Encoders.Clear();
             }
 
+            CamerasIpSet();
             FireConfigurationDeviceChanged(this.Device);
         }
 
