@@ -185,7 +185,7 @@ namespace EvsaNia
             }
         }
 
-        public int Size => VideoFileTagVersion42Size + FrameRateSize + BooleanFlagSize + MountTypeSize + LengthSize + _applicationData.Length;
+        public int Size => VideoFileTagVersion42Size + FrameRateSize + BooleanFlagSize + MountTypeSize + LengthSize + (_applicationData ?? string.Empty).Length;
 
         public DeviceType DeviceType
         {
@@ -230,7 +230,7 @@ namespace EvsaNia
 
         public string CameraTitle
         {
-            get { return CameraTitles[0]; }
+            get { return CameraTitles.FirstOrDefault() ?? string.Empty; }
             set
             {
                 if ( value == null )
@@ -277,7 +277,7 @@ namespace EvsaNia
 
         public int CameraNumber
         {
-            get { return CameraNumbers[0]; }
+            get { return CameraNumbers.FirstOrDefault(); }
             set { CameraNumbers = new[] { value }; }
         }
 
@@ -368,6 +368,7 @@ namespace EvsaNia
             set
             {
                 string tz = Convert.ToString(value);
+                Array.Clear(timeZoneOffset, 0, timeZoneOffset.Length);
                 var enc = new ASCIIEncoding();
                 enc.GetBytes(tz, 0, tz.Length, timeZoneOffset, 0);
             }
@@ -422,6 +423,7 @@ namespace EvsaNia
                 }
 
                 var enc = new ASCIIEncoding();
+                Array.Clear(mountType, 0, mountType.Length);
                 enc.GetBytes(value, 0, value.Length, mountType, 0);
             }
         }
@@ -452,6 +454,7 @@ namespace EvsaNia
                 }
 
                 var enc = new ASCIIEncoding();
+                Array.Clear(dewarpDisplayType, 0, dewarpDisplayType.Length);
                 enc.GetBytes(value, 0, value.Length, dewarpDisplayType, 0);
             }
         }
@@ -1160,7 +1163,7 @@ namespace EvsaNia
                     _fileStream.SetLength(_startOfHalFooterPosition);
                     _fileStream.Seek(0, SeekOrigin.End);
                     CloseMetaData();
-                    OpenMetaData(_bookMarkSection, true);
+                    OpenMetaDataBySection(_bookMarkSection, BookMarkType, true);
                 }
 
                 ClearMetaData();
@@ -1382,6 +1385,7 @@ namespace EvsaNia
                 return true;
             }
 
+            Encoding.ASCII.GetBytes("TAG", 0, TagSize, tag, 0);
             DeviceTitle = string.Empty;
             return true;
         }

@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using EvsaNia;
 using Xunit;
@@ -52,6 +55,59 @@ namespace FenvoBex.TruNav.Tests.Hal
             {
                 hal.DisconnectSync(device);
                 hal.Dispose();
+            }
+        }
+
+        /// <summary>Bookmarks saved into a clip whose tag is of an older version (6.0) are read back.</summary>
+        [Fact]
+        public void BookmarksSavedIntoAClipWithAnOlderTagAreReadBack()
+        {
+            string file = Path.GetTempFileName();
+            try
+            {
+                // 64 bytes of video, then a 6.0 tag: its fields (3392 bytes, all empty), the tag's length
+                // with its trailer (3401, big-endian), the version 6.0 and "TAG".
+                var footer = new byte[3401];
+                footer[3394] = 3401 >> 8;
+                footer[3395] = 3401 & 0xFF;
+                footer[3396] = 6;
+                "TAG".Select(c => (byte)c).ToArray().CopyTo(footer, 3398);
+                File.WriteAllBytes(file, new byte[64].Concat(footer).ToArray());
+                var tag = new VideoFileTag();
+                tag.LoadFromFile(file);
+
+                tag.SaveBookmarks(new List<BookmarkInfo> { new BookmarkInfo("Door", "opened", new DateTime(2024, 1, 5, 13, 45, 2)) });
+
+                var reread = new VideoFileTag();
+                reread.LoadFromFile(file);
+                Assert.Equal("Door", Assert.Single(reread.GetBookmarks()).Title);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        /// <summary>A tag appended to a clip that had none (read as version 3.1) is recognised afterwards.</summary>
+        [Fact]
+        public void ATagAppendedToAClipWithoutOneIsRecognised()
+        {
+            string file = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllBytes(file, Enumerable.Repeat((byte)'v', 100).ToArray());
+                var tag = new VideoFileTag();
+                tag.LoadFromFile(file);
+
+                tag.AppendToFile(file);
+
+                var reread = new VideoFileTag();
+                reread.LoadFromFile(file);
+                Assert.Equal("7.1", reread.TagVersion);
+            }
+            finally
+            {
+                File.Delete(file);
             }
         }
     }
