@@ -1208,6 +1208,10 @@ namespace EvsaNia
         {
             // Shows, for example, "25 fps" and "1920 x 1080". Values are read from the video on
             // each tick.
+            if (_video == null)
+            {
+                return;
+            }
             this.textBoxFramRate.Text = string.Format("{0} fps", _video.CurrentFrameRate);
             this.textBoxResolution.Text = string.Format("{0} x {1}", _video.CurrentResolution.Width, _video.CurrentResolution.Height);
         }
