@@ -387,12 +387,12 @@ namespace EvsaNia
         // Our delegate expects all the events to be relative to the main caption control.
         // labelCameraTitle (tab index 0) starts at the left edge, so its coordinates are passed
         // on as they are.  The labels docked to its right have their own origin, so their
-        // X coordinate is shifted by the right edge of labelCameraTitle.
+        // X coordinate is shifted by the left edge of the sending label.
         if ((sender as Label).TabIndex > 0)
         {
-          // At the designer sizes labelCameraTitle.Right is 156, so a mouse-up at X = 5 inside
+          // At the designer sizes labelAlarms.Left is 156, so a mouse-up at X = 5 inside
           // labelAlarms is reported as X = 161.
-          MouseEventArgs newArgs = new MouseEventArgs(e.Button, e.Clicks, (e.X + labelCameraTitle.Right), e.Y, e.Delta);
+          MouseEventArgs newArgs = new MouseEventArgs(e.Button, e.Clicks, (e.X + (sender as Label).Left), e.Y, e.Delta);
           this.CaptionBarMouseUp(sender, newArgs);
         }
         else
