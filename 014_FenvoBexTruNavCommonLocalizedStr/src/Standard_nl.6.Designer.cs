@@ -66,7 +66,7 @@ namespace FenvoBex.TruNav.Common.Localized_Strings {
         
         internal static string XFORMS_SYMSAFE__NEW_ZEALAND_ {
             get {
-                return ResourceManager.GetString("XFORMS_SYMSAFE__NEW_ZEALAND", resourceCulture);
+                return ResourceManager.GetString("XFORMS_SYMSAFE__NEW_ZEALAND_", resourceCulture);
             }
         }
         
