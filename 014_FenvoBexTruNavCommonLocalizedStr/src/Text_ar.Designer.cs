@@ -16,7 +16,7 @@ namespace FenvoBex.TruNav.Common.Localized_Strings {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("FenvoBex.TruNav.Common.Localized_Strings.Text_en", typeof(Text_ar).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("FenvoBex.TruNav.Common.Localized_Strings.Text_ar", typeof(Text_ar).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
