@@ -1026,7 +1026,7 @@ namespace FenvoBex.TruNav.Common.Localized_Strings {
 
         internal static string CoordinatorNavigatorCaption_MessageBoxSearchEndOfListReachedText {
             get {
-                return ResourceManager.GetString("CoordinatorNavigator/MessageBoxSearchEndOfListReachedText", resourceCulture);
+                return ResourceManager.GetString("CoordinatorNavigatorCaption/MessageBoxSearchEndOfListReachedText", resourceCulture);
             }
         }
 
