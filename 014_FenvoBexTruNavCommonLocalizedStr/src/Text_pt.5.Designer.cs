@@ -1029,7 +1029,7 @@ namespace FenvoBex.TruNav.Common.Localized_Strings {
         
         internal static string XFORMS_DVMRE__15____PPS___066_SPP {
             get {
-                return ResourceManager.GetString("XFORMS_DVMRE__15____PPS___66_SPP", resourceCulture);
+                return ResourceManager.GetString("XFORMS_DVMRE__15____PPS___066_SPP", resourceCulture);
             }
         }
         
