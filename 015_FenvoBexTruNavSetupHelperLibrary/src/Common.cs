@@ -130,8 +130,11 @@ namespace FenvoBex.TruNav.Setup.HelperLibrary
                 exitCode = process.ExitCode;
                 errorMessage = string.Format("Process \"{0}\" returned non-zero exit code: {1}", applicationLocation + (string.IsNullOrEmpty(arguments)?"": " " + arguments), process.ExitCode);
             }
-            exitCode = 0;
-            errorMessage = "";
+            else
+            {
+                exitCode = 0;
+                errorMessage = "";
+            }
 
             return stdOut+Environment.NewLine+stdErr;
         }
