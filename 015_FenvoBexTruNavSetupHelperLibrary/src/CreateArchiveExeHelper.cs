@@ -43,9 +43,9 @@ namespace FenvoBex.TruNav.Setup.HelperLibrary
             }
 
             //Delete the target file if it already exists.
-            if (File.Exists(targetArchiveName))
+            if (File.Exists(sourceFolder + targetArchiveName))
             {
-                File.Delete(targetArchiveName);
+                File.Delete(sourceFolder + targetArchiveName);
             }
 
             //Use 7-a to create the File.
