@@ -4,6 +4,7 @@ namespace FenvoBex.TruNav.Setup.HelperLibrary
     using System.Data;
     using System.Data.SqlClient;
     using System.Text;
+    using System.Text.RegularExpressions;
     using System.Xml;
 
     internal static class DBHelper
@@ -32,7 +33,7 @@ namespace FenvoBex.TruNav.Setup.HelperLibrary
             errorMessage = string.Empty;
             string script = string.Format("ALTER DATABASE [{0}] SET SINGLE_USER WITH ROLLBACK IMMEDIATE{1}GO{2}", QuoteName(databaseName), Environment.NewLine, Environment.NewLine);
             script += string.Format("USE master{0}GO{1}", Environment.NewLine, Environment.NewLine);
-            script += string.Format("DROP DATABASE [{0}] GO{2}", QuoteName(databaseName), Environment.NewLine, Environment.NewLine);
+            script += string.Format("DROP DATABASE [{0}]{1}GO{2}", QuoteName(databaseName), Environment.NewLine, Environment.NewLine);
             return ExecuteSQLScript(script, fullInstanceName, useWindowsAuth, sqlAuthUsername, sqlAuthPassword, out errorMessage);
         }
 
@@ -64,10 +65,9 @@ namespace FenvoBex.TruNav.Setup.HelperLibrary
 
                 conn = new SqlConnection(connectionString);
                 conn.Open();
-                string[] delimiters = new string[] { "GO\r\n", "GO\r", "GO\n", "GO\t", "go ", "go\r\n", "go \r\n", "go \r", "go\r", "go\n", "go\t" };
                 SqlCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
-                string[] sqlStatements = scriptText.Split(delimiters, StringSplitOptions.RemoveEmptyEntries);
+                string[] sqlStatements = GetSQLStatements(scriptText);
                 foreach (string sql in sqlStatements)
                 {
                     if (sql.Trim() != string.Empty)
@@ -267,8 +267,7 @@ namespace FenvoBex.TruNav.Setup.HelperLibrary
 
         private static string[] GetSQLStatements(string sqlScript)
         {
-            string[] delimiters = new string[] {"GO\r\n", "GO\r", "GO\n", "GO\t", "go ", "go\r\n", "go \r\n", "go \r", "go\r", "go\n", "go\t", "go "};
-            return sqlScript.Split(delimiters, StringSplitOptions.RemoveEmptyEntries);
+            return Regex.Split(sqlScript, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase);
         }
 
         public static bool ClearHeartBeatTable(string fullInstanceName, string databaseName, bool useWindowsAuth, string sqlAuthUsername, string sqlAuthPassword, out string result)
