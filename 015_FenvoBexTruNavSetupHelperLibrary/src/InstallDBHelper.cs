@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Text.RegularExpressions;
 using FenvoBex.TruNav.Setup.HelperLibrary.Properties;
 
 namespace FenvoBex.TruNav.Setup.HelperLibrary
@@ -30,24 +31,17 @@ namespace FenvoBex.TruNav.Setup.HelperLibrary
         }
 
         /// <summary>
-        /// Splits the script on GO-like separators and runs each batch on one command; a failing
+        /// Splits the script on lines holding only GO and runs each batch on one command; a failing
         /// batch throws and stops the rest.
         /// </summary>
         private static void RunScript(SqlConnection connection, string sqlScript)
         {
             //GO is not a real SQL keyword.  It is only a token that specifies that SQL has finished processing the batch.
-            string[] sqlSeparator =
-                {
-                    "GO\r\n", "GO\r", "GO\n", "GO\t", "go ",
-                    "go\r\n", "go \r\n", "go \r", "go\r", "go\n", "go\t", "go "
-                };
-
             SqlCommand sqlCommand = connection.CreateCommand();
             sqlCommand.CommandType = CommandType.Text;
 
-            // The list holds no uppercase "GO " with a space, and "go " matches inside text, so
-            // batches split on those strings and not only on GO lines.
-            var sqlCommands = sqlScript.Split(sqlSeparator, StringSplitOptions.RemoveEmptyEntries);
+            // Batches split only on lines that hold GO alone (any case, blanks around it).
+            var sqlCommands = Regex.Split(sqlScript, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase);
             foreach (var cmd in sqlCommands)
             {
                 if (cmd.Trim() != string.Empty)
