@@ -481,7 +481,7 @@ namespace FenvoBex.TruNav.Setup.HelperLibrary
                     //Validation - Search for the GalteBex product
                     if ((installedProductName != null) && (productName == installedProductName.ToString()))
                     {
-                        installedProducts.DeleteSubKey(productKeyName);
+                        installedProducts.DeleteSubKeyTree(productKeyName);
                         break;
                     }
                 }
