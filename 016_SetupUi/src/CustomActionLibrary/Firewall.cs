@@ -56,9 +56,9 @@ namespace CustomActionLibrary
 
         public void OpenPort(int portNumber)
         {
-            // An existing rule with the same number is re-enabled as it stands, keeping its name
-            // and protocol.
-            var port = GetFirewallPort(portNumber);
+            // An existing TCP rule with the same number is re-enabled as it stands, keeping its
+            // name.
+            var port = GetFirewallPort(portNumber, NET_FW_IP_PROTOCOL_.NET_FW_IP_PROTOCOL_TCP);
 
             if (port != null)
             {
@@ -78,7 +78,7 @@ namespace CustomActionLibrary
 
         public void OpenPortUdp(int portNumber)
         {
-            var port = GetFirewallPort(portNumber);
+            var port = GetFirewallPort(portNumber, NET_FW_IP_PROTOCOL_.NET_FW_IP_PROTOCOL_UDP);
 
             if (port != null)
             {
@@ -96,8 +96,7 @@ namespace CustomActionLibrary
         }
 
         /// <summary>
-        /// The lookup matches any protocol, but removal targets TCP only, so a UDP rule on this
-        /// number is just disabled.
+        /// Only the TCP rule on this number is disabled and removed; a UDP rule is left as it is.
         /// </summary>
         public void ClosePort(int portNumber)
         {
@@ -108,7 +107,11 @@ namespace CustomActionLibrary
 
             // The rule is disabled before removal, so it stays disabled even if the remove call
             // fails.
-            GetFirewallPort(portNumber).Enabled = false;
+            var tcpPort = GetFirewallPort(portNumber, NET_FW_IP_PROTOCOL_.NET_FW_IP_PROTOCOL_TCP);
+            if (tcpPort != null)
+            {
+                tcpPort.Enabled = false;
+            }
             FirewallManager.LocalPolicy.CurrentProfile.GloballyOpenPorts.Remove(portNumber,
                 NET_FW_IP_PROTOCOL_.NET_FW_IP_PROTOCOL_TCP);
             if (FirewallManager.LocalPolicy.CurrentProfile.AuthorizedApplications == null)
@@ -126,7 +129,11 @@ namespace CustomActionLibrary
                 return;
             }
 
-            GetFirewallPort(portNumber).Enabled = false;
+            var udpPort = GetFirewallPort(portNumber, NET_FW_IP_PROTOCOL_.NET_FW_IP_PROTOCOL_UDP);
+            if (udpPort != null)
+            {
+                udpPort.Enabled = false;
+            }
             FirewallManager.LocalPolicy.CurrentProfile.GloballyOpenPorts.Remove(portNumber,
                 NET_FW_IP_PROTOCOL_.NET_FW_IP_PROTOCOL_UDP);
             if (FirewallManager.LocalPolicy.CurrentProfile.AuthorizedApplications == null)
@@ -154,6 +161,19 @@ namespace CustomActionLibrary
             foreach (INetFwOpenPort port in FirewallManager.LocalPolicy.CurrentProfile.GloballyOpenPorts)
             {
                 if (port.Port == portNumber)
+                {
+                    return port;
+                }
+            }
+
+            return null;
+        }
+
+        private INetFwOpenPort GetFirewallPort(int portNumber, NET_FW_IP_PROTOCOL_ protocol)
+        {
+            foreach (INetFwOpenPort port in FirewallManager.LocalPolicy.CurrentProfile.GloballyOpenPorts)
+            {
+                if (port.Port == portNumber && port.Protocol == protocol)
                 {
                     return port;
                 }
