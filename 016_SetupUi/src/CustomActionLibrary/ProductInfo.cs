@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Globalization;
 
 namespace CustomActionLibrary {
    /// <summary>
@@ -56,13 +57,13 @@ namespace CustomActionLibrary {
             throw new Exception(String.Format("Invalid product name ({0}). It should be in the form 'GalteBex Navigator 6.0 SP2'. The service pack is optional.", fullProductName));
          }
 
-         // "GalteBex Navigator 6.0 SP2" gives "6.0" and "SP2". Decimal.Parse uses the current
-         // culture, so a comma-decimal culture rejects "6.0".
+         // "GalteBex Navigator 6.0 SP2" gives "6.0" and "SP2". The version is parsed with the
+         // invariant culture, so "6.0" reads the same under every culture.
          String[] split = shortProductName.Trim().Split(" ".ToCharArray());
          // Split always returns at least one element, so a bare prefix reaches Decimal.Parse with
          // an empty string and throws.
          if (split.Length > 0) {
-            this.Version = Decimal.Parse(split[0]);
+            this.Version = Decimal.Parse(split[0], CultureInfo.InvariantCulture);
          }
          if (split.Length > 1) {
             if (split[1].StartsWith("SP")) {

@@ -1,3 +1,5 @@
+using System.Globalization;
+using System.Threading;
 using CustomActionLibrary;
 using Microsoft.Win32;
 using Xunit;
@@ -34,6 +36,21 @@ namespace FenvoBex.TruNav.Tests.Setup
             Assert.Null(ProductKeys.FindProductInfo("{00000000-0000-0000-0000-000000000000}"));
             Assert.Throws<System.Exception>(() => new ProductInfo("Other Product 6.0", true));
             Assert.Equal("{20141225-0600-0010-0001-DEC252014000}", new ProductInfo("GalteBex Navigator 6.0 SP1", true).Guid);
+        }
+
+        [Fact]
+        public void AProductNameReadsTheSameUnderACommaDecimalCulture()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal("{20141225-0600-0010-0001-DEC252014000}", new ProductInfo("GalteBex Navigator 6.0 SP1", true).Guid);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
     }
 }
