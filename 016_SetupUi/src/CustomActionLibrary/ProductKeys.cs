@@ -30,7 +30,7 @@ namespace CustomActionLibrary {
 
       public static List<String> AllGuids {
          get {
-            // The list can hold duplicate GUIDs, because some versions are listed twice.
+            // Duplicate GUIDs, if any, are not removed.
             List<String> guids = new List<String>();
             foreach (ProductInfo productInfo in ProductKeys.Versions) {
                guids.Add(productInfo.Guid);
@@ -100,10 +100,9 @@ namespace CustomActionLibrary {
          _versions.Add(new ProductInfoClient("TruNav", 8.0M, ""));
          _versions.Add(new ProductInfoServer("TruNav", 8.0M, ""));
 
-         // This pair repeats 8.0 with no service pack, so the same two GUIDs appear twice and
-         // FindProductInfo returns the first.
-         _versions.Add(new ProductInfoClient("TruNav", 8.0M, ""));
-         _versions.Add(new ProductInfoServer("TruNav", 8.0M, ""));
+         // 8.0 SP1.
+         _versions.Add(new ProductInfoClient("TruNav", 8.0M, "SP1"));
+         _versions.Add(new ProductInfoServer("TruNav", 8.0M, "SP1"));
 
          _versions.Add(new ProductInfoClient("TruNav", 8.0M, "SP2"));
          _versions.Add(new ProductInfoServer("TruNav", 8.0M, "SP2"));

@@ -39,6 +39,13 @@ namespace FenvoBex.TruNav.Tests.Setup
         }
 
         [Fact]
+        public void Release80Sp1IsKnown()
+        {
+            var guid = new ProductInfoServer("TruNav", 8.0M, "SP1").Guid;
+            Assert.Equal("8.0 SP1", ProductKeys.FindProductInfo(guid)?.FullProductVersion);
+        }
+
+        [Fact]
         public void AProductNameReadsTheSameUnderACommaDecimalCulture()
         {
             var culture = Thread.CurrentThread.CurrentCulture;
