@@ -900,6 +900,7 @@ namespace CustomActionLibrary
 
             //Build internal document with the data...
             xmlDoc.Load(xmlReader);
+            xmlReader.Close();
 
 
             //Read the data back in to a serializable object...
@@ -952,6 +953,7 @@ namespace CustomActionLibrary
 
             //Build internal document with the data...
             xmlDoc.Load(xmlReader);
+            xmlReader.Close();
 
             //Read the data back in to a serializable object...
             XmlNodeReader xnReader = new XmlNodeReader(xmlDoc.DocumentElement);
@@ -993,6 +995,7 @@ namespace CustomActionLibrary
             XmlReader xmlReader = command.ExecuteXmlReader();
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.Load(xmlReader);
+            xmlReader.Close();
             XmlNodeReader xnReader = new XmlNodeReader(xmlDoc.DocumentElement);
             XmlSerializer serializer = new XmlSerializer(typeof(SettingsServer));
             SettingsServer serverInfo = serializer.Deserialize(xnReader) as SettingsServer;
@@ -1191,11 +1194,16 @@ namespace CustomActionLibrary
             {
                 SqlConnection con = sqlConnection;
                 SqlConnection con1 = sqlConnection;
-                con.Open();
-                con1.Open();
+                if (con.State != ConnectionState.Open) con.Open();
+                if (con1.State != ConnectionState.Open) con1.Open();
                 SqlCommand selectSqlCommand = con.CreateCommand();
                 selectSqlCommand.CommandText = String.Format("select UserId, ChallengeAnswer from [{0}].[dbo].[User]", sqlConnection.Database.Replace("]", "]]"));
-                SqlDataReader sqldr = selectSqlCommand.ExecuteReader();
+                var userTable = new DataTable();
+                using (var selectReader = selectSqlCommand.ExecuteReader())
+                {
+                    userTable.Load(selectReader);
+                }
+                DataTableReader sqldr = userTable.CreateDataReader();
                 while (sqldr.Read())
                 {
                     int id = Convert.ToInt32(sqldr["UserId"].ToString());
@@ -1228,6 +1236,8 @@ namespace CustomActionLibrary
             catch (Exception ex)
             {
                 statusMessage = String.Format("Encrypt challenge answer failed: {0}{1}connection string: {2}", ex.ToString(), Environment.NewLine, sqlConnection.Database + string.Empty);
+                FireStatusMessage(statusMessage);
+                throw;
             }
         }
 
