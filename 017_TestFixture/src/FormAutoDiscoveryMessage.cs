@@ -210,7 +210,7 @@ namespace TestFixture
             // textBoxDevicePort
             // 
             this.textBoxDevicePort.Location = new System.Drawing.Point(101, 156);
-            this.textBoxDevicePort.MaxLength = 2;
+            this.textBoxDevicePort.MaxLength = 5;
             this.textBoxDevicePort.Name = "textBoxDevicePort";
             this.textBoxDevicePort.Size = new System.Drawing.Size(109, 20);
             this.textBoxDevicePort.TabIndex = 62;
