@@ -45,7 +45,7 @@ namespace TestFixture
         {
             string time = DateTime.Now.ToString("HH:mm:ss.fff");
             var oo = new ListViewItem(time);
-            oo.Tag = device.Settings;
+            oo.Tag = message;
             oo.SubItems.Add(device.Title);
             oo.SubItems.Add(messageName);
             listViewMessages.Items.Insert(0, oo);
@@ -56,7 +56,7 @@ namespace TestFixture
         {
             string time = DateTime.Now.ToString("HH:mm:ss.fff");
             var oo = new ListViewItem(time);
-            oo.Tag = camera.Settings;
+            oo.Tag = message;
             string title = string.Format("{0}.{1}", camera.Device.Title, camera.Title);
 
             oo.SubItems.Add(title);
