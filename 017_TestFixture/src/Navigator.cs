@@ -233,6 +233,17 @@ namespace TestFixture
 
             deviceNode.Nodes.Clear();
 
+            if (device is Decoder)
+            {
+                foreach (SceneView sceneView in (device as Decoder).SceneViews)
+                {
+                    TreeNode sceneViewNode = new TreeNode(sceneView.Title);
+                    sceneViewNode.Tag = sceneView;
+                    deviceNode.Nodes.Add(sceneViewNode);
+                }
+                return;
+            }
+
             foreach (Camera camera in device.Cameras)
             {
                 TreeNode cameraNode = new TreeNode(camera.Title);
