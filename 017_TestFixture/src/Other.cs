@@ -226,7 +226,8 @@ namespace TestFixture
             FireStatusMessage("Retrieving device configuration...");
             if (Device == null)
             {
-                _hal.ConfigurationDeviceGetUi(Device);
+                Application.UseWaitCursor = false;
+                return;
             }
             else
             {
@@ -387,7 +388,7 @@ namespace TestFixture
             }
             else
             {
-                device = _video.Camera.Device;
+                device = _video == null ? Device : _video.Camera.Device;
             }
             FireStatusMessage(string.Format("Uploaded configuration file {0}", filename));
         }
