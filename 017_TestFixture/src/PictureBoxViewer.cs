@@ -54,7 +54,10 @@ namespace TestFixture
             string command = string.Format("/ISAPI/Streaming/channels/{0}/picture", id);
 
             Bitmap bitmap = GetHttpImage(_camera.Device, command, "", 5000);
+            Image previous = this.BackgroundImage;
             this.BackgroundImage = bitmap;
+            if (previous != null)
+                previous.Dispose();
             this.BackgroundImageLayout = ImageLayout.Stretch;
         }
 
@@ -117,7 +120,10 @@ namespace TestFixture
             {
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
                 {
-                    bitmap = new Bitmap(response.GetResponseStream());
+                    using (Bitmap source = new Bitmap(response.GetResponseStream()))
+                    {
+                        bitmap = new Bitmap(source);
+                    }
                 }
             }
             catch (Exception e)
