@@ -49,7 +49,7 @@ namespace TestFixture.Tabs
 
         private void buttonCustomViewActivate_Click(object sender, EventArgs e)
 		{
-			var item = Navigator.SelectedNode.Tag as SceneView;
+			var item = Navigator.SelectedNode == null ? null : Navigator.SelectedNode.Tag as SceneView;
 			if (item == null)
 			{
 				MessageBox.Show("Output view not selected");
@@ -148,7 +148,7 @@ namespace TestFixture.Tabs
 
         private void buttonSceneViewGet_Click(object sender, EventArgs e)
         {
-            var o = Navigator.SelectedNode.Tag as Decoder;
+            var o = Navigator.SelectedNode == null ? null : Navigator.SelectedNode.Tag as Decoder;
             if (o == null)
             {
                 MessageBox.Show("Decoder not selected");
