@@ -78,7 +78,7 @@ namespace TestFixture
             {
                 foreach (var videoPlayer in VideoPlayers)
                 {
-                    videoPlayer.CaptionBar.IsCloseButtonVisible = value;
+                    videoPlayer.StatusBar.IsCloseButtonVisible = value;
                 }
             }
         }
