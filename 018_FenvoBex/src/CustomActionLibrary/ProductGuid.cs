@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace CustomActionLibrary
 {
@@ -83,9 +84,9 @@ namespace CustomActionLibrary
             var tokens = version.Trim().Split(' ');
             if (tokens.Length >= 1)
             {
-                // decimal.Parse uses the current culture, so a comma decimal separator changes
-                // what "9.4" parses to.
-                Version = decimal.Parse(tokens[0]);
+                // decimal.Parse uses the invariant culture, so "9.4" parses the same on every
+                // machine.
+                Version = decimal.Parse(tokens[0], CultureInfo.InvariantCulture);
             }
             if (tokens.Length > 1)
             {
@@ -240,10 +241,8 @@ namespace CustomActionLibrary
             _versions.Add(new ProductInfoServer(Constants.GalteBexNavigator, 7.1m, Constants.ServicePack1));
             _versions.Add(new ProductInfoClient(Constants.GalteBexNavigator, 8.0m, Constants.NoServicePack));
             _versions.Add(new ProductInfoServer(Constants.GalteBexNavigator, 8.0m, Constants.NoServicePack));
-            // These repeat the two 8.0 entries above, so the catalog holds duplicate guids and
-            // FindProductInfo returns the first one it meets.
-            _versions.Add(new ProductInfoClient(Constants.GalteBexNavigator, 8.0m, Constants.NoServicePack));
-            _versions.Add(new ProductInfoServer(Constants.GalteBexNavigator, 8.0m, Constants.NoServicePack));
+            _versions.Add(new ProductInfoClient(Constants.GalteBexNavigator, 8.0m, Constants.ServicePack1));
+            _versions.Add(new ProductInfoServer(Constants.GalteBexNavigator, 8.0m, Constants.ServicePack1));
             _versions.Add(new ProductInfoClient(Constants.GalteBexNavigator, 8.0m, Constants.ServicePack2));
             _versions.Add(new ProductInfoServer(Constants.GalteBexNavigator, 8.0m, Constants.ServicePack2));
             _versions.Add(new ProductInfoClient(Constants.GalteBexNavigator, 8.0m, Constants.ServicePack3));
