@@ -24,6 +24,7 @@ namespace DeviceManager
         private string _errorMessage = string.Empty;
         public Image _snapShot;
         private Form _formPopupImage = new Form();
+        private int _frameRateMainOffset;
 
         public CameraParameters(StorageInfo storageinfoH264, StorageInfo storageinfoH265, RecordersData recData, CamerasData cameradata)
         {
@@ -435,6 +436,7 @@ namespace DeviceManager
                 }
                 else if (storageInfo != null)
                 {
+                    _frameRateMainOffset = 0;
                     PopulateResolution(storageInfo.ResolutionMaps, storageInfo.FrameRates);
                     ComboBoxResolutionMain.SelectedIndex = -1;
                 }
@@ -489,9 +491,9 @@ namespace DeviceManager
 
                         if (ComboBoxResolutionSubStream.Items.Count > 0)
                         {
-                            // Index 3 is taken as the default second-stream resolution; it assumes
-                            // the list has at least four entries, and fewer throws.
-                            ComboBoxResolutionSubStream.SelectedIndex = 3;
+                            // Index 3 is taken as the default second-stream resolution; a shorter
+                            // list selects its last entry instead.
+                            ComboBoxResolutionSubStream.SelectedIndex = Math.Min(3, ComboBoxResolutionSubStream.Items.Count - 1);
                         }
                         else
                         {
@@ -696,9 +698,9 @@ namespace DeviceManager
 
             if (frameRateIndex > -1 && resolutionMap != null)
             {
-                // BitRates is indexed by the position of the frame rate in the combo, so the
-                // resolution's rate list must run parallel to the frame-rate list shown.
-                bitRateKbps = resolutionMap.BitRates[frameRateIndex];
+                // BitRates is indexed by the position of the frame rate in the full list, so the
+                // combo position is shifted by the number of frame rates left out of the combo.
+                bitRateKbps = resolutionMap.BitRates[frameRateIndex + _frameRateMainOffset];
             }
 
             // Quality index 3 is the unscaled base; higher indexes raise the rate and lower ones
@@ -789,7 +791,7 @@ namespace DeviceManager
             {
                 worker.DoWork += Worker_DoWork;
                 worker.RunWorkerCompleted += Worker_RunWorkerCompleted;
-                worker.RunWorkerAsync();
+                worker.RunWorkerAsync(new[] { textBoxIpAddress.Text, textBoxUsername.Text, textBoxPassword.Text });
             }
         }
 
@@ -813,17 +815,18 @@ namespace DeviceManager
         {
             // Port 80 is tried first, then port 8000 as a fallback; only the second failure's
             // message is kept for the tooltip.
+            var args = (string[])e.Argument;
             try
             {
                 //try with API session with port 80
-                _snapShot = Server.SP.Core.IsApi.ExportSnapshotLive(textBoxIpAddress.Text, 80, textBoxUsername.Text, textBoxPassword.Text);
+                _snapShot = Server.SP.Core.IsApi.ExportSnapshotLive(args[0], 80, args[1], args[2]);
             }
             catch
             {
                 try
                 {
                     //try with SDK session with port 8000
-                    _snapShot = Builder.CoordinatorDeviceManager.ExportSnapshotLive(textBoxIpAddress.Text, 8000, textBoxUsername.Text, textBoxPassword.Text);
+                    _snapShot = Builder.CoordinatorDeviceManager.ExportSnapshotLive(args[0], 8000, args[1], args[2]);
                 }
                 catch (Exception ex)
                 {
@@ -844,6 +847,7 @@ namespace DeviceManager
             // Model matching is by substring, so the first camera whose model contains the entered
             // name wins.
             Camera CameraWithMaxResolution = this.cameraData.Cameras.Find(value => value.Model.Contains(this.CameraName));
+            _frameRateMainOffset = 0;
             if (CameraWithMaxResolution != null)
             {
                 var maxResolution = storageInfo.ResolutionMaps.FirstOrDefault(x => x.Resolution == CameraWithMaxResolution.MaxResolution);
@@ -857,6 +861,7 @@ namespace DeviceManager
                 var maxFrameRate = storageInfo.FrameRates.FirstOrDefault(x => x == CameraWithMaxResolution.MaxFrameRate);
                 var maxFrameRateIndex = storageInfo.FrameRates.IndexOf(maxFrameRate);
                 var frameRates = storageInfo.FrameRates.Skip(maxFrameRateIndex).ToList();
+                _frameRateMainOffset = Math.Max(0, maxFrameRateIndex);
 
                 PopulateResolution(resolutions, frameRates);
             }
