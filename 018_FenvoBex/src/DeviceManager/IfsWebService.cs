@@ -24,6 +24,10 @@ namespace DeviceManager {
             request.ContentType = contentType;
             request.PreAuthenticate = true;
             request.Credentials = new NetworkCredential(device.Username, device.Password);
+
+            // Skips the SSL certificate verification for this device request only
+            request.ServerCertificateValidationCallback = (sender, cert, chain, sslPolicyErrors) => true;
+
             if (paramaters.Length > 0) {
                 using (var postStream = request.GetRequestStream()) {
                     var sw = new StreamWriter(postStream);
@@ -31,9 +35,6 @@ namespace DeviceManager {
                     sw.Close();
                 }
             }
-
-            // Skips the SSL certificate verification
-            ServicePointManager.ServerCertificateValidationCallback += (sender, cert, chain, sslPolicyErrors) => true;
 
             try {
                 using (var response = request.GetResponse() as HttpWebResponse) {
