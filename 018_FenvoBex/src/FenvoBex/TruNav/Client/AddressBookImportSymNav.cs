@@ -179,12 +179,12 @@ namespace FenvoBex.TruNav.Client
                 // already read in this same import.
                 if (Builder.CoordinatorDataStore.DeviceTitleExists(device))
                 {
-                    errorMessage += String.Format(CoordinatorText.GetText(TextId.DUPLICATE_DEVICE_NAME), GetWord(sa, index));
+                    errorMessage += String.Format(CoordinatorText.GetText(TextId.DUPLICATE_DEVICE_NAME), device.Title);
                 }
 
                 if (Builder.CoordinatorDataStore.DeviceAddressExists(device, device.Address, device.Port))
                 {
-                    errorMessage += String.Format(CoordinatorText.GetText(TextId.DUPLICATE_DEVICE_ADDRESS), GetWord(sa, index));
+                    errorMessage += String.Format(CoordinatorText.GetText(TextId.DUPLICATE_DEVICE_ADDRESS), device.Address);
                 }
                 
                 // The entry is added even when errorMessage is non-empty, so callers must check
