@@ -201,15 +201,14 @@ namespace FenvoBex.TruNav.Client
                 //Check for duplicate cameras
                 if (Builder.CoordinatorDataStore.DeviceTitleExists(devInfo))
                 {
-                    // WordCount has moved past the last note here, so the word passed into the
-                    // message is that column or whatever GetWord returns beyond it, not the title.
-                    Remarks += string.Format(CoordinatorText.GetText(TextId.DuplicateCameraName), GetWord(comaDelimiter, WordCount));
+                    // The device title is passed into the message.
+                    Remarks += string.Format(CoordinatorText.GetText(TextId.DuplicateCameraName), DeviceTitle);
                 }
 
                 //Check for duplicate device based on IP and port.
                 if (Builder.CoordinatorDataStore.DeviceAddressExists(devInfo, devInfo.Address, devInfo.Port))
                 {
-                    Remarks += string.Format(CoordinatorText.GetText(TextId.DuplicateCameraIP), GetWord(comaDelimiter, WordCount));
+                    Remarks += string.Format(CoordinatorText.GetText(TextId.DuplicateCameraIP), devInfo.Address);
                 }
 
                 DevicesImported.Add(new AddressBookDeviceInfo(devInfo, lineNumber, line, Remarks));
