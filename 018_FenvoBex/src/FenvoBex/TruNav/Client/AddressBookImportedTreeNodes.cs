@@ -554,8 +554,9 @@ namespace FenvoBex.TruNav.Client
             //there doesn't seem to be a way to create an image directly from a byte[]
 
             using (MemoryStream ms = new MemoryStream(imageBytes))
+            using (Bitmap streamBitmap = new Bitmap(ms))
             {
-                image = new Bitmap(ms);
+                image = new Bitmap(streamBitmap);
             }
 
             return image;
