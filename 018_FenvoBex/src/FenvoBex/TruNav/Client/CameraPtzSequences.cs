@@ -317,11 +317,12 @@ namespace FenvoBex.TruNav.Client
 
             // previous
             PtzSequencePreset presetToReplace = bindingSourceDataGridView.List[index - 1] as PtzSequencePreset;
-            presetToReplace.PresetOrder += 1;
+            PtzSequencePreset preset = bindingSourceDataGridView.Current as PtzSequencePreset;
+            int previousOrder = presetToReplace.PresetOrder;
+            presetToReplace.PresetOrder = preset.PresetOrder;
             Builder.CoordinatorDataStore.PtzSequencePresetUpdate(presetToReplace);
 
-            PtzSequencePreset preset = bindingSourceDataGridView.Current as PtzSequencePreset;
-            preset.PresetOrder -= 1;
+            preset.PresetOrder = previousOrder;
             Builder.CoordinatorDataStore.PtzSequencePresetUpdate(preset);
 
             // update
@@ -353,11 +354,12 @@ namespace FenvoBex.TruNav.Client
 
             // next
             PtzSequencePreset presetToReplace = bindingSourceDataGridView.List[index + 1] as PtzSequencePreset;
-            presetToReplace.PresetOrder -= 1;
+            PtzSequencePreset preset = bindingSourceDataGridView.Current as PtzSequencePreset;
+            int nextOrder = presetToReplace.PresetOrder;
+            presetToReplace.PresetOrder = preset.PresetOrder;
             Builder.CoordinatorDataStore.PtzSequencePresetUpdate(presetToReplace);
 
-            PtzSequencePreset preset = bindingSourceDataGridView.Current as PtzSequencePreset;
-            preset.PresetOrder += 1;
+            preset.PresetOrder = nextOrder;
             Builder.CoordinatorDataStore.PtzSequencePresetUpdate(preset);
 
             // update
@@ -385,9 +387,13 @@ namespace FenvoBex.TruNav.Client
             // new preset
             PtzPreset selectedPreset = listBoxPresets.SelectedItem as PtzPreset;
             int defaultDwellTime = 5;
-            // New items are appended with PresetOrder equal to the current count, so with 3 items
-            // the new one gets order 3.
-            int nextIndex = sequence.SequenceItems.Count;
+            // New items are appended with PresetOrder one above the highest existing order, so with
+            // orders 0, 1 and 3 the new one gets order 4.
+            int nextIndex = 0;
+            foreach (PtzSequencePreset item in sequence.SequenceItems)
+            {
+                if (item.PresetOrder >= nextIndex) { nextIndex = item.PresetOrder + 1; }
+            }
             // A preset with Id -1 is not stored yet. It is added to the store before its Id is
             // copied into the new sequence item.
             if (selectedPreset.Id == -1) { Builder.CoordinatorDataStore.PtzPresetAdd(selectedPreset); }
@@ -643,7 +649,7 @@ namespace FenvoBex.TruNav.Client
 
             // While a test runs the flag is false, so a second call does nothing. This also keeps
             // RunWorkerAsync from being called on a busy worker, which would throw.
-            if (buttonTestStopToggleStateIsCanRunTest)
+            if (buttonTestStopToggleStateIsCanRunTest && !backgroundWorker.IsBusy)
             {
                 //  if a viewer with this cameras video is open, use it
                 bool alreadyOpen = false;
