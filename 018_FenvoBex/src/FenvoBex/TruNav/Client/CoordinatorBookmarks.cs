@@ -428,9 +428,8 @@ namespace FenvoBex.TruNav.Client
             {
                 return;
             }
-            // This reads the first selected player without checking the count, so it throws when
-            // no player is selected.
-            Video selectedVideo = Builder.CoordinatorViewer.VideoPlayersSelected[0].Video;
+            // The first selected player is read only when one is selected; otherwise it stays null.
+            Video selectedVideo = Builder.CoordinatorViewer.VideoPlayersSelected.Count > 0 ? Builder.CoordinatorViewer.VideoPlayersSelected[0].Video : null;
             BookmarkAdd(video.Camera, bookmark, timelinecontrol);
             if (timelinecontrol.IsTimelineSelected)
             {
@@ -438,7 +437,7 @@ namespace FenvoBex.TruNav.Client
             }
             // The main timeline is redrawn only when the selected player shows this camera. The
             // timeline passed in was already refreshed by BookmarkAdd.
-            if (selectedVideo.Camera == video.Camera)
+            if (selectedVideo != null && selectedVideo.Camera == video.Camera)
             {
                 TimelineBookmarkUpdate(video.Camera);
             }
