@@ -58,7 +58,12 @@ namespace FenvoBex.TruNav.Client
                         // The caller's list is stored by reference and becomes the live queue.
                         // Later Remove calls shrink that same list, so callers should not reuse
                         // it.
+                        bool deviceIdle = devReqs.Count == 0;
                         devReqs.Add(camera, requestedDays);
+                        if (deviceIdle && requestedDays.Count > 0)
+                        {
+                            ProcessRequest(camera, requestedDays[0]);
+                        }
                     }
                 }
                 else
@@ -281,6 +286,7 @@ namespace FenvoBex.TruNav.Client
         {
             // Pause aborts only the first camera of each device, which is the one that can be in
             // flight. The queues are kept so Resume can restart them.
+            CameraAnalysisRequestProgressTimerStop();
             if (_cameraAnalysisRequests.Count == 0)
             {
                 return;
@@ -307,6 +313,7 @@ namespace FenvoBex.TruNav.Client
                 // This re-sends the head day of the first camera for every device.
                 ProcessRequestForSameDevice(device);
             }
+            CameraAnalysisRequestProgressTimerStart();
         }
 
         void CameraAnalysis_RetryRequestTimer_Tick(object sender, EventArgs e)
@@ -322,6 +329,7 @@ namespace FenvoBex.TruNav.Client
                     return;
                 }
 
+                var finishedCameras = new List<Camera>();
                 //The CameraRequest has overlimit, retry the same camera
                 foreach (Device device in _cameraAnalysisRequests.Keys)
                 {
@@ -356,6 +364,7 @@ namespace FenvoBex.TruNav.Client
                             if (qReq.Count == 0)
                             {
                                 cameraInfo.CameraAnalysisRequesteTimeStamp = DateTime.MinValue;
+                                finishedCameras.Add(camera);
                                 continue;
                             }
                             DateTime date = qReq[0];
@@ -367,15 +376,32 @@ namespace FenvoBex.TruNav.Client
                             Builder.CoordinatorHal.CameraAnalysisAbort(camera);
 
                             // After the abort, only the next day is sent. If none is left, the
-                            // camera stays with an empty list until the check above clears it.
+                            // camera is removed after the scan.
                             if (qReq.Count > 0)
                             {
                                 //ReTry
                                 //Abort clears all the Requests in the queue, so just process the next request
                                 ProcessRequest(camera, qReq[0]);
                             }
+                            else
+                            {
+                                finishedCameras.Add(camera);
+                            }
                         }
                     }
+                }
+                foreach (Camera camera in finishedCameras)
+                {
+                    RemoveRequests(camera);
+                }
+                foreach (Camera camera in finishedCameras)
+                {
+                    if (!_cameraAnalysisRequests.ContainsKey(camera.Device))
+                        continue;
+                    if (_cameraAnalysisRequests[camera.Device].Count == 0)
+                        _cameraAnalysisRequests.Remove(camera.Device);
+                    else
+                        ProcessRequestForSameDevice(camera.Device);
                 }
                 // Rearming keeps watching for as long as any device has queued requests.
                 if (_cameraAnalysisRequests.Count > 0)
