@@ -172,7 +172,7 @@ namespace FenvoBex.TruNav.Client
                 int colCount = _formAnprconfig.dataGridViewAnprData.ColumnCount;
 
                 ISheet sheet;
-                using (FileStream fs = new FileStream(_anprFilePath, FileMode.Open, FileAccess.Write))
+                using (FileStream fs = new FileStream(_anprFilePath, FileMode.Create, FileAccess.Write))
                 {
                     sheet = hssfworkbook.GetSheetAt(0);
                     IRow headerRow = sheet.GetRow(0);
@@ -296,7 +296,7 @@ namespace FenvoBex.TruNav.Client
             int colCount = _formAnprconfig.dataGridViewAnprData.ColumnCount;
 
             ISheet sheet;
-            using (FileStream fs = new FileStream(_anprFilePath, FileMode.Open, FileAccess.Write))
+            using (FileStream fs = new FileStream(_anprFilePath, FileMode.Create, FileAccess.Write))
             {
                 sheet = hssfworkbook.GetSheetAt(0);
                 IRow headerRow = sheet.GetRow(0);
