@@ -473,7 +473,7 @@ namespace FenvoBex.TruNav.Client
 
                 if (info != null)
                 {
-                    if (info.MacAddress.Equals(hardwareInfo.MacAddress))
+                    if (info.MacAddress != null && info.MacAddress.Equals(hardwareInfo.MacAddress))
                     {
                         return true;
                     }
@@ -601,6 +601,11 @@ namespace FenvoBex.TruNav.Client
             }
 
             byte[] addressBytes = macAddress.GetAddressBytes();
+            if (addressBytes.Length < 6)
+            {
+                return CoordinatorText.GetText(TextId.Default);
+            }
+
             // Each byte is written in hex without padding, so 00-0A-1B-... shows as 0-A-1B-...;
             // the address must have at least six bytes.
             return String.Format(CultureInfo.CurrentCulture, "{0:X}-{1:X}-{2:X}-{3:X}-{4:X}-{5:X}", addressBytes[0], addressBytes[1], addressBytes[2], addressBytes[3], addressBytes[4], addressBytes[5]);
