@@ -231,12 +231,12 @@ namespace FenvoBex.TruNav.Client
 
 		private Bitmap LoadImage(string filepath)
 		{
-			// The stream is closed when this returns, yet GDI+ keeps reading from the stream an
-			// image was created from, so the returned bitmap depends on data that is no longer
-			// open.
+			// The stream is closed when this returns, and GDI+ keeps reading from the stream an
+			// image was created from, so the image is copied into a new bitmap before returning.
 			using (FileStream fileStream = new FileStream(filepath, FileMode.Open))
+			using (Image image = Image.FromStream(fileStream))
 			{
-				return Image.FromStream(fileStream) as Bitmap;
+				return new Bitmap(image);
 			}
 		}
 
@@ -537,8 +537,8 @@ namespace FenvoBex.TruNav.Client
 				// The standard position is stored, not the raw view position. On load it is
 				// assigned straight back to Position.
 				PointF dewarpPosition = Builder.CoordinatorViewer.CalculateStandardPosition(videoView);
-				itemNode.SetAttribute(CollectorItemAttributes.DewarpPositionX, dewarpPosition.X.ToString());
-				itemNode.SetAttribute(CollectorItemAttributes.DewarpPositionY, dewarpPosition.Y.ToString());
+				itemNode.SetAttribute(CollectorItemAttributes.DewarpPositionX, XmlConvert.ToString(dewarpPosition.X));
+				itemNode.SetAttribute(CollectorItemAttributes.DewarpPositionY, XmlConvert.ToString(dewarpPosition.Y));
 			}
 
 			if (videoClip.Bookmarks == null || videoClip.Bookmarks.Count == 0)
@@ -1892,7 +1892,7 @@ namespace FenvoBex.TruNav.Client
 		{
 			// The temporary file is named from the title with its extension changed to .png. An
 			// earlier file of the same name is overwritten.
-			var filepath = Path.Combine(Path.GetTempPath(), collectorItem.Title);
+			var filepath = Path.Combine(Path.GetTempPath(), string.Join("_", collectorItem.Title.Split(Path.GetInvalidFileNameChars())));
 			filepath = Path.ChangeExtension(filepath, ".png");
 
 			CreateSnapshotFile(filepath, collectorItem.Picture);
@@ -2314,7 +2314,7 @@ namespace FenvoBex.TruNav.Client
 				}
 			}
 			
-			foreach (CollectorItem item in Builder.CollectorPanel.CollectorItems)
+			foreach (CollectorItem item in Builder.CollectorPanel.CollectorItems.ToArray())
 			{
 				RemoveItem(item);
 			}
@@ -2403,11 +2403,11 @@ namespace FenvoBex.TruNav.Client
 
 			Device device = Builder.CoordinatorDataStore.GetDevice(item.Video.Camera.Device.Id);
 
-			// GetDevice returning null would throw here. The later play methods check for null,
-			// but this check runs first.
-			if (!device.IsConnected)
+			// A device missing from the system or not connected is reported here, before the
+			// later play methods run.
+			if (device == null || !device.IsConnected)
 			{
-				MessageBox.Show(string.Format(CoordinatorText.GetText(TextId.CollectorDeviceNoLongerInSystem), device.Title), CoordinatorText.GetText(TextId.WarningCaption), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				MessageBox.Show(string.Format(CoordinatorText.GetText(TextId.CollectorDeviceNoLongerInSystem), (device ?? item.Video.Camera.Device).Title), CoordinatorText.GetText(TextId.WarningCaption), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return;
 			}
 
