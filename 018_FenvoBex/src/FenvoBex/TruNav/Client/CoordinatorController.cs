@@ -985,7 +985,7 @@ namespace FenvoBex.TruNav.Client
                 Builder.CoordinatorViewer.SetPosMode(player);
                 //Act on video audio options
                 player.Video.IsAudioInputEnabled = Builder.CoordinatorDataStore.Settings.Machine.AudioInputEnabled && player.IsSelected
-                    && VideoPlayersSelected.Count == 1;
+                    && VideoPlayersSelected.Count == 1 && Builder.CoordinatorPermissions.CanUserAccessAudio(player.Video.Camera.Device.Id);
                 Builder.CoordinatorHal.AudioInputEnable(player.Video, player.Video.IsAudioInputEnabled);
                 Application.DoEvents();
                 this.TimelineControls.trackbarTimeline.ClearSelectionRange();
@@ -2303,7 +2303,7 @@ namespace FenvoBex.TruNav.Client
                     if (player.Video.IsLocalFilePlayback == false && player.Video.Camera.IsVirtualStream == false
                         && player.Video.Camera.Device.Capabilities.SynchronousPlayback == true && player.Video.IsLocalFileRecording == false && player != playerSelected)
                     {
-                        if (!UserHasWatchPlaybackVideoPermissionOnCamera(player.Video.Camera) || !UserHasWatchPlaybackVideoByTimePermissionOnCamera(player.Video.Camera))
+                        if (!UserHasWatchPlaybackVideoPermissionOnCamera(player.Video.Camera) && !UserHasWatchPlaybackVideoByTimePermissionOnCamera(player.Video.Camera))
                         {
                             if (playersWithoutPermission.Length == 0)
                             {
@@ -2972,7 +2972,7 @@ namespace FenvoBex.TruNav.Client
         {
             if (Builder.CoordinatorViewer.VideoPlayersSelected.Count != 1)
                 return;
-            Builder.CoordinatorBookmarks.TimelineBookmarkUpdate(Camera, timelineControl);
+            Builder.CoordinatorBookmarks.TimelineBookmarkUpdate(camera, timelineControl);
 
         }
 
