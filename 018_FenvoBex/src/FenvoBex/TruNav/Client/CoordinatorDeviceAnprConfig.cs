@@ -119,7 +119,7 @@ namespace FenvoBex.TruNav.Client
                 ISheet sheet;
                 // The workbook is loaded and the read stream closed before the same file is
                 // reopened for writing.
-                using (FileStream fs = new FileStream(_anprFilePath, FileMode.Open, FileAccess.Write))
+                using (FileStream fs = new FileStream(_anprFilePath, FileMode.Create, FileAccess.Write))
                 {
                     sheet = hssfworkbook.GetSheetAt(0);
                     IRow headerRow = sheet.GetRow(0);
