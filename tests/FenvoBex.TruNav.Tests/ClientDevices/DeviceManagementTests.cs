@@ -78,6 +78,32 @@ namespace FenvoBex.TruNav.Tests.ClientDevices
         }
 
         [Fact]
+        public void RecordersWithoutMacAddress_AreListed_AndACommandResultFindsItsRow()
+        {
+            var coordinator = new CoordinatorDeviceManagement();
+            using (var form = new FormDeviceManagement())
+            {
+                typeof(CoordinatorDeviceManagement).GetField("_formDeviceManagement", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(coordinator, form);
+                var group = new ListViewGroup("g");
+                form.listViewHardwareDiscovered.Groups.Add(group);
+                var noMac = Recorder("10.0.0.5", "00-11-22-33-44-55");
+                noMac.MacAddress = null;
+                var emptyMac = Recorder("10.0.0.6", "00-11-22-33-44-55");
+                emptyMac.MacAddress = new PhysicalAddress(new byte[0]);
+                var rebooted = Recorder("10.0.0.7", "00-11-22-33-44-77");
+
+                Call(coordinator, "DisplayItem", noMac, group);
+                Call(coordinator, "DisplayItem", emptyMac, group);
+                Call(coordinator, "DisplayItem", rebooted, group);
+                Call(coordinator, "HandleCommandSucceeded", "Reboot", rebooted, null);
+
+                Assert.Equal(3, form.listViewHardwareDiscovered.Items.Count);
+                Assert.Contains("Reboot", form.listViewHardwareDiscovered.Items[2].SubItems[form.columnHeaderMessage.Index].Text);
+            }
+            coordinator.Dispose();
+        }
+
+        [Fact]
         public void NetworkSettings_ConsecutiveAddressesCarryIntoTheNextOctet()
         {
             var coordinator = new CoordinatorDeviceManagement();

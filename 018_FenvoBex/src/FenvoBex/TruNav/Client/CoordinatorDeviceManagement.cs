@@ -361,7 +361,12 @@ namespace FenvoBex.TruNav.Client
                 }
 
                 // Compares the ToString forms of the addresses. A null MacAddress on either side
-                // throws here.
+                // never matches.
+                if ((hi.MacAddress == null) || (hardwareInfo.MacAddress == null))
+                {
+                    continue;
+                }
+
                 if (hi.MacAddress.ToString() != hardwareInfo.MacAddress.ToString())
                 {
                     continue;
@@ -889,7 +894,7 @@ namespace FenvoBex.TruNav.Client
         private string FormattedMacAddress(PhysicalAddress macAddress)
         {
             // Both a null address and PhysicalAddress.None show the same empty text.
-            if ((macAddress == null) || (macAddress == PhysicalAddress.None))
+            if ((macAddress == null) || macAddress.Equals(PhysicalAddress.None))
             {
                 return Localization.TextDeviceManagement_MacAddress_Empty;
             }
@@ -971,6 +976,7 @@ namespace FenvoBex.TruNav.Client
         private void DoRefreshList()
         {
             UseWaitCursor = true;
+            _formDeviceManagement.listViewHardwareDiscovered.Items.Clear();
             _timerRefresh.Start();
             _timerRestoreDefaultCursor.Start();
             _formDeviceManagement.ShowMessage(CoordinatorText.GetText(TextId.Dev_Mgt_Search_Status_Looking));
