@@ -8,7 +8,7 @@ namespace FenvoBex.TruNav.Client
     internal static partial class CoordinatorDiagnostics
     {
         private const int MIN_EXPECTED_ADHOC_ARGS = 4;
-        private const int EXPECTED_CONNECTION_MANAGER_ARGS = 2;
+        private const int EXPECTED_CONNECTION_MANAGER_ARGS = 6;
         private const int USERID = 1;
 
         internal static void PerformDiagnosticsForAdHocDevice(string[] args)
