@@ -854,6 +854,7 @@ namespace FenvoBex.TruNav.Client
 
         public void NotificationStop(Device device)
         {
+            _notificationPorts.Remove(device.NotificationPort);
             _hal.NotificationsStop(device);
         }
         #endregion Notification
