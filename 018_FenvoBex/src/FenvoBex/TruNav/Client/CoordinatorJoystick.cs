@@ -176,7 +176,7 @@ namespace FenvoBex.TruNav.Client
       {
         Builder.CoordinatorHal.PtzZoomIn(player.Video, defaultSpeed);
       }
-      else
+      else if (zoomSpeed < 0)
       {
         Builder.CoordinatorHal.PtzZoomOut(player.Video, defaultSpeed);
       }
@@ -239,7 +239,7 @@ namespace FenvoBex.TruNav.Client
       }
 
       // A VideoView is always panned digitally. Unlike the non-PTZ branch, it does not return, so
-      // the Ptz call below still runs for it.
+      // the Ptz call below still runs for it when PTZ is permitted.
       if (player.Video is VideoView)
       {
         _digitalZoomTimer.Tag = player;
@@ -264,7 +264,10 @@ namespace FenvoBex.TruNav.Client
         return;
       }
 
-      Builder.CoordinatorHal.Ptz(player.Video, xSpeed, ySpeed, zSpeed, DateTime.Now);
+      if (CanPerformPtz(player.Video.Camera))
+      {
+        Builder.CoordinatorHal.Ptz(player.Video, xSpeed, ySpeed, zSpeed, DateTime.Now);
+      }
     }
 
     private bool IsDuplicatePtz(double xSpeed, double ySpeed, double zSpeed)
