@@ -188,5 +188,32 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
             Assert.Equal("alice", shownHolders);
             Assert.True(connecting.Cancel);
         }
+
+        /// <summary>
+        /// A handover once allowed, whose window has since closed, does not keep a later
+        /// disconnect from releasing the recorder.
+        /// </summary>
+        [Fact]
+        public void Lease_AfterAnAllowedHandoverClosed_IsReleasedOnDisconnect()
+        {
+            var recorder = new Device { Title = "Recorder 2", Address = "127.0.0.1", Port = 8001, Type = DeviceType.Dvr,
+                FirmwareVersion = "1.0", UserName = "viewer", Password = "pw" };
+            recorder.Capabilities = new EvsaNia.DeviceCapabilities { MaxPlaybackConnectionsPerDevice = 1 };
+            Builder.CoordinatorDataStore.DeviceAdd(recorder);
+            var leases = new CoordinatorLeases();
+            leases.DeviceConnected(recorder, ConnectionType.Playback);
+            leases.StopTimer();
+            Assert.True(Builder.CoordinatorDataStore.LeaseDeviceExists(Builder.CoordinatorDataStore.LeaseDeviceCreate(recorder, ConnectionType.Playback)));
+
+            var answered = new FormLeaseRequestee();
+            typeof(FormLeaseRequestee).GetProperty("AccessAllowed").SetValue(answered, true);
+            typeof(CoordinatorLeases).GetField("formLeaseRequestee", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(leases, answered);
+            answered.Close();
+            answered.Dispose();
+            leases.DeviceDisconnected(recorder, ConnectionType.Playback);
+            leases.StopTimer();
+
+            Assert.False(Builder.CoordinatorDataStore.LeaseDeviceExists(Builder.CoordinatorDataStore.LeaseDeviceCreate(recorder, ConnectionType.Playback)));
+        }
     }
 }

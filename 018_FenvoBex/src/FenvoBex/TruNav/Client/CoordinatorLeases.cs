@@ -199,7 +199,7 @@ namespace FenvoBex.TruNav.Client
             //If this is not a transfer then delete. A transfer will have a formLeaseRequestee if 
             //it has been accepted or [AccessReques]. If this was a cancel by the requestee then
             //the form will be closed and the lease will be deleted.
-            if (formLeaseRequestee == null || (formLeaseRequestee != null && !formLeaseRequestee.AccessAllowed))
+            if (formLeaseRequestee == null || !formLeaseRequestee.Visible || !formLeaseRequestee.AccessAllowed)
             {
                 LeaseDeviceDelete(device, connectionType);
             }
