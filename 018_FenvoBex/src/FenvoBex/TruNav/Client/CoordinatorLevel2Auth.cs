@@ -33,17 +33,19 @@ namespace FenvoBex.TruNav.Client
                 Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(Common.DirectoryNodeType.Server, 0, Common.PermissionCodeEnum.EnforceLevel2AuthOnRadarBypass))
             {
                 // Only the pair of site-level permission checks is tested; both granted sets the
-                // flag to false.
+                // flag to true.
                 case (true, true):
-                    IsLevel2AuthRequired = false;
-                    break;
-
-                case (true, _):
                     IsLevel2AuthRequired = true;
                     break;
 
-                // Without the NFZ permission, the method returns and the flag is left unchanged.
+                case (true, _):
+                case (_, true):
+                    IsLevel2AuthRequired = true;
+                    break;
+
+                // Without either enforce permission, the flag is set to false.
                 default:
+                    IsLevel2AuthRequired = false;
                     return;
             }
         }
