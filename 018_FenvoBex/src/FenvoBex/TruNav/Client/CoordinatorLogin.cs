@@ -72,7 +72,10 @@ namespace FenvoBex.TruNav.Client
             if (_formLogin.UserName != string.Empty)
             {
                 FormLogin_Login();
-                return true;
+                if (_formLogin.IsDisposed)
+                {
+                    return true;
+                }
             }
 
             return (_formLogin.ShowDialog() == DialogResult.OK);
@@ -495,10 +498,6 @@ namespace FenvoBex.TruNav.Client
                         throw new SecurityException(CoordinatorText.GetText(TextId.EitherCanceledOrInvalidPassword));
                     }
                 }
-
-                _formLogin.DialogResult = DialogResult.OK;
-                _formLogin.Close();
-                _formLogin.Dispose();
             }
             catch (AuthenticationException ex)
             {
@@ -816,8 +815,8 @@ namespace FenvoBex.TruNav.Client
                 {
                     _user.Password = Builder.CoordinatorDataStore.Encrypt(formLoginChangePassword.Password);                    
                     Builder.CoordinatorDataStore.CurrentUser = Builder.CoordinatorLogin.User;
-                    Builder.CoordinatorDataStore.UserUpdateAuthentication(_user);                    
                     _user.IsTemporaryPassword = false;
+                    Builder.CoordinatorDataStore.UserUpdateAuthentication(_user);                    
                     SaveUserCredentialsForAutoLogin(_user, _user.Name, formLoginChangePassword.Password);
                 }
                 catch (Exception ex)
@@ -825,6 +824,7 @@ namespace FenvoBex.TruNav.Client
                     CoordinatorLogging.LogError("ProcessAuthenticationPasswordExpired() failed.", ex);
                     _formLogin.StatusBarMessageError = ex.Message;
                     _formLogin.LastException = ex;
+                    throw;
                 }
             }
         }
@@ -874,6 +874,7 @@ namespace FenvoBex.TruNav.Client
             ClearUserAutoLoginDetails();
             CloseAllForms();
             Builder.CoordinatorSettings.Machine.IsLdapUserLoggedout = true;
+            Builder.CoordinatorSettings.Machine.Save();
             Application.Restart();
         }
 
@@ -927,6 +928,7 @@ namespace FenvoBex.TruNav.Client
                     CoordinatorLogging.LogError(CoordinatorText.GetText(TextId.ErrorAuthenticatingUser), ex);
                     _formLogin.StatusBarMessageError = ex.Message;
                     _formLogin.LastException = ex;
+                    return false;
                 }
             }
             string domainName = IPGlobalProperties.GetIPGlobalProperties().DomainName;
