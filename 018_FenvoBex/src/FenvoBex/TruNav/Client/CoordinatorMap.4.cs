@@ -50,7 +50,9 @@ namespace FenvoBex.TruNav.Client
                     continue;
                 }
 
-                if (camera.Slot == digitalOutput.CameraSlot)
+                if (camera.Slot == digitalOutput.CameraSlot
+                    && camera.Device != null && digitalOutput.Device != null
+                    && camera.Device.Id == digitalOutput.Device.Id)
                 {
                     return markerCamera;
                 }
@@ -163,6 +165,7 @@ namespace FenvoBex.TruNav.Client
             {
                 worker.DoWork += DigitalOutput_Worker_DoWork;
                 worker.RunWorkerCompleted += DigitalOutput_Worker_RunWorkerCompleted;
+                worker.RunWorkerCompleted += (s, args) => { if (args.Error != null) { _devicesBeingProcessed.Remove(device); } };
                 worker.RunWorkerAsync(device);
             }
         }
@@ -186,6 +189,11 @@ namespace FenvoBex.TruNav.Client
         /// </summary>
         private void DigitalOutput_Worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                return;
+            }
+
             var device = e.Result as Device;
             if (device == null)
             {
@@ -194,6 +202,7 @@ namespace FenvoBex.TruNav.Client
 
             if (device.DigitalOutputs.Count == 0)
             {
+                _devicesBeingProcessed.Remove(device);
                 return;
             }
 
@@ -262,6 +271,11 @@ namespace FenvoBex.TruNav.Client
 
             foreach (var mapControl in Builder.CoordinatorViewer.MapControls)
             {
+                if (mapControl.Map == null)
+                {
+                    continue;
+                }
+
                 foreach (var marker in mapControl.Map.Markers)
                 {
                     var markerDigitalOutput = marker as MarkerDigitalOutput;
@@ -467,6 +481,8 @@ namespace FenvoBex.TruNav.Client
             }
 
             Camera_UnlinkFromDoors(map, marker);
+            Camera_UnlinkFromAreas(map, marker);
+            Camera_UnlinkFromSensors(map, marker);
             // These codes restore the camera's unplaced image, matching the codes set in
             // Camera_BindEventHandlers.
             int imgCode = 0;//0 box 4 PTZ 8 fisheye
