@@ -194,7 +194,13 @@ namespace FenvoBex.TruNav.Client
 
             // Only markers on the same map as the clicked marker are highlighted; the lookup reads
             // the panel's Id, so a marker without a panel Tag cannot be handled here.
-            var panelMarkers = IntrusionPanel_GetMarkersRelatedTo(map, marker.Tag as IntrusionPanel);
+            var panel = marker.Tag as IntrusionPanel;
+            if (panel == null)
+            {
+                return;
+            }
+
+            var panelMarkers = IntrusionPanel_GetMarkersRelatedTo(map, panel);
             foreach (var panelMarker in panelMarkers)
             {
                 panelMarker.Highlighted = doHighlight;
