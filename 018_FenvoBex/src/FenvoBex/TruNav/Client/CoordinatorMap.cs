@@ -246,7 +246,7 @@ namespace FenvoBex.TruNav.Client
 
             // This runs only when the user confirmed and the marker was deleted. It resets the
             // navigator image of the related entry.
-            _formMapConfigure.MapNavigator.DigitalOutputSetImage(marker.Tag as DigitalOutput, 152);
+            _formMapConfigure.MapNavigator.SpeakerSetImage(marker.Tag as Speaker, 152);
         }
 
         /// <summary>
