@@ -404,9 +404,9 @@ namespace FenvoBex.TruNav.Client
                     continue;
                 }
 
-                // Each item is created in a using block, so it is disposed when the block ends
-                // even though the list still holds it and returns it to the caller.
-                using (ToolStripMenuItem menuItem = new ToolStripMenuItem(ptzSequence.Name))
+                // Each item is held by the list and returned to the caller, which owns it from
+                // then on.
+                ToolStripMenuItem menuItem = new ToolStripMenuItem(ptzSequence.Name);
                 {
                     menuItem.Tag = camera;
                     menuItem.Text = ptzSequence.Name;
@@ -446,9 +446,9 @@ namespace FenvoBex.TruNav.Client
                     continue;
                 }
 
-                // Each item is disposed when the using block ends, yet the list keeps the
-                // reference and hands it to the caller.
-                using (CustomToolStripMenuItem menuItem = new CustomToolStripMenuItem(ptzSequence.Name))
+                // The list keeps each item and hands it to the caller, which owns it from then
+                // on.
+                CustomToolStripMenuItem menuItem = new CustomToolStripMenuItem(ptzSequence.Name);
                 {
                     menuItem.Tag = camera;
                     menuItem.Text = ptzSequence.Name;
