@@ -548,12 +548,10 @@ namespace FenvoBex.TruNav.Client
                     Builder.CoordinatorServer.NotificationProcessor.NotificationsStart(Builder.CoordinatorDataStore.Devices);
                 }
 
-                if (device.Encoders.Count == 0)
+                if (device.Encoders.Count != 0)
                 {
-                    return;
+                    DeviceConnectEncoderAddToDevice(device, deviceNode, device.Encoders);
                 }
-
-                DeviceConnectEncoderAddToDevice(device, deviceNode, device.Encoders);
 
                 DeviceConnectPanoramicCameraAddToDevice(device, deviceNode, device.PanoramicCameras);
 
@@ -668,18 +666,18 @@ namespace FenvoBex.TruNav.Client
                 if (!addDeviceOffline)
                 {
                     // Reachability and credentials are both stored before either one is checked.
-                    // Either failure returns before DeviceAdd, so the device is not added to the
+                    // Either failure throws before DeviceAdd, so the device is not added to the
                     // store, and the finally block still clears the cursor.
                     device.IsConnected = IsReachable(device);
                     ((DeviceInfo)device.Tag).HasValidCredentials = IsValidCredentials(device);
                     if (!device.IsConnected)
                     {
-                        return;
+                        throw new InvalidOperationException(CoordinatorText.GetText(TextId.MsgDeviceConnectFailed));
                     }
 
                     if (!((DeviceInfo)device.Tag).HasValidCredentials)
                     {
-                        return;
+                        throw new InvalidOperationException(CoordinatorText.GetText(TextId.MsgDeviceConnectFailed));
                     }
 
                     DeviceConnect(device);
@@ -723,9 +721,9 @@ namespace FenvoBex.TruNav.Client
             }
             catch (Exception exception)
             {
-                // Exceptions are logged here and not rethrown, so the caller's catch blocks do not
-                // see them.
+                // Exceptions are logged here and rethrown, so the caller's catch blocks see them.
                 CoordinatorLogging.LogError(exception);
+                throw;
             }
             finally
             {
@@ -759,12 +757,12 @@ namespace FenvoBex.TruNav.Client
                     ((DeviceInfo)device.Tag).HasValidCredentials = IsValidCredentials(device);
                     if (!device.IsConnected)
                     {
-                        return;
+                        throw new InvalidOperationException(CoordinatorText.GetText(TextId.MsgDeviceConnectFailed));
                     }
 
                     if (!((DeviceInfo)device.Tag).HasValidCredentials)
                     {
-                        return;
+                        throw new InvalidOperationException(CoordinatorText.GetText(TextId.MsgDeviceConnectFailed));
                     }
 
                     DecoderConnect(device);
@@ -780,6 +778,7 @@ namespace FenvoBex.TruNav.Client
             catch (Exception exception)
             {
                 CoordinatorLogging.LogError(exception);
+                throw;
             }
             finally
             {
