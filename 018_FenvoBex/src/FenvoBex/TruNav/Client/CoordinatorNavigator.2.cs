@@ -328,13 +328,17 @@ namespace FenvoBex.TruNav.Client
 
             bool isSpeakerFounded = false;
 
-            // The speakers root node enables push-to-talk on every stored speaker, a folder node
-            // on every speaker found under that folder, and a single speaker node on that speaker
-            // alone.
+            // The speakers root node enables push-to-talk on every connected stored speaker the
+            // user may access, a folder node on every speaker found under that folder, and a
+            // single speaker node on that speaker alone.
             if (node == treeNodeSpeakers)
             {
                 foreach (Speaker selectedSpeaker in Builder.CoordinatorDataStore.Speakers)
                 {
+                    if (!selectedSpeaker.IsConnected || !IsSpeakerAccessibleToUser(selectedSpeaker))
+                    {
+                        continue;
+                    }
                     EnablePushToTalkForSpeaker(selectedSpeaker);
                     isSpeakerFounded = true;
                 }
@@ -353,8 +357,8 @@ namespace FenvoBex.TruNav.Client
                 isSpeakerFounded = true;
             }
 
-            // The flag stays false only when the chosen node matched nothing or the speaker list
-            // was empty, which is reported as no speakers connected.
+            // The flag stays false only when the chosen node matched nothing or no usable speaker
+            // was found, which is reported as no speakers connected.
             if (!isSpeakerFounded)
             {
                 statusMessage = CoordinatorText.GetText(TextId.ErrorNoSpeakersConnected);
