@@ -702,9 +702,9 @@ namespace FenvoBex.TruNav.Client
             var caption = CoordinatorText.GetText(TextId.CaptionError);
             // The checks run in order, and only the first that matches applies. A task in progress
             // anywhere in the subtree blocks the delete outright. Scheduled tasks bring up a
-            // confirmation that differs from the plain one. All three checks are skipped when
-            // doPromptUser is false, so the multi-folder path deletes without checking tasks.
-            if (doPromptUser && this.DeviceFolderHasDevicesWithTaskInProgress(deviceFolder))
+            // confirmation that differs from the plain one. The in-progress check always runs;
+            // the two confirmations are skipped when doPromptUser is false.
+            if (this.DeviceFolderHasDevicesWithTaskInProgress(deviceFolder))
             {
                 MessageBox.Show(CoordinatorText.GetText(TextId.Cannot_Delete_Folder_Due_To_Task_Inprogress), caption);
                 return;
