@@ -98,7 +98,7 @@ namespace FenvoBex.TruNav.Client
 
             _navigator.toolStripMenuItemDeviceOnlineDvrSearch.Visible = visibilitySearch;
             _navigator.toolStripMenuItemDeviceOnlineHybridSearch.Visible = visibilitySearch;
-            _navigator.toolStripMenuItemDeviceOnlineHybridFaceSearch.Visible = device.Capabilities.SupportsFaceDetection;
+            _navigator.toolStripMenuItemDeviceOnlineHybridFaceSearch.Visible = device.Capabilities.SupportsFaceDetection && userCanWatchPlaybackVideo;
             _navigator.toolStripMenuItemDeviceOnlineNvrSearch.Visible = visibilitySearch;
 
             _navigator.toolStripSeparatorDeviceSearchDvr.Visible = visibilitySearch;
