@@ -148,9 +148,9 @@ namespace FenvoBex.TruNav.Client
         /// <returns>bool.</returns>
         private bool HasIntrusionPanel(TreeNode node)
         {
-            // Recursive depth-first search. Children with a null Tag are skipped. The first child
-            // with a non-null Tag decides the result: true if it is a panel, otherwise the result
-            // of searching that child's subtree. Later siblings are not examined after that.
+            // Recursive depth-first search. Children with a null Tag are skipped. The result is
+            // true as soon as a child is a panel or its subtree holds one; otherwise later
+            // siblings are searched as well.
             foreach (TreeNode child in node.Nodes)
             {
                 if (child.Tag != null)
@@ -159,9 +159,9 @@ namespace FenvoBex.TruNav.Client
                     {
                         return true;
                     }
-                    else
+                    else if (this.HasIntrusionPanel(child))
                     {
-                        return this.HasIntrusionPanel(child);
+                        return true;
                     }
                 }
             }
