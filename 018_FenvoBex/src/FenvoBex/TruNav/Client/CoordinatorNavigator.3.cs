@@ -676,9 +676,9 @@ namespace FenvoBex.TruNav.Client
             var addressChanged = device.Address != formDeviceProperties.deviceConnection.DeviceAddress || device.Port != formDeviceProperties.deviceConnection.DevicePort;
             var isNameAndPasswordChanged = device.UserName != formDeviceProperties.deviceConnection.UserName || device.Password != formDeviceProperties.deviceConnection.Password;
 
-            // This holds only when the port changed and the address stayed the same; in that case
-            // the device is disconnected before the new settings are copied in.
-            if (addressChanged && device.Address == formDeviceProperties.deviceConnection.DeviceAddress)
+            // When the address or port changed, the device is disconnected before the new
+            // settings are copied in.
+            if (addressChanged)
             {
                 Builder.CoordinatorHal.DisconnectSync(device);
             }
@@ -698,9 +698,8 @@ namespace FenvoBex.TruNav.Client
             (device.Tag as DeviceInfo).Contact.Country = formDeviceProperties.deviceDetails.ContactRegionOrCountry;
             (device.Tag as DeviceInfo).Notes = formDeviceProperties.deviceDetails.Notes;
 
-            // A reconnect is tried only when the user name or password changed; a change to the
-            // address alone does not start one here.
-            if (isNameAndPasswordChanged) // If name or password changed
+            // A reconnect is tried when the user name, password, address or port changed.
+            if (isNameAndPasswordChanged || addressChanged) // If name, password or address changed
             {
                 bool reconnect = false;
                 // Update status of device isReachable GalteBex device manager verify
