@@ -512,7 +512,17 @@ namespace FenvoBex.TruNav.Client
         /// </summary>
         void SceneUpdateWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            this.UseWaitCursor = false;
+            if (e.Error != null)
+            {
+                CoordinatorLogging.LogError(e.Error);
+                return;
+            }
+
             List<object> results = e.Result as List<object>;
+            if (results == null)
+                return;
+
             TreeNode node = results[0] as TreeNode;
             SceneView scene = results[1] as SceneView;
             Decoder device = scene.Parent;
