@@ -355,7 +355,7 @@ namespace FenvoBex.TruNav.Client
 			xmlMapNode.SetAttribute(XmlClientConstants.XmlClientTitleAttributeConst, map.Title);
 
 			// In config kit the image won't be loaded as the config kit will not load the client/navigator components
-			if (map.Image == null && map.ImageData.Length != 0)
+			if (map.Image == null)
 			{
 				xmlMapNode.SetAttribute(XmlClientConstants.XmlClientImageAttributeConst, Convert.ToBase64String(map.ImageData));
 			}
