@@ -627,10 +627,14 @@ namespace FenvoBex.TruNav.Client
 					{
 						foreach (int doorId in doormap.Value)
 						{
-							// A door entry is added for every panel in the data store here. Each
-							// entry carries the door ID taken from the file.
+							// A door entry is added only for the store panel that is the imported
+							// panel. Each entry carries the door ID taken from the file.
 							foreach (AccessControlPanel panel in Builder.CoordinatorDataStore.AccessControlPanels)
 							{
+								if (panel.Id != acPanelInfo.ControlPanel.Id)
+								{
+									continue;
+								}
 								AccessControlDoor door = new AccessControlDoor
 								{
 									Id = doorId,
