@@ -488,7 +488,7 @@ namespace FenvoBex.TruNav.Client
                 }
 
                 // Disconnect device and all views.
-                if (device.Address == this.formDeviceProperties.deviceConnection.DeviceAddress)
+                if (isPropertiesChanged || isNamePasswordChange)
                 {
                     Builder.CoordinatorHal.DisconnectSync(device);
                     device.IsConnected = false;
