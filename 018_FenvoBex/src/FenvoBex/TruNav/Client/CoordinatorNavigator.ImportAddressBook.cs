@@ -523,12 +523,12 @@ namespace FenvoBex.TruNav.Client
 				Application.DoEvents();
 				foreach (Map map in Builder.CoordinatorMap.GetMapsContainingDto(area))
 				{
-					// The first map the user may not open ends the loop, so maps after it are not
-					// opened even if they are accessible.
+					// A map the user may not open is skipped, and the remaining accessible maps
+					// are still opened.
 					bool flag = !Builder.CoordinatorNavigator.IsMapAccessibleToUser(map);
 					if (flag)
 					{
-						return;
+						continue;
 					}
 					Builder.CoordinatorViewer.MapAdd(map);
 				}
