@@ -603,8 +603,8 @@ namespace FenvoBex.TruNav.Client
                 panel.Password = dialog.Password;
                 panel.UseSsl = dialog.UseSsl;
 
-                // Credentials changed, do a sync reconnect
-                if (bCredentialsChanged)
+                // Connection or credentials changed, do a sync reconnect
+                if (bCredentialsChanged || bAddressChanged)
                 {
                     // Connect to the panel from the user's settings, not the site panels settings
                     Builder.CoordinatorAccessControl.ConnectSync(panel);
