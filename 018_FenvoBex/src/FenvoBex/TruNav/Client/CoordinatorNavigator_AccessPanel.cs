@@ -213,6 +213,8 @@ namespace FenvoBex.TruNav.Client
             }
 
             var panel = e.Result as AccessControlPanel;
+            if (panel == null)
+                return;
 
             // The handler is attached to the form created in GetOutputs. Each call makes a new
             // form, so the subscription is made once per form.
@@ -286,6 +288,8 @@ namespace FenvoBex.TruNav.Client
             }
 
             var panel = e.Result as AccessControlPanel;
+            if (panel == null)
+                return;
 
             _formAccessControlActions.DigitalActionTriggered += FormDigitalOutput_DigitalActionTriggered;
             _formAccessControlActions.Panel = panel;
