@@ -419,7 +419,7 @@ namespace FenvoBex.TruNav.Client
                 if (reconnect ||
                     !networkSwitch.IsOnline)
                 {
-                    Builder.CoordinatorNetworkDevice.ConnectSync(networkSwitch);
+                    networkSwitch.IsOnline = Builder.CoordinatorNetworkDevice.ConnectSync(networkSwitch);
                 }
 
                 Navigator.NetworkSwitchDeviceUpdate(node, networkSwitch);
@@ -752,8 +752,7 @@ namespace FenvoBex.TruNav.Client
         {
             NetworkSwitchDeviceFolder folder = node.Tag as NetworkSwitchDeviceFolder;
 
-            // Switches in this folder and in its direct children are deleted. Deeper levels are
-            // not walked here.
+            // Switches in this folder and in all of its descendant folders are deleted.
             foreach (var networkDevice in folder.SwitchDevices)
             {
                 NetworkSwitchDeviceDelete(networkDevice);
@@ -763,15 +762,25 @@ namespace FenvoBex.TruNav.Client
             List<NetworkSwitchDeviceFolder> children = Builder.CoordinatorDataStore.NetworkSwitchDeviceFolderGetChildren(folder);
             foreach (NetworkSwitchDeviceFolder child in children)
             {
-                foreach (var networkDevice in child.SwitchDevices)
-                {
-                    NetworkSwitchDeviceDelete(networkDevice);
-                }
+                NetworkSwitchFolderDeleteSwitches(child);
             }
 
             // The folder row is removed before its tree node.
             Builder.CoordinatorDataStore.NetworkSwitchDeviceFolderDelete(folder);
             Navigator.NetworkSwitchFolderDelete(node);
+        }
+
+        private void NetworkSwitchFolderDeleteSwitches(NetworkSwitchDeviceFolder folder)
+        {
+            foreach (var networkDevice in folder.SwitchDevices)
+            {
+                NetworkSwitchDeviceDelete(networkDevice);
+            }
+
+            foreach (NetworkSwitchDeviceFolder child in Builder.CoordinatorDataStore.NetworkSwitchDeviceFolderGetChildren(folder))
+            {
+                NetworkSwitchFolderDeleteSwitches(child);
+            }
         }
 
         public void Navigator_NetworkSwitchFolderDeleteFolders(List<TreeNode> nodes)
