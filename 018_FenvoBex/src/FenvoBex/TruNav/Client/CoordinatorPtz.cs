@@ -96,6 +96,7 @@ namespace FenvoBex.TruNav.Client
 
             // enable only one sequence at a given time within given camera
             // below code will explicitly disable all other enabled sequences if there are any
+            DisableAllPtzSequences(camera);
             EnablePtzSequence(camera.Id, sequenceName);
 
             // check the new item to start its ptz sequence. 
@@ -964,7 +965,7 @@ namespace FenvoBex.TruNav.Client
 
             // Leaving the player bounds stops motion immediately instead of continuing at the last
             // speed.
-            if (!videoPlayer.Bounds.Contains(e.Location))
+            if (!videoPlayer.ClientRectangle.Contains(e.Location))
             {
                 StopPtz(videoPlayer);
                 return;
