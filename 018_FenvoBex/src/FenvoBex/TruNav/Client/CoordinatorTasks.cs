@@ -201,10 +201,10 @@ namespace FenvoBex.TruNav.Client
                     case ScheduledTaskTypeEnum.VideoExportRecurring:
                         {
                             var taskVideoExport = (ScheduledTaskVideoExport)task;
-                            // A video task without a camera ends the whole search with false, even
-                            // if later tasks match the device.
+                            // A video task without a camera is skipped, and the search goes on to
+                            // later tasks.
                             if (taskVideoExport.Video.Camera == null)
-                                return false;
+                                break;
 
                             if (taskVideoExport.Video.Camera.Device.Id == device.Id)
                                 return true;
@@ -440,11 +440,11 @@ namespace FenvoBex.TruNav.Client
 
         private void TaskWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            try
+            // The loop waits while _currentTask is set, so at most one task runs at a time.
+            // Polling is once per second.
+            do
             {
-                // The loop waits while _currentTask is set, so at most one task runs at a time.
-                // Polling is once per second.
-                do
+                try
                 {
                     // Wait if task is in progress
                     if (_currentTask != null)
@@ -468,14 +468,14 @@ namespace FenvoBex.TruNav.Client
 
                     // Start the task/ we have one
                     StartTask(task);
-
-                } while (!_taskWorker.CancellationPending);
-            }
-            catch (Exception ex)
-            {
-                // Any exception ends the worker loop. Only AddTask or InitTaskList start it again.
-                CoordinatorLogging.DoLogInfo(ex.Message);
-            }
+                }
+                catch (Exception ex)
+                {
+                    // An exception is logged and the loop polls again after a pause.
+                    CoordinatorLogging.DoLogInfo(ex.Message);
+                    System.Threading.Thread.Sleep(1000);
+                }
+            } while (!_taskWorker.CancellationPending);
         }
      
         private ScheduledTask GetNexScheduleTask()
@@ -514,15 +514,14 @@ namespace FenvoBex.TruNav.Client
                         var message = string.Format(CoordinatorText.GetText(TextId.RecurringVideoLowDiskSpace), freeSpace, videoSizeInGb);
                         CoordinatorLogging.LogWarning(message);
                         EmailOnVideoExportFailed(message);
-                        // Returning here leaves the recurring task's times unchanged. The same
-                        // estimate, warning and e-mail therefore repeat on every poll until free
-                        // space rises or the task is changed.
-                        return null;
+                        // This run is skipped. The warning and e-mail are sent once, and the
+                        // recurring task still moves on to its next run below.
                     }
                                        
                     // The hourly tasks are created from the current window before the window moves
                     // forward, so they export the day that is now due.
-                    ScheduleRegularVideoExportTaskFromRecurringTasks(taskScheduleRecurring);
+                    else
+                        ScheduleRegularVideoExportTaskFromRecurringTasks(taskScheduleRecurring);
 
                     // ScheduledTime, StartDateTime and EndDateTime all move forward together by
                     // one day, so the export window stays aligned with the run time.
