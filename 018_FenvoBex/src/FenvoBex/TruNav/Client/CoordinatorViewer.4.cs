@@ -40,6 +40,10 @@ namespace FenvoBex.TruNav.Client
             // nothing the second time.
             foreach (VideoPlayer player in Builder.CoordinatorViewer.VideoPlayersSelected)
             {
+                if (player.Video == null)
+                {
+                    continue;
+                }
                 if (player.Video.IsLocalFileRecording)
                 {
                     if (!start)
@@ -243,7 +247,7 @@ namespace FenvoBex.TruNav.Client
                     Device dv = node.Tag as Device;
                     // Devices that are not connected are skipped. They keep the previous flag
                     // value.
-                    if (dv.IsConnected)
+                    if (dv != null && dv.IsConnected)
                         unableToAddTile = DoDeviceDropped(tile, dv);
 
                     Builder.FormMain.ShowStatusMessage(String.Empty);
