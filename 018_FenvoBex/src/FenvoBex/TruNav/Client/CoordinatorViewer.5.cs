@@ -148,8 +148,8 @@ namespace FenvoBex.TruNav.Client
                 destinationTile.MapControl = mapControl;
                 sourceTile.MapControl = map;
 
-                sourceTile.Viewer.Maps.Add(destinationTile.MapControl);
-                destinationTile.Viewer.Maps.Add(sourceTile.MapControl);
+                sourceTile.Viewer.Maps.Add(sourceTile.MapControl);
+                destinationTile.Viewer.Maps.Add(destinationTile.MapControl);
             }
             else if (destinationTile.Content is VideoPlayer)
             {
@@ -263,8 +263,8 @@ namespace FenvoBex.TruNav.Client
                 destinationTile.Website = website;
                 sourceTile.Website = webpage;
 
-                sourceTile.Viewer.Websites.Add(destinationTile.Website);
-                destinationTile.Viewer.Websites.Add(sourceTile.Website);
+                sourceTile.Viewer.Websites.Add(sourceTile.Website);
+                destinationTile.Viewer.Websites.Add(destinationTile.Website);
             }
             else if (destinationTile.Content is MapControl)
             {
@@ -589,8 +589,8 @@ namespace FenvoBex.TruNav.Client
                 destinationTile.PeopleCounting = peopleCount;
                 sourceTile.PeopleCounting = people;
 
-                sourceTile.Viewer.PeopleCounting.Add(destinationTile.PeopleCounting);
-                destinationTile.Viewer.PeopleCounting.Add(sourceTile.PeopleCounting);
+                sourceTile.Viewer.PeopleCounting.Add(sourceTile.PeopleCounting);
+                destinationTile.Viewer.PeopleCounting.Add(destinationTile.PeopleCounting);
             }
             else if (destinationTile.Content is MapControl)
             {
@@ -659,8 +659,8 @@ namespace FenvoBex.TruNav.Client
                     PeopleCountView pView = selectedNode.Tag as PeopleCountView;
                     if (pView != null)
                     {
-                        if (pplCounting.Disabled)
-                            return;
+                        if (pView.Disabled)
+                            continue;
 
                         var occupiedCount = destinationTile.Viewer.VideoPlayers.Count + destinationTile.Viewer.Maps.Count +
                             destinationTile.Viewer.Websites.Count + destinationTile.Viewer.PeopleCounting.Count;
