@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Data.SQLite;
 using System.Drawing;
@@ -113,6 +114,15 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
                 Assert.Equal(Licenses.BlockedList, plates.GetRow(2).GetCell(2).StringCellValue);
                 Assert.Equal(Color.Red, form.statusMessage.ForeColor);
             }
+        }
+
+        /// <summary>A CSV export (audit history, import report) has one column per cell: no line ends with a separator.</summary>
+        [Fact]
+        public void CsvExport_WritesNoEmptyLastColumn()
+        {
+            string file = Path.Combine(_folder, "export.csv");
+            CsvExporter.ExportToCsv(file, new List<string> { "Title", "Message" }, new List<List<object>> { new List<object> { "Door 1", "Open" } });
+            Assert.Equal(new[] { "'Title', 'Message'", "'Door 1', 'Open'" }, File.ReadAllLines(file));
         }
 
         /// <summary>Job 18: the server's password rule (medium: four kinds of character) is applied as the login states it.</summary>

@@ -100,7 +100,7 @@ namespace FenvoBex.TruNav.Client
       // Guards against an empty row, which yields an empty string.
       if (line.Length > 0)
       {
-        line.Remove(line.Length - 1, 1);
+        line.Remove(line.Length - 2, 2);
       }
 
       return line.ToString();
