@@ -366,9 +366,10 @@ namespace FenvoBex.TruNav.Client
                 // Only fisheye-capable cameras are considered, and only when the pending mount
                 // type differs from the stored one. The loop stops at the first camera whose
                 // dewarp tab was closed.
-                if (camera.Capabilities.SupportDewarpFisheye)
+                CameraInfo storedInfo = camera.Tag as CameraInfo;
+                if (camera.Capabilities.SupportDewarpFisheye && storedInfo != null && storedInfo.Settings != null)
                 {
-                    string displayText = DewarpMountTypeConverter.GetDisplayText((camera.Tag as CameraInfo).Settings.MountType);
+                    string displayText = DewarpMountTypeConverter.GetDisplayText(storedInfo.Settings.MountType);
                     if (_deviceCameras[camera.Slot].MountType.ToString() != displayText)
                     {
                         if (isDewarpTabStreamsRendering(Builder.CoordinatorViewer.VideoPlayers, camera))
@@ -391,7 +392,7 @@ namespace FenvoBex.TruNav.Client
                 var view = videoplayer.Video as VideoView;
                 if (view == null)
                 {
-                    break;
+                    continue;
                 }
                 var theDewarpTile = Builder.CoordinatorViewer.GetParentDewarpTile();
                 if (theDewarpTile == null || theDewarpTile.VideoPlayer == null || theDewarpTile.VideoPlayer.Video == null)
@@ -432,8 +433,8 @@ namespace FenvoBex.TruNav.Client
                         break;
                     }
 
+                    break;
                 }
-                break;
             }
             return isDewarpTabOpened;
         }
