@@ -254,6 +254,7 @@ namespace FenvoBex.TruNav.Client
                 if (pictureBoxFaceImage.Image != null)
                 {
                     pictureBoxFaceImage.Image.Dispose();
+                    pictureBoxFaceImage.Image = null;
                 }
 
                 if (_faceImage != null)
