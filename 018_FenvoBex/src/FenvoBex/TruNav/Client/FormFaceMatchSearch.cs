@@ -649,6 +649,8 @@ public class FormFaceMatchSearch : NavModalForm
         //
         this.panelBottom.BackColor = System.Drawing.Color.FromArgb(35, 41, 48);
         this.panelBottom.BackgroundImageLayout = ImageLayout.Stretch;
+        this.panelBottom.Controls.Add(this.buttonClear);
+        this.panelBottom.Controls.Add(this.buttonCloseForm);
         this.panelBottom.Dock = DockStyle.Bottom;
         this.panelBottom.Location = new System.Drawing.Point(15, 992);
         this.panelBottom.Margin = new Padding(6, 8, 6, 8);
@@ -1102,6 +1104,7 @@ public class FormFaceMatchSearch : NavModalForm
         this.ClientSize = new System.Drawing.Size(1332, 1106);
         this.Controls.Add(this.panelTop);
         this.Controls.Add(this.dataGridViewFaceSearchResults);
+        this.Controls.Add(this.panelBottom);
         this.Icon = (System.Drawing.Icon)resources.GetObject("");
         this.Margin = new Padding(6, 8, 6, 8);
         this.MinimumSize = new System.Drawing.Size(1113, 785);
