@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 using System.Windows.Forms;
 using EvsaNia;
 using EvsaNia.Vendors.Hikvision;
@@ -77,6 +79,21 @@ namespace FenvoBex.TruNav.Tests.Hal
                 // Local inputs keep their 32 positions, the ones the recorder lacks stay empty.
                 Assert.Equal(32, state.Alarms.InputAlarms.Count);
             });
+        }
+
+        /// <summary>An event of the web API alert stream that arrives in two reads is queued whole.</summary>
+        [Fact]
+        public void AnAlertSplitAcrossTwoReadsIsJoined()
+        {
+            DeviceDriver driver = new DeviceDriverFactory().CreateDeviceDriverFor(Recorder(DeviceType.Tvr11));
+            var queue = new Queue<string>();
+            typeof(HikvisionDriver).GetField("_notificationsQueue", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(driver, queue);
+            MethodInfo process = typeof(HikvisionDriver).GetMethod("ProcessNotificationString", BindingFlags.Instance | BindingFlags.NonPublic);
+
+            process.Invoke(driver, new object[] { "Content-Type: application/json; charset=\"UTF-8\"\r\nContent-Length: 47\r\n\r\n{\"eventType\":\"vibration" });
+            process.Invoke(driver, new object[] { "Detection\",\"channelID\":1}\r\n--boundary" });
+
+            Assert.Equal("{\"eventType\":\"vibrationDetection\",\"channelID\":1}", Assert.Single(queue).TrimEnd());
         }
 
         [Fact]

@@ -133,6 +133,7 @@ namespace EvsaNia.Vendors.Hikvision
 
 				// Установим в свойствах состояния запрос
 				reqState.request = requ;
+				_notificationsStop = false;
 
 				// Начнём получения ответа с определённого Интернет-ресурса асинхронно
 				requ.BeginGetResponse(new AsyncCallback(RespCallback), reqState);
@@ -240,11 +241,12 @@ namespace EvsaNia.Vendors.Hikvision
 				read = responseStream.EndRead(asyncResult);
 
 				// Проверим условие окончания считываний из потока
-				if (read <= 0)
+				if (read <= 0 || _notificationsStop)
+				{
+					reqState.response.Close();
 					return;
+				}
 
-				// Добавим считанные данные в стринг и продолжим считываение из потока
-				reqState.requestData.Append(Encoding.ASCII.GetString(reqState.bufferRead, 0, read));
 				string notification = Encoding.ASCII.GetString(reqState.bufferRead, 0, read);
 
 				string[] seps = { "--boundary\r\n" };
@@ -268,18 +270,21 @@ namespace EvsaNia.Vendors.Hikvision
 				// The next read is only issued after this pause, so data arrives at most one
 				// buffer of 3072 bytes per cycle plus the 200 ms delay.
 				Thread.Sleep(200);
-				// Reading is chained by re-arming the callback from inside itself; the chain ends
-				// when a read returns zero bytes or an exception is caught below.
+				// Reading is chained by re-arming the callback from inside itself; the chain ends,
+				// and the response is closed, when a read returns zero bytes, notifications are
+				// stopped, or an exception is caught below.
 				responseStream.BeginRead(reqState.bufferRead, 0, BUFFER_SIZE, new AsyncCallback(ReadCallBack), reqState);
 
 			}
 			catch (WebException wex)
 			{
 				Console.WriteLine("{0}:{1}", DateTime.Now, wex.Message);
+				((RequestState)asyncResult.AsyncState).response.Close();
 			}
 			catch (Exception exptn)
 			{
 				Console.WriteLine("{0}:{1}", DateTime.Now, exptn.Message);
+				((RequestState)asyncResult.AsyncState).response.Close();
 			}
 		}
 
@@ -307,14 +312,14 @@ namespace EvsaNia.Vendors.Hikvision
 				ProcessXmlNotification(_notificationPartial);
 				return;
 			}
-			if (notification.Contains(jsonContentType) && notification.Contains(jsonBoundary) )
+			if (_notificationPartial.Contains(jsonContentType) && notification.Contains(jsonEndElement) )
 			{
-				ProcessJsonNotification(notification);
+				ProcessJsonNotification(_notificationPartial);
 				return;
 			}
-			// While the buffer still holds both content-type markers it is kept for the next read;
+			// While the buffer still holds either content-type marker it is kept for the next read;
 			// in every other case the partial buffer is cleared below.
-			if(_notificationPartial.Contains(xmlContentType) && _notificationPartial.Contains(jsonContentType))
+			if(_notificationPartial.Contains(xmlContentType) || _notificationPartial.Contains(jsonContentType))
 			{
 
 				return;
@@ -550,7 +555,7 @@ namespace EvsaNia.Vendors.Hikvision
 			// A gzip reply is decompressed before it reaches the XML reader.
 			request.Headers["Accept-Encoding"] = "gzip";
 			request.AutomaticDecompression = DecompressionMethods.GZip;
-			request.UseDefaultCredentials = true;
+			request.UseDefaultCredentials = false;
 
 			// create payload XML body and render it to request
 			var xmlPost = new HikVisionEzDdnsRequest();
