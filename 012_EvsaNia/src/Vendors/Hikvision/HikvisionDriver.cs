@@ -25,7 +25,6 @@ namespace EvsaNia.Vendors.Hikvision
 		private const string xmlEndElement = "</EventNotificationAlert>";
 		private const string jsonStartElement = "{";
 		private const string jsonEndElement = "--boundary";
-		private const string jsonBoundary = "--boundary--";
 		private const string jsonContentType = "Content-Type: application/json";
 		private const string xmlContentType = "Content-Type: application/xml";
 

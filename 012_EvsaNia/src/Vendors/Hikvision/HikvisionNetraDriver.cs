@@ -463,14 +463,7 @@ namespace EvsaNia.Vendors.Hikvision
                 webRequest.Headers[HttpRequestHeader.AcceptEncoding] = "gzip";
                 webRequest.AutomaticDecompression = DecompressionMethods.GZip;
                 webRequest.Method = method;
-                if (uri.Scheme == Uri.UriSchemeHttps)
-                {
-                    webRequest.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(device.UserName + ":" + device.Password));
-                }
-                CredentialCache myCache = new CredentialCache();
-                myCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Digest", new NetworkCredential(device.UserName, device.Password));
-                myCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Basic", new NetworkCredential(device.UserName, device.Password));
-                webRequest.Credentials = myCache;
+                webRequest.Credentials = DeviceCredentials(uri, webRequest.Headers, device.UserName, device.Password);
                 webRequest.Proxy = null;
                 using (var webResponse = (HttpWebResponse)webRequest.GetResponse())
                 {
@@ -542,14 +535,7 @@ namespace EvsaNia.Vendors.Hikvision
                 passwordEncoded = password;
             }
 
-            if (uri.Scheme == Uri.UriSchemeHttps)
-            {
-                webRequest.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(userNameEncoded + ":" + passwordEncoded));
-            }
-            CredentialCache myCache = new CredentialCache();
-            myCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Digest", new NetworkCredential(userNameEncoded, passwordEncoded));
-            myCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Basic", new NetworkCredential(userNameEncoded, passwordEncoded));
-            webRequest.Credentials = myCache;
+            webRequest.Credentials = DeviceCredentials(uri, webRequest.Headers, userNameEncoded, passwordEncoded);
             webRequest.Proxy = null;
             if (postData.Length > 0)
             {
@@ -707,14 +693,7 @@ namespace EvsaNia.Vendors.Hikvision
                 {
                     using (WebClient wc = new WebClient())
                     {
-                        if (uri.Scheme == Uri.UriSchemeHttps)
-                        {
-                            wc.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(device.UserName + ":" + device.Password));
-                        }
-                        CredentialCache myCache = new CredentialCache();
-                        myCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Digest", new NetworkCredential(device.UserName, device.Password));
-                        myCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Basic", new NetworkCredential(device.UserName, device.Password));
-                        wc.Credentials = myCache;
+                        wc.Credentials = DeviceCredentials(uri, wc.Headers, device.UserName, device.Password);
                         wc.DownloadFile(strUrl, file);
                     }
                     respText = "Success";
@@ -727,14 +706,7 @@ namespace EvsaNia.Vendors.Hikvision
                     webRequest.PreAuthenticate = false;
                     webRequest.Accept = "text/html,application/xhtml+xml,application/xml;q=0.9,*.*;q=0.8";
                     webRequest.Method = method;
-                    if (uri.Scheme == Uri.UriSchemeHttps)
-                    {
-                        webRequest.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(device.UserName + ":" + device.Password));
-                    }
-                    CredentialCache myCache = new CredentialCache();
-                    myCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Digest", new NetworkCredential(device.UserName, device.Password));
-                    myCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Basic", new NetworkCredential(device.UserName, device.Password));
-                    webRequest.Credentials = myCache;
+                    webRequest.Credentials = DeviceCredentials(uri, webRequest.Headers, device.UserName, device.Password);
                     webRequest.Proxy = null;
                     byte[] bytes = ReadBytesFromFile(file);
                     webRequest.ContentLength = bytes.Length;
@@ -797,6 +769,22 @@ namespace EvsaNia.Vendors.Hikvision
         }
 
         /// <summary>
+        /// Basic credentials are sent up front only over https; over http the device's challenge
+        /// picks Digest or Basic from the returned cache.
+        /// </summary>
+        protected static CredentialCache DeviceCredentials(Uri uri, WebHeaderCollection headers, string userName, string password)
+        {
+            if (uri.Scheme == Uri.UriSchemeHttps)
+            {
+                headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(userName + ":" + password));
+            }
+            CredentialCache credentialCache = new CredentialCache();
+            credentialCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Digest", new NetworkCredential(userName, password));
+            credentialCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Basic", new NetworkCredential(userName, password));
+            return credentialCache;
+        }
+
+        /// <summary>
         /// send http command with multipart/form-data post data
         /// </summary>
         /// <param name="device"></param>
@@ -825,14 +813,7 @@ namespace EvsaNia.Vendors.Hikvision
                 webReques.KeepAlive = false;
                 if (method == "PUT" || method == "POST")
                     webReques.ServicePoint.Expect100Continue = false; //Can not set The first buffer addition fails
-                if (uri.Scheme == Uri.UriSchemeHttps)
-                {
-                    webReques.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(device.UserName + ":" + device.Password));
-                }
-                CredentialCache myCache = new CredentialCache();
-                myCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Digest", new NetworkCredential(device.UserName, device.Password));
-                myCache.Add(new Uri(uri.GetLeftPart(UriPartial.Authority)), "Basic", new NetworkCredential(device.UserName, device.Password));
-                webReques.Credentials = myCache;
+                webReques.Credentials = DeviceCredentials(uri, webReques.Headers, device.UserName, device.Password);
                 webReques.Proxy = null;
                 using (Stream requestStream = webReques.GetRequestStream())
                 {

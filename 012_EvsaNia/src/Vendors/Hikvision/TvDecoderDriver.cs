@@ -857,21 +857,7 @@ namespace EvsaNia.Vendors.Hikvision
                 currentUserName = Encode(username);
                 currentPassword = Encode(password);
             }
-            if (uri.Scheme == Uri.UriSchemeHttps)
-            {
-                request.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(currentUserName + ":" + currentPassword));
-            }
-
-            CredentialCache credentialCache = new CredentialCache();
-            credentialCache.Add(
-                new Uri(uri.GetLeftPart(UriPartial.Authority)),
-                "Digest",
-                new NetworkCredential(currentUserName, currentPassword));
-            credentialCache.Add(
-                new Uri(uri.GetLeftPart(UriPartial.Authority)),
-                "Basic",
-                new NetworkCredential(currentUserName, currentPassword));
-            request.Credentials = credentialCache;
+            request.Credentials = DeviceCredentials(uri, request.Headers, currentUserName, currentPassword);
 
             request.Proxy = null;
             if (postData.Length > 0)
