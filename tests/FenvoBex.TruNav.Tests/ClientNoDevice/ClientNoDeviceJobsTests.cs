@@ -139,6 +139,37 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
             Assert.True((bool)Call(login, "IsSufficientPasswordComplexity", strong));
         }
 
+        /// <summary>The stored notification list filtered on Disk Full shows the disk-full notifications only.</summary>
+        [Fact]
+        public void StoredNotifications_FilteredOnDiskFull_ShowOnlyDiskFull()
+        {
+            Builder.CoordinatorDataStore.NotificationsUnacknowledgedCount();
+            using (var connection = new SQLiteConnection("Data Source=" + Path.Combine(_folder, "TruNav.db")))
+            {
+                connection.Open();
+                string[] types = { "DiskFull", "Motion" };
+                for (int id = 0; id < types.Length; id++)
+                    using (var command = connection.CreateCommand())
+                    {
+                        command.CommandText = "INSERT INTO NotificationHistory (NotificationTypeCode, StartDateTime, Message, IsAcknowledged, NotificationHistoryId) " +
+                            "VALUES (@type, @time, '', 1, @id)";
+                        command.Parameters.AddWithValue("@type", types[id]);
+                        command.Parameters.AddWithValue("@id", id + 1);
+                        command.Parameters.AddWithValue("@time", DateTime.Today.AddHours(12));
+                        command.ExecuteNonQuery();
+                    }
+            }
+            using (var form = new FormNotifier())
+            {
+                BindingFlags field = BindingFlags.Instance | BindingFlags.NonPublic;
+                ((RadioButton)typeof(FormNotifier).GetField("radioButtonViewStored", field).GetValue(form)).Checked = true;
+                // The fourth item of the list the user sees is Disk Full.
+                ((CheckedListBox)typeof(FormNotifier).GetField("checkedListBoxFilters", field).GetValue(form)).SetItemChecked(3, true);
+
+                Assert.Equal(new[] { "DiskFull" }, Builder.CoordinatorDataStore.DataStore.NotificationResults.Select(r => r.NotificationTypeCode));
+            }
+        }
+
         /// <summary>
         /// Job 23: a second client asking for a recorder another user holds is shown who holds it
         /// (FormLeaseRequestor) and is refused when the window closes without a handover.

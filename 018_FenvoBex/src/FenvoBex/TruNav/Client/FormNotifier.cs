@@ -580,7 +580,7 @@ namespace FenvoBex.TruNav.Client
                 DataStore.NotificationResultsRow row = Builder.CoordinatorDataStore.DataStore.NotificationResults.Rows[lastRow] as DataStore.NotificationResultsRow;
                 _lastNotificationId = row.DeviceNotificationId;
             }
-            if (this.timerGridUpdate.Enabled)
+            if (!this.IsShowLive)
             {
                 return;
             }
@@ -616,35 +616,15 @@ namespace FenvoBex.TruNav.Client
             bool filterOther = false;
             bool filterAll = false;
             filterAlarm = _filters[0];
-            filterOther = _filters[1];
-            filterLogin = _filters[2];
-            filterEphemeralStorage = _filters[3];
-            filterHeater = _filters[4];
-            filterFanFail = _filters[5];
-            filterTemperature = _filters[6];
-            filterIllegalAccess = _filters[7];
-            filterAll = _filters[8];
-            filterDiskFull = _filters[9];
-            // Index 9 also turns on these fourteen flags as a group; none of them has a list item
-            // of its own.
-            if (filterDiskFull)
-            {
-                filterUserLockedAtDevice = true;
-                filterVideoLoss = true;
-                filterMotion = true;
-                filterIO = true;
-                filterReBoot = true;
-                filterAudio = true;
-                filterIntrusion = true;
-                filterLogout = true;
-                filterServiceTriggered = true;
-                filterPermittedEntry = true;
-                filterUnauthorized = true;
-                filterUser = true;
-                filterDiskFailed = true;
-                filterDevicePowerUp = true;
-
-            }
+            filterDevicePowerUp = _filters[1];
+            filterDiskFailed = _filters[2];
+            filterDiskFull = _filters[3];
+            filterFanFail = _filters[4];
+            filterIllegalAccess = _filters[5];
+            filterMotion = _filters[6];
+            filterOther = _filters[7];
+            filterUserLockedAtDevice = _filters[8];
+            filterVideoLoss = _filters[9];
             // Every flag is a bool passed by position, so a reordered argument still compiles. The
             // order must match NotificationsAcknowledgedSearch's parameter list exactly.
             Builder.CoordinatorDataStore.NotificationsAcknowledgedSearch(dateTimeFrom, dateTimeTo, _lastNotificationId, showAllRecords,
