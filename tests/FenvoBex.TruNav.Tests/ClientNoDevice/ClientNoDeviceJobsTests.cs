@@ -170,6 +170,17 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
             }
         }
 
+        /// <summary>A diagnostic polling interval of 36 hours is kept when the health diagnostics settings are saved.</summary>
+        [Fact]
+        public void HealthDiagnostics_Interval36Hours_IsSavedUnchanged()
+        {
+            Builder.CoordinatorDataStore.SettingsServerLoad().Service.DiagnosticPolling_PollingInterval = TimeSpan.FromHours(36);
+            using (var form = new FormServerHealthDiagnostics())
+                Call(form, "SaveDiagnosticServiceSettings");
+
+            Assert.Equal(TimeSpan.FromHours(36), Open().SettingsServerLoad().Service.DiagnosticPolling_PollingInterval);
+        }
+
         /// <summary>
         /// Job 23: a second client asking for a recorder another user holds is shown who holds it
         /// (FormLeaseRequestor) and is refused when the window closes without a handover.

@@ -111,9 +111,9 @@ namespace FenvoBex.TruNav.Client
 
 			// Initialize the interface with the service settings.
 			TimeSpan interval = Builder.CoordinatorDataStore.SettingsServer.Service.DiagnosticPolling_PollingInterval;
-			// An interval under one day is shown in hours, otherwise in whole days. For example 36
-			// hours has Days = 1 and TotalDays = 1.5, so it shows as 1 day.
-			if( interval.Days < 1 )
+			// An interval under one day, or not a whole number of days, is shown in hours, otherwise
+			// in whole days. For example 36 hours has TotalDays = 1.5, so it shows as 36 hours.
+			if( interval.Days < 1 || interval.Ticks % TimeSpan.TicksPerDay != 0 )
 			{
 				this.comboBoxDiagnosticInterval.SelectedIndex = 0; // Hours
 				numericUpDownDiagnosticInterval.Value = (int)interval.TotalHours; // Initialize. No safeguards needed.
@@ -233,7 +233,10 @@ namespace FenvoBex.TruNav.Client
 		private void buttonOk_Click( object sender, EventArgs e )
 		{
 			if( !IsValid() )
+			{
+				DialogResult = DialogResult.None;
 				return;
+			}
 
 			MessageBox.Show( CoordinatorText.GetText( TextId.DiagnosticsSettingsChanged ), CoordinatorText.GetText( TextId.HealthDiagnosticsTitle ), MessageBoxButtons.OK, MessageBoxIcon.Information );
 			
