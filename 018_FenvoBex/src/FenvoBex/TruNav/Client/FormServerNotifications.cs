@@ -318,7 +318,7 @@ namespace FenvoBex.TruNav.Client
             catch (Exception exception)
             {
                 Cursor.Current = Cursors.Default;
-                Builder.FormMain.ShowStatusMessageError(string.Format(CoordinatorText.GetText(TextId.ValidationMessageEmailSuccessBodyText), exception.Message));
+                Builder.FormMain.ShowStatusMessageError(string.Format(CoordinatorText.GetText(TextId.FormServerNotifications_StatusMessageTestEmailNotSent), exception.Message));
             }
 
             Cursor.Current = Cursors.Default;

@@ -303,7 +303,7 @@ namespace FenvoBex.TruNav.Client {
                 Builder.FormMain.ShowStatusMessage(string.Format(CoordinatorText.GetText(TextId.NotifyTestEmailSent), dlg.SelectedValue));
             } catch (Exception ex) {
                 Cursor.Current = Cursors.Default;
-                Builder.FormMain.ShowStatusMessageError(string.Format(CoordinatorText.GetText(TextId.NotifyTestEmailSent), ex.Message));
+                Builder.FormMain.ShowStatusMessageError(string.Format(CoordinatorText.GetText(TextId.FormServerProperties_MessageTestEmailFailed), ex.Message));
             }
         }
 
