@@ -354,8 +354,8 @@ namespace FenvoBex.TruNav.Client
 
         private string GetHostLocation(string url)
         {
-            string compare = "http://";
-            if (!url.ToLower().StartsWith("http://"))
+            string compare = url.ToLower().StartsWith("https://") ? "https://" : "http://";
+            if (!url.ToLower().StartsWith(compare))
             {
                 return OnThisMachine;  //"This Machine"
             }
