@@ -333,6 +333,7 @@ namespace FenvoBex.TruNav.Client
             // Permissions cannot be set on a collection - only devices
             _currentNode = null;
             permissionsListControl.Clear();
+            permissionsListControl.Enabled = false;
         }
 
         private void Navigator_NodeSelectedDeviceFolder(TreeNode node, DeviceFolder deviceFolder)
