@@ -267,7 +267,7 @@ namespace FenvoBex.TruNav.Client
             {
                 FireIntrusionAreaNodeSelected(node, node.Tag as IntrusionArea);
             }
-            else if (IsIntrusionAreaNode(node))
+            else if (IsIntrusionSensorNode(node))
             {
                 FireIntrusionPanelNodeSelected(node, node.Parent.Tag as IntrusionPanel);
             }
