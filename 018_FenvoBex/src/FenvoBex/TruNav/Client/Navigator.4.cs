@@ -996,6 +996,10 @@ namespace FenvoBex.TruNav.Client
                         deviceNode = this.DecoderAdd(parentNode, device,true);
                         if(isNodeExpanded) deviceNode.Expand();
                     }
+                    else
+                    {
+                        deviceNode = null;
+                    }
                 }
                
             }
