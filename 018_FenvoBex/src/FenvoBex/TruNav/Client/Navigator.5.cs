@@ -63,9 +63,8 @@ namespace FenvoBex.TruNav.Client
 
         /// <summary>
         /// The checks run in order: a disconnected decoder shows the offline icon even when its
-        /// credentials are bad, and the credentials icon appears only for a connected decoder. The
-        /// Tag must hold a DeviceInfo once the decoder is connected, because info is dereferenced
-        /// without a null check.
+        /// credentials are bad, and the credentials icon appears only for a connected decoder. A
+        /// connected decoder whose Tag does not yet hold a DeviceInfo shows the normal icon.
         /// </summary>
         public virtual int DecoderImageIndexGet(Decoder device)
         {
@@ -75,8 +74,8 @@ namespace FenvoBex.TruNav.Client
                 return (int)NodeIcon.DecoderOffLine;
 
             // Reached only when the device is connected. If Tag is not a DeviceInfo, info is null
-            // here and this line throws.
-            if (!info.HasValidCredentials)
+            // here and the credentials check is skipped.
+            if (info != null && !info.HasValidCredentials)
                 return (int)NodeIcon.NetworkOffLinePasswordError;
 
             return (int)NodeIcon.Decoder;
