@@ -267,5 +267,22 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
 
             Assert.False(Builder.CoordinatorDataStore.LeaseDeviceExists(Builder.CoordinatorDataStore.LeaseDeviceCreate(recorder, ConnectionType.Playback)));
         }
+
+        /// <summary>A logical view folder moved under a folder that has no node in the tree stays where it was.</summary>
+        [Fact]
+        public void LogicalViewFolder_MovedUnderAFolderWithoutNode_StaysInTheTree()
+        {
+            using (var navigator = new Navigator())
+            {
+                TreeNode views = navigator.LogicalViewsAdd();
+                var folder = new LogicalViewFolder { FolderId = 1, Title = "Lobby" };
+                navigator.LogicalViewFolderAdd(null, folder);
+                folder.Parent = new LogicalViewFolder { FolderId = 2, Title = "Floor 2" };
+
+                navigator.LogicalViewFolderUpdate(folder);
+
+                Assert.Same(views, navigator.LogicalViewFolderNodeFind(1).Parent);
+            }
+        }
     }
 }

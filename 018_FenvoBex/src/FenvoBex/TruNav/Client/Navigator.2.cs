@@ -675,9 +675,12 @@ namespace FenvoBex.TruNav.Client
             // affect the sort.
             nodeAccessPanelFolderToUpdate.Parent.Nodes.Remove(nodeAccessPanelFolderToUpdate);
 
-            // If the parent folder's node cannot be found, nodeParentFolder is null and the next
-            // calls throw.
+            // If the parent folder's node cannot be found, the folder stays out of the tree.
             TreeNode nodeParentFolder = folder.Parent == null ? treeNodeAccessControlPanels : AccessControlPanelFolderNodeFind(folder.Parent.Id);
+            if (nodeParentFolder == null)
+            {
+                return;
+            }
             // A negative index means append. Otherwise the folder is inserted in front of the
             // child found by GetIndexOf.
             int index = GetIndexOf(nodeParentFolder, folder);

@@ -139,9 +139,15 @@ namespace FenvoBex.TruNav.Client {
             if (folder.Parent != null && folder.Parent == node.Parent.Tag as LogicalViewFolder) return;
             // The node is detached before the new parent is searched, so the search cannot find
             // the node itself and cannot place it inside its own subtree. When the new parent is
-            // not found, the GetIndexOf or Add calls below get a null parent.
+            // not found, the node is put back at its old place.
+            TreeNode oldparentnode = node.Parent;
+            int oldnodeindex = node.Index;
             node.Parent.Nodes.Remove(node);
             TreeNode newparentnode = folder.Parent == null ? treeNodeLogicalViews : LogicalViewFolderNodeFind(folder.Parent.FolderId);
+            if (newparentnode == null) {
+                oldparentnode.Nodes.Insert(oldnodeindex, node);
+                return;
+            }
             int newnodeindex = GetIndexOf(newparentnode, folder);
             if (newnodeindex < 0) {
                 newparentnode.Nodes.Add(node);

@@ -535,6 +535,7 @@ namespace FenvoBex.TruNav.Client
             TreeNode nodeParent = folder.Parent == null
                                       ? this.treeNodeWebsites
                                       : this.WebsiteFolderNodeFind(folder.Parent.Id);
+            if (nodeParent == null) return;
 
             // The folder is reinserted before the first website child of its new parent, or
             // appended when there is none.
