@@ -947,9 +947,9 @@ namespace FenvoBex.TruNav.Client
             // the node text is set only from nodeText in the finally block, which holds whatever
             // the host handler returned.
             e.CancelEdit = true;
-            // Stays empty when no branch below matches, so an unhandled node type ends with its
-            // text cleared by the finally block.
-            string nodeText = string.Empty;
+            // Holds the typed label when no branch below matches, so a node type without a title
+            // handler keeps the label as is.
+            string nodeText = e.Label;
             try
             {
                 #region DeviceFolder
