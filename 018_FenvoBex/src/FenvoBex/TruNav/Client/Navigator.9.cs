@@ -233,9 +233,13 @@ namespace FenvoBex.TruNav.Client
                         // dragged. Doors already dragged stay dragged.
                         if (dragAccessControlDoor != null && !this.FireAccessControlDoorDraggingAllowed(treeNode, treeNode.Tag as AccessControlDoor))
                         {
+                            this._selectionFromTreeView = false;
                             return;
                         }
-                        DoDragDrop(dragAccessControlDoor, System.Windows.Forms.DragDropEffects.Move);
+                        if (dragAccessControlDoor != null)
+                        {
+                            DoDragDrop(dragAccessControlDoor, System.Windows.Forms.DragDropEffects.Move);
+                        }
                     }
                     this._selectionFromTreeView = false;
                     break;
@@ -291,9 +295,13 @@ namespace FenvoBex.TruNav.Client
                         // Same rule as for doors: the first refused area ends the whole sequence.
                         if (dragIntrusionArea != null && !this.FireIntrusionAreaDraggingAllowed(treeNode, treeNode.Tag as IntrusionArea))
                         {
+                            this._selectionFromTreeView = false;
                             return;
                         }
-                        this.DoDragDrop(dragIntrusionArea, System.Windows.Forms.DragDropEffects.Move);
+                        if (dragIntrusionArea != null)
+                        {
+                            this.DoDragDrop(dragIntrusionArea, System.Windows.Forms.DragDropEffects.Move);
+                        }
                     }
                     this._selectionFromTreeView = false;
                     break;
@@ -313,9 +321,13 @@ namespace FenvoBex.TruNav.Client
                         // sequence.
                         if (dragIntrusionSensor != null && !this.FireIntrusionSensorDraggingAllowed(treeNode, treeNode.Tag as IntrusionSensor))
                         {
+                            this._selectionFromTreeView = false;
                             return;
                         }
-                        this.DoDragDrop(dragIntrusionSensor, System.Windows.Forms.DragDropEffects.Move);
+                        if (dragIntrusionSensor != null)
+                        {
+                            this.DoDragDrop(dragIntrusionSensor, System.Windows.Forms.DragDropEffects.Move);
+                        }
                     }
                     this._selectionFromTreeView = false;
                     break;
