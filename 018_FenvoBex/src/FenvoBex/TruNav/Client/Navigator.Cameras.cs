@@ -137,11 +137,13 @@ namespace FenvoBex.TruNav.Client
                 else if (node.Tag is Encoder)
                 {
                     // Cameras grouped under an encoder are searched one level further down.
-                    return CameraNodeFind(node, camera);
+                    TreeNode found = CameraNodeFind(node, camera);
+                    if (found != null) { return found; }
                 }
                 else if (node.Tag is CameraPanoramic)
                 {
-                    return CameraNodeFind(node, camera);
+                    TreeNode found = CameraNodeFind(node, camera);
+                    if (found != null) { return found; }
                 }
             }
 
