@@ -284,5 +284,20 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
                 Assert.Same(views, navigator.LogicalViewFolderNodeFind(1).Parent);
             }
         }
+
+        /// <summary>A view moved to a folder that has no node in the tree keeps its node where it was.</summary>
+        [Fact]
+        public void LogicalViewUpdate_ToAFolderWithoutNode_KeepsTheViewNode()
+        {
+            using (var navigator = new Navigator())
+            {
+                TreeNode views = navigator.LogicalViewsAdd();
+                var view = new LogicalView { Id = 1, Title = "Lobby" };
+                views.Nodes.Add(new TreeNode(view.Title) { Tag = view });
+                view.Parent = new LogicalViewFolder { FolderId = 5 };
+                navigator.LogicalViewUpdate(view);
+                Assert.Same(views, navigator.LogicalViewNodeFind(1, views).Parent);
+            }
+        }
     }
 }

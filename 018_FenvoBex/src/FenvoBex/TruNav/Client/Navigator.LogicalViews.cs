@@ -247,7 +247,7 @@ namespace FenvoBex.TruNav.Client
       }
       foreach (EvsaNia.DigitalOutput speakerGroup in view.SpeakerDigitalOutputList)
       {
-        if (speakerGroup != null && speakerGroup.Device != null && speakerGroup.Device.DigitalOutputs.Count != 0)
+        if (speakerGroup != null && speakerGroup.Device != null && speakerGroup.Device.DigitalOutputs.Count != 0 && Builder.CoordinatorNavigator.UserHasAccessToSpeaker((object) speakerGroup.Device as Speaker))
         {
           int imageIndex = 151;
           TreeNode child = new TreeNode(string.Format(Locale.DotFormat, (object) speakerGroup.Device.Title, (object) speakerGroup.Title), imageIndex, imageIndex)
@@ -270,12 +270,14 @@ namespace FenvoBex.TruNav.Client
       // with the Tag of the folder nodes, or the node is removed and re-added on every update.
       if (!this.LogicalViewParentChanged(view, treeNode))
         return;
+      // LogicalViewFolderNodeFind can return null for a folder that has no node; the node then
+      // stays where it is.
+      TreeNode parent = view.Parent == null ? this.treeNodeLogicalViews : this.LogicalViewFolderNodeFind(view.Parent.FolderId);
+      if (parent == null)
+        return;
       // The node has to be detached before it is inserted elsewhere, because a TreeNode cannot
       // belong to two collections at once.
       treeNode.Parent.Nodes.Remove(treeNode);
-      // LogicalViewFolderNodeFind can return null for a folder that has no node, and the next call
-      // would then iterate a null parent.
-      TreeNode parent = view.Parent == null ? this.treeNodeLogicalViews : this.LogicalViewFolderNodeFind(view.Parent.FolderId);
       // The index is computed after the removal, so the node's old position cannot shift the
       // result within the same parent.
       int indexOf = this.LogicalViewGetIndexOf(parent, view);
