@@ -299,5 +299,20 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
                 Assert.Same(views, navigator.LogicalViewNodeFind(1, views).Parent);
             }
         }
+
+        /// <summary>A switch folder moved to a folder that has no node in the tree stays in the tree.</summary>
+        [Fact]
+        public void NetworkSwitchFolderUpdate_ToAFolderWithoutNode_KeepsTheFolderNode()
+        {
+            using (var navigator = new Navigator())
+            {
+                navigator.NetworkSwitchesNodeAdd();
+                var folder = new NetworkSwitchDeviceFolder { Id = 1, Title = "Floor 1" };
+                navigator.NetworkSwitchFolderAdd(null, folder);
+                folder.Parent = new NetworkSwitchDeviceFolder { Id = 2, Title = "Building" };
+                navigator.NetworkSwitchFolderUpdate(folder);
+                Assert.NotNull(navigator.NetworkSwitchFolderNodeFind(1));
+            }
+        }
     }
 }

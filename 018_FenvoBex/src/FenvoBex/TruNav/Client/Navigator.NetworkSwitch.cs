@@ -519,7 +519,7 @@ namespace FenvoBex.TruNav.Client
             // add at appropriate place
             TreeNode parentNode = (folder.Parent == null)
                                       ? treeNodeNetworkSwitches
-                                      : NetworkSwitchFolderNodeFind(folder.Parent.Id);
+                                      : NetworkSwitchFolderNodeFind(folder.Parent.Id) ?? treeNodeNetworkSwitches;
             // determine where to put it
             var index = GetIndexOf(parentNode, folder);
             // A negative index means the folder sorts after every existing child, so it is added
