@@ -416,10 +416,10 @@ namespace FenvoBex.TruNav.Client
 				return;
 
 			// The selection is copied first because each delete removes nodes from the tree while
-			// the loop runs. Nodes that are not speakers reach SpeakerDelete as a null speaker.
+			// the loop runs. Nodes that are not speakers are skipped.
 			foreach (TreeNode node in this.SelectedNodes.ToArray())
 			{
-				if (node == null)
+				if (node == null || !(node.Tag is Speaker))
 					continue;
 
 				Builder.CoordinatorNavigator.SpeakerDelete(node.Tag as Speaker);
