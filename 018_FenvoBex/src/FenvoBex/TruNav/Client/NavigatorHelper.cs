@@ -379,9 +379,9 @@ namespace FenvoBex.TruNav.Client
             // Arm Away and Arm Stay keys are shared by the root, folder, panel and area menus.
             intrusionPanelsToolStripMenuItemGlobalArmAway.Text = CoordinatorText.GetText(TextId.Intrusion_Arm_Away_Text); //("Arm Away");
             intrusionPanelsToolStripMenuItemGlobalArmStay.Text = CoordinatorText.GetText(TextId.Intrusion_Arm_Stay_Text); //("Arm Stay");
-            // The global disarm entry is captioned with Bypass_All, while the folder and panel
-            // disarm entries use Disarm_All. The two captions can therefore differ.
-            intrusionPanelsToolStripMenuItemDisarmAllGlobal.Text = CoordinatorText.GetText(TextId.Bypass_All); //("Disarm All");
+            // The global disarm entry is captioned with Disarm_All, the same key the folder and
+            // panel disarm entries use, so the captions match.
+            intrusionPanelsToolStripMenuItemDisarmAllGlobal.Text = CoordinatorText.GetText(TextId.Disarm_All); //("Disarm All");
             // The intrusion folder add entry uses the same borrowed access panel key as the
             // intrusion root entry.
             intrusionFolderToolStripMenuItemAddDevice.Text = CoordinatorText.GetText(TextId.Add_Access_Panel);
