@@ -176,7 +176,7 @@ namespace FenvoBex.TruNav.Client
                 navigatorMenuItemSettings.Enabled = false;
             }
 
-            navigatorMenuItemGroupsAndUsers.Enabled = isconfigureLanguageSettings && (Builder.CoordinatorDataStore.IsServerOffline == false);
+            navigatorMenuItemGroupsAndUsers.Enabled = isAdministerCenter && (Builder.CoordinatorDataStore.IsServerOffline == false);
             navigatorMenuItemAuditSettings.Enabled = isAdministerCenter && (Builder.CoordinatorDataStore.IsServerOffline == false);
             navigatorMenuItemEventActionSettings.Enabled = isAdministerCenter && (Builder.CoordinatorDataStore.IsServerOffline == false);
             navigatorMenuItemFaceDetectionSettings.Enabled = isAdministerCenter && (Builder.CoordinatorDataStore.IsServerOffline == false);
