@@ -314,5 +314,28 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
                 Assert.NotNull(navigator.NetworkSwitchFolderNodeFind(1));
             }
         }
+
+        /// <summary>
+        /// Permissions editor: a device folder holding a device with no permission entry of its own
+        /// (null Tag) whose thermal camera is permitted shows the "permitted below" icon.
+        /// </summary>
+        [Fact]
+        public void PermissionIcons_FolderWithPermittedThermalCamera_ShowsPermittedBelow()
+        {
+            var thermal = new CameraThermal();
+            thermal.Cameras.Add(new Camera { Tag = new CameraInfo { HasPermissions = true } });
+            var device = new Device { Title = "Recorder 3" };
+            device.ThermalCameras.Add(thermal);
+            var folderNode = new TreeNode { Tag = new DeviceFolder { Id = 5 } };
+            folderNode.Nodes.Add(new TreeNode { Tag = device });
+            var devicesNode = new TreeNode();
+            devicesNode.Nodes.Add(folderNode);
+            using (var navigator = new NavigatorPermissions())
+            {
+                typeof(Navigator).GetField("treeNodeDevices", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(navigator, devicesNode);
+                navigator.ShowBreadCrumbs(folderNode);
+            }
+            Assert.Equal(21, folderNode.ImageIndex);
+        }
     }
 }

@@ -308,7 +308,7 @@ namespace FenvoBex.TruNav.Client
             {
                 return 27;
             }
-            if (NodeHasChildrenWithPermissions(DirectoryNodeType.Decoder))
+            if (DecodersHasChildrenWithPermissions())
             {
                 return 27;
             }
@@ -513,12 +513,12 @@ namespace FenvoBex.TruNav.Client
             }
             else
             {
-                // Unlike the other Tag reads here, device.Tag is dereferenced with no null check,
-                // so every device node reached by this walk needs a DeviceInfo tag.
+                // As in DeviceImageIndexGet, a device with a null Tag skips its own permission
+                // and only its cameras are checked.
                 Device device = node.Tag as Device;
                 if (device != null)
                 {
-                    if ((device.Tag as DeviceInfo).HasPermissions)
+                    if (device.Tag != null && (device.Tag as DeviceInfo).HasPermissions)
                     {
                         return true;
                     }
@@ -569,6 +569,10 @@ namespace FenvoBex.TruNav.Client
                 foreach (Camera camera in cameraThermal.Cameras)
                 {
                     CameraInfo info = camera.Tag as CameraInfo;
+                    if (info != null && info.HasPermissions)
+                    {
+                        return true;
+                    }
                 }
             }
             foreach (Encoder encoder in device.Encoders)
@@ -608,6 +612,9 @@ namespace FenvoBex.TruNav.Client
                     break;
                 case DirectoryNodeType.IntrusionPanelFolder:
                     folderNode = IntrusionPanelFolderNodeFind(Id);
+                    break;
+                case DirectoryNodeType.NetworkSwitchDeviceFolder:
+                    folderNode = NetworkSwitchFolderNodeFind(Id);
                     break;
                 case DirectoryNodeType.DecoderFolder:
                     folderNode = DecoderFolderNodeFind(Id);
@@ -701,6 +708,9 @@ namespace FenvoBex.TruNav.Client
                 case DirectoryNodeType.NetworkSwitchDeviceFolder:
                 case DirectoryNodeType.NetworkSwitchDevice:
                     return NetworkSwitchFolderHasChildrenWithPermissions(node);
+                case DirectoryNodeType.DecoderFolder:
+                case DirectoryNodeType.Decoder:
+                    return DecoderHasChildrenWithPermissions(node);
                 case DirectoryNodeType.PeopleCountViewFolder:
                 case DirectoryNodeType.PeopleCounting:
                     return PeopleCountViewFolderHasChildrenWithPermissions(node);
@@ -1083,7 +1093,7 @@ namespace FenvoBex.TruNav.Client
                 Decoder decoder = node.Tag as Decoder;
                 if (decoder != null)
                 {
-                    if ((decoder.Tag as DeviceInfo).HasPermissions)
+                    if (decoder.Tag != null && (decoder.Tag as DeviceInfo).HasPermissions)
                     {
                         return true;
                     }
