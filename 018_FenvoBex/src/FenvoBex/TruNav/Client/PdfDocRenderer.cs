@@ -139,7 +139,7 @@ namespace FenvoBex.TruNav.Client
             // Tags are probed as Element_1, Element_2, and so on, up to the number of top-level
             // controls plus the children of each Panel and GroupBox. A number with no matching
             // control is skipped, so gaps in the numbering are tolerated.
-            for (int i = 1; i < controlcnt; i++)
+            for (int i = 1; i <= controlcnt; i++)
             {
                 String ele = string.Format(CultureInfo.CurrentCulture, "Element_{0}", i);
                 Control uiElement = FindControlTagOrder(ele, reportUI);
@@ -654,18 +654,42 @@ namespace FenvoBex.TruNav.Client
 
                     using (var done = new ManualResetEvent(false))
                     {
+                        Exception error = null;
                         var th = new Thread(() =>
                         {
-                            var render = new PdfDocumentRenderer { Document = document };
-                            render.RenderDocument();
-                            render.PdfDocument.Save(filename);
-                            done.Set();
+                            try
+                            {
+                                var render = new PdfDocumentRenderer { Document = document };
+                                render.RenderDocument();
+                                render.PdfDocument.Save(filename);
+                            }
+                            catch (Exception workerEx)
+                            {
+                                error = workerEx;
+                            }
+                            finally
+                            {
+                                try
+                                {
+                                    done.Set();
+                                }
+                                catch (ObjectDisposedException)
+                                {
+                                }
+                            }
                         });
                         th.CurrentCulture = CultureInfo.GetCultureInfo("en-US");
                         th.Start();
                         // This waits at most five minutes for rendering and saving, then continues
                         // whether or not the worker has finished.
-                        done.WaitOne(TimeSpan.FromMinutes(5));
+                        if (!done.WaitOne(TimeSpan.FromMinutes(5)))
+                        {
+                            MessageBox.Show("Saving the PDF file did not finish in time.");
+                        }
+                        else if (error != null)
+                        {
+                            MessageBox.Show("Save file failed.\nDetails: " + error.Message);
+                        }
                     }
                 }
             }
