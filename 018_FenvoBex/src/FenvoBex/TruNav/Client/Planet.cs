@@ -320,6 +320,7 @@ namespace FenvoBex.TruNav.Client
             // Any bytes after the password, up to 98, stay zero.
             GeneratePassword(ref message, ref offset, device.Password);
 
+            _waitHandle.Reset();
             _broadcastSocket.Send(message);
             // Wait up to 5 s for an accepted status reply; without one, the new address counts as
             // good if it answers ICMP within 3 s.
