@@ -138,6 +138,11 @@ namespace FenvoBex.TruNav.Client
                 // The renewed files are saved before the SID comparison, so the certificate update
                 // in UpdateSidsIfMissing works on the new files.
                 var ultraSyncCertData = client.RenewDeviceCertificate(config).GetAwaiter().GetResult();
+                if (ultraSyncCertData == null)
+                {
+                    CoordinatorLogging.LogWarning("UltraSync Certificate renewal returned no data.");
+                    return;
+                }
                 client.SaveUltraSyncCerts(ultraSyncCertData);
 
                 UpdateSidsIfMissing(config, ultraSyncDbSids);
@@ -207,8 +212,11 @@ namespace FenvoBex.TruNav.Client
             // Remove any leading/trailing whitespace
             filename = filename.Trim();
 
+            // The known subfolder prefix is set aside so only the file name itself is checked below.
+            string nameToCheck = filename.StartsWith(@"nebula\", StringComparison.OrdinalIgnoreCase) ? filename.Substring(@"nebula\".Length) : filename;
+
             // Check for directory traversal attempts
-            if (filename.Contains("..") || filename.Contains("/") || filename.Contains("\\") || filename.Contains(":/") || filename.Contains(":\\"))
+            if (nameToCheck.Contains("..") || nameToCheck.Contains("/") || nameToCheck.Contains("\\") || nameToCheck.Contains(":/") || nameToCheck.Contains(":\\"))
             {
                 CoordinatorLogging.LogWarning($"Directory traversal attempt detected in filename: {filename}");
                 throw new ArgumentException("Filename contains invalid characters or directory references.");
@@ -217,7 +225,7 @@ namespace FenvoBex.TruNav.Client
             // Validate against invalid path characters
             foreach (char c in Path.GetInvalidFileNameChars())
             {
-                if (filename.Contains(c.ToString()))
+                if (nameToCheck.Contains(c.ToString()))
                 {
                     CoordinatorLogging.LogWarning($"Invalid character '{c}' found in filename");
                     throw new ArgumentException($"Filename contains invalid character: {c}");
@@ -261,10 +269,10 @@ namespace FenvoBex.TruNav.Client
                               extension == ".cer" ||
                               extension == ".crt" ||
                               extension == ".pfx" ||
-                              fileName == GetFileMappings().First(x => x.Key == "CaCrt").Value ||
-                              fileName == GetFileMappings().First(x => x.Key == "DeviceCrt").Value ||
-                              fileName == GetFileMappings().First(x => x.Key == "DeviceKey").Value ||
-                              fileName == GetFileMappings().First(x => x.Key == "ConfigYml").Value;
+                              fileName == Path.GetFileName(GetFileMappings().First(x => x.Key == "CaCrt").Value) ||
+                              fileName == Path.GetFileName(GetFileMappings().First(x => x.Key == "DeviceCrt").Value) ||
+                              fileName == Path.GetFileName(GetFileMappings().First(x => x.Key == "DeviceKey").Value) ||
+                              fileName == Path.GetFileName(GetFileMappings().First(x => x.Key == "ConfigYml").Value);
 
             if (!isValidFile)
             {
@@ -329,8 +337,8 @@ namespace FenvoBex.TruNav.Client
                 config.NebulaIP = ultraSyncCertData.IP;
                 SaveUltraSyncConfigXml(config);
 
-                // If any step here throws, the rest is skipped, including the restart, and the
-                // exception is only logged.
+                // If any step here throws, the rest is skipped; the service is started again and
+                // the exception is logged and passed on.
                 try
                 {
                     ServiceManager.StopUltraSyncService();
@@ -349,6 +357,8 @@ namespace FenvoBex.TruNav.Client
                 catch (Exception ex)
                 {
                     CoordinatorLogging.LogInfo("UltraSync:Exception while StopUltraSyncService" + ex.Message);
+                    ServiceManager.StartUltraSyncService();
+                    throw;
                 }
             }
         }
@@ -389,7 +399,7 @@ namespace FenvoBex.TruNav.Client
         }
 
         /// <summary>
-        /// Points the cert and key entries in the tunnel config at files in the base directory.
+        /// Points the cert and key entries in the tunnel config at files in the nebula subfolder of the base directory.
         /// Lines that do not match, or whose name fails the checks, are left as they are.
         /// </summary>
         public void UpdateConfigPaths()
@@ -446,7 +456,7 @@ namespace FenvoBex.TruNav.Client
 
                         // The line is rebuilt with a fixed four-space indent, which assumes the
                         // entries sit at that nesting level in the YAML.
-                        lines[i] = $"    {pathType}: {AuthorizedBaseDirectory}/{rawFileName}";
+                        lines[i] = $"    {pathType}: {AuthorizedBaseDirectory}/nebula/{rawFileName}";
                     }
                     catch (ArgumentException ex)
                     {
@@ -483,7 +493,8 @@ namespace FenvoBex.TruNav.Client
                 @"nebula\tns.cer",
                 @"nebula\tns.key",
                 "ca.crt",
-                "tns.cer"
+                "tns.cer",
+                "tns.key"
             };
 
             // The comparison is case-insensitive because the name is lower-cased first.
@@ -523,7 +534,7 @@ namespace FenvoBex.TruNav.Client
             }
 
             value = value.TrimStart('/', '\\');
-            value = value.Replace(@"\", string.Empty).Replace(@"/", string.Empty);
+            value = value.Replace(@"\", "/");
             value = Path.GetFileName(value);
 
             if (string.IsNullOrWhiteSpace(value))
