@@ -11,5 +11,13 @@ namespace FenvoBex.TruNav.Client
         }
 
         public string FilePath { get; private set; }
+
+        /// <summary>
+        /// The files have no quoting: commas and line breaks in a value become spaces so they cannot split it.
+        /// </summary>
+        protected static string Clean(string value)
+        {
+            return (value ?? string.Empty).Replace(",", " ").Replace("\r", " ").Replace("\n", " ");
+        }
     }
 }

@@ -55,13 +55,5 @@ namespace FenvoBex.TruNav.Client
             foreach (DeviceFolder child in Builder.CoordinatorDataStore.DeviceFolderGetChildren(folder))
                 ExportFolder(sb, child);
         }
-
-        /// <summary>
-        /// The format has no quoting: commas and line breaks in a value would split it.
-        /// </summary>
-        private static string Clean(string value)
-        {
-            return (value ?? string.Empty).Replace(",", " ").Replace("\r", " ").Replace("\n", " ");
-        }
     }
 }

@@ -42,16 +42,16 @@ namespace FenvoBex.TruNav.Client
             // The field order must match AddExportColumnHeaders. An unset LastSeen
             // (DateTime.MinValue) is written as an empty cell.
             stringBuilderUsers.AppendFormat("{0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11}{12}",
-                user.Name,
-                user.FirstName,
-                user.LastName,
+                Clean(user.Name),
+                Clean(user.FirstName),
+                Clean(user.LastName),
                 user.IsActive,
                 user.IsLoggedIn,
                 user.LastSeen == DateTime.MinValue ? string.Empty : user.LastSeen.ToString(),
-                user.Email,
-                user.Phone,
-                user.PhoneExtension,
-                user.Comments,
+                Clean(user.Email),
+                Clean(user.Phone),
+                Clean(user.PhoneExtension),
+                Clean(user.Comments),
                 user.IsAutoLogin,
                 user.AutoLoginInterval,
                 Environment.NewLine);
