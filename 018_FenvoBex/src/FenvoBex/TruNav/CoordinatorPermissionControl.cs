@@ -171,9 +171,9 @@ namespace FenvoBex.TruNav
             AuthorizationCodeEnum statusViewCode = pl.GetPermission(PermissionCodeEnum.StatusView);
 
 
-            // This uses the device code set plus CameraView and Archive, so a folder can be marked
+            // This uses the device code set plus Archive, so a folder can be marked
             // even when none of its devices would pass AreAnyDeviceOrCameraPermissionsSet. For
-            // example, a folder where only CameraView is Granted is marked, while a device in that
+            // example, a folder where only Archive is Granted is marked, while a device in that
             // folder with the same codes is not.
             deviceFolder.HasPermissions = IsPermissionSet(editDeviceCode) ||
                                                IsPermissionSet(cameraViewCode) ||
@@ -437,8 +437,8 @@ namespace FenvoBex.TruNav
 
         /// <summary>
         /// This is the shared test for devices, encoders and cameras. Null means no entry and gives
-        /// false. CameraView is not among the codes checked here, while the server and
-        /// device-folder checks do include it. Changing this list changes the result for every
+        /// false. CameraView is among the codes checked here, as it is in the server and
+        /// device-folder checks. Changing this list changes the result for every
         /// device, encoder and camera.
         /// </summary>
         private bool AreAnyDeviceOrCameraPermissionsSet(PermissionList pl)
@@ -449,6 +449,7 @@ namespace FenvoBex.TruNav
             }
 
             AuthorizationCodeEnum editDeviceCode = pl.GetPermission(PermissionCodeEnum.EditDevice);
+            AuthorizationCodeEnum cameraViewCode = pl.GetPermission(PermissionCodeEnum.CameraView);
             AuthorizationCodeEnum playbackCode = pl.GetPermission(PermissionCodeEnum.Playback);
             AuthorizationCodeEnum exportCode = pl.GetPermission(PermissionCodeEnum.Export);
             AuthorizationCodeEnum cameraControlCode = pl.GetPermission(PermissionCodeEnum.Control);
@@ -466,6 +467,7 @@ namespace FenvoBex.TruNav
             AuthorizationCodeEnum statusViewCode = pl.GetPermission(PermissionCodeEnum.StatusView);
 
             return IsPermissionSet(editDeviceCode) ||
+                   IsPermissionSet(cameraViewCode) ||
                    IsPermissionSet(playbackCode) ||
                    IsPermissionSet(exportCode) ||
                    IsPermissionSet(cameraControlCode) ||
