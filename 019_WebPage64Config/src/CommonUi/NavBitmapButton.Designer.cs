@@ -110,6 +110,11 @@ namespace WebPage64Config.CommonUi
 		private System.Drawing.Image m_image = null;
 		private System.Drawing.Image m_toggleImage = null;
 
+		/// <summary>
+		/// The last control-sized image created for display
+		/// </summary>
+		private System.Drawing.Image m_displayImage = null;
+
 		#endregion
 
 		#region Properties
@@ -236,10 +241,17 @@ namespace WebPage64Config.CommonUi
 		/// <returns>New image with the centered image</returns>
 		private System.Drawing.Image GetImage(System.Drawing.Image image)
 		{
+			// Release the previously created display image
+			if (m_displayImage != null)
+			{
+				m_displayImage.Dispose();
+				m_displayImage = null;
+			}
 			// Make sure we have a valid image
 			if (image == null) return null;
 			// Return button backdrop with the image.
-			return CreateColoredImage(image as Bitmap);
+			m_displayImage = CreateColoredImage(image as Bitmap);
+			return m_displayImage;
 		}
 
 		/// <summary>
