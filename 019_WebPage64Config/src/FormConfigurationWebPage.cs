@@ -26,6 +26,7 @@ namespace WebPage64Config
 		private string _username;
 		private string _password;
 		private bool _autologin;
+		private bool _autologinAttempted;
 
 		private NavButton buttonClose;
 
@@ -107,9 +108,10 @@ namespace WebPage64Config
 			// get url
 			var url = webView21.Source;
 
-			// only autologin to login.asp page
-			if(url.ToString().Contains("login.asp") && _autologin)
+			// only autologin once, to login.asp page
+			if(url.ToString().Contains("login.asp") && _autologin && !_autologinAttempted)
             {
+				_autologinAttempted = true;
 				// webview2 styled autologin
 				AutoLogin();
             }
