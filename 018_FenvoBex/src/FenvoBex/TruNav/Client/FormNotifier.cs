@@ -580,10 +580,6 @@ namespace FenvoBex.TruNav.Client
                 DataStore.NotificationResultsRow row = Builder.CoordinatorDataStore.DataStore.NotificationResults.Rows[lastRow] as DataStore.NotificationResultsRow;
                 _lastNotificationId = row.DeviceNotificationId;
             }
-            if (!this.IsShowLive)
-            {
-                return;
-            }
             int totalUnacknowledgedNotifications = this.UnacknowledgedNotificationCount;
             this.FireNotificationsReceived(totalUnacknowledgedNotifications);
         }
