@@ -11,7 +11,7 @@ using Xunit;
 namespace FenvoBex.TruNav.Tests.ClientDevices
 {
     /// <summary>
-    /// Device management (job 13) through CoordinatorDeviceManagement and its window: found
+    /// Device management through CoordinatorDeviceManagement and its window: found
     /// hardware listed under the recorders filter, a repeated answer dropped, the list exported,
     /// and the address block given to several devices.
     /// </summary>

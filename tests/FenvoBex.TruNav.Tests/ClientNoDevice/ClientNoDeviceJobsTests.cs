@@ -50,7 +50,7 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
             return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
         }
 
-        /// <summary>Job 24: notification settings typed in the client are kept in the server settings.</summary>
+        /// <summary>Notification settings typed in the client are kept in the server settings.</summary>
         [Fact]
         public void NotificationSettings_AreSavedWithTheServerSettings()
         {
@@ -67,7 +67,7 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
         }
 
         /// <summary>
-        /// Job 16: a plate list read from a spreadsheet is shown, numbered, and written into the
+        /// A plate list read from a spreadsheet is shown, numbered, and written into the
         /// plate file sent to the recorder, blocked plates as the block list.
         /// </summary>
         [Fact]
@@ -125,7 +125,7 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
             Assert.Equal(new[] { "'Title', 'Message'", "'Door 1', 'Open'" }, File.ReadAllLines(file));
         }
 
-        /// <summary>Job 18: the server's password rule (medium: four kinds of character) is applied as the login states it.</summary>
+        /// <summary>The server's password rule (medium: four kinds of character) is applied as the login states it.</summary>
         [Fact]
         public void PasswordComplexity_Medium_NeedsLowerUpperDigitAndSpecial()
         {
@@ -182,7 +182,7 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
         }
 
         /// <summary>
-        /// Job 23: a second client asking for a recorder another user holds is shown who holds it
+        /// A second client asking for a recorder another user holds is shown who holds it
         /// (FormLeaseRequestor) and is refused when the window closes without a handover.
         /// </summary>
         [Fact]
