@@ -44,24 +44,24 @@ namespace TestFixture
         public void AddMessageDevice(string messageName, Device device, string message)
         {
             string time = DateTime.Now.ToString("HH:mm:ss.fff");
-            var oo = new ListViewItem(time);
-            oo.Tag = message;
-            oo.SubItems.Add(device.Title);
-            oo.SubItems.Add(messageName);
-            listViewMessages.Items.Insert(0, oo);
+            var item = new ListViewItem(time);
+            item.Tag = message;
+            item.SubItems.Add(device.Title);
+            item.SubItems.Add(messageName);
+            listViewMessages.Items.Insert(0, item);
             columnHeaderDescription.Width = -2;
         }
 
         public void AddMessageCamera(string messageName, Camera camera, string message)
         {
             string time = DateTime.Now.ToString("HH:mm:ss.fff");
-            var oo = new ListViewItem(time);
-            oo.Tag = message;
+            var item = new ListViewItem(time);
+            item.Tag = message;
             string title = string.Format("{0}.{1}", camera.Device.Title, camera.Title);
 
-            oo.SubItems.Add(title);
-            oo.SubItems.Add(messageName);
-            listViewMessages.Items.Insert(0, oo);
+            item.SubItems.Add(title);
+            item.SubItems.Add(messageName);
+            listViewMessages.Items.Insert(0, item);
             columnHeaderDescription.Width = -2;
         }
 
