@@ -616,8 +616,7 @@ namespace FenvoBex.TruNav.CommonUi
         private string formatNumber(int number)
         {
             // D2 pads to at least two digits: 5 → "05", while 123 stays "123".
-            string tt = String.Format("{0:D2}", number);
-            return tt;
+            return String.Format("{0:D2}", number);
         }
         #region To be used for cultures which will use 12 hours format
 
