@@ -239,10 +239,10 @@ namespace FenvoBex.TruNav.CommonUi
 		}
         private void popup_Closing(object sender, ToolStripDropDownClosingEventArgs e)
         {
-            bool temp = IsMouseInside();
+            bool mouseInside = IsMouseInside();
             // Any close not caused by Close(), while the pointer is outside the chain, closes
             // every popup; with the pointer inside it is cancelled.
-            if (e.CloseReason != ToolStripDropDownCloseReason.CloseCalled && !temp == true)
+            if (e.CloseReason != ToolStripDropDownCloseReason.CloseCalled && !mouseInside)
             {
                 FireClosePopups(sender, e);
             }
@@ -252,7 +252,7 @@ namespace FenvoBex.TruNav.CommonUi
             }
             else
             {
-                if (temp)
+                if (mouseInside)
                 {
                     e.Cancel = true;
                 }
@@ -265,8 +265,8 @@ namespace FenvoBex.TruNav.CommonUi
         }
         private void subPopup_Closing(object sender, ToolStripDropDownClosingEventArgs e)
         {
-            bool temp = IsMouseInside();
-            if (e.CloseReason != ToolStripDropDownCloseReason.CloseCalled && !temp == true)
+            bool mouseInside = IsMouseInside();
+            if (e.CloseReason != ToolStripDropDownCloseReason.CloseCalled && !mouseInside)
             {
                 FireClosePopups(sender, e);
             }
@@ -279,7 +279,7 @@ namespace FenvoBex.TruNav.CommonUi
 
             else
             {
-                if(temp)
+                if(mouseInside)
 				{
                     e.Cancel = true;
 
