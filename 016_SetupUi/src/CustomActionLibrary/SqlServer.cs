@@ -634,55 +634,55 @@ namespace CustomActionLibrary
             try
             {
                 cmd.CommandText = @"Update [NotificationHistory] set NotificationTypeCode = 'OhIntrusionAlarm' where NotificationHistoryId in(Select NotificationHistoryId from NotificationHistory where NotificationTypeCode = 'IntrusionAlarm');";
-                Records = (int)cmd.ExecuteNonQuery();
+                Records = cmd.ExecuteNonQuery();
 
                 cmd.CommandText = @"Update [NotificationHistory] set NotificationTypeCode = 'OhIntrusionArmingAlarm' where NotificationHistoryId in(Select NotificationHistoryId from NotificationHistory where NotificationTypeCode = 'IntrusionArmingAlarm');";
-                Records += (int)cmd.ExecuteNonQuery();
+                Records += cmd.ExecuteNonQuery();
 
                 cmd.CommandText = @"Update [NotificationHistory] set NotificationTypeCode = 'OhIntrusionBurglaryAlarm' where NotificationHistoryId in(Select NotificationHistoryId from NotificationHistory where NotificationTypeCode = 'IntrusionBurglaryAlarm');";
-                Records += (int)cmd.ExecuteNonQuery();
+                Records += cmd.ExecuteNonQuery();
 
                 cmd.CommandText = @"Update [NotificationHistory] set NotificationTypeCode = 'OhIntrusionDisarmingAlarm' where NotificationHistoryId in(Select NotificationHistoryId from NotificationHistory where NotificationTypeCode = 'IntrusionDisarmingAlarm');";
-                Records += (int)cmd.ExecuteNonQuery();
+                Records += cmd.ExecuteNonQuery();
 
                 cmd.CommandText = @"Update [NotificationHistory] set NotificationTypeCode = 'OhIntrusionEmergencyAlarm' where NotificationHistoryId in(Select NotificationHistoryId from NotificationHistory where NotificationTypeCode = 'IntrusionEmergencyAlarm');";
-                Records += (int)cmd.ExecuteNonQuery();
+                Records += cmd.ExecuteNonQuery();
 
                 cmd.CommandText = @"Update [NotificationHistory] set NotificationTypeCode = 'OhIntrusionExitAlarm' where NotificationHistoryId in(Select NotificationHistoryId from NotificationHistory where NotificationTypeCode = 'IntrusionExitAlarm');";
-                Records += (int)cmd.ExecuteNonQuery();
+                Records += cmd.ExecuteNonQuery();
 
                 cmd.CommandText = @"Update [NotificationHistory] set NotificationTypeCode = 'OhIntrusionFireAlarm' where NotificationHistoryId in(Select NotificationHistoryId from NotificationHistory where NotificationTypeCode = 'IntrusionFireAlarm');";
-                Records += (int)cmd.ExecuteNonQuery();
+                Records += cmd.ExecuteNonQuery();
 
                 cmd.CommandText = @"Update [NotificationHistory] set NotificationTypeCode = 'OhIntrusionGasAlarm' where NotificationHistoryId in(Select NotificationHistoryId from NotificationHistory where NotificationTypeCode = 'IntrusionGasAlarm');";
-                Records += (int)cmd.ExecuteNonQuery();
+                Records += cmd.ExecuteNonQuery();
 
                 cmd.CommandText = @"Update [NotificationHistory] set NotificationTypeCode = 'OhIntrusionGeneralAlarm' where NotificationHistoryId in(Select NotificationHistoryId from NotificationHistory where NotificationTypeCode = 'IntrusionGeneralAlarm');";
-                Records += (int)cmd.ExecuteNonQuery();
+                Records += cmd.ExecuteNonQuery();
 
                 cmd.CommandText = @"Update [NotificationHistory] set NotificationTypeCode = 'OhIntrusionHighTemperatureAlarm' where NotificationHistoryId in(Select NotificationHistoryId from NotificationHistory where NotificationTypeCode = 'IntrusionHighTemperatureAlarm');";
-                Records += (int)cmd.ExecuteNonQuery();
+                Records += cmd.ExecuteNonQuery();
 
                 cmd.CommandText = @"Update [NotificationHistory] set NotificationTypeCode = 'OhIntrusionHoldupAlarm' where NotificationHistoryId in(Select NotificationHistoryId from NotificationHistory where NotificationTypeCode = 'IntrusionHoldupAlarm');";
-                Records += (int)cmd.ExecuteNonQuery();
+                Records += cmd.ExecuteNonQuery();
 
                 cmd.CommandText = @"Update [NotificationHistory] set NotificationTypeCode = 'OhIntrusionLowTemperatureAlarm' where NotificationHistoryId in(Select NotificationHistoryId from NotificationHistory where NotificationTypeCode = 'IntrusionLowTemperatureAlarm');";
-                Records += (int)cmd.ExecuteNonQuery();
+                Records += cmd.ExecuteNonQuery();
 
                 cmd.CommandText = @"Update [NotificationHistory] set NotificationTypeCode = 'OhIntrusionMedicalAlarm' where NotificationHistoryId in(Select NotificationHistoryId from NotificationHistory where NotificationTypeCode = 'IntrusionMedicalAlarm');";
-                Records += (int)cmd.ExecuteNonQuery();
+                Records += cmd.ExecuteNonQuery();
 
                 cmd.CommandText = @"Update [NotificationHistory] set NotificationTypeCode = 'OhIntrusionPanicAlarm' where NotificationHistoryId in(Select NotificationHistoryId from NotificationHistory where NotificationTypeCode = 'IntrusionPanicAlarm');";
-                Records += (int)cmd.ExecuteNonQuery();
+                Records += cmd.ExecuteNonQuery();
 
                 cmd.CommandText = @"Update [NotificationHistory] set NotificationTypeCode = 'OhIntrusionTamperAlarm' where NotificationHistoryId in(Select NotificationHistoryId from NotificationHistory where NotificationTypeCode = 'IntrusionTamperAlarm');";
-                Records += (int)cmd.ExecuteNonQuery();
+                Records += cmd.ExecuteNonQuery();
 
                 cmd.CommandText = @"Update [NotificationHistory] set NotificationTypeCode = 'OhIntrusionUserCodeTamperAlarm' where NotificationHistoryId in(Select NotificationHistoryId from NotificationHistory where NotificationTypeCode = 'IntrusionUserCodeTamperAlarm');";
-                Records += (int)cmd.ExecuteNonQuery();
+                Records += cmd.ExecuteNonQuery();
 
                 cmd.CommandText = @"Update [NotificationHistory] set NotificationTypeCode = 'OhIntrusionWaterAlarm' where NotificationHistoryId in(Select NotificationHistoryId from NotificationHistory where NotificationTypeCode = 'IntrusionWaterAlarm');";
-                Records += (int)cmd.ExecuteNonQuery();
+                Records += cmd.ExecuteNonQuery();
 
                 transaction.Commit();
             }
