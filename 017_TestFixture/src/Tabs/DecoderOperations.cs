@@ -56,13 +56,13 @@ namespace TestFixture.Tabs
 				return;
 			}
 			// Scene view nodes are expected to sit directly under their decoder's node.
-			var o = Navigator.SelectedNode.Parent.Tag as Decoder;
-			if (o == null)
+			var decoder = Navigator.SelectedNode.Parent.Tag as Decoder;
+			if (decoder == null)
 			{
 				MessageBox.Show("Something went wrong");
 				return;
 			}
-			_hal.SceneViewActivate(o, item);
+			_hal.SceneViewActivate(decoder, item);
 		}
 
 		private void buttonCustomViewDelete_Click(object sender, EventArgs e)
@@ -77,13 +77,13 @@ namespace TestFixture.Tabs
 				}
 
                 var branchNode = Navigator.SelectedNode.Parent;
-                var o = branchNode.Tag as Decoder;
-                if (o == null)
+                var decoder = branchNode.Tag as Decoder;
+                if (decoder == null)
 				{
 					MessageBox.Show("Something went wrong");
 					return;
 				}
-				_hal.SceneViewDelete(o, item);
+				_hal.SceneViewDelete(decoder, item);
 				// Rebuilds from the decoder branch so that the deleted view's node disappears.
 				CustomViewPopulate(branchNode);
 			}
@@ -100,12 +100,12 @@ namespace TestFixture.Tabs
         /// </summary>
         private void CustomViewPopulate(TreeNode node)
         {
-            var o = node.Tag as Decoder;
-            if (o == null)
+            var decoder = node.Tag as Decoder;
+            if (decoder == null)
 				return;
             node.Nodes.Clear();
             // now populate the sceneviews
-            var sceneViews = o.SceneViews;
+            var sceneViews = decoder.SceneViews;
             foreach (var sceneView in sceneViews)
             {
                 var customViewNode = new TreeNode(sceneView.Title);
@@ -127,8 +127,8 @@ namespace TestFixture.Tabs
 				}
 
 				var branchNode = Navigator.SelectedNode.Parent;
-				var o = branchNode.Tag as Decoder;
-				if (o == null)
+				var decoder = branchNode.Tag as Decoder;
+				if (decoder == null)
 				{
 					MessageBox.Show("Something went wrong");
 					return;
@@ -136,7 +136,7 @@ namespace TestFixture.Tabs
 				// The title is written onto the selected object before the call, so the call sends
 				// the new title. If the call throws, the tree is not rebuilt.
 				item.Title = textBoxUpdatedTitle.Text;
-				_hal.SceneViewTitleUpdate(o, item);
+				_hal.SceneViewTitleUpdate(decoder, item);
 				// Repopulate tree view
 				CustomViewPopulate(branchNode);
 			}
@@ -148,13 +148,13 @@ namespace TestFixture.Tabs
 
         private void buttonSceneViewGet_Click(object sender, EventArgs e)
         {
-            var o = Navigator.SelectedNode == null ? null : Navigator.SelectedNode.Tag as Decoder;
-            if (o == null)
+            var decoder = Navigator.SelectedNode == null ? null : Navigator.SelectedNode.Tag as Decoder;
+            if (decoder == null)
             {
                 MessageBox.Show("Decoder not selected");
                 return;
             }
-            _hal.SceneViewGetActive(o);
+            _hal.SceneViewGetActive(decoder);
         }
         #endregion User Interface Handlers
 
