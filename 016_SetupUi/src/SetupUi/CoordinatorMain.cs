@@ -205,9 +205,9 @@ namespace SetupUi
                     // Counts the parts of the old connection string before it is overwritten. A
                     // two-part string, such as "path;password", gets a second part again after the
                     // new path.
-                    var s = settings.DatabaseConnectionString.Split(';');
+                    var parts = settings.DatabaseConnectionString.Split(';');
                     settings.DatabaseConnectionString = Path.Combine(NewFileLocation, "TruNav.db");
-                    if (s.Length == 2)
+                    if (parts.Length == 2)
                     {
                         settings.DatabaseConnectionString += ";YOUR_DATABASE_PASSWORD"; 
                     }
