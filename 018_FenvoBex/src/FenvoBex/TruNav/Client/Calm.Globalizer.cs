@@ -1,7 +1,7 @@
 namespace Calm
 {
     /// <summary>
-    /// The numbered string table CoordinatorNavigator.4 logs from (decoder reboot / delete
+    /// The numbered string table CoordinatorNavigator.DecoderScenesAndFolders logs from (decoder reboot / delete
     /// failures). The table exists nowhere in the tree and nothing here decodes: as for h.gw, a slot
     /// that was never filled has no text and reads as the empty string, kept in the slot.
     /// </summary>

@@ -8,7 +8,7 @@ namespace FenvoBex.TruNav.Client
     // follow what AddressBookImportedTreeNodes reads back (folder_id, device_hostname, camera-id ...).
 
     /// <summary>
-    /// Element and attribute names of the navigator-tree XML export (CoordinatorNavigator.7).
+    /// Element and attribute names of the navigator-tree XML export (CoordinatorNavigator.ExportNavigatorNodes).
     /// </summary>
     public static class XmlClientConstants
     {
@@ -54,7 +54,7 @@ namespace FenvoBex.TruNav.Client
 
     /// <summary>
     /// Names of the people-count, speaker and parking parts of the navigator-tree export and of the
-    /// address book import (CoordinatorNavigator.8).
+    /// address book import (CoordinatorNavigator.ImportNavigatorNodes).
     /// </summary>
     public static class AppInfo
     {
@@ -168,7 +168,7 @@ namespace FenvoBex.TruNav.Client
     }
 
     /// <summary>
-    /// The texts CoordinatorNavigator.21 shows for groups and device folders, as text ids.
+    /// The texts CoordinatorNavigator.GroupsAndPermissions shows for groups and device folders, as text ids.
     /// </summary>
     public static class TextIdList
     {
@@ -268,7 +268,7 @@ namespace FenvoBex.TruNav.Client
     }
 
     /// <summary>
-    /// Audit texts of websites (CoordinatorNavigator.6), as text ids.
+    /// Audit texts of websites (CoordinatorNavigator.PeopleCountingAndWebsites), as text ids.
     /// </summary>
     public static class TidString2
     {
