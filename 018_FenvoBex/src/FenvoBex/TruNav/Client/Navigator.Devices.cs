@@ -14,7 +14,7 @@ namespace FenvoBex.TruNav.Client
     /// pieces and in CoordinatorNavigator: device nodes (recorders, and under them their encoders,
     /// panoramic, multi-view and thermal cameras) with their images and tool tips, the lookups by
     /// device or id, and the handlers of the device context menus, which raise the Device* events
-    /// declared in Navigator.18 with the selected node. Laid out like the decoder part.
+    /// declared in Navigator.DeviceEventsAndFolders with the selected node. Laid out like the decoder part.
     /// </summary>
     public partial class Navigator
     {

@@ -262,10 +262,10 @@ namespace FenvoBex.TruNav.Client
 
         #region Events
 
-#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
+#if REPEATED_MEMBERS // also declared in Navigator.ImageIndexAndHandlers.Designer.cs (same signature); one copy is built
         public delegate void NodeWebsiteHandler(TreeNode node, Website website);
 #endif
-#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
+#if REPEATED_MEMBERS // also declared in Navigator.ImageIndexAndHandlers.Designer.cs (same signature); one copy is built
         public delegate bool BoolNodeWebsiteHandler(TreeNode node, Website website);
 #endif
 
@@ -623,7 +623,7 @@ namespace FenvoBex.TruNav.Client
             this.WebsiteFoldersRemove(nodes);
         }
 
-#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
+#if REPEATED_MEMBERS // also declared in Navigator.ImageIndexAndHandlers.Designer.cs (same signature); one copy is built
         public delegate string RenameWebsiteFolderHandler(TreeNode parentNode, string newTitle);
 #endif
         public event RenameWebsiteFolderHandler WebsiteFolderTitleEdited;
@@ -634,7 +634,7 @@ namespace FenvoBex.TruNav.Client
             return this.WebsiteFolderTitleEdited(parentNode, newTitle);
         }
 
-#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
+#if REPEATED_MEMBERS // also declared in Navigator.ImageIndexAndHandlers.Designer.cs (same signature); one copy is built
         public delegate void NodeWebsiteFolderStringHandler(TreeNode node, WebsiteFolder folder);
 #endif
 
@@ -645,7 +645,7 @@ namespace FenvoBex.TruNav.Client
             this.WebsiteFolderNodeSelected(node, folder);
         }
 
-#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
+#if REPEATED_MEMBERS // also declared in Navigator.ImageIndexAndHandlers.Designer.cs (same signature); one copy is built
         public delegate void NodeWebsiteFolderHandler(TreeNode node, WebsiteFolder websiteFolder);
 #endif
 
@@ -663,7 +663,7 @@ namespace FenvoBex.TruNav.Client
             this.TreeNodeWebsiteSelected(node);
         }
 
-#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
+#if REPEATED_MEMBERS // also declared in Navigator.ImageIndexAndHandlers.Designer.cs (same signature); one copy is built
         public delegate bool BoolNodeWebsiteFolderHandler(TreeNode node, WebsiteFolder websiteFolder);
 #endif
 

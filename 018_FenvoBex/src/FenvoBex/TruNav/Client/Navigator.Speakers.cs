@@ -426,7 +426,7 @@ namespace FenvoBex.TruNav.Client
 			}
 		}
 
-#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
+#if REPEATED_MEMBERS // also declared in Navigator.ImageIndexAndHandlers.Designer.cs (same signature); one copy is built
 		public delegate void NodeHandler(TreeNode node);
 #endif
 		public event NodeHandler SpeakersAddSpeakerManually;
@@ -503,7 +503,7 @@ namespace FenvoBex.TruNav.Client
 			SpeakersPlayRelayOutputs(node);
 		}
 
-#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
+#if REPEATED_MEMBERS // also declared in Navigator.ImageIndexAndHandlers.Designer.cs (same signature); one copy is built
 		public delegate bool BoolNodeSpeakerHandler(TreeNode node, Speaker speaker);
 #endif
 		public event BoolNodeSpeakerHandler SpeakerNameEditingAllowed;
@@ -515,7 +515,7 @@ namespace FenvoBex.TruNav.Client
 			return SpeakerNameEditingAllowed(node, speaker);
 		}
 
-#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
+#if REPEATED_MEMBERS // also declared in Navigator.ImageIndexAndHandlers.Designer.cs (same signature); one copy is built
 		public delegate string RenameSpeakerHandler(TreeNode node, Speaker speaker, string newName);
 #endif
 		public event RenameSpeakerHandler SpeakerTitleEdited;
@@ -528,7 +528,7 @@ namespace FenvoBex.TruNav.Client
 			return SpeakerTitleEdited(node, speaker, newName);
 		}
 
-#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
+#if REPEATED_MEMBERS // also declared in Navigator.ImageIndexAndHandlers.Designer.cs (same signature); one copy is built
 		public delegate bool BoolNodeSpeakerRelayHandler(TreeNode node, DigitalOutput DigitalOutput);
 #endif
 		public event BoolNodeSpeakerRelayHandler SpeakerRelayNameEditingAllowed;
@@ -539,7 +539,7 @@ namespace FenvoBex.TruNav.Client
 			return SpeakerRelayNameEditingAllowed(node, DigitalOutput);
 		}
 
-#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
+#if REPEATED_MEMBERS // also declared in Navigator.ImageIndexAndHandlers.Designer.cs (same signature); one copy is built
 		public delegate string SpeakerRelayTitleEditedHandler(TreeNode node, DigitalOutput digitalOutput, string newName);
 #endif
 		public event SpeakerRelayTitleEditedHandler SpeakerRelayTitleEdited;
@@ -558,7 +558,7 @@ namespace FenvoBex.TruNav.Client
 			SpeakersTreeNodeSelected(node);
 		}
 
-#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
+#if REPEATED_MEMBERS // also declared in Navigator.ImageIndexAndHandlers.Designer.cs (same signature); one copy is built
 		public delegate void NodeSpeakerHandler(TreeNode node, Speaker digitalOutput);
 #endif
 		public event NodeSpeakerHandler SpeakerTreeNodeSelected;
@@ -841,7 +841,7 @@ namespace FenvoBex.TruNav.Client
 		//--------------------------------------
 		// Events of Speakers folder
 		//--------------------------------------
-#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
+#if REPEATED_MEMBERS // also declared in Navigator.ImageIndexAndHandlers.Designer.cs (same signature); one copy is built
 		public delegate void NodeSpeakerFolderStringHandler(TreeNode node, SpeakerFolder viewFolder);
 #endif
 		public event NodeSpeakerFolderStringHandler SpeakerFolderNodeSelected;
@@ -869,7 +869,7 @@ namespace FenvoBex.TruNav.Client
 			SpeakerFolderRemove(node);
 		}
 
-#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
+#if REPEATED_MEMBERS // also declared in Navigator.ImageIndexAndHandlers.Designer.cs (same signature); one copy is built
 		public delegate void NodesHandler(List<TreeNode> nodes);
 #endif
 		public event NodesHandler SpeakerFoldersRemove;
@@ -888,7 +888,7 @@ namespace FenvoBex.TruNav.Client
 			SpeakerFolderAddFolder(node);
 		}
 
-#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
+#if REPEATED_MEMBERS // also declared in Navigator.ImageIndexAndHandlers.Designer.cs (same signature); one copy is built
 		public delegate bool BoolNodeSpeakerFolderHandler(TreeNode node, SpeakerFolder speakerFolder);
 #endif
 		public event BoolNodeSpeakerFolderHandler SpeakerFolderTitleEditingAllowed;
@@ -907,7 +907,7 @@ namespace FenvoBex.TruNav.Client
 			return SpeakerFolderRearrangingAllowed(node, speakerFolder);
 		}
 
-#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
+#if REPEATED_MEMBERS // also declared in Navigator.ImageIndexAndHandlers.Designer.cs (same signature); one copy is built
 		public delegate void NodeSpeakerFolderHandler(TreeNode node, SpeakerFolder speakerFolder);
 #endif
 		public event NodeSpeakerFolderHandler SpeakerFolderMoved;
@@ -918,7 +918,7 @@ namespace FenvoBex.TruNav.Client
 			SpeakerFolderMoved(node, speakerFolder);
 		}
 
-#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
+#if REPEATED_MEMBERS // also declared in Navigator.ImageIndexAndHandlers.Designer.cs (same signature); one copy is built
 		public delegate string RenameSpeakerFolderHandler(TreeNode node, SpeakerFolder speakerFolder, string newName);
 #endif
 		public event RenameSpeakerFolderHandler SpeakerFolderTitleEdited;

@@ -101,7 +101,7 @@ namespace FenvoBex.TruNav.Client
         /// Subscribers receive only the sender, not the node. A handler that needs the selected
         /// node has to read it from the sender or from the tree itself.
         /// </summary>
-#if REPEATED_MEMBERS // Navigator.6.Designer.cs declares NodeHandler(TreeNode node), the form every NodeHandler event is raised and handled with (CoordinatorNavigator.Navigator_NodeSelected(TreeNode)); this (object sender) one differs and is not built
+#if REPEATED_MEMBERS // Navigator.ImageIndexAndHandlers.Designer.cs declares NodeHandler(TreeNode node), the form every NodeHandler event is raised and handled with (CoordinatorNavigator.Navigator_NodeSelected(TreeNode)); this (object sender) one differs and is not built
         public delegate void NodeHandler(object sender);
 #endif
 

@@ -1,7 +1,7 @@
 namespace FenvoBex.TruNav.Client
 {
     /// <summary>
-    /// Menu texts of the navigator's device and access-control menus (Navigator.5.Designer). No resource
+    /// Menu texts of the navigator's device and access-control menus (Navigator.DvrNvrMenus.Designer). No resource
     /// ships with them: each text is made from its key, as Properties.Resources does.
     /// </summary>
     internal static class PackResources
