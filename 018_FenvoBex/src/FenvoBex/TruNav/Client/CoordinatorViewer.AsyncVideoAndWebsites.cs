@@ -770,7 +770,7 @@ namespace FenvoBex.TruNav.Client
         }
 
         public event UniversalHandler WebsiteSelectionChanged;
-#if REPEATED_MEMBERS // also declared in CoordinatorViewer.11.cs; one copy is built
+#if REPEATED_MEMBERS // also declared in CoordinatorViewer.VideoOpenAndSelection.cs; one copy is built
         public delegate void UniversalHandler();
 #endif
         private void FireWebsiteSelectionChanged()
@@ -785,7 +785,7 @@ namespace FenvoBex.TruNav.Client
 
 
 
-#if REPEATED_MEMBERS // also declared in CoordinatorViewer.11.cs and (AccessConntrolDoorMapUpdateHandler) CoordinatorViewer.8.cs; one copy is built
+#if REPEATED_MEMBERS // also declared in CoordinatorViewer.VideoOpenAndSelection.cs and (AccessConntrolDoorMapUpdateHandler) CoordinatorViewer.EventMonitorAndMaps.cs; one copy is built
         public delegate void BoolHandler(bool isMaximized);
         public delegate void ViewerHandler(Viewer viewer);
         public delegate void VideoPlayerMouseEventHandler(VideoPlayer videoPlayer, MouseEventArgs e);

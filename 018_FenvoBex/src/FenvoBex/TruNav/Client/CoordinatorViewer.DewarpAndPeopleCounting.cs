@@ -569,7 +569,7 @@ namespace FenvoBex.TruNav.Client
                 peopleCountingControl.IsSelected = false;
             }
         }
-#if REPEATED_MEMBERS // also declared in CoordinatorViewer.11.cs; one copy is built
+#if REPEATED_MEMBERS // also declared in CoordinatorViewer.VideoOpenAndSelection.cs; one copy is built
         public delegate void UniversalHandler();
 #endif
         public event UniversalHandler PeopleCountingSelectionChanged;

@@ -162,7 +162,7 @@ namespace FenvoBex.TruNav.Client {
             if (doExpand) treeNodeLogicalViews.Expand();
         }
 
-#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
+#if REPEATED_MEMBERS // also declared in Navigator.ImageIndexAndHandlers.Designer.cs (same signature); one copy is built
         public delegate void NodeHandler(TreeNode node);
 #endif
         /// <summary>
@@ -185,7 +185,7 @@ namespace FenvoBex.TruNav.Client {
             LogicalViewFolderRemove(node);
         }
 
-#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
+#if REPEATED_MEMBERS // also declared in Navigator.ImageIndexAndHandlers.Designer.cs (same signature); one copy is built
         public delegate void NodesHandler(List<TreeNode> nodes);
 #endif
         public event NodesHandler LogicalViewFoldersRemove;
@@ -660,7 +660,7 @@ namespace FenvoBex.TruNav.Client {
             return hasViewPeopleCountRightsAtDevice || hasControlPeopleCountRightsAtDevice;
         }
 
-#if REPEATED_MEMBERS // also declared in Navigator.6.Designer.cs (same signature); one copy is built
+#if REPEATED_MEMBERS // also declared in Navigator.ImageIndexAndHandlers.Designer.cs (same signature); one copy is built
         public delegate bool BoolNodePeopleCountViewHandler(TreeNode node, PeopleCountView view);
 #endif
 
