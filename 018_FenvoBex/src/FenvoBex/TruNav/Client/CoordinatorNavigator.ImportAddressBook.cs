@@ -21,21 +21,18 @@ namespace FenvoBex.TruNav.Client
 			{
 				try
 				{
-					bool flag = !string.IsNullOrEmpty(addressBookIntrusionPanelInfo.ErrorMessage);
-					if (!flag)
+					if (string.IsNullOrEmpty(addressBookIntrusionPanelInfo.ErrorMessage))
 					{
 						Builder.CoordinatorDataStore.IntrusionPanelAdd(addressBookIntrusionPanelInfo.IntrusionPanel);
 						// Panels whose Settings hold a saved status get their areas, sensors and
 						// session restored from that XML without contacting the panel; only panels
 						// with empty Settings are connected live.
-						bool flag2 = !string.IsNullOrEmpty(addressBookIntrusionPanelInfo.IntrusionPanel.Settings);
-						if (flag2)
+						if (!string.IsNullOrEmpty(addressBookIntrusionPanelInfo.IntrusionPanel.Settings))
 						{
 							IntrusionPanelStatusInfo intrusionPanelStatusInfo = (IntrusionPanelStatusInfo)XmlSerializerEx.GetObjectFromXml(typeof(IntrusionPanelStatusInfo), addressBookIntrusionPanelInfo.IntrusionPanel.Settings, string.Empty);
-							bool flag3 = intrusionPanelStatusInfo != null;
 							// If the XML cannot be read into a status object, the panel stays as
 							// added with no areas or sensors and no connection is attempted.
-							if (flag3)
+							if (intrusionPanelStatusInfo != null)
 							{
 								addressBookIntrusionPanelInfo.IntrusionPanel.Areas = intrusionPanelStatusInfo.Areas;
 								addressBookIntrusionPanelInfo.IntrusionPanel.Sensors = intrusionPanelStatusInfo.Sensors;
@@ -96,8 +93,7 @@ namespace FenvoBex.TruNav.Client
 			{
 				try
 				{
-					bool flag = !string.IsNullOrEmpty(addressBookNetworkSwitchFolderInfo.ErrorMessage);
-					if (!flag)
+					if (string.IsNullOrEmpty(addressBookNetworkSwitchFolderInfo.ErrorMessage))
 					{
 						int id = addressBookNetworkSwitchFolderInfo.NetworkSwitchFolder.Id;
 						// The data store assigns a new Id on add, so the old Id is captured first
@@ -124,8 +120,7 @@ namespace FenvoBex.TruNav.Client
 				// A device whose folder failed to import, or was never in the address book, has no
 				// folder in the store; it is moved under the import root instead of being left
 				// orphaned.
-				bool flag = Builder.CoordinatorDataStore.NetworkSwitchDeviceFolderGet(addressBookNetworkSwitchDeviceInfo.NetworkDevice.Folder.Id) == null;
-				if (flag)
+				if (Builder.CoordinatorDataStore.NetworkSwitchDeviceFolderGet(addressBookNetworkSwitchDeviceInfo.NetworkDevice.Folder.Id) == null)
 				{
 					addressBookNetworkSwitchDeviceInfo.NetworkDevice.Folder.Id = panelTopLevelImportFolder.Id;
 				}
@@ -138,8 +133,7 @@ namespace FenvoBex.TruNav.Client
 			{
 				try
 				{
-					bool flag = !string.IsNullOrEmpty(addressBookNetworkSwitchDeviceInfo.ErrorMessage);
-					if (!flag)
+					if (string.IsNullOrEmpty(addressBookNetworkSwitchDeviceInfo.ErrorMessage))
 					{
 						Builder.CoordinatorDataStore.NetworkSwitchDeviceAdd(addressBookNetworkSwitchDeviceInfo.NetworkDevice);
 					}
@@ -180,8 +174,7 @@ namespace FenvoBex.TruNav.Client
 			{
 				try
 				{
-					bool flag = !string.IsNullOrEmpty(addressBookDecoderFolderInfo.ErrorMessage);
-					if (!flag)
+					if (string.IsNullOrEmpty(addressBookDecoderFolderInfo.ErrorMessage))
 					{
 						int id = addressBookDecoderFolderInfo.DecoderFolder.Id;
 						Builder.CoordinatorDataStore.DecoderFolderAdd(addressBookDecoderFolderInfo.DecoderFolder);
@@ -200,8 +193,7 @@ namespace FenvoBex.TruNav.Client
 		{
 			foreach (AddressBookDecoderInfo addressBookDecoderInfo in addressBook.DecodersImported)
 			{
-				bool flag = Builder.CoordinatorDataStore.DecoderFolderGet(addressBookDecoderInfo.DecoderImport.ParentFolderId) == null;
-				if (flag)
+				if (Builder.CoordinatorDataStore.DecoderFolderGet(addressBookDecoderInfo.DecoderImport.ParentFolderId) == null)
 				{
 					addressBookDecoderInfo.DecoderImport.ParentFolderId = decoderTopLevelImportFolder.Id;
 				}
@@ -214,8 +206,7 @@ namespace FenvoBex.TruNav.Client
 			{
 				try
 				{
-					bool flag = !string.IsNullOrEmpty(addressBookDecoderInfo.ErrorMessage);
-					if (!flag)
+					if (string.IsNullOrEmpty(addressBookDecoderInfo.ErrorMessage))
 					{
 						Builder.CoordinatorDataStore.DecoderAdd(addressBookDecoderInfo.DecoderImport);
 					}
@@ -253,8 +244,7 @@ namespace FenvoBex.TruNav.Client
 			{
 				try
 				{
-					bool flag = !string.IsNullOrEmpty(addressBookPeopleCountViewFolderInfo.ErrorMessage);
-					if (!flag)
+					if (string.IsNullOrEmpty(addressBookPeopleCountViewFolderInfo.ErrorMessage))
 					{
 						int folderId = addressBookPeopleCountViewFolderInfo.PeopleCountViewFolder.FolderId;
 						Builder.CoordinatorDataStore.PeopleCountViewFolderAdd(addressBookPeopleCountViewFolderInfo.PeopleCountViewFolder);
@@ -273,8 +263,7 @@ namespace FenvoBex.TruNav.Client
 		{
 			foreach (AddressBookPeopleCountViewInfo addressBookPeopleCountViewInfo in addressBook.PeopleCountViewImported)
 			{
-				bool flag = Builder.CoordinatorDataStore.PeopleCountViewFolderGet(addressBookPeopleCountViewInfo.PeopleCountView.Parent.FolderId) == null;
-				if (flag)
+				if (Builder.CoordinatorDataStore.PeopleCountViewFolderGet(addressBookPeopleCountViewInfo.PeopleCountView.Parent.FolderId) == null)
 				{
 					addressBookPeopleCountViewInfo.PeopleCountView.Parent.FolderId = pcTopLevelImportFolder.FolderId;
 				}
@@ -287,8 +276,7 @@ namespace FenvoBex.TruNav.Client
 			{
 				try
 				{
-					bool flag = !string.IsNullOrEmpty(addressBookPeopleCountViewInfo.ErrorMessage);
-					if (!flag)
+					if (string.IsNullOrEmpty(addressBookPeopleCountViewInfo.ErrorMessage))
 					{
 						this.AdjustCameraIdsInPeopleCountView(addressBook, addressBookPeopleCountViewInfo);
 						Builder.CoordinatorDataStore.PeopleCountViewAdd(addressBookPeopleCountViewInfo.PeopleCountView);
@@ -311,18 +299,16 @@ namespace FenvoBex.TruNav.Client
 		{
 			foreach (AddressBookDeviceInfo addressBookDeviceInfo in addressBook.DevicesImported)
 			{
-				Dictionary<int, int> dictionary = addressBook.CameraIdsFromXml(addressBookDeviceInfo.CameraIdList);
+				Dictionary<int, int> slotsByCameraId = addressBook.CameraIdsFromXml(addressBookDeviceInfo.CameraIdList);
 				// The view's camera list is parsed again for each device; only its keys are used
 				// here.
-				foreach (int num in addressBook.CameraIdsFromXml(viewInfo.cameraIdList).Keys)
+				foreach (int cameraId in addressBook.CameraIdsFromXml(viewInfo.cameraIdList).Keys)
 				{
-					bool flag = dictionary.ContainsKey(num);
-					if (flag)
+					if (slotsByCameraId.ContainsKey(cameraId))
 					{
-						int key = dictionary[num];
-						Camera camera = this.FindCameraBySlot(addressBookDeviceInfo.Device, key);
-						bool flag2 = camera != null;
-						if (flag2)
+						int cameraSlot = slotsByCameraId[cameraId];
+						Camera camera = this.FindCameraBySlot(addressBookDeviceInfo.Device, cameraSlot);
+						if (camera != null)
 						{
 							viewInfo.PeopleCountView.CameraList.Add(camera);
 						}
@@ -359,8 +345,7 @@ namespace FenvoBex.TruNav.Client
 			{
 				try
 				{
-					bool flag = !string.IsNullOrEmpty(addressBookSpeakerFolderInfo.ErrorMessage);
-					if (!flag)
+					if (string.IsNullOrEmpty(addressBookSpeakerFolderInfo.ErrorMessage))
 					{
 						int id = addressBookSpeakerFolderInfo.SpeakerFolder.Id;
 						Builder.CoordinatorDataStore.SpeakerFolderAdd(addressBookSpeakerFolderInfo.SpeakerFolder);
@@ -379,8 +364,7 @@ namespace FenvoBex.TruNav.Client
 		{
 			foreach (AddressBookSpeakerInfo addressBookSpeakerInfo in addressBook.SpeakersImported)
 			{
-				bool flag = Builder.CoordinatorDataStore.SpeakerFolderGet(addressBookSpeakerInfo.Speaker.Folder.Id) == null;
-				if (flag)
+				if (Builder.CoordinatorDataStore.SpeakerFolderGet(addressBookSpeakerInfo.Speaker.Folder.Id) == null)
 				{
 					addressBookSpeakerInfo.Speaker.Folder.Id = spTopLevelImportFolder.Id;
 				}
@@ -393,8 +377,7 @@ namespace FenvoBex.TruNav.Client
 			{
 				try
 				{
-					bool flag = !string.IsNullOrEmpty(addressBookSpeakerInfo.ErrorMessage);
-					if (!flag)
+					if (string.IsNullOrEmpty(addressBookSpeakerInfo.ErrorMessage))
 					{
 						Builder.CoordinatorDataStore.SpeakerAdd(addressBookSpeakerInfo.Speaker);
 					}
@@ -413,8 +396,7 @@ namespace FenvoBex.TruNav.Client
 			{
 				try
 				{
-					bool flag = !string.IsNullOrEmpty(addressBookSpeakerInfo.ErrorMessage);
-					if (!flag)
+					if (string.IsNullOrEmpty(addressBookSpeakerInfo.ErrorMessage))
 					{
 						Builder.CoordinatorHal.ConnectSync(addressBookSpeakerInfo.Speaker);
 						// Marked connected only when ConnectSync returned without throwing;
@@ -445,8 +427,7 @@ namespace FenvoBex.TruNav.Client
 			{
 				try
 				{
-					bool flag = !string.IsNullOrEmpty(addressBookParkingZoneInfo.ErrorMessage);
-					if (!flag)
+					if (string.IsNullOrEmpty(addressBookParkingZoneInfo.ErrorMessage))
 					{
 						this.AdjustCameraIdsInParkingZone(addressBook, addressBookParkingZoneInfo);
 						Builder.CoordinatorDataStore.ParkingZoneAdd(addressBookParkingZoneInfo.ParkingZone);
@@ -470,23 +451,21 @@ namespace FenvoBex.TruNav.Client
 		{
 			foreach (AddressBookDeviceInfo addressBookDeviceInfo in addressBook.DevicesImported)
 			{
-				Dictionary<int, int> dictionary = addressBook.CameraIdsFromXml(addressBookDeviceInfo.CameraIdList);
-				Dictionary<int, int> dictionary2 = addressBook.ParkingCameraIdFromXml(viewInfo.parkingCameraIdList);
-				foreach (int num in dictionary2.Keys)
+				Dictionary<int, int> slotsByCameraId = addressBook.CameraIdsFromXml(addressBookDeviceInfo.CameraIdList);
+				Dictionary<int, int> parkingCameraValues = addressBook.ParkingCameraIdFromXml(viewInfo.parkingCameraIdList);
+				foreach (int cameraId in parkingCameraValues.Keys)
 				{
-					bool flag = dictionary.ContainsKey(num);
-					if (flag)
+					if (slotsByCameraId.ContainsKey(cameraId))
 					{
-						int num2 = dictionary2[num];
-						int key = dictionary[num];
-						Camera camera = this.FindCameraBySlot(addressBookDeviceInfo.Device, key);
-						bool flag2 = camera != null;
-						if (flag2)
+						int entryCameraValue = parkingCameraValues[cameraId];
+						int cameraSlot = slotsByCameraId[cameraId];
+						Camera camera = this.FindCameraBySlot(addressBookDeviceInfo.Device, cameraSlot);
+						if (camera != null)
 						{
 							ParkingCamera parkingCamera = new ParkingCamera();
 							parkingCamera.Camera = camera;
 							parkingCamera.Camera.Id = camera.Id;
-							parkingCamera.IsEntryCamera = Convert.ToBoolean(num2);
+							parkingCamera.IsEntryCamera = Convert.ToBoolean(entryCameraValue);
 							// Convert.ToInt32 throws if ViewId is not numeric, which fails this
 							// zone through the caller's catch.
 							parkingCamera.ParkingZoneId = Convert.ToInt32(viewInfo.ViewId);
@@ -499,12 +478,10 @@ namespace FenvoBex.TruNav.Client
 
 		public void Navigator_IntrusionAreaDoubleClicked(TreeNode node)
 		{
-			bool flag = node == null;
-			if (!flag)
+			if (node != null)
 			{
 				IntrusionArea intrusionArea = node.Tag as IntrusionArea;
-				bool flag2 = intrusionArea == null;
-				if (!flag2)
+				if (intrusionArea != null)
 				{
 					Builder.CoordinatorViewer.SwitchToNextAvailableTab();
 					this.OpenMap(intrusionArea);
@@ -525,8 +502,7 @@ namespace FenvoBex.TruNav.Client
 				{
 					// A map the user may not open is skipped, and the remaining accessible maps
 					// are still opened.
-					bool flag = !Builder.CoordinatorNavigator.IsMapAccessibleToUser(map);
-					if (flag)
+					if (!Builder.CoordinatorNavigator.IsMapAccessibleToUser(map))
 					{
 						continue;
 					}
@@ -544,9 +520,8 @@ namespace FenvoBex.TruNav.Client
 
 		public TreeNode IntrusionPanelAddPanelManually(TreeNode parentNode)
 		{
-			bool flag = parentNode == null;
 			TreeNode result;
-			if (flag)
+			if (parentNode == null)
 			{
 				result = null;
 			}
@@ -554,8 +529,7 @@ namespace FenvoBex.TruNav.Client
 			{
 				using (FormAccessControlPanelProperties formAccessControlPanelProperties = new FormAccessControlPanelProperties(parentNode))
 				{
-					bool flag2 = formAccessControlPanelProperties.ShowDialog() != DialogResult.OK;
-					if (flag2)
+					if (formAccessControlPanelProperties.ShowDialog() != DialogResult.OK)
 					{
 						result = null;
 					}
@@ -573,7 +547,7 @@ namespace FenvoBex.TruNav.Client
 						// The panel is given a folder only when the parent node is not the
 						// top-level panels node and its tag is a panel folder; otherwise it has
 						// none.
-						intrusionPanel.Folder = (((parentNode != this.treeNodeInstrusionPanels) ? (parentNode.Tag as IntrusionPanelFolder) : null));
+						intrusionPanel.Folder = parentNode != this.treeNodeInstrusionPanels ? parentNode.Tag as IntrusionPanelFolder : null;
 						result = this.IntrusionPanelAddPanelSilently(parentNode, intrusionPanel);
 					}
 				}
@@ -584,23 +558,20 @@ namespace FenvoBex.TruNav.Client
 		private TreeNode IntrusionPanelAddPanelSilently(TreeNode parentNode, IntrusionPanel panel)
 		{
 			IntrusionPanelFolder intrusionPanelFolder = this._navigator.IntrusionPanelFolderGet(parentNode);
-			bool flag = !this.IsUserAuthorizedToAddIntrusionPanel(intrusionPanelFolder);
 			TreeNode result;
-			if (flag)
+			if (!this.IsUserAuthorizedToAddIntrusionPanel(intrusionPanelFolder))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = parentNode == null;
-				if (flag2)
+				if (parentNode == null)
 				{
 					parentNode = this.treeNodeInstrusionPanels;
 				}
 				// Only user names beginning with "admin", in any case, are accepted; anything else
 				// shows a warning and nothing is stored.
-				bool flag3 = !panel.UserName.StartsWith("admin", StringComparison.InvariantCultureIgnoreCase);
-				if (flag3)
+				if (!panel.UserName.StartsWith("admin", StringComparison.InvariantCultureIgnoreCase))
 				{
 					MessageBox.Show(CoordinatorText.GetText(TextId.IntrusionPanelAdminUserRequired), CoordinatorText.GetText(TextId.Warning), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					result = null;
@@ -613,8 +584,7 @@ namespace FenvoBex.TruNav.Client
 					Builder.CoordinatorIntrusion.ConnectSync(panel);
 					TreeNode treeNode = this.Navigator.IntrusionPanelAdd(parentNode, panel, false, true);
 					this._navigator.SelectedNode = treeNode;
-					bool flag4 = parentNode.Tag is IntrusionPanelFolder;
-					if (flag4)
+					if (parentNode.Tag is IntrusionPanelFolder)
 					{
 						(parentNode.Tag as IntrusionPanelFolder).Panels.Add(panel);
 					}
@@ -622,15 +592,13 @@ namespace FenvoBex.TruNav.Client
 					Builder.CoordinatorDataStore.AuditHistoryAdd(AuditEvents.ConfigurationChange, panel.IPAddress, CoordinatorText.GetText(TextId.AuditIntrusionPanelAdded));
 					// A panel added by hand has PhysicalAddress.None, so only panels with a known
 					// MAC address are passed to the device manager.
-					bool flag5 = panel.MacAddress != null && panel.MacAddress != PhysicalAddress.None;
-					if (flag5)
+					if (panel.MacAddress != null && panel.MacAddress != PhysicalAddress.None)
 					{
 						Builder.CoordinatorNavigator.AddIntrusionPanelToDeviceManager(panel);
 					}
 					// In standalone mode notifications are restarted for every stored panel, not
 					// only for the new one.
-					bool flag6 = Builder.CoordinatorDataStore.Settings.Machine.IsStandaloneMode && panel.IsOnline;
-					if (flag6)
+					if (Builder.CoordinatorDataStore.Settings.Machine.IsStandaloneMode && panel.IsOnline)
 					{
 						Builder.CoordinatorServer.NotificationProcessor.NotificationsStartIntrusion(Builder.CoordinatorDataStore.IntrusionPanels);
 					}
@@ -655,30 +623,26 @@ namespace FenvoBex.TruNav.Client
 		/// </summary>
 		private TreeNode IntrusionPanelAdd(TreeNode parentNode, IntrusionPanel panel)
 		{
-			bool flag = !this.IsIntrusionPanelAccessibleToUser(panel);
 			TreeNode result;
-			if (flag)
+			if (!this.IsIntrusionPanelAccessibleToUser(panel))
 			{
 				result = null;
 			}
 			else
 			{
-				bool flag2 = parentNode == null;
-				if (flag2)
+				if (parentNode == null)
 				{
 					parentNode = this.treeNodeInstrusionPanels;
 				}
 				Builder.CoordinatorIntrusion.ConnectSync(panel);
-				bool isOnline = panel.IsOnline;
-				if (isOnline)
+				if (panel.IsOnline)
 				{
 					Builder.CoordinatorIntrusion.ConfigurationPanelRetrieve(panel);
 				}
 				TreeNode treeNode = this.Navigator.IntrusionPanelAdd(parentNode, panel, false, true);
 				parentNode.ExpandAll();
 				this._navigator.SelectedNode = treeNode;
-				bool flag3 = parentNode.Tag is IntrusionPanelFolder;
-				if (flag3)
+				if (parentNode.Tag is IntrusionPanelFolder)
 				{
 					IntrusionPanelFolder intrusionPanelFolder = parentNode.Tag as IntrusionPanelFolder;
 					foreach (IntrusionArea intrusionArea in panel.Areas)
@@ -695,31 +659,27 @@ namespace FenvoBex.TruNav.Client
 		public void Navigator_IntrusionPanelConnect(TreeNode node)
 		{
 			IntrusionPanel intrusionPanel = node.Tag as IntrusionPanel;
-			bool flag = intrusionPanel == null;
-			if (!flag)
+			if (intrusionPanel != null)
 			{
 				Builder.CoordinatorIntrusion.ConnectSync(intrusionPanel);
 				// Outside standalone mode only the connection is attempted; the configuration is
 				// not read and the tree and store are left as they were.
-				bool flag2 = !Builder.CoordinatorSettings.Machine.IsStandaloneMode;
-				if (!flag2)
+				if (Builder.CoordinatorSettings.Machine.IsStandaloneMode)
 				{
-					bool flag3 = !intrusionPanel.IsOnline;
-					if (flag3)
+					if (!intrusionPanel.IsOnline)
 					{
 						// Clears the wait cursor and status text, since no further work follows
 						// and the message box would otherwise show under a busy cursor.
 						this.UseWaitCursor = false;
 						Builder.FormMain.ShowStatusMessage(string.Empty);
-						string text = string.Format(CoordinatorText.GetText(TextId.IntrusionPanelNotConnected), intrusionPanel.Title);
-						string text2 = CoordinatorText.GetText(TextId.ConnectionFailed);
-						MessageBox.Show(text, text2);
+						string message = string.Format(CoordinatorText.GetText(TextId.IntrusionPanelNotConnected), intrusionPanel.Title);
+						string caption = CoordinatorText.GetText(TextId.ConnectionFailed);
+						MessageBox.Show(message, caption);
 					}
 					else
 					{
 						Builder.CoordinatorIntrusion.ConfigurationPanelRetrieve(intrusionPanel);
-						bool flag4 = Builder.CoordinatorDataStore.Settings.Machine.IsStandaloneMode && intrusionPanel.IsOnline;
-						if (flag4)
+						if (Builder.CoordinatorDataStore.Settings.Machine.IsStandaloneMode && intrusionPanel.IsOnline)
 						{
 							List<IntrusionPanel> list = new List<IntrusionPanel>
 							{
@@ -739,18 +699,15 @@ namespace FenvoBex.TruNav.Client
 		public void Navigator_IntrusionPanelConnectPing(TreeNode node)
 		{
 			IntrusionPanel intrusionPanel = node.Tag as IntrusionPanel;
-			bool flag = intrusionPanel == null;
-			if (!flag)
+			if (intrusionPanel != null)
 			{
 				Builder.CoordinatorIntrusion.ConnectSync(intrusionPanel);
-				bool flag2 = !Builder.CoordinatorSettings.Machine.IsStandaloneMode;
-				if (!flag2)
+				if (Builder.CoordinatorSettings.Machine.IsStandaloneMode)
 				{
 					// Unlike Navigator_IntrusionPanelConnect, the configuration is requested even
 					// when the panel did not come online, and no message is shown.
 					Builder.CoordinatorIntrusion.ConfigurationPanelRetrieve(intrusionPanel);
-					bool flag3 = Builder.CoordinatorDataStore.Settings.Machine.IsStandaloneMode && intrusionPanel.IsOnline;
-					if (flag3)
+					if (Builder.CoordinatorDataStore.Settings.Machine.IsStandaloneMode && intrusionPanel.IsOnline)
 					{
 						List<IntrusionPanel> list = new List<IntrusionPanel>
 						{
@@ -809,8 +766,7 @@ namespace FenvoBex.TruNav.Client
 		public void Navigator_IntrusionAreaShowInMap(TreeNode node)
 		{
 			IntrusionArea intrusionArea = node.Tag as IntrusionArea;
-			bool flag = intrusionArea == null;
-			if (!flag)
+			if (intrusionArea != null)
 			{
 				Builder.CoordinatorMap.IntrusionArea_ShowInMap(intrusionArea);
 			}
