@@ -33,7 +33,7 @@ namespace FenvoBex.TruNav.Client
         return existingNode;
       TreeNode viewNode = new TreeNode(view.Title, 72, 72)
       {
-        Tag = (object) view,
+        Tag = view,
         ToolTipText = view.Title
       };
 
@@ -47,7 +47,7 @@ namespace FenvoBex.TruNav.Client
           TreeNode child = new TreeNode(camera.Title, imageIndex, imageIndex)
           {
             ToolTipText = this.CameraToolTip(camera),
-            Tag = (object) camera,
+            Tag = camera,
             NodeFont = new Font(Locale.MainListFont, 8.25f, FontStyle.Regular)
           };
           viewNode.Nodes.Add(child);
@@ -55,13 +55,13 @@ namespace FenvoBex.TruNav.Client
       }
       foreach (AccessControlDoor door in view.DoorList)
       {
-        if (Builder.CoordinatorNavigator.UserHasAccessToAccessPanel(((AccessControlDevice) door).Panel))
+        if (Builder.CoordinatorNavigator.UserHasAccessToAccessPanel(door.Panel))
         {
           int imageIndex = 66;
-          TreeNode child = new TreeNode(((AccessControlDevice) door).Title, imageIndex, imageIndex)
+          TreeNode child = new TreeNode(door.Title, imageIndex, imageIndex)
           {
-            ToolTipText = ((AccessControlDevice) ((AccessControlDevice) door).Panel).Title,
-            Tag = (object) door,
+            ToolTipText = door.Panel.Title,
+            Tag = door,
             NodeFont = new Font(Locale.MainListFont, 8.25f, FontStyle.Regular)
           };
           viewNode.Nodes.Add(child);
@@ -75,7 +75,7 @@ namespace FenvoBex.TruNav.Client
           TreeNode child = new TreeNode(area.Title, imageIndex, imageIndex)
           {
             ToolTipText = area.Panel.Title,
-            Tag = (object) area,
+            Tag = area,
             NodeFont = new Font(Locale.MainListFont, 8.25f, FontStyle.Regular)
           };
           viewNode.Nodes.Add(child);
@@ -88,7 +88,7 @@ namespace FenvoBex.TruNav.Client
           imageIndex = 131;
         TreeNode child = new TreeNode(sceneView.Title, imageIndex, imageIndex)
         {
-          Tag = (object) sceneView,
+          Tag = sceneView,
           NodeFont = new Font(Locale.MainListFont, 8.25f, FontStyle.Regular)
         };
         viewNode.Nodes.Add(child);
@@ -104,7 +104,7 @@ namespace FenvoBex.TruNav.Client
             imageIndex = 116;
           TreeNode child = new TreeNode(networkSwitchPort.Title, imageIndex, imageIndex)
           {
-            Tag = (object) networkSwitchPort,
+            Tag = networkSwitchPort,
             NodeFont = new Font(Locale.MainListFont, 8.25f, FontStyle.Regular)
           };
           viewNode.Nodes.Add(child);
@@ -114,14 +114,14 @@ namespace FenvoBex.TruNav.Client
       {
         // The device is cast with "as", so a digital output whose device is not a Speaker passes
         // null to the access check.
-        if (Builder.CoordinatorNavigator.UserHasAccessToSpeaker((object) speakerGroup.Device as Speaker))
+        if (Builder.CoordinatorNavigator.UserHasAccessToSpeaker(speakerGroup.Device as Speaker))
         {
           int imageIndex = 151;
           // A speaker output is labelled with its device title and its own title joined by the
           // locale's dot format, so outputs from different speakers stay distinct.
-          TreeNode child = new TreeNode(string.Format(Locale.DotFormat, (object) speakerGroup.Device.Title, (object) speakerGroup.Title), imageIndex, imageIndex)
+          TreeNode child = new TreeNode(string.Format(Locale.DotFormat, speakerGroup.Device.Title, speakerGroup.Title), imageIndex, imageIndex)
           {
-            Tag = (object) speakerGroup,
+            Tag = speakerGroup,
             NodeFont = new Font(Locale.MainListFont, 8.25f, FontStyle.Regular)
           };
           viewNode.Nodes.Add(child);
@@ -156,7 +156,7 @@ namespace FenvoBex.TruNav.Client
       if (treeNode == null)
         return;
       treeNode.Text = view.Title;
-      treeNode.Tag = (object) view;
+      treeNode.Tag = view;
       treeNode.ToolTipText = view.Title;
       // The children are cleared and built again from the view's current lists, so members removed
       // from the view disappear and the rights are checked afresh.
@@ -169,7 +169,7 @@ namespace FenvoBex.TruNav.Client
           TreeNode child = new TreeNode(camera.Title, imageIndex, imageIndex)
           {
             ToolTipText = this.CameraToolTip(camera),
-            Tag = (object) camera,
+            Tag = camera,
             NodeFont = new Font(Locale.MainListFont, 8.25f, FontStyle.Regular)
           };
           treeNode.Nodes.Add(child);
@@ -179,13 +179,13 @@ namespace FenvoBex.TruNav.Client
       {
         // A door is shown only when its panel is online and active and the user holds the
         // door-view permission on the door's parent.
-        if (door != null && ((AccessControlDevice) door).Panel != null && (((AccessControlDevice) door).Panel.IsOnline && ((AccessControlDevice) door).Panel.IsActive) && Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccsessControlPanelDoor, door.ParentId, PermissionCodeEnum.AccessControlDoorView))
+        if (door != null && door.Panel != null && (door.Panel.IsOnline && door.Panel.IsActive) && Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccsessControlPanelDoor, door.ParentId, PermissionCodeEnum.AccessControlDoorView))
         {
           int imageIndex = 66;
-          TreeNode child = new TreeNode(((AccessControlDevice) door).Title, imageIndex, imageIndex)
+          TreeNode child = new TreeNode(door.Title, imageIndex, imageIndex)
           {
             ToolTipText = CoordinatorText.GetText(TextId.AccessControlDevice),
-            Tag = (object) door,
+            Tag = door,
             NodeFont = new Font(Locale.MainListFont, 8.25f, FontStyle.Regular)
           };
           treeNode.Nodes.Add(child);
@@ -200,7 +200,7 @@ namespace FenvoBex.TruNav.Client
           {
             ToolTipText = this.GetTooltipText(area.CurrentStatus),
             ImageIndex = this.GetAreaIconIndex(area.CurrentStatus),
-            Tag = (object) area,
+            Tag = area,
             NodeFont = new Font(Locale.MainListFont, 8.25f, FontStyle.Regular)
           };
           treeNode.Nodes.Add(child);
@@ -212,8 +212,8 @@ namespace FenvoBex.TruNav.Client
         // when the device Tag holds something else, and the check after it skips such scenes.
         DeviceInfo deviceInfo = new DeviceInfo();
         if (sceneView != null && sceneView.Parent != null)
-          deviceInfo = ((EvsaNia.Device) sceneView.Parent).Tag as DeviceInfo;
-        if (sceneView != null && sceneView.Parent != null && (((EvsaNia.Device) sceneView.Parent).IsConnected && deviceInfo != null) && (deviceInfo.HasValidCredentials && sceneView.Parent.SceneViews.Count != 0))
+          deviceInfo = sceneView.Parent.Tag as DeviceInfo;
+        if (sceneView != null && sceneView.Parent != null && (sceneView.Parent.IsConnected && deviceInfo != null) && (deviceInfo.HasValidCredentials && sceneView.Parent.SceneViews.Count != 0))
         {
           int imageIndex = 130;
           if (sceneView.IsActive)
@@ -221,7 +221,7 @@ namespace FenvoBex.TruNav.Client
           TreeNode child = new TreeNode(sceneView.Title, imageIndex, imageIndex)
           {
             ToolTipText = sceneView.Title,
-            Tag = (object) sceneView,
+            Tag = sceneView,
             NodeFont = new Font(Locale.MainListFont, 8.25f, FontStyle.Regular)
           };
           treeNode.Nodes.Add(child);
@@ -239,7 +239,7 @@ namespace FenvoBex.TruNav.Client
           TreeNode child = new TreeNode(networkSwitchPort.Title, imageIndex, imageIndex)
           {
             ToolTipText = networkSwitchPort.Title,
-            Tag = (object) networkSwitchPort,
+            Tag = networkSwitchPort,
             NodeFont = new Font(Locale.MainListFont, 8.25f, FontStyle.Regular)
           };
           treeNode.Nodes.Add(child);
@@ -247,13 +247,13 @@ namespace FenvoBex.TruNav.Client
       }
       foreach (EvsaNia.DigitalOutput speakerGroup in view.SpeakerDigitalOutputList)
       {
-        if (speakerGroup != null && speakerGroup.Device != null && speakerGroup.Device.DigitalOutputs.Count != 0 && Builder.CoordinatorNavigator.UserHasAccessToSpeaker((object) speakerGroup.Device as Speaker))
+        if (speakerGroup != null && speakerGroup.Device != null && speakerGroup.Device.DigitalOutputs.Count != 0 && Builder.CoordinatorNavigator.UserHasAccessToSpeaker(speakerGroup.Device as Speaker))
         {
           int imageIndex = 151;
-          TreeNode child = new TreeNode(string.Format(Locale.DotFormat, (object) speakerGroup.Device.Title, (object) speakerGroup.Title), imageIndex, imageIndex)
+          TreeNode child = new TreeNode(string.Format(Locale.DotFormat, speakerGroup.Device.Title, speakerGroup.Title), imageIndex, imageIndex)
           {
             ToolTipText = speakerGroup.Title,
-            Tag = (object) speakerGroup,
+            Tag = speakerGroup,
             NodeFont = new Font(Locale.MainListFont, 8.25f, FontStyle.Regular)
           };
           treeNode.Nodes.Add(child);
@@ -295,7 +295,7 @@ namespace FenvoBex.TruNav.Client
     {
       // The switch's offline state is read from the icon on its node in the device tree; a switch
       // with no node there counts as not offline.
-      TreeNode treeNode = this.NetworkSwitchDeviceNodeFind(((NetworkDevice) device).Id, this.treeNodeNetworkSwitches);
+      TreeNode treeNode = this.NetworkSwitchDeviceNodeFind(device.Id, this.treeNodeNetworkSwitches);
       if (treeNode == null)
         return false;
       return treeNode.ImageIndex == 112;
@@ -397,9 +397,9 @@ namespace FenvoBex.TruNav.Client
 
     private void deleteLogicalViewsToolStripMenuItem_Click(object sender, EventArgs e)
     {
-      string text1 = CoordinatorText.GetText(TextId.Delete);
+      string caption = CoordinatorText.GetText(TextId.Delete);
       // Nothing is deleted unless the user answers Yes.
-      if (MessageBox.Show(CoordinatorText.GetText(TextId.ApproveDelete), text1, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+      if (MessageBox.Show(CoordinatorText.GetText(TextId.ApproveDelete), caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
         return;
       // The selection is copied first because deleting nodes can change SelectedNodes while it is
       // being iterated.
@@ -468,7 +468,7 @@ namespace FenvoBex.TruNav.Client
       // The Tag is replaced with the passed area so that later lookups read the latest object for
       // this area.
       node.Text = area.Title;
-      node.Tag = (object) area;
+      node.Tag = area;
       node.ToolTipText = CoordinatorText.GetText(TextId.IntrusionArea);
       // The tooltip set just above stays only for statuses without a case; the listed statuses
       // replace it with their own text and icon.
@@ -518,7 +518,7 @@ namespace FenvoBex.TruNav.Client
       List<TreeNode> nodeList = new List<TreeNode>();
       foreach (TreeNode viewNode in this.AllNodesLogicalView)
       {
-        TreeNode node = this.LogicalViewDoorFind(((AccessControlDevice) ((AccessControlDevice) door).Panel).Id, ((AccessControlDevice) door).Id, viewNode);
+        TreeNode node = this.LogicalViewDoorFind(door.Panel.Id, door.Id, viewNode);
         if (node != null)
         {
           node.NodeFont = new Font(Locale.MainListFont, 8.25f, FontStyle.Regular);
@@ -537,7 +537,7 @@ namespace FenvoBex.TruNav.Client
       // The view list is copied because it may change while the nodes are being collected.
       foreach (TreeNode viewNode in allNodesLogicalView.ToArray())
       {
-        List<TreeNode> nodeList2 = this.LogicalViewNetworkPortNodesFind(((NetworkDevice) device).Id, viewNode);
+        List<TreeNode> nodeList2 = this.LogicalViewNetworkPortNodesFind(device.Id, viewNode);
         if (nodeList2 != null && nodeList2.Count != 0)
           nodeList1.AddRange((IEnumerable<TreeNode>) nodeList2);
       }
@@ -552,7 +552,7 @@ namespace FenvoBex.TruNav.Client
         return nodeList1;
       foreach (TreeNode viewNode in allNodesLogicalView.ToArray())
       {
-        List<TreeNode> nodeList2 = this.LogicalViewAccessDoorNodesFind(((AccessControlDevice) device).Id, viewNode);
+        List<TreeNode> nodeList2 = this.LogicalViewAccessDoorNodesFind(device.Id, viewNode);
         if (nodeList2 != null && nodeList2.Count != 0)
           nodeList1.AddRange((IEnumerable<TreeNode>) nodeList2);
       }
@@ -567,14 +567,14 @@ namespace FenvoBex.TruNav.Client
     private List<TreeNode> LogicalViewAccessDoorNodesFind(int panelId, TreeNode viewNode)
     {
       if (panelId < 0)
-        return (List<TreeNode>) null;
+        return null;
       if (viewNode == null)
-        return (List<TreeNode>) null;
+        return null;
       List<TreeNode> nodeList = new List<TreeNode>();
       foreach (TreeNode node in viewNode.Nodes)
       {
         AccessControlDoor tag = node.Tag as AccessControlDoor;
-        if (tag != null && ((AccessControlDevice) tag).Panel != null && ((AccessControlDevice) ((AccessControlDevice) tag).Panel).Id == panelId)
+        if (tag != null && tag.Panel != null && tag.Panel.Id == panelId)
           nodeList.Add(node);
       }
       return nodeList;
@@ -598,9 +598,9 @@ namespace FenvoBex.TruNav.Client
     private List<TreeNode> LogicalViewIntrusionAreaNodesFind(int panelId, TreeNode viewNode)
     {
       if (panelId < 0)
-        return (List<TreeNode>) null;
+        return null;
       if (viewNode == null)
-        return (List<TreeNode>) null;
+        return null;
       List<TreeNode> nodeList = new List<TreeNode>();
       foreach (TreeNode node in viewNode.Nodes)
       {
@@ -619,7 +619,7 @@ namespace FenvoBex.TruNav.Client
         return nodeList1;
       foreach (TreeNode viewNode in allNodesLogicalView.ToArray())
       {
-        List<TreeNode> nodeList2 = this.LogicalViewDecoderSceneFind(((EvsaNia.Device) device).Id, viewNode);
+        List<TreeNode> nodeList2 = this.LogicalViewDecoderSceneFind(device.Id, viewNode);
         if (nodeList2 != null && nodeList2.Count != 0)
           nodeList1.AddRange((IEnumerable<TreeNode>) nodeList2);
       }
@@ -633,14 +633,14 @@ namespace FenvoBex.TruNav.Client
     private List<TreeNode> LogicalViewDecoderSceneFind(int sceneId, TreeNode viewNode)
     {
       if (sceneId < 0)
-        return (List<TreeNode>) null;
+        return null;
       if (viewNode == null)
-        return (List<TreeNode>) null;
+        return null;
       List<TreeNode> nodeList = new List<TreeNode>();
       foreach (TreeNode node in viewNode.Nodes)
       {
         SceneView tag = node.Tag as SceneView;
-        if (tag != null && tag.Parent != null && ((EvsaNia.Device) tag.Parent).Id == sceneId)
+        if (tag != null && tag.Parent != null && tag.Parent.Id == sceneId)
           nodeList.Add(node);
       }
       return nodeList;
@@ -650,16 +650,16 @@ namespace FenvoBex.TruNav.Client
     {
       TreeNode treeNode = this.LogicalViewNodeFind(viewId, this.treeNodeLogicalViews);
       if (treeNode == null)
-        return (LogicalView) null;
+        return null;
       return treeNode.Tag as LogicalView;
     }
 
     public TreeNode LogicalViewCameraFind(int cameraId, TreeNode node)
     {
       if (cameraId < 0)
-        return (TreeNode) null;
+        return null;
       if (node == null)
-        return (TreeNode) null;
+        return null;
       EvsaNia.Camera tag = node.Tag as EvsaNia.Camera;
       if (tag != null && tag.Id == cameraId)
         return node;
@@ -669,7 +669,7 @@ namespace FenvoBex.TruNav.Client
         if (node2 != null)
           return node2;
       }
-      return (TreeNode) null;
+      return null;
     }
 
     /// <summary>
@@ -679,9 +679,9 @@ namespace FenvoBex.TruNav.Client
     public TreeNode LogicalViewAreaFind(int panelId, int areaId, TreeNode node)
     {
       if (panelId < 0 || areaId < 0)
-        return (TreeNode) null;
+        return null;
       if (node == null)
-        return (TreeNode) null;
+        return null;
       IntrusionArea tag = node.Tag as IntrusionArea;
       if (tag != null && tag.Id == areaId && tag.Panel.Id == panelId)
         return node;
@@ -691,17 +691,17 @@ namespace FenvoBex.TruNav.Client
         if (node2 != null)
           return node2;
       }
-      return (TreeNode) null;
+      return null;
     }
 
     public TreeNode LogicalViewDoorFind(int panelId, int doorId, TreeNode node)
     {
       if (panelId < 0 || doorId < 0)
-        return (TreeNode) null;
+        return null;
       if (node == null)
-        return (TreeNode) null;
+        return null;
       AccessControlDoor tag = node.Tag as AccessControlDoor;
-      if (tag != null && ((AccessControlDevice) tag).Id == doorId && ((AccessControlDevice) ((AccessControlDevice) tag).Panel).Id == panelId)
+      if (tag != null && tag.Id == doorId && tag.Panel.Id == panelId)
         return node;
       foreach (TreeNode node1 in node.Nodes)
       {
@@ -709,22 +709,22 @@ namespace FenvoBex.TruNav.Client
         if (node2 != null)
           return node2;
       }
-      return (TreeNode) null;
+      return null;
     }
 
     private List<TreeNode> LogicalViewNetworkPortNodesFind(int panelId, TreeNode viewNode)
     {
       if (panelId < 0)
-        return (List<TreeNode>) null;
+        return null;
       if (viewNode == null)
-        return (List<TreeNode>) null;
+        return null;
       List<TreeNode> nodeList = new List<TreeNode>();
       foreach (TreeNode node in viewNode.Nodes)
       {
         // Every child of the view has its font reset, whether or not it is a port of this switch.
         node.NodeFont = new Font(Locale.MainListFont, 8.25f, FontStyle.Regular);
         NetworkSwitchPort tag = node.Tag as NetworkSwitchPort;
-        if (tag != null && tag.Parent != null && ((NetworkDevice) tag.Parent).Id == panelId)
+        if (tag != null && tag.Parent != null && tag.Parent.Id == panelId)
           nodeList.Add(node);
       }
       return nodeList;
