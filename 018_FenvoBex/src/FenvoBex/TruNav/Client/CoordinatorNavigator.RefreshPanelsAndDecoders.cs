@@ -64,7 +64,7 @@ namespace FenvoBex.TruNav.Client
             // Each camera must match a child node on both title and id; a rename or a swapped
             // camera counts as a change. With equal counts and all cameras found, the view is
             // unchanged.
-            bool flag = false;
+            bool changed = false;
             foreach (Camera cam in lView.CameraList)
             {
                 bool found = false;
@@ -79,12 +79,12 @@ namespace FenvoBex.TruNav.Client
 
                 if (!found)
                 {
-                    flag = true;
+                    changed = true;
                     break;
                 }
             }
 
-            return flag;
+            return changed;
         }
 
         /// <summary>

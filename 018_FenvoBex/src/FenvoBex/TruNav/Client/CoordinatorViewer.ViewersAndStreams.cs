@@ -400,11 +400,11 @@ public partial class CoordinatorViewer
             {
                 if (!isCustomLayout)
                 {
-                    string text = CoordinatorText.GetText(TextId.MsgCloseWindowDuringRecording);
-                    string text2 = CoordinatorText.GetText(TextId.CaptionCloseWindowDuringRecording);
+                    string message = CoordinatorText.GetText(TextId.MsgCloseWindowDuringRecording);
+                    string caption = CoordinatorText.GetText(TextId.CaptionCloseWindowDuringRecording);
                     DialogResult dialogResult2 = MessageBox.Show(
-                        text,
-                        text2,
+                        message,
+                        caption,
                         MessageBoxButtons.YesNo,
                         MessageBoxIcon.Question
                     );
@@ -722,18 +722,18 @@ public partial class CoordinatorViewer
     /// </summary>
     private bool ExceededMaxMainStream(VideoPlayer videoPlayer)
     {
-        int num = 0;
+        int liveMainStreamCount = 0;
         int maxMainStream = Builder.CoordinatorDataStore.Settings.Machine.MaxMainStream;
-        foreach (VideoPlayer videoPlayer2 in Builder.CoordinatorViewer.VideoPlayers)
+        foreach (VideoPlayer otherPlayer in Builder.CoordinatorViewer.VideoPlayers)
         {
-            if (videoPlayer2 != videoPlayer && videoPlayer2.Video.IsLive
-                                            && !videoPlayer2.Video.IsAlternateStream)
+            if (otherPlayer != videoPlayer && otherPlayer.Video.IsLive
+                                            && !otherPlayer.Video.IsAlternateStream)
             {
-                num++;
+                liveMainStreamCount++;
             }
         }
 
-        if (num < maxMainStream)
+        if (liveMainStreamCount < maxMainStream)
         {
             return false;
         }
@@ -884,10 +884,10 @@ public partial class CoordinatorViewer
         {
             if (videoPlayer.Video.IsLocalFileRecording)
             {
-                string text = CoordinatorText.GetText(TextId.MsgCloseWindowDuringRecording);
-                string text2 = CoordinatorText.GetText(TextId.CaptionCloseWindowDuringRecording);
-                if (MessageBox.Show(text,
-                        text2,
+                string message = CoordinatorText.GetText(TextId.MsgCloseWindowDuringRecording);
+                string caption = CoordinatorText.GetText(TextId.CaptionCloseWindowDuringRecording);
+                if (MessageBox.Show(message,
+                        caption,
                         MessageBoxButtons.YesNo,
                         MessageBoxIcon.Question
                     ) == DialogResult.No)

@@ -263,9 +263,9 @@ public partial class Navigator : UserControl
 		}
 		// Either AddMap or EditMap permission is enough. Without both, the tree is left as it is,
 		// and an existing node is neither updated nor removed.
-		bool flag = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Map, map.Id, PermissionCodeEnum.AddMap);
-		bool flag2 = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Map, map.Id, PermissionCodeEnum.EditMap);
-		if (!flag && !flag2)
+		bool canAddMap = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Map, map.Id, PermissionCodeEnum.AddMap);
+		bool canEditMap = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.Map, map.Id, PermissionCodeEnum.EditMap);
+		if (!canAddMap && !canEditMap)
 		{
 			return;
 		}
@@ -361,14 +361,14 @@ public partial class Navigator : UserControl
 			parentNode = TreeNodeMaps;
 		}
 		// Any index past the end is treated like -1, so the node is appended.
-		int num = MapGetIndexOf(parentNode, map);
-		if (num < 0)
+		int index = MapGetIndexOf(parentNode, map);
+		if (index < 0)
 		{
 			parentNode.Nodes.Add(treeNode);
 		}
-		else if (num < parentNode.Nodes.Count)
+		else if (index < parentNode.Nodes.Count)
 		{
-			parentNode.Nodes.Insert(num, treeNode);
+			parentNode.Nodes.Insert(index, treeNode);
 		}
 		else
 		{

@@ -67,14 +67,14 @@ namespace FenvoBex.TruNav.Client
                 {
                     if (Builder.CoordinatorNavigator.UserHasAccessToCamera(parkingCamera.Camera))
                     {
-                        int num = CameraGetImageIndex(parkingCamera.Camera);
-                        TreeNode treeNode3 = new TreeNode(parkingCamera.Camera.Title, num, num)
+                        int imageIndex = CameraGetImageIndex(parkingCamera.Camera);
+                        TreeNode cameraNode = new TreeNode(parkingCamera.Camera.Title, imageIndex, imageIndex)
                         {
                             ToolTipText = CameraToolTip(parkingCamera.Camera),
                             Tag = parkingCamera.Camera,
                             NodeFont = new Font(ConverterHelper.GetFontFamilyBasedOnLocale(), 8.25f, FontStyle.Regular)
                         };
-                        treeNode2.Nodes.Add(treeNode3);
+                        treeNode2.Nodes.Add(cameraNode);
                     }
                 }
             }
@@ -85,14 +85,14 @@ namespace FenvoBex.TruNav.Client
                 parrentNode = treeNodeParkingZone;
             }
 
-            int num2 = ParkingZoneViewGetIndexOf(parrentNode, zone);
-            if (num2 < 0)
+            int index = ParkingZoneViewGetIndexOf(parrentNode, zone);
+            if (index < 0)
             {
                 parrentNode.Nodes.Add(treeNode2);
             }
-            else if (num2 < parrentNode.Nodes.Count)
+            else if (index < parrentNode.Nodes.Count)
             {
-                parrentNode.Nodes.Insert(num2, treeNode2);
+                parrentNode.Nodes.Insert(index, treeNode2);
             }
             else
             {
@@ -168,14 +168,14 @@ namespace FenvoBex.TruNav.Client
             {
                 if (parkingCamera.Camera != null && Builder.CoordinatorPermissions.HasRightsAtCamera(parkingCamera.Camera.Id, parkingCamera.Camera.Device.Id))
                 {
-                    int num = CameraGetImageIndex(parkingCamera.Camera);
-                    TreeNode treeNode2 = new TreeNode(parkingCamera.Camera.Title, num, num)
+                    int imageIndex = CameraGetImageIndex(parkingCamera.Camera);
+                    TreeNode cameraNode = new TreeNode(parkingCamera.Camera.Title, imageIndex, imageIndex)
                     {
                         ToolTipText = CameraToolTip(parkingCamera.Camera),
                         Tag = parkingCamera.Camera,
                         NodeFont = new Font(ConverterHelper.GetFontFamilyBasedOnLocale(), 8.25f, FontStyle.Regular)
                     };
-                    treeNode.Nodes.Add(treeNode2);
+                    treeNode.Nodes.Add(cameraNode);
                 }
             }
 
@@ -196,10 +196,10 @@ namespace FenvoBex.TruNav.Client
                         treeNode.Text = camera.Title;
                     }
 
-                    int num = CameraGetImageIndex(camera);
+                    int imageIndex = CameraGetImageIndex(camera);
                     UpdateCameraNodeColor(treeNode, camera);
-                    treeNode.ImageIndex = num;
-                    treeNode.SelectedImageIndex = num;
+                    treeNode.ImageIndex = imageIndex;
+                    treeNode.SelectedImageIndex = imageIndex;
                     break;
                 }
             }
@@ -416,8 +416,8 @@ namespace FenvoBex.TruNav.Client
 
         private void deleteParkingZonesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string text = CoordinatorText.GetText(TextId.Title_DeleteDialog);
-            if (MessageBox.Show(CoordinatorText.GetText(TextId.CONFIRM_DELETE_PARKINGS_ZONES), text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            string caption = CoordinatorText.GetText(TextId.Title_DeleteDialog);
+            if (MessageBox.Show(CoordinatorText.GetText(TextId.CONFIRM_DELETE_PARKINGS_ZONES), caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
             {
                 return;
             }
@@ -479,9 +479,9 @@ namespace FenvoBex.TruNav.Client
 
         private bool HasPermissionOnParkingZone(ParkingZone view)
         {
-            bool flag = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.ParkingZone, view.ParkingZoneId, PermissionCodeEnum.CAN_DELETE);
-            bool flag2 = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.ParkingZone, view.ParkingZoneId, PermissionCodeEnum.CAN_MODIFY);
-            return (flag || flag2) ? true : false;
+            bool canDelete = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.ParkingZone, view.ParkingZoneId, PermissionCodeEnum.CAN_DELETE);
+            bool canModify = Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.ParkingZone, view.ParkingZoneId, PermissionCodeEnum.CAN_MODIFY);
+            return canDelete || canModify;
         }
 
         public event BoolNodeParkingZoneHandler ParkingZoneRearrangingAllowed;
@@ -661,10 +661,10 @@ namespace FenvoBex.TruNav.Client
                 return;
             }
 
-            int num = 19;
+            int imageIndex = 19;
             treeNode.Text = folder.Title;
-            treeNode.ImageIndex = num;
-            treeNode.SelectedImageIndex = num;
+            treeNode.ImageIndex = imageIndex;
+            treeNode.SelectedImageIndex = imageIndex;
             treeNode.NodeFont = new Font(ConverterHelper.GetFontFamilyBasedOnLocale(), 8.25f, FontStyle.Regular);
             if (folder.Parent == null && treeNode.Parent == treeNodePeopleCounting)
             {
@@ -969,14 +969,14 @@ namespace FenvoBex.TruNav.Client
                 return;
             }
 
-            int num = SpeakerImageIndexGet(speaker);
+            int imageIndex = SpeakerImageIndexGet(speaker);
             if (treeNode.Text != speaker.Title)
             {
                 treeNode.Text = speaker.Title;
             }
 
-            treeNode.ImageIndex = num;
-            treeNode.SelectedImageIndex = num;
+            treeNode.ImageIndex = imageIndex;
+            treeNode.SelectedImageIndex = imageIndex;
             treeNode.ToolTipText = SpeakerToolTip();
             if (speaker.GetType() == typeof(Speaker))
             {

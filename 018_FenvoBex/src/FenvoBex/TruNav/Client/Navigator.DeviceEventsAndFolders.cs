@@ -652,10 +652,10 @@ public partial class Navigator : UserControl
 		{
 			return;
 		}
-		int num = DeviceFolderImageIndexGet(deviceFolder);
+		int imageIndex = DeviceFolderImageIndexGet(deviceFolder);
 		treeNode.Text = deviceFolder.Title;
-		treeNode.ImageIndex = num;
-		treeNode.SelectedImageIndex = num;
+		treeNode.ImageIndex = imageIndex;
+		treeNode.SelectedImageIndex = imageIndex;
 		treeNode.NodeFont = new System.Drawing.Font(h.gw.ajt(), 8.25f, System.Drawing.FontStyle.Regular);
 		// Two early exits keep the node where it is. One is a root-level folder that is already
 		// under the devices root. The other is a folder whose parent tag is the same object as its
@@ -672,29 +672,29 @@ public partial class Navigator : UserControl
 		// The node is detached before the index is computed. Otherwise GetIndexOf could count the
 		// node itself among the siblings.
 		treeNode.Parent.Nodes.Remove(treeNode);
-		int num2;
-		TreeNode treeNode2;
+		int index;
+		TreeNode newParentNode;
 		if (deviceFolder.Parent == null)
 		{
-			num2 = GetIndexOf(treeNodeDevices, deviceFolder);
-			treeNode2 = treeNodeDevices;
+			index = GetIndexOf(treeNodeDevices, deviceFolder);
+			newParentNode = treeNodeDevices;
 		}
 		else
 		{
-			num2 = GetIndexOf(DeviceFolderNodeFind(deviceFolder.Parent.Id), deviceFolder);
-			treeNode2 = DeviceFolderNodeFind(deviceFolder.Parent.Id);
+			index = GetIndexOf(DeviceFolderNodeFind(deviceFolder.Parent.Id), deviceFolder);
+			newParentNode = DeviceFolderNodeFind(deviceFolder.Parent.Id);
 		}
 		// If the new parent folder is not in the tree, the node stays detached and is removed from
 		// view.
-		if (treeNode2 != null)
+		if (newParentNode != null)
 		{
-			if (num2 < 0)
+			if (index < 0)
 			{
-				treeNode2.Nodes.Add(treeNode);
+				newParentNode.Nodes.Add(treeNode);
 			}
 			else
 			{
-				treeNode2.Nodes.Insert(num2, treeNode);
+				newParentNode.Nodes.Insert(index, treeNode);
 			}
 		}
 	}
