@@ -278,7 +278,7 @@ namespace FenvoBex.TruNav.Client
                     // new connection is started.
                     Speaker.IsConnected = false;
 
-                    node.ImageIndex = 152;
+                    node.ImageIndex = Navigator.ImageIndex.SpeakerOff;
                     node.SelectedImageIndex = node.ImageIndex;
                     node.Nodes.Clear();
                     Speaker.DigitalOutputs.Clear();

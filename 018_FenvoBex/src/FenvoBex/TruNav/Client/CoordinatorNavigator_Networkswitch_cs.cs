@@ -401,7 +401,7 @@ namespace FenvoBex.TruNav.Client
                     // Forcing IsOnline to false makes the connect condition below true for any
                     // address, port or credential change.
                     networkSwitch.IsOnline = false;
-                    node.ImageIndex = 112;
+                    node.ImageIndex = Navigator.ImageIndex.NetworkDevicesIfsOffline;
                     node.SelectedImageIndex = node.ImageIndex;
                     // The port child nodes are cleared because they belong to the old connection.
                     node.Nodes.Clear();

@@ -297,7 +297,7 @@ namespace FenvoBex.TruNav.Client
                     intrusionPanel.IsOnline = false;
                     Builder.CoordinatorDataStore.IntrusionPanelUpdate(intrusionPanel);
 
-                    node.ImageIndex = 90;
+                    node.ImageIndex = Navigator.ImageIndex.IntrusionPanelOffline;
                     node.SelectedImageIndex = node.ImageIndex;
                     // Child nodes reflect the old connection, so they are dropped and rebuilt by
                     // the update that follows.

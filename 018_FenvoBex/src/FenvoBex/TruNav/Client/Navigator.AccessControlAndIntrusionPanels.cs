@@ -147,7 +147,7 @@ namespace FenvoBex.TruNav.Client
                     doorNode.ImageIndex = GetDoorImageIndex(door);
                     // The selected image is the same whatever GetDoorImageIndex returned for the
                     // unselected state.
-                    doorNode.SelectedImageIndex = 66;
+                    doorNode.SelectedImageIndex = ImageIndex.AccessControllerDoorClosed;
                     doorNode.NodeFont = new Font(CoordinatorClient.RosterFont, 8.25f, FontStyle.Regular);
 
                     panelNode.Nodes.Add(doorNode);
@@ -282,15 +282,15 @@ namespace FenvoBex.TruNav.Client
         {
             if (!panel.IsOnline)
             {
-                return 63;
+                return ImageIndex.AccessControllerPanelOffline;
             }
 
             if (panel.IsOnline && !panel.IsActive)
             {
-                return 124;
+                return ImageIndex.AccessControllerPanelWarning;
             }
 
-            return 61;
+            return ImageIndex.AccessControllerPanelOnline;
         }
 
         /// <summary>
@@ -373,10 +373,10 @@ namespace FenvoBex.TruNav.Client
             // default door icon.
             if (door.IsAssignToEventNotification)
             {
-                return 127;
+                return ImageIndex.AccessControllerDoorEventNotification;
             }
 
-            return 66;
+            return ImageIndex.AccessControllerDoorClosed;
         }
 
         #region Control Event Handlers
@@ -552,8 +552,8 @@ namespace FenvoBex.TruNav.Client
         {
             TreeNode node = new TreeNode(folder.Title) { Tag = folder };
 
-            node.ImageIndex = 19;
-            node.SelectedImageIndex = 19;
+            node.ImageIndex = ImageIndex.Folder;
+            node.SelectedImageIndex = ImageIndex.Folder;
             node.NodeFont = new Font(CoordinatorClient.RosterFont, 8.25f, FontStyle.Regular);
 
             // if parent is null here then it is being added to the
@@ -727,7 +727,7 @@ namespace FenvoBex.TruNav.Client
                 return;
             }
 
-            int imageIndex = 19;
+            int imageIndex = ImageIndex.Folder;
             node.Text = folder.Title;
             node.ImageIndex = imageIndex;
             node.SelectedImageIndex = imageIndex;
@@ -974,7 +974,7 @@ namespace FenvoBex.TruNav.Client
 
             TreeNode panelNode = new TreeNode(panel.Title) { Tag = panel, ToolTipText = CoordinatorText.GetText(TextId.TreeNodeIntrusionPanelToolTip) };
 
-            panelNode.ImageIndex = panel.IsOnline ? 87 : 90;
+            panelNode.ImageIndex = panel.IsOnline ? ImageIndex.IntrusionPanel : ImageIndex.IntrusionPanelOffline;
             panelNode.SelectedImageIndex = panelNode.ImageIndex;
             panelNode.NodeFont = new Font(CoordinatorClient.RosterFont, 8.25f, FontStyle.Regular);
 
@@ -995,16 +995,16 @@ namespace FenvoBex.TruNav.Client
                 {
                     Tag = panel,
                     ToolTipText = CoordinatorText.GetText(TextId.TreeNodeIntrusionPanelAreasFolder),
-                    ImageIndex = 19,
-                    SelectedImageIndex = 19
+                    ImageIndex = ImageIndex.Folder,
+                    SelectedImageIndex = ImageIndex.Folder
                 };
 
                 TreeNode nodeSensorsFolder = new TreeNode(CoordinatorText.GetText(TextId.TreeNodeIntrusionPanelSensorsFolder))
                 {
                     Tag = panel,
                     ToolTipText = CoordinatorText.GetText(TextId.TreeNodeIntrusionPanelSensorsFolder),
-                    ImageIndex = 19,
-                    SelectedImageIndex = 19
+                    ImageIndex = ImageIndex.Folder,
+                    SelectedImageIndex = ImageIndex.Folder
                 };
 
                 panelNode.Nodes.Add(nodeAreasFolder);
@@ -1048,29 +1048,29 @@ namespace FenvoBex.TruNav.Client
             {
                 // Home
                 case AreaStatus.ArmedPartial:
-                    nodeArea.ImageIndex = 102;
-                    nodeArea.SelectedImageIndex = 102;
+                    nodeArea.ImageIndex = ImageIndex.IntrusionAreaArm;
+                    nodeArea.SelectedImageIndex = ImageIndex.IntrusionAreaArm;
                     nodeArea.ToolTipText = CoordinatorText.GetText(TextId.ArmedStay);
                     break;
 
                 // Away
                 case AreaStatus.ArmedAway:
-                    nodeArea.ImageIndex = 101;
-                    nodeArea.SelectedImageIndex = 101;
+                    nodeArea.ImageIndex = ImageIndex.IntrusionAreaAway;
+                    nodeArea.SelectedImageIndex = ImageIndex.IntrusionAreaAway;
                     nodeArea.ToolTipText = CoordinatorText.GetText(TextId.ArmedAway);
                     break;
 
                 // Off
                 case AreaStatus.Disconnected:
-                    nodeArea.ImageIndex = 96;
-                    nodeArea.SelectedImageIndex = 96;
+                    nodeArea.ImageIndex = ImageIndex.IntrusionAreaGrayedOut;
+                    nodeArea.SelectedImageIndex = ImageIndex.IntrusionAreaGrayedOut;
                     nodeArea.ToolTipText = CoordinatorText.GetText(TextId.Disarmed);
                     break;
 
                 case AreaStatus.ReadyToArm:
                 default:
-                    nodeArea.ImageIndex = 96;
-                    nodeArea.SelectedImageIndex = 96;
+                    nodeArea.ImageIndex = ImageIndex.IntrusionAreaGrayedOut;
+                    nodeArea.SelectedImageIndex = ImageIndex.IntrusionAreaGrayedOut;
                     break;
             }
 
@@ -1081,8 +1081,8 @@ namespace FenvoBex.TruNav.Client
         {
             TreeNode nodeSensor = new TreeNode(sensor.Title) { Tag = sensor, ToolTipText = CoordinatorText.GetText(TextId.TreeNodeIntrusionSensorToolTip) };
 
-            nodeSensor.ImageIndex = 120;
-            nodeSensor.SelectedImageIndex = 120;
+            nodeSensor.ImageIndex = ImageIndex.IntrusionSensorNormal;
+            nodeSensor.SelectedImageIndex = ImageIndex.IntrusionSensorNormal;
             nodeSensor.NodeFont = new Font(CoordinatorClient.RosterFont, 8.25f, FontStyle.Regular);
 
             nodeSensorsFolder.Nodes.Add(nodeSensor);
@@ -1178,7 +1178,7 @@ namespace FenvoBex.TruNav.Client
         {
             nodePanel.Nodes.Clear();
 
-            nodePanel.ImageIndex = panel.IsOnline ? 87 : 90;
+            nodePanel.ImageIndex = panel.IsOnline ? ImageIndex.IntrusionPanel : ImageIndex.IntrusionPanelOffline;
             nodePanel.SelectedImageIndex = nodePanel.ImageIndex;
 
             if (!panel.IsOnline)

@@ -74,7 +74,7 @@ namespace FenvoBex.TruNav.Client
                     TreeNode nodeDoor = new TreeNode(door.Title);
                     nodeDoor.Tag = door;
                     nodeDoor.ToolTipText = CoordinatorText.GetText(CoordinatorText.DoorToolTipSetPosition);
-                    nodeDoor.ImageIndex = 66;
+                    nodeDoor.ImageIndex = ImageIndex.AccessControllerDoorClosed;
                     nodeDoor.SelectedImageIndex = nodeDoor.ImageIndex;
                     // Door nodes get a regular font at a fixed 8.25 size, so they do not inherit
                     // any bold font from their parent node.
@@ -108,7 +108,7 @@ namespace FenvoBex.TruNav.Client
                 TreeNode nodeDoor = new TreeNode(door.Title);
                 nodeDoor.Tag = door;
                 nodeDoor.ToolTipText = CoordinatorText.GetText(CoordinatorText.DoorToolTipSetPosition);
-                nodeDoor.ImageIndex = 66;
+                nodeDoor.ImageIndex = ImageIndex.AccessControllerDoorClosed;
                 nodeDoor.SelectedImageIndex = nodeDoor.ImageIndex;
                 nodeDoor.NodeFont = new Font(System.Windows.Forms.TreeView.DefaultFont.Name, 8.25f, FontStyle.Regular);
                 nodePanel.Nodes.Add(nodeDoor);
@@ -521,8 +521,8 @@ namespace FenvoBex.TruNav.Client
           
             TreeNode nodeAccessControlPanelFolderLevelToAdd = new TreeNode(folder.Title);
             nodeAccessControlPanelFolderLevelToAdd.Tag = folder;
-            nodeAccessControlPanelFolderLevelToAdd.ImageIndex = 19;
-            nodeAccessControlPanelFolderLevelToAdd.SelectedImageIndex = 19;
+            nodeAccessControlPanelFolderLevelToAdd.ImageIndex = ImageIndex.Folder;
+            nodeAccessControlPanelFolderLevelToAdd.SelectedImageIndex = ImageIndex.Folder;
             nodeAccessControlPanelFolderLevelToAdd.NodeFont = new Font(System.Windows.Forms.TreeView.DefaultFont.Name, 8.25f, FontStyle.Regular);
             // A folder with no Parent always goes to the top level, whatever parentFolder is. A
             // folder with a Parent but a null parentFolder also lands at the top level.
@@ -649,7 +649,7 @@ namespace FenvoBex.TruNav.Client
             {
                 return;
             }
-            int imageIndex = 19;
+            int imageIndex = ImageIndex.Folder;
    
             nodeAccessPanelFolderToUpdate.Text = folder.Title;
             nodeAccessPanelFolderToUpdate.ImageIndex = imageIndex;
@@ -1025,7 +1025,7 @@ namespace FenvoBex.TruNav.Client
 
         private int AccessControlPanelImageIndex()
         {
-            return 59;
+            return ImageIndex.AccessControllers;
         }
 
         /// <summary>

@@ -228,8 +228,8 @@ namespace FenvoBex.TruNav.Client
         {
             // Dome icons are indexes 4 to 7 and 40 to 41 in the image list. These ranges must
             // match the image list layout.
-            return (imageIndex >= 4 && imageIndex <= 7) ||
-                    imageIndex >= 40 && imageIndex <= 41;
+            return (imageIndex >= ImageIndex.CameraDomeOff && imageIndex <= ImageIndex.CameraDomeWarning) ||
+                    imageIndex >= ImageIndex.CameraDomeHotTileOff && imageIndex <= ImageIndex.CameraDomeHotTileOn;
         }
 
         //----------------------------------------------------------------------
@@ -237,17 +237,17 @@ namespace FenvoBex.TruNav.Client
         {
             // Brick icons are indexes 0 to 3, 42 to 43, 31 and 32. Without parentheses, && binds
             // tighter than ||, which gives these ranges.
-            return (imageIndex >= 0 && imageIndex <= 3)   ||
-                    imageIndex >= 42 && imageIndex <= 43  ||
-                    imageIndex == 31 || imageIndex == 32;
+            return (imageIndex >= ImageIndex.CameraBrickOff && imageIndex <= ImageIndex.CameraBrickWarning)   ||
+                    imageIndex >= ImageIndex.CameraBrickHotTileOff && imageIndex <= ImageIndex.CameraBrickHotTileOn  ||
+                    imageIndex == ImageIndex.VStreamOff || imageIndex == ImageIndex.VStreamOn;
         }
 
         //----------------------------------------------------------------------
         private bool IsFisheyeCameraImage(int imageIndex)
         {
             // Fisheye icons are indexes 8 to 12 and 45 to 49.
-            return (imageIndex >= 8  && imageIndex <= 12) ||
-                    imageIndex >= 45 && imageIndex <= 49;
+            return (imageIndex >= ImageIndex.CameraFishEyeOff  && imageIndex <= ImageIndex.CameraFishEyeWarning) ||
+                    imageIndex >= ImageIndex.CameraFishEyeViewOff && imageIndex <= ImageIndex.CameraFishEyeViewBlueDot;
         }
 
         //----------------------------------------------------------------------

@@ -14,7 +14,7 @@ namespace FenvoBex.TruNav.Client
             treeNodeParkingZone = new TreeNode(CoordinatorText.GetText(TextId.Label_Add_Parking_Zone))
             {
                 NodeFont = new Font(treeView.Font, FontStyle.Bold),
-                ImageIndex = 156
+                ImageIndex = ImageIndex.AnprGroupRoot
             };
 
             if (TreeNodeServer != null)
@@ -55,7 +55,7 @@ namespace FenvoBex.TruNav.Client
                 return treeNode;
             }
 
-            TreeNode treeNode2 = new TreeNode(zone.Title, 156, 156)
+            TreeNode treeNode2 = new TreeNode(zone.Title, ImageIndex.AnprGroupRoot, ImageIndex.AnprGroupRoot)
             {
                 Tag = zone,
                 ToolTipText = zone.Title
@@ -552,7 +552,7 @@ namespace FenvoBex.TruNav.Client
                 parrentNode = treeNodePeopleCounting;
             }
 
-            TreeNode treeNode = new TreeNode(folder.Title, 19, 19)
+            TreeNode treeNode = new TreeNode(folder.Title, ImageIndex.Folder, ImageIndex.Folder)
             {
                 Tag = folder,
                 NodeFont = new Font(ConverterHelper.GetFontFamilyBasedOnLocale(), 8.25f, FontStyle.Regular)
@@ -661,7 +661,7 @@ namespace FenvoBex.TruNav.Client
                 return;
             }
 
-            int imageIndex = 19;
+            int imageIndex = ImageIndex.Folder;
             treeNode.Text = folder.Title;
             treeNode.ImageIndex = imageIndex;
             treeNode.SelectedImageIndex = imageIndex;
@@ -925,7 +925,7 @@ namespace FenvoBex.TruNav.Client
         public TreeNode SpeakerAdd(TreeNode parrentNode, Speaker speaker, bool HideRelayOutputs = false)
         {
             TreeNode treeNode = null;
-            treeNode = speaker.IsConnected ? new TreeNode(speaker.Title, 151, 151) : new TreeNode(speaker.Title, 152, 152);
+            treeNode = speaker.IsConnected ? new TreeNode(speaker.Title, ImageIndex.Speakers, ImageIndex.Speakers) : new TreeNode(speaker.Title, ImageIndex.SpeakerOff, ImageIndex.SpeakerOff);
             treeNode.Name = speaker.Title;
             treeNode.Tag = speaker;
             treeNode.ToolTipText = speaker.Address;

@@ -504,7 +504,7 @@ public partial class Navigator : UserControl
 	/// </summary>
 	protected virtual int DeviceFolderImageIndexGet(Common.DeviceFolder deviceFolder)
 	{
-		return 19;
+		return ImageIndex.Folder;
 	}
 	/// <summary>
 	/// Folders are kept ahead of devices and sorted by title. For example, with children [Alpha,

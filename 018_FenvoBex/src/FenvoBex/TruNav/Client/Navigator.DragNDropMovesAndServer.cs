@@ -1383,7 +1383,7 @@ namespace FenvoBex.TruNav.Client
       /// </summary>
       protected virtual int DevicesImageIndexGet()
       {
-         return 14;
+         return ImageIndex.DeviceOnline;
       }
 
       /// <summary>

@@ -64,7 +64,7 @@ namespace FenvoBex.TruNav.Client {
         public TreeNode LogicalViewFolderAdd(TreeNode parrentNode, LogicalViewFolder folder) {
             // A null parent means the folder goes directly under the logical views root.
             if (parrentNode == null) parrentNode = treeNodeLogicalViews;
-            TreeNode node = new TreeNode(folder.Title, 19, 19) { Tag = folder };
+            TreeNode node = new TreeNode(folder.Title, ImageIndex.Folder, ImageIndex.Folder) { Tag = folder };
             node.NodeFont = new Font(EnvironmentClass.GetFamilyName, 8.25f, FontStyle.Regular);
             // A negative index appends the folder to the end of the children; otherwise the folder
             // is inserted at that position.
@@ -126,7 +126,7 @@ namespace FenvoBex.TruNav.Client {
             // MOVE the node to other parent (iff necessary)
             TreeNode node = LogicalViewFolderNodeFind(folder.FolderId);
             if (node == null) return;
-            int imageIndex = 19;
+            int imageIndex = ImageIndex.Folder;
             node.Text = folder.Title;
             node.ImageIndex = imageIndex;
             node.SelectedImageIndex = imageIndex;
@@ -271,7 +271,7 @@ namespace FenvoBex.TruNav.Client {
             // leaves the old root orphaned in the tree.
             treeNodePeopleCounting = new TreeNode(CoordinatorText.GetText(TextId.PeopleCountingNodeRootTitle));
             treeNodePeopleCounting.NodeFont = new Font(treeView.Font, FontStyle.Bold);
-            treeNodePeopleCounting.ImageIndex = 135;
+            treeNodePeopleCounting.ImageIndex = ImageIndex.PeopleCountGroupRoot;
             // The root goes under the server node when one exists; otherwise it goes at the top
             // level of the tree.
             if (TreeNodeServer != null) TreeNodeServer.Nodes.Add(treeNodePeopleCounting);
@@ -305,7 +305,7 @@ namespace FenvoBex.TruNav.Client {
             TreeNode node = PeopleCountViewNodeFind(view.Id, parrentNode);
             if (node != null) return node;
 
-            node = new TreeNode(view.Title, 134, 134) {
+            node = new TreeNode(view.Title, ImageIndex.PeopleCountGroup, ImageIndex.PeopleCountGroup) {
                 Tag = view
             };
             node.ToolTipText = view.Title;
@@ -716,7 +716,7 @@ namespace FenvoBex.TruNav.Client {
         }
 
         private int WebsiteImageIndex() {
-            return 52;
+            return ImageIndex.Websites;
         }
 
         /// <summary>
@@ -741,7 +741,7 @@ namespace FenvoBex.TruNav.Client {
         /// </summary>
         /// <returns>the newly created TreeNode</returns>
         public TreeNode WebsiteAdd(TreeNode parrentNode, Website website) {
-            TreeNode node = new TreeNode(website.Title, 55, 55) {
+            TreeNode node = new TreeNode(website.Title, ImageIndex.WebsiteOff, ImageIndex.WebsiteOff) {
                 Name = website.Title,
                 Tag = website,
                 ToolTipText = website.Url
@@ -749,7 +749,7 @@ namespace FenvoBex.TruNav.Client {
             node.NodeFont = new Font(EnvironmentClass.GetFamilyName, 8.25f, FontStyle.Regular);
             // For URLs that match the constant, only ImageIndex changes; SelectedImageIndex stays
             // 55, so the icon changes when the node is selected.
-            if (website.Url.ToLower().Contains(ConstSpace.FlexWATCH2000)) node.ImageIndex = 70;
+            if (website.Url.ToLower().Contains(ConstSpace.FlexWATCH2000)) node.ImageIndex = ImageIndex.WebsiteLorreria;
 
             // A null parent places the site under the Websites root.
             if (parrentNode == null) parrentNode = TreeNodeWebsites;

@@ -31,7 +31,7 @@ namespace FenvoBex.TruNav.Client
       TreeNode existingNode = this.LogicalViewNodeFind(view.Id, parentNode);
       if (existingNode != null)
         return existingNode;
-      TreeNode viewNode = new TreeNode(view.Title, 72, 72)
+      TreeNode viewNode = new TreeNode(view.Title, ImageIndex.LogicalViewDevice, ImageIndex.LogicalViewDevice)
       {
         Tag = view,
         ToolTipText = view.Title
@@ -57,7 +57,7 @@ namespace FenvoBex.TruNav.Client
       {
         if (Builder.CoordinatorNavigator.UserHasAccessToAccessPanel(door.Panel))
         {
-          int imageIndex = 66;
+          int imageIndex = ImageIndex.AccessControllerDoorClosed;
           TreeNode child = new TreeNode(door.Title, imageIndex, imageIndex)
           {
             ToolTipText = door.Panel.Title,
@@ -71,7 +71,7 @@ namespace FenvoBex.TruNav.Client
       {
         if (Builder.CoordinatorNavigator.UserHasAccessToIntrusionPanel(area.Panel))
         {
-          int imageIndex = 95;
+          int imageIndex = ImageIndex.IntrusionArea;
           TreeNode child = new TreeNode(area.Title, imageIndex, imageIndex)
           {
             ToolTipText = area.Panel.Title,
@@ -83,9 +83,9 @@ namespace FenvoBex.TruNav.Client
       }
       foreach (SceneView sceneView in view.SceneViewList)
       {
-        int imageIndex = 130;
+        int imageIndex = ImageIndex.DecoderSceneViewOff;
         if (sceneView.IsActive)
-          imageIndex = 131;
+          imageIndex = ImageIndex.DecoderSceneViewOn;
         TreeNode child = new TreeNode(sceneView.Title, imageIndex, imageIndex)
         {
           Tag = sceneView,
@@ -99,9 +99,9 @@ namespace FenvoBex.TruNav.Client
         // per-user permission check is made here.
         if (networkSwitchPort.Parent.IsOnline)
         {
-          int imageIndex = 117;
+          int imageIndex = ImageIndex.NetworkSwitchPortNotActive;
           if (networkSwitchPort.IsActive)
-            imageIndex = 116;
+            imageIndex = ImageIndex.NetworkSwitchPort;
           TreeNode child = new TreeNode(networkSwitchPort.Title, imageIndex, imageIndex)
           {
             Tag = networkSwitchPort,
@@ -116,7 +116,7 @@ namespace FenvoBex.TruNav.Client
         // null to the access check.
         if (Builder.CoordinatorNavigator.UserHasAccessToSpeaker(speakerGroup.Device as Speaker))
         {
-          int imageIndex = 151;
+          int imageIndex = ImageIndex.Speakers;
           // A speaker output is labelled with its device title and its own title joined by the
           // locale's dot format, so outputs from different speakers stay distinct.
           TreeNode child = new TreeNode(string.Format(Locale.DotFormat, speakerGroup.Device.Title, speakerGroup.Title), imageIndex, imageIndex)
@@ -181,7 +181,7 @@ namespace FenvoBex.TruNav.Client
         // door-view permission on the door's parent.
         if (door != null && door.Panel != null && (door.Panel.IsOnline && door.Panel.IsActive) && Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.AccsessControlPanelDoor, door.ParentId, PermissionCodeEnum.AccessControlDoorView))
         {
-          int imageIndex = 66;
+          int imageIndex = ImageIndex.AccessControllerDoorClosed;
           TreeNode child = new TreeNode(door.Title, imageIndex, imageIndex)
           {
             ToolTipText = CoordinatorText.GetText(TextId.AccessControlDevice),
@@ -195,7 +195,7 @@ namespace FenvoBex.TruNav.Client
       {
         if (area != null && area.Panel != null && (area.Panel.IsOnline && Builder.CoordinatorPermissions.CurrentUserPermissions.IsUserAuthorized(DirectoryNodeType.IntrusionArea, area.ParentId, PermissionCodeEnum.IntrusionAreaView)))
         {
-          int imageIndex = 95;
+          int imageIndex = ImageIndex.IntrusionArea;
           TreeNode child = new TreeNode(area.Title, imageIndex, imageIndex)
           {
             ToolTipText = this.GetTooltipText(area.CurrentStatus),
@@ -215,9 +215,9 @@ namespace FenvoBex.TruNav.Client
           deviceInfo = sceneView.Parent.Tag as DeviceInfo;
         if (sceneView != null && sceneView.Parent != null && (sceneView.Parent.IsConnected && deviceInfo != null) && (deviceInfo.HasValidCredentials && sceneView.Parent.SceneViews.Count != 0))
         {
-          int imageIndex = 130;
+          int imageIndex = ImageIndex.DecoderSceneViewOff;
           if (sceneView.IsActive)
-            imageIndex = 131;
+            imageIndex = ImageIndex.DecoderSceneViewOn;
           TreeNode child = new TreeNode(sceneView.Title, imageIndex, imageIndex)
           {
             ToolTipText = sceneView.Title,
@@ -233,9 +233,9 @@ namespace FenvoBex.TruNav.Client
         // device tree shows the offline icon, so either source can hide it.
         if (networkSwitchPort != null && networkSwitchPort.Parent != null && (networkSwitchPort.Parent.IsOnline && networkSwitchPort.Parent.Ports.Count != 0) && (!this.IsParentNetworkSwitchOffline(networkSwitchPort.Parent) && networkSwitchPort.Parent.IsOnline))
         {
-          int imageIndex = 117;
+          int imageIndex = ImageIndex.NetworkSwitchPortNotActive;
           if (networkSwitchPort.IsActive)
-            imageIndex = 116;
+            imageIndex = ImageIndex.NetworkSwitchPort;
           TreeNode child = new TreeNode(networkSwitchPort.Title, imageIndex, imageIndex)
           {
             ToolTipText = networkSwitchPort.Title,
@@ -249,7 +249,7 @@ namespace FenvoBex.TruNav.Client
       {
         if (speakerGroup != null && speakerGroup.Device != null && speakerGroup.Device.DigitalOutputs.Count != 0 && Builder.CoordinatorNavigator.UserHasAccessToSpeaker(speakerGroup.Device as Speaker))
         {
-          int imageIndex = 151;
+          int imageIndex = ImageIndex.Speakers;
           TreeNode child = new TreeNode(string.Format(Locale.DotFormat, speakerGroup.Device.Title, speakerGroup.Title), imageIndex, imageIndex)
           {
             ToolTipText = speakerGroup.Title,
@@ -298,7 +298,7 @@ namespace FenvoBex.TruNav.Client
       TreeNode treeNode = this.NetworkSwitchDeviceNodeFind(device.Id, this.treeNodeNetworkSwitches);
       if (treeNode == null)
         return false;
-      return treeNode.ImageIndex == 112;
+      return treeNode.ImageIndex == ImageIndex.NetworkDevicesIfsOffline;
     }
 
     private bool LogicalViewParentChanged(LogicalView view, TreeNode node)
@@ -475,23 +475,23 @@ namespace FenvoBex.TruNav.Client
       switch (area.CurrentStatus)
       {
         case AreaStatus.BurgAlarm:
-          node.ImageIndex = 102;
-          node.SelectedImageIndex = 102;
+          node.ImageIndex = ImageIndex.IntrusionAreaArm;
+          node.SelectedImageIndex = ImageIndex.IntrusionAreaArm;
           node.ToolTipText = CoordinatorText.GetText(TextId.Alarmed);
           break;
         case AreaStatus.ArmedPartial:
-          node.ImageIndex = 101;
-          node.SelectedImageIndex = 101;
+          node.ImageIndex = ImageIndex.IntrusionAreaAway;
+          node.SelectedImageIndex = ImageIndex.IntrusionAreaAway;
           node.ToolTipText = CoordinatorText.GetText(TextId.PartiallyArmed);
           break;
         case AreaStatus.ReadyToArm:
-          node.ImageIndex = 95;
-          node.SelectedImageIndex = 95;
+          node.ImageIndex = ImageIndex.IntrusionArea;
+          node.SelectedImageIndex = ImageIndex.IntrusionArea;
           node.ToolTipText = CoordinatorText.GetText(TextId.IntrusionArea);
           break;
         default:
-          node.ImageIndex = 95;
-          node.SelectedImageIndex = 95;
+          node.ImageIndex = ImageIndex.IntrusionArea;
+          node.SelectedImageIndex = ImageIndex.IntrusionArea;
           break;
       }
     }

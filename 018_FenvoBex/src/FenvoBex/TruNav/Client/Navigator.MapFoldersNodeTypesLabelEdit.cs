@@ -25,7 +25,7 @@ namespace FenvoBex.TruNav.Client
                 return;
             // Image 19 is the same folder image that MapFolderAdd uses, so an updated node looks
             // the same as a newly added one.
-            const int imageIndex = 19;
+            const int imageIndex = ImageIndex.Folder;
             node.Text = folder.Title;
             node.ImageIndex = imageIndex;
             node.SelectedImageIndex = imageIndex;
@@ -100,7 +100,7 @@ namespace FenvoBex.TruNav.Client
             TreeNode node = MapFolderNodeFind(mapFolder.Id);
             if (node == null)
             {
-                node = new TreeNode(mapFolder.Title, 19, 19) { Tag = mapFolder };
+                node = new TreeNode(mapFolder.Title, ImageIndex.Folder, ImageIndex.Folder) { Tag = mapFolder };
                 node.NodeFont = new Font(GlobalConstants.DefaultFontFamily, 8.25F, FontStyle.Regular);
                 var index = GetIndexOf(parentNode, mapFolder);
                 if (index < 0)

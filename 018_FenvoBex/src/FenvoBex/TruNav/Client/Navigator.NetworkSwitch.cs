@@ -397,8 +397,8 @@ namespace FenvoBex.TruNav.Client
             var node = new TreeNode(folder.Title)
             {
                 Tag          = folder,
-                ImageIndex   = 19,
-                SelectedImageIndex = 19,
+                ImageIndex   = ImageIndex.Folder,
+                SelectedImageIndex = ImageIndex.Folder,
                 NodeFont   = new System.Drawing.Font(CommonUi.Utilities.GetFontName(), 8.25F,
                                                      System.Drawing.FontStyle.Regular),
             };
@@ -496,7 +496,7 @@ namespace FenvoBex.TruNav.Client
                 return;
 
             // update the text and icon
-            const int imageIndex = 19;
+            const int imageIndex = ImageIndex.Folder;
 
             node.Text = folder.Title;
             node.ImageIndex = imageIndex;
@@ -824,16 +824,16 @@ namespace FenvoBex.TruNav.Client
 
                 // Image 115 stays in use for an online device that does not support OnVif; 108 is
                 // used when it does, and 112 when the device is offline.
-                var imageIndex = 115;
+                var imageIndex = ImageIndex.NetworkDevicesIfsLegacy;
                 if (device.IsOnline)
                 {
                     if (device.SupportOnVif)
-                        imageIndex = 108;
+                        imageIndex = ImageIndex.NetworkDevicesIfs;
                 }
                 else
                 {
                     panelNode.ToolTipText = CoordinatorText.GetText(TextId.msg1115);
-                    imageIndex            = 112;
+                    imageIndex            = ImageIndex.NetworkDevicesIfsOffline;
                 }
 
                 // update the text and icon
@@ -880,10 +880,10 @@ namespace FenvoBex.TruNav.Client
                         // inactive ports get 117 whatever their PoE state.
                         if (port.IsActive)
                         {
-                            if (port.IsPoE) panelModuleOutputNode.ImageIndex = 118;
-                            else panelModuleOutputNode.ImageIndex = 116;
+                            if (port.IsPoE) panelModuleOutputNode.ImageIndex = ImageIndex.NetworkSwitchPortPoe;
+                            else panelModuleOutputNode.ImageIndex = ImageIndex.NetworkSwitchPort;
                         }
-                        else panelModuleOutputNode.ImageIndex = 117;
+                        else panelModuleOutputNode.ImageIndex = ImageIndex.NetworkSwitchPortNotActive;
                         panelModuleOutputNode.SelectedImageIndex = panelModuleOutputNode.ImageIndex;
                         panelNode.Nodes.Add(panelModuleOutputNode);
                     }
@@ -1093,10 +1093,10 @@ namespace FenvoBex.TruNav.Client
             if (!device.IsOnline)
             {
                 // offline image
-                return 112;
+                return ImageIndex.NetworkDevicesIfsOffline;
             }
 
-            return 108;
+            return ImageIndex.NetworkDevicesIfs;
         }
 
         #endregion

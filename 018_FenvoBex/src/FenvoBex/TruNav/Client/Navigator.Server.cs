@@ -47,7 +47,7 @@ namespace FenvoBex.TruNav.Client
             {
                 // Image 58 marks a website the coordinator viewer reports as opened, 55 any other;
                 // a URL match below replaces both with 70.
-                int imageIndex = Builder.CoordinatorViewer.IsWebsiteOpened(website) ? 58 : 55;
+                int imageIndex = Builder.CoordinatorViewer.IsWebsiteOpened(website) ? ImageIndex.WebsiteOn : ImageIndex.WebsiteOff;
 
                 // The text is only assigned when it differs, so an unchanged title does not reset
                 // the node label.
@@ -59,7 +59,7 @@ namespace FenvoBex.TruNav.Client
                 {
                     // The URL is lowered before the substring test, so the match ignores case, and
                     // it wins over the opened state.
-                    imageIndex = 70;
+                    imageIndex = ImageIndex.WebsiteLorreria;
                 }
                    
 
@@ -433,7 +433,7 @@ namespace FenvoBex.TruNav.Client
         public TreeNode WebsiteFolderAdd(TreeNode parentNode, WebsiteFolder websiteFolder)
         {
             if (parentNode == null) parentNode = treeNodeWebsites;
-            var newNode = new TreeNode(websiteFolder.Title, 19, 19);
+            var newNode = new TreeNode(websiteFolder.Title, ImageIndex.Folder, ImageIndex.Folder);
             newNode.Tag = websiteFolder;
             newNode.NodeFont = new Font(h.gw.ajt(), 8.25f, FontStyle.Regular);
 
@@ -515,7 +515,7 @@ namespace FenvoBex.TruNav.Client
             TreeNode nodeWebsiteFolder = this.WebsiteFolderNodeFind(folder.Id);
             if (nodeWebsiteFolder == null) return;
 
-            int imageIndex = 19;
+            int imageIndex = ImageIndex.Folder;
 
             nodeWebsiteFolder.Text = folder.Title;
             nodeWebsiteFolder.ImageIndex = imageIndex;
@@ -733,16 +733,16 @@ namespace FenvoBex.TruNav.Client
             {
                 if(device.SupportOnVif)
                 {
-                    newNode.ImageIndex = 108;
+                    newNode.ImageIndex = ImageIndex.NetworkDevicesIfs;
                 }
                 else
                 {
-                    newNode.ImageIndex = 115;
+                    newNode.ImageIndex = ImageIndex.NetworkDevicesIfsLegacy;
                 }               
             }
             else
             {
-                newNode.ImageIndex = 112;
+                newNode.ImageIndex = ImageIndex.NetworkDevicesIfsOffline;
             }
             newNode.SelectedImageIndex = newNode.ImageIndex;
 
@@ -768,11 +768,11 @@ namespace FenvoBex.TruNav.Client
                     if (port.IsActive)
                     {
                         // Active ports use 118 for PoE and 116 otherwise; inactive ports use 117.
-                        portNode.ImageIndex = port.IsPoE ? 118 : 116;
+                        portNode.ImageIndex = port.IsPoE ? ImageIndex.NetworkSwitchPortPoe : ImageIndex.NetworkSwitchPort;
                     }
                     else
                     {
-                        portNode.ImageIndex = 117;
+                        portNode.ImageIndex = ImageIndex.NetworkSwitchPortNotActive;
                     }
                     portNode.SelectedImageIndex = portNode.ImageIndex;
                     portNode.NodeFont = new Font(h.gw.ajt(), 8.25f, FontStyle.Regular);
@@ -851,18 +851,18 @@ namespace FenvoBex.TruNav.Client
             nodePanel.Nodes.Clear();
 
             // Update the node
-            nodePanel.ImageIndex = 115;
+            nodePanel.ImageIndex = ImageIndex.NetworkDevicesIfsLegacy;
             if (device.IsOnline)
             {
                 if(device.SupportOnVif)
                 {
-                    nodePanel.ImageIndex = 108;
+                    nodePanel.ImageIndex = ImageIndex.NetworkDevicesIfs;
                 }
                 
             }
             else
             {
-                nodePanel.ImageIndex = 112;
+                nodePanel.ImageIndex = ImageIndex.NetworkDevicesIfsOffline;
             }
 
             nodePanel.SelectedImageIndex = nodePanel.ImageIndex;
@@ -886,11 +886,11 @@ namespace FenvoBex.TruNav.Client
 
                 if (nsPort.IsActive)
                 {
-                    portNode.ImageIndex = nsPort.IsPoE ? 118 : 116;
+                    portNode.ImageIndex = nsPort.IsPoE ? ImageIndex.NetworkSwitchPortPoe : ImageIndex.NetworkSwitchPort;
                 }
                 else
                 {
-                    portNode.ImageIndex = 117;
+                    portNode.ImageIndex = ImageIndex.NetworkSwitchPortNotActive;
                 }
 
                 nodePanel.Nodes.Add(portNode);
@@ -940,11 +940,11 @@ namespace FenvoBex.TruNav.Client
                         {
                             if (port.IsActive)
                             {
-                                nsPortNode.ImageIndex = port.IsPoE ? 118 : 116;
+                                nsPortNode.ImageIndex = port.IsPoE ? ImageIndex.NetworkSwitchPortPoe : ImageIndex.NetworkSwitchPort;
                             }
                             else
                             {
-                                nsPortNode.ImageIndex = 117;
+                                nsPortNode.ImageIndex = ImageIndex.NetworkSwitchPortNotActive;
                             }
                             nsPortNode.SelectedImageIndex = nsPortNode.ImageIndex;
                             return;

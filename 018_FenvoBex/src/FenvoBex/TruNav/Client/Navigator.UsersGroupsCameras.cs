@@ -141,7 +141,7 @@ namespace FenvoBex.TruNav.Client
         public TreeNode AddUsersNode()
         {
             // Create node for Users branch
-            treeNodeUsers = new TreeNode(CoordinatorText.GetText(TextId.NavigatorNodeUsers), 30, 30);
+            treeNodeUsers = new TreeNode(CoordinatorText.GetText(TextId.NavigatorNodeUsers), ImageIndex.Users, ImageIndex.Users);
             treeView.Nodes.Add(treeNodeUsers);
 
             TreeViewMultiSelect treeViewMS = treeNodeUsers.TreeView as TreeViewMultiSelect;
@@ -230,9 +230,9 @@ namespace FenvoBex.TruNav.Client
             // Deactivated and active users use different icons so both can be told apart when
             // deactivated users are included.
             if (!user.IsActive)
-                return 29;
+                return ImageIndex.UserDisabled;
             else
-                return 28;
+                return ImageIndex.User;
         }
 
         /// <summary>
@@ -556,7 +556,7 @@ namespace FenvoBex.TruNav.Client
         public TreeNode AddGroupsNode()
         {
             // Create node for Groups branch
-            treeNodeGroups = new TreeNode(CoordinatorText.GetText(TextId.NavigatorNodeGroups), 23, 23);
+            treeNodeGroups = new TreeNode(CoordinatorText.GetText(TextId.NavigatorNodeGroups), ImageIndex.Groups, ImageIndex.Groups);
             treeView.Nodes.Add(treeNodeGroups);
 
             return treeNodeGroups;
@@ -573,7 +573,7 @@ namespace FenvoBex.TruNav.Client
             if (treeNodeGroups == null)
                 AddGroupsNode();
 
-            TreeNode node = new TreeNode(group.Name, 22, 22);
+            TreeNode node = new TreeNode(group.Name, ImageIndex.Group, ImageIndex.Group);
             node.Tag = group;
             node.NodeFont = new Font(UiConstants.FontNameWaterBalloon, 8.25F, FontStyle.Regular);
 
@@ -1041,9 +1041,9 @@ namespace FenvoBex.TruNav.Client
                     //If it's a pseries PC, simply return the normal singlechannel icon if a single video exits, otherwise return the grayed out version
                     if (camera.Videos.Count == 0)
                     {
-                        return 0;
+                        return ImageIndex.CameraBrickOff;
                     }
-                    return 1;
+                    return ImageIndex.CameraBrickOn;
                 }
                 else
                 {
@@ -1051,9 +1051,9 @@ namespace FenvoBex.TruNav.Client
                     if (camera.Videos.Count == 0)
                     {
                         //Phoenix PC will show the cat sensor icon when not connected to a stream
-                        return 143;
+                        return ImageIndex.PeopleCountCameraOff;
                     }
-                    return 141;
+                    return ImageIndex.PeopleCountCameraOn;
                 }
             }
 
@@ -1067,17 +1067,17 @@ namespace FenvoBex.TruNav.Client
                     {
                         if (camera.Videos.Count == 0)
                         {
-                            return 149;
+                            return ImageIndex.ThermalCamera_Off;
                         }
-                        return 150;
+                        return ImageIndex.ThermalCamera_On;
                     }
                     else
                     {
                         if (camera.Videos.Count == 0)
                         {
-                            return 0;
+                            return ImageIndex.CameraBrickOff;
                         }
-                        return 1;
+                        return ImageIndex.CameraBrickOn;
                     }
                 }
                 else
@@ -1089,9 +1089,9 @@ namespace FenvoBex.TruNav.Client
                         {
                             if (camera.Videos.Count == 0)
                             {
-                                return 149;
+                                return ImageIndex.ThermalCamera_Off;
                             }
-                            return 150;
+                            return ImageIndex.ThermalCamera_On;
                         }
                     }
                 }
@@ -1103,18 +1103,18 @@ namespace FenvoBex.TruNav.Client
                 {
                     // A missing CameraInfo tag is treated the same as a non-hot tile.
                     if (cameraInfo == null)
-                        return 46;
+                        return ImageIndex.CameraFishEyeViewOn;
                     if (!cameraInfo.IsHotTile)
-                        return 46;
-                    return 48;
+                        return ImageIndex.CameraFishEyeViewOn;
+                    return ImageIndex.CameraFishEyeViewOnHot;
                 }
                 else
                 {
                     if (cameraInfo == null)
-                        return 45;
+                        return ImageIndex.CameraFishEyeViewOff;
                     if (!cameraInfo.IsHotTile)
-                        return 45;
-                    return 47;
+                        return ImageIndex.CameraFishEyeViewOff;
+                    return ImageIndex.CameraFishEyeViewOffHot;
                 }
             }
 
@@ -1123,18 +1123,18 @@ namespace FenvoBex.TruNav.Client
                 if (camera.Videos.Count > 0)
                 {
                     if (cameraInfo == null)
-                        return 5;
+                        return ImageIndex.CameraDomeOn;
                     if (!cameraInfo.IsHotTile)
-                        return 5;
-                    return 41;
+                        return ImageIndex.CameraDomeOn;
+                    return ImageIndex.CameraDomeHotTileOn;
                 }
                 else
                 {
                     if (cameraInfo == null)
-                        return 4;
+                        return ImageIndex.CameraDomeOff;
                     if (!cameraInfo.IsHotTile)
-                        return 4;
-                    return 40;
+                        return ImageIndex.CameraDomeOff;
+                    return ImageIndex.CameraDomeHotTileOff;
 
                 }
             }
@@ -1145,30 +1145,30 @@ namespace FenvoBex.TruNav.Client
                 // open.
                 if (camera.IsVirtualStream)
                 {
-                    return 32;
+                    return ImageIndex.VStreamOn;
                 }
                 else
                 {
                     if (cameraInfo == null)
-                        return 1;
+                        return ImageIndex.CameraBrickOn;
                     if (!cameraInfo.IsHotTile)
-                        return 1;
-                    return 43;
+                        return ImageIndex.CameraBrickOn;
+                    return ImageIndex.CameraBrickHotTileOn;
                 }
             }
             else
             {
                 if (camera.IsVirtualStream)
                 {
-                    return 31;
+                    return ImageIndex.VStreamOff;
                 }
                 else
                 {
                     if (cameraInfo == null)
-                        return 0;
+                        return ImageIndex.CameraBrickOff;
                     if (!cameraInfo.IsHotTile)
-                        return 0;
-                    return 42;
+                        return ImageIndex.CameraBrickOff;
+                    return ImageIndex.CameraBrickHotTileOff;
 
                 }
             }

@@ -127,7 +127,7 @@ namespace FenvoBex.TruNav.Client
                     MapFolder mapFolder = node.Tag as MapFolder;
                     if (mapFolder.HasPermissions)
                     {
-                        imageIndex = 20;
+                        imageIndex = ImageIndex.FolderBlueDot;
                     }
                     else
                     {
@@ -142,7 +142,7 @@ namespace FenvoBex.TruNav.Client
                     WebsiteFolder webFolder = node.Tag as WebsiteFolder;
                     if (webFolder.HasPermissions)
                     {
-                        imageIndex = 20;
+                        imageIndex = ImageIndex.FolderBlueDot;
                     }
                     else
                     {
@@ -157,7 +157,7 @@ namespace FenvoBex.TruNav.Client
                     AccessControlPanelFolder accessControlFolder = node.Tag as AccessControlPanelFolder;
                     if(accessControlFolder.HasPermissions)
                     {
-                        imageIndex = 20;
+                        imageIndex = ImageIndex.FolderBlueDot;
                     }
                     else
                     {
@@ -176,7 +176,7 @@ namespace FenvoBex.TruNav.Client
                     IntrusionPanelFolder intrusionFolder = node.Tag as IntrusionPanelFolder;
                     if (intrusionFolder.HasPermissions)
                     {
-                        imageIndex = 20;
+                        imageIndex = ImageIndex.FolderBlueDot;
                     }
                     else
                     {
@@ -195,7 +195,7 @@ namespace FenvoBex.TruNav.Client
                     NetworkSwitchDeviceFolder networkSwitchDeviceFolder = node.Tag as NetworkSwitchDeviceFolder;
                     if (networkSwitchDeviceFolder.HasPermissions)
                     {
-                        imageIndex = 20;
+                        imageIndex = ImageIndex.FolderBlueDot;
                     }
                     else
                     {
@@ -211,7 +211,7 @@ namespace FenvoBex.TruNav.Client
                     DecoderFolder decoderFolder = node.Tag as DecoderFolder;
                     if (decoderFolder.HasPermissions)
                     {
-                        imageIndex = 20;
+                        imageIndex = ImageIndex.FolderBlueDot;
                     }
                     else
                     {
@@ -227,7 +227,7 @@ namespace FenvoBex.TruNav.Client
                     PeopleCountViewFolder nodeFolder = node.Tag as PeopleCountViewFolder;
                     if (nodeFolder.HasPermissions)
                     {
-                        imageIndex = 20;
+                        imageIndex = ImageIndex.FolderBlueDot;
                     }
                     else
                     {
@@ -244,7 +244,7 @@ namespace FenvoBex.TruNav.Client
                     SpeakerFolder speakerFolder = node.Tag as SpeakerFolder;
                     if (speakerFolder.HasPermissions)
                     {
-                        imageIndex = 20;
+                        imageIndex = ImageIndex.FolderBlueDot;
                     }
                     else
                     {
@@ -290,33 +290,33 @@ namespace FenvoBex.TruNav.Client
         {
             if (server.HasPermissions)
             {
-                return 26;
+                return ImageIndex.ServerBlueDot;
             }
             if (DevicesHasChildrenWithPermissions())
             {
-                return 27;
+                return ImageIndex.ServerGrayDot;
             }
             if (NodeHasChildrenWithPermissions(DirectoryNodeType.MapFolder))
             {
-                return 27;
+                return ImageIndex.ServerGrayDot;
             }
             if (NodeHasChildrenWithPermissions(DirectoryNodeType.WebsiteFolder))
             {
-                return 27;
+                return ImageIndex.ServerGrayDot;
             }
             if (NodeHasChildrenWithPermissions(DirectoryNodeType.AccsessControlPanelFolder))
             {
-                return 27;
+                return ImageIndex.ServerGrayDot;
             }
             if (DecodersHasChildrenWithPermissions())
             {
-                return 27;
+                return ImageIndex.ServerGrayDot;
             }
             if (NodeHasChildrenWithPermissions(DirectoryNodeType.Speaker))
             {
-                return 27;
+                return ImageIndex.ServerGrayDot;
             }
-            return 25;
+            return ImageIndex.Server;
         }
         /// <summary>
         /// 17 when anything under the devices node has permissions, else 14. These are the same
@@ -326,9 +326,9 @@ namespace FenvoBex.TruNav.Client
         {
             if (DevicesHasChildrenWithPermissions())
             {
-                return 17;
+                return ImageIndex.DeviceOnlineGrayDot;
             }
-            return 14;
+            return ImageIndex.DeviceOnline;
         }
         /// <summary>
         /// Icon for the device folder with Id -1. It returns 21 when anything under the devices
@@ -338,9 +338,9 @@ namespace FenvoBex.TruNav.Client
         {
             if (DevicesHasChildrenWithPermissions())
             {
-                return 21;
+                return ImageIndex.FolderGrayDot;
             }
-            return 19;
+            return ImageIndex.Folder;
         }
         /// <summary>
         /// Id -1 is tested before HasPermissions, so this folder's own flag is ignored and its icon
@@ -355,18 +355,18 @@ namespace FenvoBex.TruNav.Client
             }
             if (deviceFolder.HasPermissions)
             {
-                return 20;
+                return ImageIndex.FolderBlueDot;
             }
             TreeNode folderNode = DeviceFolderNodeFind(deviceFolder.Id);
             if (folderNode == null)
             {
-                return 19;
+                return ImageIndex.Folder;
             }
             if (HasChildrenWithPermissions(folderNode))
             {
-                return 21;
+                return ImageIndex.FolderGrayDot;
             }
-            return 19;
+            return ImageIndex.Folder;
         }
         /// <summary>
         /// Three states, each split by panoramic or not. With its own permission a device gets 10
@@ -380,11 +380,11 @@ namespace FenvoBex.TruNav.Client
             {
                 if (device is CameraPanoramic)
                 {
-                    return 10;
+                    return ImageIndex.CameraFishEyeOnBlueDot;
                 }
                 else
                 {
-                    return 16;
+                    return ImageIndex.DeviceOnlineBlueDot;
                 }
                               
             }
@@ -394,22 +394,22 @@ namespace FenvoBex.TruNav.Client
                 {
                     if (device is CameraPanoramic)
                     {
-                        return 11;
+                        return ImageIndex.CameraFishEyeOnGrayDot;
                     }
                     else
                     {
-                        return 17;
+                        return ImageIndex.DeviceOnlineGrayDot;
                     }
                 }
                 else
                 {
                     if (device is CameraPanoramic)
                     {
-                        return 8;
+                        return ImageIndex.CameraFishEyeOff;
                     }
                     else
                     {
-                        return 14;
+                        return ImageIndex.DeviceOnline;
                     }
                 }
             }
@@ -422,12 +422,12 @@ namespace FenvoBex.TruNav.Client
         {
             if (device.Tag != null && (device.Tag as DeviceInfo).HasPermissions)
             {               
-                return 16;                                                                          
+                return ImageIndex.DeviceOnlineBlueDot;                                                                          
             }
             else
             {
                 
-                return 14;
+                return ImageIndex.DeviceOnline;
             }
         }
         /// <summary>
@@ -440,30 +440,30 @@ namespace FenvoBex.TruNav.Client
             {
                 if (camera is CameraView)
                 {
-                    return 49;
+                    return ImageIndex.CameraFishEyeViewBlueDot;
                 }
                 if (camera.PtzEnabled)
                 {
-                    return 6;
+                    return ImageIndex.CameraDomeOnBlueDot;
                 }
                 else
                 {
-                    return 2;
+                    return ImageIndex.CameraBrickOnBlueDot;
                 }
             }
             else
             {
                 if (camera is CameraView)
                 {
-                    return 45;
+                    return ImageIndex.CameraFishEyeViewOff;
                 }
                 if (camera.PtzEnabled)
                 {
-                    return 4;
+                    return ImageIndex.CameraDomeOff;
                 }
                 else
                 {
-                    return 0;
+                    return ImageIndex.CameraBrickOff;
                 }
             }
         }
@@ -628,13 +628,13 @@ namespace FenvoBex.TruNav.Client
             }
             if(folderNode == null)
             {
-                return 19;
+                return ImageIndex.Folder;
             }
             if(FolderHasChildrenWithPermissions(folderNode, nodeType))
             {
-                return 21;
+                return ImageIndex.FolderGrayDot;
             }
-            return 19;
+            return ImageIndex.Folder;
         }
         /// <summary>
         /// Folder and leaf types of one category map to the same root node, so either may be
@@ -730,9 +730,9 @@ namespace FenvoBex.TruNav.Client
         {
             if (NodeHasChildrenWithPermissions(DirectoryNodeType.MapFolder))
             {
-                return 51;
+                return ImageIndex.MapsGrayDot;
             }
-            return 34;
+            return ImageIndex.Maps;
         }
         /// <summary>
         /// 37 with the map's own permission, else 35.
@@ -741,9 +741,9 @@ namespace FenvoBex.TruNav.Client
         {
             if (map.HasPermissions)
             {
-                return 37;
+                return ImageIndex.MapBlueDot;
             }
-            return 35;
+            return ImageIndex.MapOff;
         }
         /// <summary>
         /// Same shape as the other folder walkers. A folder is true on its own flag or on any
@@ -791,9 +791,9 @@ namespace FenvoBex.TruNav.Client
         {
             if (web.HasPermission)
             {
-                return 56;
+                return ImageIndex.WebsiteOffBlueDot;
             }
-            return 55;
+            return ImageIndex.WebsiteOff;
         }
         /// <summary>
         /// 54 when any website folder or website below has permissions, else 52.
@@ -802,9 +802,9 @@ namespace FenvoBex.TruNav.Client
         {
             if (NodeHasChildrenWithPermissions(DirectoryNodeType.WebsiteFolder))
             {
-                return 54;
+                return ImageIndex.WebsitesGeyDot;
             }
-            return 52;
+            return ImageIndex.Websites;
         }
         private bool WebsiteFolderHasChildrenWithPermissions(TreeNode node)
         {
@@ -847,9 +847,9 @@ namespace FenvoBex.TruNav.Client
         {
             if (NodeHasChildrenWithPermissions(DirectoryNodeType.AccsessControlPanelFolder))
             {
-                return 60;
+                return ImageIndex.AccessControllersGrayDot;
             }
-            return 59;
+            return ImageIndex.AccessControllers;
         }
         /// <summary>
         /// Permission outranks connection state. A permitted panel shows 64 even when offline;
@@ -859,13 +859,13 @@ namespace FenvoBex.TruNav.Client
         {
             if (panel.HasPermission)
             {
-                return 64;
+                return ImageIndex.AccessControllerPaneBlueDot;
             }
             if(!panel.IsOnline)
             {
-                return 63;
+                return ImageIndex.AccessControllerPanelOffline;
             }
-            return 61;
+            return ImageIndex.AccessControllerPanelOnline;
         }
         /// <summary>
         /// A door has no permission flag of its own here; its icon follows its panel (68 or 66).
@@ -875,9 +875,9 @@ namespace FenvoBex.TruNav.Client
         {
             if (door.Panel.HasPermission)
             {
-                return 68;
+                return ImageIndex.AccessControllerDoorClosedBlueDot;
             }
-            return 66;
+            return ImageIndex.AccessControllerDoorClosed;
         }
         private bool AccessControlFolderHasChildrenWithPermissions(TreeNode node)
         {
@@ -920,9 +920,9 @@ namespace FenvoBex.TruNav.Client
         {
             if (NodeHasChildrenWithPermissions(DirectoryNodeType.IntrusionPanelFolder))
             {
-                return 85;
+                return ImageIndex.IntrusionPanelsGrayDot;
             }
-            return 82;
+            return ImageIndex.IntrusionPanels;
         }
         /// <summary>
         /// Permission outranks connection state: 93, else 90 when offline, else 87.
@@ -931,13 +931,13 @@ namespace FenvoBex.TruNav.Client
         {
             if (panel.HasPermission)
             {
-                return 93;
+                return ImageIndex.IntrusionPanelBlueDot;
             }
             if (!panel.IsOnline)
             {
-                return 90;
+                return ImageIndex.IntrusionPanelOffline;
             }
-            return 87;
+            return ImageIndex.IntrusionPanel;
         }
         private bool IntrusionPanelFolderHasChildrenWithPermissions(TreeNode node)
         {
@@ -982,9 +982,9 @@ namespace FenvoBex.TruNav.Client
         {
             if(area.Panel.HasPermission)
             {
-                return 99;
+                return ImageIndex.IntrusionAreaBlueDot;
             }
-            return 95;
+            return ImageIndex.IntrusionArea;
         }
 
         /// <summary>
@@ -994,9 +994,9 @@ namespace FenvoBex.TruNav.Client
         {
             if (NodeHasChildrenWithPermissions(DirectoryNodeType.NetworkSwitchDeviceFolder))
             {
-                return 107;
+                return ImageIndex.NetworkDevicesGrayDot;
             }
-            return 103;
+            return ImageIndex.NetworkDevices;
         }
         /// <summary>
         /// Permission is tested first (113). Without it an online switch shows 108 with
@@ -1006,17 +1006,17 @@ namespace FenvoBex.TruNav.Client
         {
             if(panel.HasPermission)
             {
-                return 113;
+                return ImageIndex.NetworkDevicesIfsBlueDot;
             }
             if(panel.IsOnline)
             {
                 if (panel.SupportOnVif)
                 {
-                    return 108;
+                    return ImageIndex.NetworkDevicesIfs;
                 }
-                return 115;
+                return ImageIndex.NetworkDevicesIfsLegacy;
             }
-            return 112;
+            return ImageIndex.NetworkDevicesIfsOffline;
         }
         private bool NetworkSwitchFolderHasChildrenWithPermissions(TreeNode node)
         {
@@ -1108,9 +1108,9 @@ namespace FenvoBex.TruNav.Client
         {
             if (NodeHasChildrenWithPermissions(DirectoryNodeType.PeopleCountViewFolder))
             {
-                return 146;
+                return ImageIndex.PeopleCountGroupMainGrayDot;
             }
-            return 134;
+            return ImageIndex.PeopleCountGroup;
         }
         /// <summary>
         /// 145 with permission, else 134, the same index as the category root without permission.
@@ -1119,9 +1119,9 @@ namespace FenvoBex.TruNav.Client
         {
             if (view.HasPermission)
             {
-                return 145;
+                return ImageIndex.PeopleCountGroupBlueDot;
             }
-            return 134;
+            return ImageIndex.PeopleCountGroup;
         }
         private bool PeopleCountViewFolderHasChildrenWithPermissions(TreeNode node)
         {
@@ -1164,9 +1164,9 @@ namespace FenvoBex.TruNav.Client
         {
             if (NodeHasChildrenWithPermissions(DirectoryNodeType.SpeakerFolder))
             {
-                return 153;
+                return ImageIndex.SpeakerGrayDot;
             }
-            return 151;
+            return ImageIndex.Speakers;
         }
         /// <summary>
         /// A null Tag means no permission (151). A non-null Tag must be a DeviceInfo.
@@ -1175,9 +1175,9 @@ namespace FenvoBex.TruNav.Client
         {
             if (speaker.Tag != null && (speaker.Tag as DeviceInfo).HasPermissions)
             {
-                return 154;
+                return ImageIndex.SpeakerBlueDot;
             }
-            return 151;
+            return ImageIndex.Speakers;
         }
         private bool SpeakerFolderHasChildrenWithPermissions(TreeNode node)
         {
@@ -1222,9 +1222,9 @@ namespace FenvoBex.TruNav.Client
         {
             if (NodeHasChildrenWithPermissions(DirectoryNodeType.ParkingZone))
             {
-                return 146;
+                return ImageIndex.PeopleCountGroupMainGrayDot;
             }
-            return 134;
+            return ImageIndex.PeopleCountGroup;
         }
 
         /// <summary>
@@ -1234,9 +1234,9 @@ namespace FenvoBex.TruNav.Client
         {
             if (view.HasPermission)
             {
-                return 145;
+                return ImageIndex.PeopleCountGroupBlueDot;
             }
-            return 134;
+            return ImageIndex.PeopleCountGroup;
         }
 
         /// <summary>
