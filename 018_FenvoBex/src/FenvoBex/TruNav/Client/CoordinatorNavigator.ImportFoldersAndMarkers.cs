@@ -18,10 +18,10 @@ namespace FenvoBex.TruNav.Client
 				// The first imported device whose XML lists the old ID and that still has a camera
 				// at that slot supplies the new ID. If no device matches, the marker keeps its old
 				// ID.
-				Dictionary<int, int> cameraIdsBySlot = addressBook.CameraIdsFromXml(addressBookDeviceInfo.CameraIdList);
-				if (cameraIdsBySlot.ContainsKey(camera.Id))
+				Dictionary<int, int> slotsByCameraId = addressBook.CameraIdsFromXml(addressBookDeviceInfo.CameraIdList);
+				if (slotsByCameraId.ContainsKey(camera.Id))
 				{
-					int cameraSlot = cameraIdsBySlot[camera.Id];
+					int cameraSlot = slotsByCameraId[camera.Id];
 					Camera cam = FindCameraBySlot(addressBookDeviceInfo.Device, cameraSlot);
 					if (cam != null)
 					{
@@ -130,12 +130,12 @@ namespace FenvoBex.TruNav.Client
 
 			foreach (AddressBookDeviceInfo addressBookDeviceInfo in addressBook.DevicesImported)
 			{
-				Dictionary<int, int> cameraIdsBySlot = addressBook.CameraIdsFromXml(addressBookDeviceInfo.CameraIdList);
+				Dictionary<int, int> slotsByCameraId = addressBook.CameraIdsFromXml(addressBookDeviceInfo.CameraIdList);
 				foreach (int id in markerOldLinkedCameraIds)
 				{
-					if (cameraIdsBySlot.ContainsKey(id))
+					if (slotsByCameraId.ContainsKey(id))
 					{
-						int cameraSlot = cameraIdsBySlot[id];
+						int cameraSlot = slotsByCameraId[id];
 						Camera cam = FindCameraBySlot(addressBookDeviceInfo.Device, cameraSlot);
 						if (cam != null)
 						{
@@ -598,12 +598,12 @@ namespace FenvoBex.TruNav.Client
 			// device whose slot resolves.
 			foreach (AddressBookDeviceInfo addressBookDeviceInfo in addressBook.DevicesImported)
 			{
-				Dictionary<int, int> cameraIdsBySlot = addressBook.CameraIdsFromXml(addressBookDeviceInfo.CameraIdList);
+				Dictionary<int, int> slotsByCameraId = addressBook.CameraIdsFromXml(addressBookDeviceInfo.CameraIdList);
 				foreach (int cameraId in viewInfo.CameraIdList)
 				{
-					if (cameraIdsBySlot.ContainsKey(cameraId))
+					if (slotsByCameraId.ContainsKey(cameraId))
 					{
-						int cameraSlot = cameraIdsBySlot[cameraId];
+						int cameraSlot = slotsByCameraId[cameraId];
 						Camera cam = FindCameraBySlot(addressBookDeviceInfo.Device, cameraSlot);
 						if (cam != null)
 						{
