@@ -184,51 +184,51 @@ namespace FenvoBex.TruNav.Client
                         // We need to build a device here and then check to see if
                         // the device exists.  If it does we need to exit.
 
-                        Device device1 = new Device();
+                        Device newDevice = new Device();
 
                         if (device.UseIPv4)
-                            device1.Address = device.IPAddress;
+                            newDevice.Address = device.IPAddress;
                         else
-                            device1.Address = device.IPV6Address;
+                            newDevice.Address = device.IPV6Address;
 
-                        device1.MacAddress = device.MacAddress;
-                        device1.SerialNumber = device.SerialNumber;
-                        device1.Model = device.Model;
-                        device1.IsDhcpEnabled = device.Dhcp;
-                        device1.Port = device.Port;
-                        device1.HttpPort = device.HttpPort;
-                        device1.HttpsPort = device.HttpsPort;
-                        device1.IsConnected = true;
-                        device1.Password = device.Password;
-                        device1.UserName = device.Username;
-                        device1.Title = device.Title;
-                        device1.UseSSL = device.UseSSL;
+                        newDevice.MacAddress = device.MacAddress;
+                        newDevice.SerialNumber = device.SerialNumber;
+                        newDevice.Model = device.Model;
+                        newDevice.IsDhcpEnabled = device.Dhcp;
+                        newDevice.Port = device.Port;
+                        newDevice.HttpPort = device.HttpPort;
+                        newDevice.HttpsPort = device.HttpsPort;
+                        newDevice.IsConnected = true;
+                        newDevice.Password = device.Password;
+                        newDevice.UserName = device.Username;
+                        newDevice.Title = device.Title;
+                        newDevice.UseSSL = device.UseSSL;
 
-                        if ((string.IsNullOrEmpty(device1.Title)) || (device.IsInTruNav) || (device.IsInTruNavRecorder))
+                        if ((string.IsNullOrEmpty(newDevice.Title)) || (device.IsInTruNav) || (device.IsInTruNavRecorder))
                         {
-                            device1.Title = string.Format(
-                                CoordinatorText.GetText(TextId.DeviceTitleFormatXT), device.Model, device1.Address);
+                            newDevice.Title = string.Format(
+                                CoordinatorText.GetText(TextId.DeviceTitleFormatXT), device.Model, newDevice.Address);
                         }
 
                         if (device.Type == DeviceManager.DeviceType.Camera)
                         {
-                            device1.Type = DeviceType.IpCamera;
+                            newDevice.Type = DeviceType.IpCamera;
                         }
                         else if (device.Type == DeviceManager.DeviceType.Recorder)
                         {
-                            device1.Type = GetRecorderTypeByModel(device1.Model);
+                            newDevice.Type = GetRecorderTypeByModel(newDevice.Model);
                         }
                         else if (device.Type == DeviceManager.DeviceType.Encoder)
                         {
-                            device1.Type = DeviceType.IpCamera;
+                            newDevice.Type = DeviceType.IpCamera;
                         }
                         else if (device.Type == DeviceManager.DeviceType.Decoder)
                         {
-                            device1.Type = GetDecoderTypeByModel(device1.Model);
+                            newDevice.Type = GetDecoderTypeByModel(newDevice.Model);
                         }
 
                         if (Builder.CoordinatorDataStore.DeviceAddressExists(
-                            device1, device1.Address, device1.Port))
+                            newDevice, newDevice.Address, newDevice.Port))
                         {
                             return;
                         }
@@ -241,7 +241,7 @@ namespace FenvoBex.TruNav.Client
                         }
 
                         // device from discovery, we will conver it into Device object
-                        this.DeviceConnectAddNewSilently(deviceFolder, device1, false);
+                        this.DeviceConnectAddNewSilently(deviceFolder, newDevice, false);
                     }
 
                     break;
@@ -673,24 +673,24 @@ namespace FenvoBex.TruNav.Client
         private void FormDeviceProperties_TestConnection(Device device)
         {
             // We need to build a device with the connection settings
-            Device device1 = new Device();
+            Device testDevice = new Device();
 
             Builder.FormMain.ShowStatusMessage(CoordinatorText.GetText(TextId.DeviceTestConnection));
 
             try
             {
-                device1.Type = this.formDeviceProperties.deviceConnection.DeviceType;
-                device1.Title = this.formDeviceProperties.deviceConnection.DeviceTitle;
-                device1.Address = this.formDeviceProperties.deviceConnection.DeviceAddress;
-                device1.Port = this.formDeviceProperties.deviceConnection.DevicePort;
-                device1.StreamingProtocol = this.formDeviceProperties.deviceConnection.StreamingProtocol;
-                device1.UserName = this.formDeviceProperties.deviceConnection.UserName;
-                device1.Password = this.formDeviceProperties.deviceConnection.Password;
-                device1.UseSecurePort = this.formDeviceProperties.deviceConnection.UseSecurePort;
-                device1.MacAddress = device.MacAddress;
+                testDevice.Type = this.formDeviceProperties.deviceConnection.DeviceType;
+                testDevice.Title = this.formDeviceProperties.deviceConnection.DeviceTitle;
+                testDevice.Address = this.formDeviceProperties.deviceConnection.DeviceAddress;
+                testDevice.Port = this.formDeviceProperties.deviceConnection.DevicePort;
+                testDevice.StreamingProtocol = this.formDeviceProperties.deviceConnection.StreamingProtocol;
+                testDevice.UserName = this.formDeviceProperties.deviceConnection.UserName;
+                testDevice.Password = this.formDeviceProperties.deviceConnection.Password;
+                testDevice.UseSecurePort = this.formDeviceProperties.deviceConnection.UseSecurePort;
+                testDevice.MacAddress = device.MacAddress;
 
                 this.UseWaitCursor = true;
-                Builder.CoordinatorHal.ConnectionTestSync(device1);
+                Builder.CoordinatorHal.ConnectionTestSync(testDevice);
 
                 this.UseWaitCursor = false;
                 Builder.FormMain.ShowStatusMessage(CoordinatorText.GetText(TextId.DeviceTestConnectionSucceeded));
@@ -699,7 +699,7 @@ namespace FenvoBex.TruNav.Client
             {
                 this.UseWaitCursor = false;
 
-                CoordinatorLogging.LogError("Device failed test connection: " + device1.Address, ex);
+                CoordinatorLogging.LogError("Device failed test connection: " + testDevice.Address, ex);
 
                 Builder.FormMain.ShowStatusMessageError(CoordinatorText.GetText(TextId.DeviceTestConnectionFailed));
                 MessageBox.Show(ex.Message);

@@ -633,14 +633,14 @@ namespace FenvoBex.TruNav.Client
                     return;
                 }
 
-                Camera camera2 = node.Tag as Camera;
-                if (camera2 != null)
+                Camera nodeCamera = node.Tag as Camera;
+                if (nodeCamera != null)
                 {
                     if (!Builder.CoordinatorViewer.IsVideoTilesAllowed())
                     {
                         return;
                     }
-                    if (CameraOpenLive(tile.Viewer, camera2, false) != null)
+                    if (CameraOpenLive(tile.Viewer, nodeCamera, false) != null)
                     {
                         availableTilesCount--;
                     }

@@ -402,14 +402,14 @@ public partial class CoordinatorViewer
                 {
                     string message = CoordinatorText.GetText(TextId.MsgCloseWindowDuringRecording);
                     string caption = CoordinatorText.GetText(TextId.CaptionCloseWindowDuringRecording);
-                    DialogResult dialogResult2 = MessageBox.Show(
+                    DialogResult stopRecordingAnswer = MessageBox.Show(
                         message,
                         caption,
                         MessageBoxButtons.YesNo,
                         MessageBoxIcon.Question
                     );
                     viewer.tableLayoutPanel.Invalidate();
-                    if (dialogResult2 == DialogResult.No)
+                    if (stopRecordingAnswer == DialogResult.No)
                     {
                         return false;
                     }

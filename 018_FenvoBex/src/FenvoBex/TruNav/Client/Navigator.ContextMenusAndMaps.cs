@@ -305,17 +305,17 @@ public partial class Navigator : UserControl
 		treeNode.Parent.Nodes.Remove(treeNode);
 		// If the target folder node is not found, the node stays detached and is no longer in the
 		// tree.
-		TreeNode treeNode2 = ((map.Parent == null) ? treeNodeMaps : MapFolderNodeFind(map.Parent.Id));
-		if (treeNode2 != null)
+		TreeNode newParentNode = ((map.Parent == null) ? treeNodeMaps : MapFolderNodeFind(map.Parent.Id));
+		if (newParentNode != null)
 		{
-			int indexOf = MapGetIndexOf(treeNode2, map);
+			int indexOf = MapGetIndexOf(newParentNode, map);
 			if (indexOf < 0)
 			{
-				treeNode2.Nodes.Add(treeNode);
+				newParentNode.Nodes.Add(treeNode);
 			}
 			else
 			{
-				treeNode2.Nodes.Insert(indexOf, treeNode);
+				newParentNode.Nodes.Insert(indexOf, treeNode);
 			}
 		}
 	}

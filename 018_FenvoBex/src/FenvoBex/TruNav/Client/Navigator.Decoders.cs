@@ -830,9 +830,9 @@ namespace FenvoBex.TruNav.Client
 
             foreach (TreeNode childNode in node.Nodes)
             {
-                TreeNode node2 = DecoderFolderNodeFind(deviceFolderId, childNode);
-                if (node2 != null)
-                    return node2;
+                TreeNode found = DecoderFolderNodeFind(deviceFolderId, childNode);
+                if (found != null)
+                    return found;
             }
 
             return null;

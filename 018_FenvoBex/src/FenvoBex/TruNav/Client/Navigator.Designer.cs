@@ -55,7 +55,7 @@ namespace FenvoBex.TruNav.Client
                 return treeNode;
             }
 
-            TreeNode treeNode2 = new TreeNode(zone.Title, ImageIndex.AnprGroupRoot, ImageIndex.AnprGroupRoot)
+            TreeNode zoneNode = new TreeNode(zone.Title, ImageIndex.AnprGroupRoot, ImageIndex.AnprGroupRoot)
             {
                 Tag = zone,
                 ToolTipText = zone.Title
@@ -74,12 +74,12 @@ namespace FenvoBex.TruNav.Client
                             Tag = parkingCamera.Camera,
                             NodeFont = new Font(ConverterHelper.GetFontFamilyBasedOnLocale(), 8.25f, FontStyle.Regular)
                         };
-                        treeNode2.Nodes.Add(cameraNode);
+                        zoneNode.Nodes.Add(cameraNode);
                     }
                 }
             }
 
-            treeNode2.NodeFont = new Font(ConverterHelper.GetFontFamilyBasedOnLocale(), 8.25f, FontStyle.Regular);
+            zoneNode.NodeFont = new Font(ConverterHelper.GetFontFamilyBasedOnLocale(), 8.25f, FontStyle.Regular);
             if (parrentNode == null)
             {
                 parrentNode = treeNodeParkingZone;
@@ -88,15 +88,15 @@ namespace FenvoBex.TruNav.Client
             int index = ParkingZoneViewGetIndexOf(parrentNode, zone);
             if (index < 0)
             {
-                parrentNode.Nodes.Add(treeNode2);
+                parrentNode.Nodes.Add(zoneNode);
             }
             else if (index < parrentNode.Nodes.Count)
             {
-                parrentNode.Nodes.Insert(index, treeNode2);
+                parrentNode.Nodes.Insert(index, zoneNode);
             }
             else
             {
-                parrentNode.Nodes.Add(treeNode2);
+                parrentNode.Nodes.Add(zoneNode);
             }
 
             parrentNode.Expand();
@@ -105,7 +105,7 @@ namespace FenvoBex.TruNav.Client
                 treeNodeDevices.Collapse();
             }
 
-            return treeNode2;
+            return zoneNode;
         }
 
         public TreeNode ParkingZoneViewNodeFind(int parkingZoneId, TreeNode node)
@@ -677,20 +677,20 @@ namespace FenvoBex.TruNav.Client
             }
 
             treeNode.Parent.Nodes.Remove(treeNode);
-            TreeNode treeNode2 = folder.Parent == null ? treeNodePeopleCounting : PeopleCountViewFolderNodeFind(folder.Parent.FolderId);
-            if (treeNode2 == null)
+            TreeNode newParentNode = folder.Parent == null ? treeNodePeopleCounting : PeopleCountViewFolderNodeFind(folder.Parent.FolderId);
+            if (newParentNode == null)
             {
                 return;
             }
 
-            int indexOf = GetIndexOf(treeNode2, folder);
+            int indexOf = GetIndexOf(newParentNode, folder);
             if (indexOf < 0)
             {
-                treeNode2.Nodes.Add(treeNode);
+                newParentNode.Nodes.Add(treeNode);
             }
             else
             {
-                treeNode2.Nodes.Insert(indexOf, treeNode);
+                newParentNode.Nodes.Insert(indexOf, treeNode);
             }
         }
 
@@ -1001,17 +1001,17 @@ namespace FenvoBex.TruNav.Client
             }
 
             treeNode.Parent.Nodes.Remove(treeNode);
-            TreeNode treeNode2 = speaker.Folder == null ? treeNodeSpeakers : SpeakerFolderNodeFind(speaker.Folder.Id);
-            if (treeNode2 != null)
+            TreeNode newParentNode = speaker.Folder == null ? treeNodeSpeakers : SpeakerFolderNodeFind(speaker.Folder.Id);
+            if (newParentNode != null)
             {
-                int index = SpeakerGetIndexOf(treeNode2, speaker);
+                int index = SpeakerGetIndexOf(newParentNode, speaker);
                 if (index < 0)
                 {
-                    treeNode2.Nodes.Add(treeNode);
+                    newParentNode.Nodes.Add(treeNode);
                 }
                 else
                 {
-                    treeNode2.Nodes.Insert(index, treeNode);
+                    newParentNode.Nodes.Insert(index, treeNode);
                 }
 
                 treeNode.TreeView.Update();

@@ -439,11 +439,11 @@ namespace FenvoBex.TruNav.Client
       LogicalView tag = node.Tag as LogicalView;
       if (tag != null && tag.Id == logicalViewId)
         return node;
-      foreach (TreeNode node1 in node.Nodes)
+      foreach (TreeNode childNode in node.Nodes)
       {
-        TreeNode node2 = this.LogicalViewNodeFind(logicalViewId, node1);
-        if (node2 != null)
-          return node2;
+        TreeNode found = this.LogicalViewNodeFind(logicalViewId, childNode);
+        if (found != null)
+          return found;
       }
       return null;
     }
@@ -663,11 +663,11 @@ namespace FenvoBex.TruNav.Client
       EvsaNia.Camera tag = node.Tag as EvsaNia.Camera;
       if (tag != null && tag.Id == cameraId)
         return node;
-      foreach (TreeNode node1 in node.Nodes)
+      foreach (TreeNode childNode in node.Nodes)
       {
-        TreeNode node2 = this.LogicalViewCameraFind(cameraId, node1);
-        if (node2 != null)
-          return node2;
+        TreeNode found = this.LogicalViewCameraFind(cameraId, childNode);
+        if (found != null)
+          return found;
       }
       return null;
     }
@@ -685,11 +685,11 @@ namespace FenvoBex.TruNav.Client
       IntrusionArea tag = node.Tag as IntrusionArea;
       if (tag != null && tag.Id == areaId && tag.Panel.Id == panelId)
         return node;
-      foreach (TreeNode node1 in node.Nodes)
+      foreach (TreeNode childNode in node.Nodes)
       {
-        TreeNode node2 = this.LogicalViewAreaFind(panelId, areaId, node1);
-        if (node2 != null)
-          return node2;
+        TreeNode found = this.LogicalViewAreaFind(panelId, areaId, childNode);
+        if (found != null)
+          return found;
       }
       return null;
     }
@@ -703,11 +703,11 @@ namespace FenvoBex.TruNav.Client
       AccessControlDoor tag = node.Tag as AccessControlDoor;
       if (tag != null && tag.Id == doorId && tag.Panel.Id == panelId)
         return node;
-      foreach (TreeNode node1 in node.Nodes)
+      foreach (TreeNode childNode in node.Nodes)
       {
-        TreeNode node2 = this.LogicalViewDoorFind(panelId, doorId, node1);
-        if (node2 != null)
-          return node2;
+        TreeNode found = this.LogicalViewDoorFind(panelId, doorId, childNode);
+        if (found != null)
+          return found;
       }
       return null;
     }

@@ -505,10 +505,10 @@ namespace FenvoBex.TruNav.Client
             // occurrence of that token in the header.
             IEnumerable<string> longStr = text.Split(Properties.Settings.Default.padLocationStatus.ToCharArray()).Distinct().Where(str => this.IsTitleLengthTooLong(str, widListing));
             StringBuilder stringBuilder = new StringBuilder(text);
-            foreach (string str1 in longStr)
+            foreach (string longToken in longStr)
             {
-                string str2 = this.MakeTitleFit(str1, widListing);
-                stringBuilder.Replace(str1, str2);
+                string fittedToken = this.MakeTitleFit(longToken, widListing);
+                stringBuilder.Replace(longToken, fittedToken);
             }
             return stringBuilder.ToString();
         }
