@@ -58,7 +58,7 @@ enum { FIND_SUCCESS = 1000, FIND_NOT_FOUND = 1001, FIND_NO_MORE = 1003 };
 enum { GET_DEVICECFG = 100, GET_NETCFG = 102, GET_TIMECFG = 118, SET_TIMECFG = 119, GET_NETCFG_V30 = 1000,
        GET_PICCFG_V30 = 1002, SET_PICCFG_V30 = 1003, GET_IPPARACFG_V40 = 1062, GET_DEVICECFG_V40 = 1100,
        GET_ZEROCHANCFG = 1102, GET_RECORD_TIME = 2031 };
-/* PTZ preset commands the drivers send (HikvisionDriver.14.cs) */
+/* PTZ preset commands the drivers send (HikvisionDriver.PtzAndSearch.cs) */
 enum { PRESET_SET = 8, PRESET_CLEAR = 9, PRESET_GOTO = 39 };
 /* PlaybackCommand values that return something */
 enum { PB_PLAY = 1, PB_PAUSE = 3, PB_RESTART = 4, PB_NORMAL = 7, PB_POS_SET = 12, PB_POS_GET = 13, PB_GET_TIME = 14, PB_GET_TOTAL_TIME = 17 };

@@ -3,7 +3,7 @@ using System;
 namespace EvsaNia
 {
     // Members of the decoded-stream and watermark data that the Hikvision-family drivers set
-    // (HikvisionDriver_1.cs: the player's decode and watermark callbacks).
+    // (HikvisionDriver.CameraData.cs: the player's decode and watermark callbacks).
     public partial class StreamAudioData
     {
         public uint AudioChannels { get; set; }

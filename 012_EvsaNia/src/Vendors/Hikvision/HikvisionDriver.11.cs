@@ -13,7 +13,7 @@ namespace EvsaNia.Vendors.Hikvision
 	/// </summary>
 	public partial class HikvisionDriver : DeviceDriver
 	{
-		// Repeated members: the build uses the copies in HikvisionDriver.cs (fields) and HikvisionDriver.5.cs (_userId, IsConnected, Cameras).
+		// Repeated members: the build uses the copies in HikvisionDriver.cs (fields) and HikvisionDriver.ConstructionAndDigitalZoom.cs (_userId, IsConnected, Cameras).
 #if REPEATED_MEMBERS
 		protected ConfigurationDeviceInterop _configurationDevice;
 		protected HikvisionStateDevice _initialDeviceState;
