@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace EvsaNia.Vendors.Hikvision
 {
-    // SDK configuration structures of the network recorders (HikvisionNetraDriver.7/.8), declared
+    // SDK configuration structures of the network recorders (HikvisionNetraDriver.PlaybackAndSdkConfiguration/.VcaAndHttpsConfiguration), declared
     // from their callers: the fields they read, the rest reserved. Layouts chosen together with the
     // stand-in in stubs/TruVNetSDK, which hands back a zeroed structure of the requested size.
 
