@@ -1,4 +1,4 @@
-// Written for issue C from DeviceDriverFactory (the drivers it creates that exist in no file) and the files beside
+// Written from DeviceDriverFactory (the drivers it creates that exist in no file) and the files beside
 // them: HikvisionDriver.ValidateSerialNumber knows each of these types, so each is a driver of the family's SDK, and
 // the models' own capability sets are in no file. So each is the recorder driver that "many models share"
 // (TvRecorderDriver, a network recorder driver: HikvisionNetraDeviceCameras tests for Tvr10, Tvr12's pages extend the

@@ -1,4 +1,4 @@
-// Written for issue D from the configuration pages' uses (HikvisionNetraDeviceAlarms,
+// Written from the configuration pages' uses (HikvisionNetraDeviceAlarms,
 // HikvisionNetraDeviceCameras, HikvisionDeviceCamerasPrivacyZones, Tvr60DeviceAlarmsAdvanced): the
 // schedule, grid, text overlay, PoE and alarm audio dialogs they open. Plain WinForms.
 using System;

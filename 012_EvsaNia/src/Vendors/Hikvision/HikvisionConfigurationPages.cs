@@ -1,4 +1,4 @@
-// Written for issue D from the configuration pages' uses (Tvr60DeviceCameraMDRules and the other
+// Written from the configuration pages' uses (Tvr60DeviceCameraMDRules and the other
 // camera rules dialogs). Plain WinForms.
 namespace EvsaNia.Vendors.Hikvision
 {

@@ -1,4 +1,4 @@
-// Written for issue D from the drivers' uses (HikvisionDriver creates it, hands it to the setup
+// Written from the drivers' uses (HikvisionDriver creates it, hands it to the setup
 // forms and reads the edited state back).
 using System;
 using System.Collections.Generic;

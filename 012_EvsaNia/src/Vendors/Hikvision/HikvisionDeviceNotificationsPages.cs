@@ -1,4 +1,4 @@
-// Written for issue D from the notification pages' uses (Garnofen20DeviceNotifications,
+// Written from the notification pages' uses (Garnofen20DeviceNotifications,
 // Garnofen50DeviceNotifications): their base pages. Plain WinForms.
 using System;
 using System.Collections.Generic;

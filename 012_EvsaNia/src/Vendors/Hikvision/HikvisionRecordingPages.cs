@@ -1,4 +1,4 @@
-// Written for issue D from the recording pages' uses (Garnofen50DeviceRecording, Tvr11DeviceRecording):
+// Written from the recording pages' uses (Garnofen50DeviceRecording, Tvr11DeviceRecording):
 // their base pages. Plain WinForms.
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,7 @@ namespace EvsaNia.Vendors.Hikvision
 {
     // Code numbers of the recorder SDK that the drivers name but that appear nowhere in the tree.
     // The numbers below were chosen here (members: only those the drivers use); the native
-    // stand-in stubs/TruVNetSDK answers with the same numbers (list: the issue D hand-off notes).
+    // stand-in stubs/TruVNetSDK answers with the same numbers.
 
     /// <summary>Message kind handed to the alarm (message) callback. Codes chosen; AlarmMessage_V30 = 0x4000 as the stand-in sends.</summary>
     public enum CommandType

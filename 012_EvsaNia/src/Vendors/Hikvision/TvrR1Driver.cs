@@ -1,4 +1,4 @@
-// Written for issue D from their subclass VeDVRDriver (TvrClasses.cs) and the factory (goVision, goVision2):
+// Written from their subclass VeDVRDriver (TvrClasses.cs) and the factory (goVision, goVision2):
 // the goVision recorders are recorders of the family's SDK, so they reuse the network recorder driver.
 namespace EvsaNia.Vendors.Hikvision
 {

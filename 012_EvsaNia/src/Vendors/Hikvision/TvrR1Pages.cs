@@ -1,4 +1,4 @@
-// Written for issue D from their subclasses VeDvrDeviceCameras and VeDvrDeviceRecording (TvrClasses.cs):
+// Written from their subclasses VeDvrDeviceCameras and VeDvrDeviceRecording (TvrClasses.cs):
 // the goVision pages are the network recorders' pages.
 using System.Collections.Generic;
 using System.Drawing;
