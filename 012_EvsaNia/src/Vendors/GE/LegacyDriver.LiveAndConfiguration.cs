@@ -65,15 +65,15 @@ namespace EvsaNia.Vendors.GE
         private bool ProcessLiveVideoHandshakingMessage(SocketMessage message)
         {
             byte[] messageData = message.MessageData;
-            byte num = messageData[0];
+            byte answer = messageData[0];
             int index1 = (int)messageData[1];
             int index2 = (int)messageData[2];
-            if (num == (byte)0)
+            if (answer == 0)
             {
                 this.FireException(new Exception("Live video connection was rejected by the device.  The device has reached it's maximum connection limit."));
                 return false;
             }
-            if (num == (byte)2)
+            if (answer == 2)
             {
                 this.FireException(new Exception("Live video connection was rejected by the device.  An invalid password was provided."));
                 return false;
@@ -207,7 +207,7 @@ namespace EvsaNia.Vendors.GE
                         // For a 500-byte reply, bytes 11 through 499 (489 bytes) go to the audio
                         // decoder.
                         byte[] src = new byte[audioResponseMessage.Length - 11];
-                        Buffer.BlockCopy((Array)audioResponseMessage, 11, (Array)src, 0, audioResponseMessage.Length - 11);
+                        Buffer.BlockCopy(audioResponseMessage, 11, src, 0, audioResponseMessage.Length - 11);
                         cameraData.VideoRenderer.ProcessWaveletAudioData(src, src.Length, 30);
                     }
                 }
@@ -313,7 +313,7 @@ namespace EvsaNia.Vendors.GE
             }
             catch (Exception ex)
             {
-                this.FireException(new Exception(string.Format("Exception in legacy live video MessageReceived event handler for device {0}:{1}. {2}", (object)remoteEndPoint.Address.ToString(), (object)remoteEndPoint.Port.ToString(), (object)ex.Message), ex));
+                this.FireException(new Exception(string.Format("Exception in legacy live video MessageReceived event handler for device {0}:{1}. {2}", remoteEndPoint.Address.ToString(), remoteEndPoint.Port.ToString(), ex.Message), ex));
             }
         }
 
@@ -385,16 +385,16 @@ namespace EvsaNia.Vendors.GE
         {
             if (bytes == null || bytes.Length < 8)
                 throw new ArgumentException("Message is shorter than its header.", "bytes");
-            long num = Utilities.ConvertBytesToLong(bytes, 4, 4);
-            if (num < 0L || num > (long)(bytes.Length - 8))
+            long length = Utilities.ConvertBytesToLong(bytes, 4, 4);
+            if (length < 0L || length > (long)(bytes.Length - 8))
                 throw new ArgumentException("Message length field does not match the received data.", "bytes");
             SocketMessage socketMessage = new SocketMessage()
             {
                 MessageClass = bytes[2],
                 MessageType = bytes[3],
-                MessageData = new byte[(int)num]
+                MessageData = new byte[(int)length]
             };
-            Array.Copy((Array)bytes, 8, (Array)socketMessage.MessageData, 0, (int)num);
+            Array.Copy(bytes, 8, socketMessage.MessageData, 0, (int)length);
             return socketMessage.MessageData;
         }
 
@@ -445,15 +445,12 @@ namespace EvsaNia.Vendors.GE
                             // it must be answered before live look-in mode is entered.
                             if (this.Device.Type != DeviceType.Dsr)
                             {
-                                byte[] bytes2 = ProtocolRawData.BandwidthSettingRequest(0L, 0L);
-                                this._geSocketLiveVideoControl.SendSync(bytes2);
+                                this._geSocketLiveVideoControl.SendSync(ProtocolRawData.BandwidthSettingRequest(0L, 0L));
                             }
-                            byte[] bytes3 = ProtocolRawData.EnterLiveLookInMode;
-                            this._geSocketLiveVideoControl.SendAndDontWaitForResponse(bytes3);
+                            this._geSocketLiveVideoControl.SendAndDontWaitForResponse(ProtocolRawData.EnterLiveLookInMode);
                             // A quality value of 0 is sent for high bandwidth and 128 for low
                             // bandwidth.
-                            byte[] bytes4 = !video.IsBandwidthHigh ? ProtocolRawData.SetImagePlaybackQuality(128) : ProtocolRawData.SetImagePlaybackQuality(0);
-                            this._geSocketLiveVideoControl.SendAndDontWaitForResponse(bytes4);
+                            this._geSocketLiveVideoControl.SendAndDontWaitForResponse(!video.IsBandwidthHigh ? ProtocolRawData.SetImagePlaybackQuality(128) : ProtocolRawData.SetImagePlaybackQuality(0));
                         }
                     }
                     catch (Exception ex)
@@ -473,9 +470,8 @@ namespace EvsaNia.Vendors.GE
                     this.SetVideoState(video, VideoState.Live);
                     // The camera mask has one bit per camera. Cameras whose stream request has
                     // already failed are taken out by subtracting subtractMaskForFailedStream.
-                    int num = this.GetActiveCameraMask(true) - this.subtractMaskForFailedStream;
-                    byte[] bytes2 = ProtocolRawData.MultiscreenDisplayCameras(num);
-                    this._geSocketLiveVideoControl.SendAndDontWaitForResponse(bytes2);
+                    int cameraMask = this.GetActiveCameraMask(true) - this.subtractMaskForFailedStream;
+                    this._geSocketLiveVideoControl.SendAndDontWaitForResponse(ProtocolRawData.MultiscreenDisplayCameras(cameraMask));
                 }
                 else if (!cameraData.IsLive)
                     this.PerformSwitchStream(video, true);
@@ -492,9 +488,8 @@ namespace EvsaNia.Vendors.GE
                         return;
                     }
                     this._legacyDeviceLiveState = VideoState.Live;
-                    byte[] bytes2 = ProtocolRawData.SendNextPreviousWaveletImage(100, (byte)0, this._legacyDeviceLiveSpeed);
-                    byte[] bytes3 = this._geSocketLiveVideoControl.SendSync(bytes2);
-                    SocketMessage socketMessage = Utilities.CreateSocketMessage(bytes3);
+                    byte[] waveletRequest = ProtocolRawData.SendNextPreviousWaveletImage(100, (byte)0, this._legacyDeviceLiveSpeed);
+                    SocketMessage socketMessage = Utilities.CreateSocketMessage(this._geSocketLiveVideoControl.SendSync(waveletRequest));
                     // A "no live wavelet" answer leaves the device stream closed and records this
                     // camera's bit, 2 to the power of its number. Camera 3, for example, adds 8,
                     // which is removed from the next multiscreen mask.
@@ -509,7 +504,7 @@ namespace EvsaNia.Vendors.GE
                         // failed-camera mask and repeats the request to start the steady stream.
                         Thread.Sleep(1000);
                         this.subtractMaskForFailedStream = 0;
-                        this._geSocketLiveVideoControl.Send(bytes2);
+                        this._geSocketLiveVideoControl.Send(waveletRequest);
                     }
                 }
                 this.SetVideoState(video, VideoState.Live);
@@ -519,7 +514,7 @@ namespace EvsaNia.Vendors.GE
                 cameraData.ValidStreamChecker = new BackgroundWorker();
                 cameraData.ValidStreamChecker.WorkerSupportsCancellation = true;
                 cameraData.ValidStreamChecker.DoWork += new DoWorkEventHandler(this.ValidStreamChecker_DoWork);
-                cameraData.ValidStreamChecker.RunWorkerAsync((object)cameraData.Video);
+                cameraData.ValidStreamChecker.RunWorkerAsync(cameraData.Video);
             }
         }
 
@@ -541,7 +536,7 @@ namespace EvsaNia.Vendors.GE
             if (!(dateTime == DateTime.MinValue) && !(dateTime == new DateTime(1960, 1, 1)) || cameraData.Video == null)
                 return;
             this.FireVideoIndicatorChanged(cameraData.Video, VideoIndicator.VideoLoss);
-            this.FireLogWarning(string.Format("Stream not available for camera number: {0} on device {1}", (object)cameraData.Video.Camera.Number, (object)this.Device.Address));
+            this.FireLogWarning(string.Format("Stream not available for camera number: {0} on device {1}", cameraData.Video.Camera.Number, this.Device.Address));
             if (cameraData.ValidStreamChecker.CancellationPending)
                 return;
             this.FireCommandVideoFailed(cameraData.Video, Command.LiveShow, "Stream is not available.");
@@ -574,7 +569,7 @@ namespace EvsaNia.Vendors.GE
         /// </summary>
         private void ProcessSpecificBlockMessage(SocketMessage message)
         {
-            Array.Copy((Array)message.MessageData, 1, (Array)this._rawConfigData, this._rawConfigDataIndex, LegacyDriver.CameraTitleLength);
+            Array.Copy(message.MessageData, 1, this._rawConfigData, this._rawConfigDataIndex, LegacyDriver.CameraTitleLength);
             if (this._rawConfigDataIndex == 0)
                 this._numberOfBlocks = (int)this._rawConfigData[15];
             this._rawConfigDataIndex += LegacyDriver.CameraTitleLength;
@@ -611,7 +606,7 @@ namespace EvsaNia.Vendors.GE
         protected void ConfigurationSendToDevice()
         {
             this.ConnectOnCommandAndControlSocket(false);
-            if (this._deviceStateToSend.Equals((object)this._deviceStateInitial))
+            if (this._deviceStateToSend.Equals(this._deviceStateInitial))
                 return;
             try
             {
@@ -638,7 +633,7 @@ namespace EvsaNia.Vendors.GE
         {
             for (int index = 0; index < LegacyDriver.NumberOfBlocks; ++index)
             {
-                if (!this._deviceStateToSend.ConfigBlocks[index].Equals((object)this._deviceStateToSend.ConfigBlocksInitial[index]))
+                if (!this._deviceStateToSend.ConfigBlocks[index].Equals(this._deviceStateToSend.ConfigBlocksInitial[index]))
                 {
                     byte[] rawRequest = ProtocolRawData.SendSpecific16ByteBlock((byte)this._deviceStateToSend.ConfigBlocks[index].BlockNumber, this._deviceStateToSend.ConfigBlocks[index].BlockData);
                     this._geSocketCommandAndControl.SendAndDontWaitForResponse(rawRequest);
@@ -648,7 +643,7 @@ namespace EvsaNia.Vendors.GE
 
         public void CreateDeviceStateFromRawData()
         {
-            this._deviceState = new LegacyStateDevice((DeviceDriver)this, this._socketMessage.MessageData);
+            this._deviceState = new LegacyStateDevice(this, this._socketMessage.MessageData);
         }
 
         public void UpdateDeviceCameraTitles(LegacyStateDevice legacyStateDevice)
@@ -671,7 +666,7 @@ namespace EvsaNia.Vendors.GE
         /// </summary>
         public override Form ConfigurationCameraGetUi(Camera camera)
         {
-            this._deviceState = new LegacyStateDevice((DeviceDriver)this, this._socketMessage.MessageData);
+            this._deviceState = new LegacyStateDevice(this, this._socketMessage.MessageData);
             string xmlFromSerializedObject = this._deviceState.GetXmlFromSerializedObject();
             try
             {
@@ -703,7 +698,7 @@ namespace EvsaNia.Vendors.GE
         public override bool ConfigurationDeviceHasChanged()
         {
             this.SaveDeviceUi();
-            return !this._deviceState.Equals((object)this._deviceStateInitial);
+            return !this._deviceState.Equals(this._deviceStateInitial);
         }
 
         public override bool ConfigurationDeviceShouldReboot()
@@ -737,11 +732,11 @@ namespace EvsaNia.Vendors.GE
             {
                 this.DisconnectCommandAndControlSocket();
             }
-            this._deviceState = new LegacyStateDevice((DeviceDriver)this, this._socketMessage.MessageData);
+            this._deviceState = new LegacyStateDevice(this, this._socketMessage.MessageData);
             string xmlFromSerializedObject = this._deviceState.GetXmlFromSerializedObject();
             this._deviceStateInitial = (LegacyStateDevice)ConfigUtilities.GetDeserializedObjectFromXml(typeof(LegacyStateDevice), xmlFromSerializedObject);
             this.Device.Settings = xmlFromSerializedObject;
-            this.Device.SettingsObject = (object)this._deviceState;
+            this.Device.SettingsObject = this._deviceState;
             this.FireConfigurationDeviceBulkRetrieved(this.Device);
         }
 
@@ -773,7 +768,7 @@ namespace EvsaNia.Vendors.GE
             try
             {
                 this.ConfigurationDeviceGet();
-                this._deviceState = new LegacyStateDevice((DeviceDriver)this, this._socketMessage.MessageData);
+                this._deviceState = new LegacyStateDevice(this, this._socketMessage.MessageData);
                 string xmlFromSerializedObject = this._deviceState.GetXmlFromSerializedObject();
                 this._deviceStateInitial = (LegacyStateDevice)ConfigUtilities.GetDeserializedObjectFromXml(typeof(LegacyStateDevice), xmlFromSerializedObject);
                 LegacyStateDevice deserializedObjectFromXml = (LegacyStateDevice)ConfigUtilities.GetDeserializedObjectFromXml(typeof(LegacyStateDevice), (string)deviceStateXML);
@@ -792,7 +787,7 @@ namespace EvsaNia.Vendors.GE
 
         public override Form ConfigurationDeviceGetUi()
         {
-            this._deviceState = new LegacyStateDevice((DeviceDriver)this, this._socketMessage.MessageData);
+            this._deviceState = new LegacyStateDevice(this, this._socketMessage.MessageData);
             string xmlFromSerializedObject = this._deviceState.GetXmlFromSerializedObject();
             try
             {
@@ -803,7 +798,7 @@ namespace EvsaNia.Vendors.GE
                 this.FireLogInfo("Couldn't deserialize device xml state. " + ex.Message);
                 throw new Exception("Couldn't deserialize device xml state.", ex);
             }
-            this._deviceConfigUi = this.GetDeviceUi(this._deviceState, (Camera)null, ConfigMode.Single);
+            this._deviceConfigUi = this.GetDeviceUi(this._deviceState, null, ConfigMode.Single);
             return new FormDeviceConfiguration() { DeviceDriver = this, ConfigurationControl = this._deviceConfigUi };
         }
 
@@ -816,13 +811,12 @@ namespace EvsaNia.Vendors.GE
             ConfigMode configMode = ConfigMode.BulkFromDevice;
             if (deviceStateObject == null)
             {
-                this._deviceState = new LegacyStateDevice((DeviceDriver)this);
-                LegacyStateDevice legacyStateDevice = this._deviceState;
-                deviceStateObject = (object)legacyStateDevice;
+                this._deviceState = new LegacyStateDevice(this);
+                deviceStateObject = this._deviceState;
                 configMode = ConfigMode.BulkBlank;
             }
             this._deviceState = (LegacyStateDevice)deviceStateObject;
-            this._deviceConfigUi = this.GetDeviceUi(this._deviceState, (Camera)null, configMode);
+            this._deviceConfigUi = this.GetDeviceUi(this._deviceState, null, configMode);
             return this._deviceConfigUi;
         }
 
@@ -850,8 +844,8 @@ namespace EvsaNia.Vendors.GE
             }
             catch (XmlException ex)
             {
-                this.FireLogInfo(string.Format("Couldn't load xml file. {0}", (object)ex.Message));
-                throw new Exception("Couldn't load xml file.", (Exception)ex);
+                this.FireLogInfo(string.Format("Couldn't load xml file. {0}", ex.Message));
+                throw new Exception("Couldn't load xml file.", ex);
             }
             doc.Save(filename);
             this.FireConfigurationDeviceFileDownloaded(this.Device, filename);
@@ -875,13 +869,13 @@ namespace EvsaNia.Vendors.GE
             }
             catch (XmlException ex)
             {
-                this.FireLogInfo(string.Format("Couldn't load xml file. {0}", (object)ex.Message));
-                throw new Exception("Couldn't load xml file.", (Exception)ex);
+                this.FireLogInfo(string.Format("Couldn't load xml file. {0}", ex.Message));
+                throw new Exception("Couldn't load xml file.", ex);
             }
-            StringWriter w1 = new StringWriter();
-            XmlTextWriter w2 = new XmlTextWriter((TextWriter)w1);
-            doc.WriteTo((XmlWriter)w2);
-            string xmlOfDevice = ((object)w1).ToString();
+            StringWriter stringWriter = new StringWriter();
+            XmlTextWriter xmlWriter = new XmlTextWriter(stringWriter);
+            doc.WriteTo(xmlWriter);
+            string xmlOfDevice = stringWriter.ToString();
             this.ConfigurationDeviceSetFromXml(xmlOfDevice);
             this.FireConfigurationDeviceFileUploaded(this.Device, filename);
         }
@@ -897,7 +891,7 @@ namespace EvsaNia.Vendors.GE
 
         public virtual LegacyStateDevice GetDeviceStateFromUi()
         {
-            return (LegacyStateDevice)null;
+            return null;
         }
 
         public virtual bool SaveDeviceUi()
@@ -968,7 +962,7 @@ namespace EvsaNia.Vendors.GE
         private int ReverseBits(int origValue)
         {
             byte[] bytes = BitConverter.GetBytes(origValue);
-            Array.Reverse((Array)bytes);
+            Array.Reverse(bytes);
             return BitConverter.ToInt32(bytes, 0);
         }
     }
