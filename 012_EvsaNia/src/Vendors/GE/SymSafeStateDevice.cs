@@ -1494,13 +1494,13 @@ namespace EvsaNia.Vendors.GE
             // any other type. Only what XmlSerializer writes is compared. DeviceDriver and Macros
             // are marked XmlIgnore, and get-only properties such as SysInfoNumberOfCameras are not
             // serialized, so none of these affect equality.
-            SymSafeStateDevice obj1 = (SymSafeStateDevice)obj;
+            SymSafeStateDevice other = (SymSafeStateDevice)obj;
 
-            string serializedMeThis    = ConfigUtilities.GetXmlFromSerializedObject(typeof(SymSafeStateDevice), obj1);
-            string serializedMeSymrite = ConfigUtilities.GetXmlFromSerializedObject(typeof(SymSafeStateDevice), this);
+            string serializedOther = ConfigUtilities.GetXmlFromSerializedObject(typeof(SymSafeStateDevice), other);
+            string serializedThis = ConfigUtilities.GetXmlFromSerializedObject(typeof(SymSafeStateDevice), this);
 
             // This is an ordinal, case-sensitive comparison of the two XML texts.
-            return serializedMeThis.Equals(serializedMeSymrite);
+            return serializedOther.Equals(serializedThis);
         }
 
         /// <summary>
