@@ -237,14 +237,14 @@ namespace EvsaNia.Vendors.GE
                 case SymEnums.PTZCommandType.SetPreset:
                 case SymEnums.PTZCommandType.GoToPreset:
                     // Negative preset or tour numbers send nothing at all, not even an error.
-                    if (speed >= (int) 0) 
+                    if (speed >= 0) 
                     {
                         msnumber = Utilities.GetMotorType(commandType);
                         SendPresetCommand(msnumber, speed, commandType);
                     }
                     break;
                 case SymEnums.PTZCommandType.RunTour:
-                    if (speed >= (int)0) 
+                    if (speed >= 0) 
                     {
                         msnumber = Utilities.GetMotorType(commandType);
                         // "+1" is required, as we are incrementing the value of speed in in frmPtzControl.cs form, file onTourScrollBarValueChanged function
@@ -367,7 +367,7 @@ namespace EvsaNia.Vendors.GE
         /// <returns></returns>
         private byte GetMappingMotorSpeed(int speed)
         {
-            int motorSpeed = (int)0;
+            int motorSpeed = 0;
             // Any value outside 0 to 15 becomes the top speed 15, including negative values. For
             // example, PtzZoom(camera, -3) zooms out at speed 15, not 3.
             if ((speed < 0) || (speed > 15))
@@ -570,7 +570,7 @@ namespace EvsaNia.Vendors.GE
             // The first 8 bytes are the message header and are removed. A 100-byte reply gives 92
             // bytes of block data.
             byte[] data = new byte[bytes.Length - 8];
-            Array.Copy(bytes, (int)8, data, 0, bytes.Length - 8);
+            Array.Copy(bytes, 8, data, 0, bytes.Length - 8);
 
             return data;
         }
@@ -947,8 +947,7 @@ namespace EvsaNia.Vendors.GE
             TimeSpan duration = endTime.Subtract(startTime);
             // This is a flat estimate of 42,000 bytes per second. For example, 10 minutes gives
             // 600 × 42,000 = 25,200,000 bytes, whatever the camera settings.
-            long totalSize = (long)(duration.TotalSeconds * (double)30000 * (double)1.4f);
-            return totalSize;
+            return (long)(duration.TotalSeconds * BytesPerSecond * FudgeFactor);
         }
 
         /// <summary>
@@ -1034,7 +1033,7 @@ namespace EvsaNia.Vendors.GE
 
             // The bitrate is raised by 5%, multiplied by 1024 and by the seconds, then divided by
             // 8 to give bytes. For example, 512 over 60 s gives 537.6 × 1024 × 60 / 8 = 4,128,768.
-            return ((bitrate + overhead) * (double)1024 * (duration.TotalSeconds))/(double)8;
+            return ((bitrate + overhead) * 1024 * (duration.TotalSeconds))/8;
         }
         #endregion
 
