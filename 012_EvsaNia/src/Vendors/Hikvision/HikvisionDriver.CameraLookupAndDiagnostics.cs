@@ -49,12 +49,12 @@ namespace EvsaNia.Vendors.Hikvision
                 {
                     // For PQA the trigger type is turned into display text. For DSA the raw
                     // timeTriggerType value is formatted directly.
-                    string num = VcaNotificationTypeConverter.GetDisplayText(targetInfo.PQA.countTriggerType);
+                    string triggerText = VcaNotificationTypeConverter.GetDisplayText(targetInfo.PQA.countTriggerType);
                     resultNotification = new Notification(NotificationType.VcaPdPeopleException);
                     // Format arguments are the event label, a newline, the value and the region
                     // name. The localized PDDNotificationFormat must use these four placeholders
                     // in this order.
-                    resultNotification.Message = string.Format(CoordinatorText.GetText(TextId.PDDNotificationFormat), CoordinatorText.GetText(TextId.PDDNumberOfPeopleException), "\n", num, targetInfo.regionName);
+                    resultNotification.Message = string.Format(CoordinatorText.GetText(TextId.PDDNotificationFormat), CoordinatorText.GetText(TextId.PDDNumberOfPeopleException), "\n", triggerText, targetInfo.regionName);
                     resultNotification.Timestamp = notification.time;
                 }
                 else if (targetInfo.dataSource.ToUpperInvariant() == "DSA")
