@@ -440,10 +440,10 @@ namespace EvsaNia.Vendors.Hikvision
             video.Position = new PointF(e.X, e.Y);
 
 
-            bool flag = this.DewarpPositionSetEx(video);
+            bool positionSet = this.DewarpPositionSetEx(video);
 
             // if it fails, revert it back.
-            if (!flag)
+            if (!positionSet)
             {
                 // Restore the previous position so the stored position matches what the player
                 // shows.
@@ -463,7 +463,7 @@ namespace EvsaNia.Vendors.Hikvision
                 return;
             }
             // The marker is moved only after a successful dewarp update.
-            if (flag)
+            if (positionSet)
             {
                 panel2.MarkerEnable(true);
                 var point = CalculateMarkerCoordinates(video, e);
