@@ -73,39 +73,39 @@ namespace EvsaNia.Vendors.Hikvision
         /// </summary>
         SearchResultType GetTypeFromString(string type)
         {
-            SearchResultType type2 = SearchResultType.Other;
+            SearchResultType resultType = SearchResultType.Other;
             string otype = type.ToUpper();
             if (otype.EndsWith("/SMART"))
             {
-                type2 = SearchResultType.Vca;
+                resultType = SearchResultType.Vca;
             }
             else if (otype.EndsWith("/MOTION"))
             {
-                type2 = SearchResultType.Motion;
+                resultType = SearchResultType.Motion;
             }
             else if (otype.EndsWith("/TIMING"))
             {
-                type2 = SearchResultType.NormalVideo;
+                resultType = SearchResultType.NormalVideo;
             }
             else if (otype.EndsWith("/MOTIONORALARM"))
             {
-                type2 = SearchResultType.Motion;
+                resultType = SearchResultType.Motion;
             }
             else if (otype.EndsWith("/ALARM"))
             {
-                type2 = SearchResultType.Alarms;
+                resultType = SearchResultType.Alarms;
             }
             else if (otype.EndsWith("/TEXTIN"))
             {
-                type2 = SearchResultType.Text;
+                resultType = SearchResultType.Text;
             }
             else if (otype.EndsWith("/VEHICLEDETECTION"))
             {
-                type2 = SearchResultType.LicensePlateSearch;
+                resultType = SearchResultType.LicensePlateSearch;
 
             }
 
-            return type2;
+            return resultType;
         }
 
         /// <summary>
