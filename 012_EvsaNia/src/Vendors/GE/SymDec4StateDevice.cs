@@ -258,15 +258,15 @@ namespace EvsaNia.Vendors.GE
                 BlockConverters.Bit1Set(_alarmState.AlarmInputs[i].InputEnabled, _configBlocks, 32, 0, i);
                 // Boxing the nullable enum and converting it to bool writes 1 for any non-zero
                 // type and 0 for zero. This matches the single-bit read above.
-                BlockConverters.Bit1Set(Convert.ToBoolean((object)_alarmState.AlarmInputs[i].InputType), _configBlocks, 32, 4, i);
+                BlockConverters.Bit1Set(Convert.ToBoolean(_alarmState.AlarmInputs[i].InputType), _configBlocks, 32, 4, i);
             }
 
             BlockConverters.ByteSet(_alarmState.Timeout, _configBlocks, 58, 9, 9);
             BlockConverters.ByteSet((int?)_alarmState.InputMode, _configBlocks, 58, 10, 10);
             BlockConverters.ByteSet(_alarmState.DurationPreAlarm, _configBlocks, 58, 13, 13);
             BlockConverters.ByteSet(_alarmState.DurationPostAlarm, _configBlocks, 58, 14, 14);
-            BlockConverters.Bit1Set(Convert.ToBoolean((object)_alarmState.AlarmOutputRelay1Type), _configBlocks, 59, 6, 0);
-            BlockConverters.Bit1Set(Convert.ToBoolean((object)_alarmState.AlarmOutputRelay2Type), _configBlocks, 59, 6, 1);
+            BlockConverters.Bit1Set(Convert.ToBoolean(_alarmState.AlarmOutputRelay1Type), _configBlocks, 59, 6, 0);
+            BlockConverters.Bit1Set(Convert.ToBoolean(_alarmState.AlarmOutputRelay2Type), _configBlocks, 59, 6, 1);
             BlockConverters.ByteSet(Convert.ToInt32(_alarmState.BuzzerGlobalAlarm), _configBlocks, 60, 10, 10);
             BlockConverters.ByteSet(Convert.ToInt32(_alarmState.BuzzerLiveAlarm), _configBlocks, 60, 11, 11);
             BlockConverters.ByteSet(Convert.ToInt32(_alarmState.BuzzerVideoLossAlarm), _configBlocks, 60, 12, 12);
@@ -578,7 +578,7 @@ namespace EvsaNia.Vendors.GE
             for (int i = 0; i < _numberOfCameras; i++)
             {
                 BlockConverters.Bit1Set(_camerasState[i].GeneralSettings.MotionDetectionEnable, _configBlocks, 48, 0, i);
-                BlockConverters.Bit1Set(Convert.ToBoolean((object)_camerasState[i].GeneralSettings.MotionDetectionType), _configBlocks, 48, 4, i);
+                BlockConverters.Bit1Set(Convert.ToBoolean(_camerasState[i].GeneralSettings.MotionDetectionType), _configBlocks, 48, 4, i);
             }
 
             // This must use the same nibble layout as the read. Camera 0 is at line 0, column 0;
