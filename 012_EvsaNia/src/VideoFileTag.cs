@@ -1080,8 +1080,7 @@ namespace EvsaNia
             {
                 get
                 {
-                    DateTime anon = new DateTime(_timeStamp);
-                    return anon;
+                    return new DateTime(_timeStamp);
                 }
 
                 set
