@@ -338,7 +338,7 @@ namespace EvsaNia.Vendors.Hikvision
             }
             // This update type is set on every drag before AdjustPTZ and FecSetParam push the new
             // PTZ position.
-            fecParam.nUpDateType = 8;
+            fecParam.nUpDateType = FEC_UPDATE_PTZPARAM;
             // The drag runs from the position stored on the previous event to the current one.
             // This keeps each step relative, so the view does not jump back toward the original
             // press point.

@@ -377,7 +377,7 @@ namespace EvsaNia.Vendors.Hikvision
                     else
                     {
                         FISHEYEPARAM stParams = new FISHEYEPARAM();
-                        stParams.nUpDateType = 8;
+                        stParams.nUpDateType = FEC_UPDATE_PTZPARAM;
                         // The cell index doubles as the window and position index. For example, i
                         // = 2 and j = 0 gives index 6, which is placed at (0.3375, 0.6875).
                         List<float> pos = GetFptzPosition(i * 3 + j);
@@ -489,7 +489,7 @@ namespace EvsaNia.Vendors.Hikvision
                     else
                     {
                         FISHEYEPARAM stParams = new FISHEYEPARAM();
-                        stParams.nUpDateType = 8;
+                        stParams.nUpDateType = FEC_UPDATE_PTZPARAM;
                         // The first PTZ view sits centred horizontally in the top row, because the
                         // main view takes the other top cell.
                         if (count == 0)
@@ -533,7 +533,7 @@ namespace EvsaNia.Vendors.Hikvision
                     else
                     {
                         FISHEYEPARAM stParams = new FISHEYEPARAM();
-                        stParams.nUpDateType = 8;
+                        stParams.nUpDateType = FEC_UPDATE_PTZPARAM;
                         if (count == 1)
                         {
                             stParams.stPTZParam.fPTZPositionX = 0.5f; ;
@@ -569,7 +569,7 @@ namespace EvsaNia.Vendors.Hikvision
                 {
                     // A single parameter block is reused for all six views. Each pass overwrites
                     // every field it sets before the block is passed on.
-                    stParams.nUpDateType = 8;
+                    stParams.nUpDateType = FEC_UPDATE_PTZPARAM;
                     stParams.stPTZParam.fPTZPositionX = (float)(0.25 * (j + 1));
                     stParams.stPTZParam.fPTZPositionY = (float)(0.25 * (i * 2 + 1));
                     GetWindowDisplayFishEye(cd, i * 3 + j, faceType, FECCORRECTTYPE.FEC_CORRECT_PTZ, ref stParams, videoViews);
@@ -683,7 +683,7 @@ namespace EvsaNia.Vendors.Hikvision
             GetWindowDisplayFishEye(cd, 1, placeType, correctType, videoViews);
 
             FISHEYEPARAM stParams = new FISHEYEPARAM();
-            stParams.nUpDateType = 8;
+            stParams.nUpDateType = FEC_UPDATE_PTZPARAM;
             stParams.stPTZParam.fPTZPositionX = 0.5f;
             stParams.stPTZParam.fPTZPositionY = 0.2f;
             GetWindowDisplayFishEye(cd, 0, placeType, FECCORRECTTYPE.FEC_CORRECT_PTZ, ref stParams, videoViews);
@@ -699,7 +699,7 @@ namespace EvsaNia.Vendors.Hikvision
             CameraData cd = GetCameraDataPortInfo(videoViews);
 
             FISHEYEPARAM stParams = new FISHEYEPARAM();
-            stParams.nUpDateType = 4;
+            stParams.nUpDateType = FEC_UPDATE_WIDESCANOFFSET;
             GetWindowDisplayFishEye(cd, 0, placeType, correctType, ref stParams, videoViews); 
             
             DewarpNavViewSet(cd.DewarpParentStreamPort, videoViews[0].Parent, placeType, correctType, FECShowMode.FEC_PTZ_OUTLINE_NULL);
