@@ -85,7 +85,7 @@ namespace EvsaNia.Vendors.Hikvision
                 // A new playback session always starts at normal speed, so the stored multiplier
                 // and the decoder's frame mode are reset to match it.
                 cameraData.ForwardMultiplier = 1;
-                this.SetDecodeIFrame(cameraData.PlaybackHandle, 0, 1);
+                this.SetDecodeIFrame(cameraData.PlaybackHandle, DECODE_TYPE_NORMAL, 1);
                 return true;
             }
             finally
@@ -184,7 +184,7 @@ namespace EvsaNia.Vendors.Hikvision
                 {
                     HikvisionInterop.NET_DVR_PlayBackControl(cameraData.PlaybackHandle, 7, 0, 0);
                     cameraData.ForwardMultiplier = 1;
-                    this.SetDecodeIFrame(cameraData.PlaybackHandle, 0, 1);
+                    this.SetDecodeIFrame(cameraData.PlaybackHandle, DECODE_TYPE_NORMAL, 1);
                     this.SetVideoState(video, VideoState.PlaybackPlaying);
                     this.FireCommandVideoCompleted(video, Command.PlaybackResume);
                     return;
@@ -213,7 +213,7 @@ namespace EvsaNia.Vendors.Hikvision
                 }
 
                 cameraData.ForwardMultiplier = 1;
-                this.SetDecodeIFrame(cameraData.PlaybackHandle, 0, 1);
+                this.SetDecodeIFrame(cameraData.PlaybackHandle, DECODE_TYPE_NORMAL, 1);
             }
 
             this.SetVideoState(video, VideoState.PlaybackPlaying);
@@ -245,7 +245,7 @@ namespace EvsaNia.Vendors.Hikvision
             }
 
             cd.ForwardMultiplier = 1;
-            this.SetDecodeIFrame(cd.PlaybackHandle, 0, 1);
+            this.SetDecodeIFrame(cd.PlaybackHandle, DECODE_TYPE_NORMAL, 1);
         }
 
         /// <summary>
@@ -484,7 +484,7 @@ namespace EvsaNia.Vendors.Hikvision
                 }
 
                 cameraData.ForwardMultiplier = 1;
-                this.SetDecodeIFrame(cameraData.PlaybackHandle, 0, 1);
+                this.SetDecodeIFrame(cameraData.PlaybackHandle, DECODE_TYPE_NORMAL, 1);
             }
 
             this.SetVideoState(video, VideoState.PlaybackPlaying);
@@ -561,7 +561,7 @@ namespace EvsaNia.Vendors.Hikvision
                         }
 
                         cameraData.ForwardMultiplier = 1;
-                        this.SetDecodeIFrame(cameraData.PlaybackHandle, 0, 1);
+                        this.SetDecodeIFrame(cameraData.PlaybackHandle, DECODE_TYPE_NORMAL, 1);
                         this.SetVideoState(video, VideoState.PlaybackPlaying);
                         this.FireCommandVideoCompleted(video, Command.PlaybackPlay);
                         return;
@@ -598,12 +598,12 @@ namespace EvsaNia.Vendors.Hikvision
                 if (cameraData.ForwardMultiplier == 1)
                 {
                     this.SetVideoState(video, VideoState.PlaybackPlaying);
-                    this.SetDecodeIFrame(cameraData.PlaybackHandle, 0, 1);
+                    this.SetDecodeIFrame(cameraData.PlaybackHandle, DECODE_TYPE_NORMAL, 1);
                 }
                 else
                 {
                     this.SetVideoState(video, VideoState.PlaybackFastForwarding);
-                    this.SetDecodeIFrame(cameraData.PlaybackHandle, 1, index);
+                    this.SetDecodeIFrame(cameraData.PlaybackHandle, DECODE_KEY_FRAME, index);
                 }
             }
             else
@@ -706,7 +706,7 @@ namespace EvsaNia.Vendors.Hikvision
                             }
 
                             cameraData.ForwardMultiplier = 1;
-                            this.SetDecodeIFrame(cameraData.PlaybackHandle, 0, 1);
+                            this.SetDecodeIFrame(cameraData.PlaybackHandle, DECODE_TYPE_NORMAL, 1);
                             this.SetVideoState(video, VideoState.PlaybackPlaying);
                             this.FireCommandVideoCompleted(video, Command.PlaybackFastForward);
                             return;
@@ -721,7 +721,7 @@ namespace EvsaNia.Vendors.Hikvision
                             }
 
                             cameraData.ForwardMultiplier = 1;
-                            this.SetDecodeIFrame(cameraData.PlaybackHandle, 0, 1);
+                            this.SetDecodeIFrame(cameraData.PlaybackHandle, DECODE_TYPE_NORMAL, 1);
                         }
                     }
 
@@ -741,7 +741,7 @@ namespace EvsaNia.Vendors.Hikvision
                     }
                     else
                     {
-                        this.SetDecodeIFrame(cameraData.PlaybackHandle, 0, 1);
+                        this.SetDecodeIFrame(cameraData.PlaybackHandle, DECODE_TYPE_NORMAL, 1);
                     }
                 }
                 else
@@ -1369,7 +1369,7 @@ namespace EvsaNia.Vendors.Hikvision
 
             int keyFrameLevel = 1;
 
-            if (decodeType == 1)
+            if (decodeType == DECODE_KEY_FRAME)
             {
                 if (speed > 4)
                 {
