@@ -473,7 +473,7 @@ namespace EvsaNia.Vendors.Hikvision
                     }
                 }
 
-                var playRes = HikvisionInterop.NET_DVR_PlayBackControl(cameraData.PlaybackHandle, 1, 0, 0);
+                var playRes = HikvisionInterop.NET_DVR_PlayBackControl(cameraData.PlaybackHandle, HikvisionInterop.NET_DVR_PLAYSTART, 0, 0);
 
                 cameraData.Video.DrawingSurface.BackgroundImage = null;
 
@@ -1117,7 +1117,7 @@ namespace EvsaNia.Vendors.Hikvision
                     return false;
                 }
 
-                var playRes = HikvisionInterop.NET_DVR_PlayBackControl(cameraData.PlaybackHandle, 1, 0, 0);
+                var playRes = HikvisionInterop.NET_DVR_PlayBackControl(cameraData.PlaybackHandle, HikvisionInterop.NET_DVR_PLAYSTART, 0, 0);
 
                 if (!playRes)
                 {
@@ -1286,7 +1286,7 @@ namespace EvsaNia.Vendors.Hikvision
                     0,
                     0);
 
-                var playRes = HikvisionInterop.NET_DVR_PlayBackControl(cameraData.PlaybackHandle, 1, 0, 0);
+                var playRes = HikvisionInterop.NET_DVR_PlayBackControl(cameraData.PlaybackHandle, HikvisionInterop.NET_DVR_PLAYSTART, 0, 0);
                 if (!playRes)
                 {
                     this.HandleError();
