@@ -321,7 +321,7 @@ namespace EvsaNia.Vendors.Hikvision
 
 				// The play-start result is not checked; only the data callback registration below
 				// is treated as fatal.
-				HikvisionInterop.NET_DVR_PlayBackControl(cd.PlaybackStreamHandle, HikvisionInterop.NET_DVR_PLAYSTART, (uint)0, 0);
+				HikvisionInterop.NET_DVR_PlayBackControl(cd.PlaybackStreamHandle, HikvisionInterop.NET_DVR_PLAYSTART, 0, 0);
 				if (!HikvisionInterop.NET_DVR_SetPlayDataCallBack(cd.PlaybackStreamHandle, cd.RealDataCallback, 0))
 					throw new Exception("SDK call failed: NET_DVR_SetRealDataCallBack");
 				cd.StreamPacketDataCallback = FireStreamPacketReceived;
