@@ -958,13 +958,13 @@ namespace FenvoBex.TruNav.Common
         public delegate void NotificationHandler(Notification notification);
         public delegate void DeviceChangedHandler();
         public delegate void MapHandler(Map map);
-#if REPEATED_MEMBERS // declared again in CoordinatorDataStore.2.cs beside its events; one copy is built
+#if REPEATED_MEMBERS // declared again in CoordinatorDataStore.ParkingAndSpeakerFolders.cs beside its events; one copy is built
         public delegate void LicensePlateWarningEmailHandler(ParkingZone parkingZone);
 #endif
         public delegate void ParkingZoneCountChangedHandler(ParkingZone parkingZone);
         public delegate void PeopleCountViewCountChangedHandler(PeopleCountView peopleCountView);
         public delegate void DashBoardUpdated();
-#if REPEATED_MEMBERS // declared again in CoordinatorDataStore.2.cs beside its events; one copy is built
+#if REPEATED_MEMBERS // declared again in CoordinatorDataStore.ParkingAndSpeakerFolders.cs beside its events; one copy is built
         public delegate void UniversalHandler();
 #endif
 

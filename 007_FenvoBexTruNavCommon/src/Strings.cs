@@ -10,7 +10,7 @@ namespace FenvoBex.TruNav.Common
         internal const string Exception_IntrusionDriverInitialize_PanelIsNull = "panel";
         internal const string SelectTemperatureTypeMetric = "Metric";
         internal const string SelectTemperatureTypeEnglish = "English";
-        // Device errors of the data layer (CoordinatorDataStore.9.cs): {0} title, {1} type code or address.
+        // Device errors of the data layer (CoordinatorDataStore.Devices.cs): {0} title, {1} type code or address.
         internal const string Device_Type_Exception = "The device '{0}' has an unknown device type '{1}'.";
         internal const string Device_Deletion_Exception = "Deleting the device '{0}' ({1}) failed.";
     }

@@ -4,7 +4,7 @@ namespace FenvoBex.TruNav.Common
     // (named per class). Source names "Table", "Table1" ... are the names a data adapter gives
     // the result sets of a query, in order.
 
-    /// <summary>Filters, sort orders and texts read by CoordinatorDataStore.8.cs.</summary>
+    /// <summary>Filters, sort orders and texts read by CoordinatorDataStore.Cameras.cs.</summary>
     internal static class Resource1
     {
         public const string AuditOffline = "AuditHistoryOffline";
@@ -18,7 +18,7 @@ namespace FenvoBex.TruNav.Common
         public const string TitleListFormat = "{0}\n";
     }
 
-    /// <summary>Messages read by DataAdapter.5.cs and CoordinatorDataStore.5.cs.</summary>
+    /// <summary>Messages read by DataAdapter.5.cs and CoordinatorDataStore.Decoders.cs.</summary>
     internal static class Resource
     {
         public const string DatabasePopulateExceptionMessage = "Reading the decoders from the database failed.";
@@ -50,7 +50,7 @@ namespace FenvoBex.TruNav.Common
         public const string NotificationIdSeparator = ", ";
     }
 
-    /// <summary>Pieces of row filters read by CoordinatorDataStore.5.cs.</summary>
+    /// <summary>Pieces of row filters read by CoordinatorDataStore.Decoders.cs.</summary>
     internal static class DataStaticNames
     {
         public const string DecoderId = "DecoderId";
@@ -83,7 +83,7 @@ namespace FenvoBex.TruNav.Common
         public const string SwitchDatabase = "Table";
     }
 
-    /// <summary>Account states stored in User.AccountStatusCode (CoordinatorDataStore.18.cs).</summary>
+    /// <summary>Account states stored in User.AccountStatusCode (CoordinatorDataStore.SettingsAndUsers.cs).</summary>
     internal static class UserAccountStatus
     {
         public const string Open = "Open";

@@ -1,7 +1,7 @@
 namespace FenvoBex.TruNav.Common
 {
     /// <summary>
-    /// Column names, result-set names and row filters read by CoordinatorDataStore.4.cs. The PeopleCountView names
+    /// Column names, result-set names and row filters read by CoordinatorDataStore.BookmarksAndLogicalEvents.cs. The PeopleCountView names
     /// are the columns of that table.
     /// </summary>
     internal static class Db
