@@ -78,7 +78,7 @@ namespace FenvoBex.TruNav.Common
             "UPDATE PtzSequencePresets SET SequenceId = @PtzSequenceId, PresetId = @PtzPresetId, PresetOrder = @PresetOrder, " +
             "DwellSeconds = @DwellSeconds, _RlmUserName = @_RlmUserName, _RlmDateTime = CURRENT_TIMESTAMP WHERE PtzSequencePresetId = @PtzSequencePresetId";
         internal static string TEXT_CommandText_PtzSequencePresetDelete => "DELETE FROM PtzSequencePresets WHERE PtzSequencePresetId = @PtzSequencePresetId";
-        // User groups with their permissions, forms and form locations (DataAdapter.13.cs).
+        // User groups with their permissions, forms and form locations (DataAdapter.GroupsAndNetworkSwitches.cs).
         internal static string DataAdapter_GroupAdd_Group_Name_Verify => "SELECT UserGroupId FROM UserGroup WHERE _Active = 1 AND Name = @groupName";
         internal static string DataAdapter_GroupAddSqlite_Group_Name_already_exists_ => "A group with this name already exists.";
         internal static string DataAdapter_GroupAdd_Group_Name_already_exists_ => "A group with this name already exists.";
@@ -111,7 +111,7 @@ namespace FenvoBex.TruNav.Common
         internal static string DataAdapter_GroupUpdateSqlServer_Update_Group_Form_Location => "GroupFormLocationAdd";
         internal static string DataAdapter_GroupDeleteSqlServer_Delete_Group => "GroupDelete";
 
-        // Network switches (DataAdapter.13.cs)
+        // Network switches (DataAdapter.GroupsAndNetworkSwitches.cs)
         internal static string DataAdapter_NetworkSwitchDevicesPopulateSqlite => "SELECT * FROM NetworkSwitchDevice";
         internal static string DataAdapter_NetworkSwitchDevicesPopulateSqlServer => "SELECT * FROM NetworkSwitchDevice";
         internal static string DataAdapter_NetworkSwitchDeviceAddSqlite_Verify_address =>

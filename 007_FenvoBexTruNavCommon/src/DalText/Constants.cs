@@ -1,7 +1,7 @@
 namespace FenvoBex.TruNav.Common
 {
     /// <summary>
-    /// SQL texts, parameter names and result-set names read by CoordinatorDataStore.IntrusionPanels.cs, DataAdapter.15.cs, DataAdapter.partial01_-_ScheduledTask.cs, DataAdapter.partial09_-_Settings.cs, Marker.cs. Plain texts run on
+    /// SQL texts, parameter names and result-set names read by CoordinatorDataStore.IntrusionPanels.cs, DataAdapter.IntrusionPanels.cs, DataAdapter.ScheduledTaskChanges.cs, DataAdapter.SettingsCustomNotification.cs, Marker.cs. Plain texts run on
     /// SQLite; names ending in SqlServer are SQL Server stored procedures or texts. Values always
     /// go in as parameters.
     /// </summary>

@@ -18,7 +18,7 @@ namespace FenvoBex.TruNav.Common
         public const string TitleListFormat = "{0}\n";
     }
 
-    /// <summary>Messages read by DataAdapter.5.cs and CoordinatorDataStore.Decoders.cs.</summary>
+    /// <summary>Messages read by DataAdapter.Decoders.cs and CoordinatorDataStore.Decoders.cs.</summary>
     internal static class Resource
     {
         public const string DatabasePopulateExceptionMessage = "Reading the decoders from the database failed.";
@@ -29,7 +29,7 @@ namespace FenvoBex.TruNav.Common
         public const string CoordinatorDataStore_DecoderFolderUpdate_Decoder_Folder_ID_not_found = "Decoder folder not found";
     }
 
-    /// <summary>Names of the change set the long poll sends, read by DataAdapter.16.cs.</summary>
+    /// <summary>Names of the change set the long poll sends, read by DataAdapter.IntrusionPanelFoldersAndLastActivity.cs.</summary>
     internal static class ClientConstant
     {
         public const string NotificationLastActivityRecordIdsVersionGreaterThan = "NotificationHistory";
@@ -38,13 +38,13 @@ namespace FenvoBex.TruNav.Common
         public const string BookMarkLastActivity = "Bookmark";
     }
 
-    /// <summary>Message formats read by DataAdapter.4.cs.</summary>
+    /// <summary>Message formats read by DataAdapter.BookmarksAndChallengeQuestions.cs.</summary>
     internal static class StringTable
     {
         public const string SqlCommand = "The command failed: {0}";
     }
 
-    /// <summary>Separator of the notification ids logged by DataAdapter.16.cs.</summary>
+    /// <summary>Separator of the notification ids logged by DataAdapter.IntrusionPanelFoldersAndLastActivity.cs.</summary>
     internal static class NotificationConstants
     {
         public const string NotificationIdSeparator = ", ";
@@ -59,25 +59,25 @@ namespace FenvoBex.TruNav.Common
         public const string Equal = " = ";
     }
 
-    /// <summary>Source name read by DataAdapter.14.cs.</summary>
+    /// <summary>Source name read by DataAdapter.NetworkSwitchDevices.cs.</summary>
     internal static class Table
     {
         public const string NetworkSwitchDeviceFolders = "Table";
     }
 
-    /// <summary>Source name read by DataAdapter.8.cs.</summary>
+    /// <summary>Source name read by DataAdapter.PeopleCountViewsAndAccessDoors.cs.</summary>
     internal static class TableAdapter
     {
         public const string DefaultTableName = "Table";
     }
 
-    /// <summary>Source name read by DataAdapter.23.cs.</summary>
+    /// <summary>Source name read by DataAdapter.WebSites.cs.</summary>
     internal static class DataSegment
     {
         public const string AllFields = "Table";
     }
 
-    /// <summary>Source name read by DataAdapter.7.cs.</summary>
+    /// <summary>Source name read by DataAdapter.SpeakersAndPeopleCountViewFolders.cs.</summary>
     internal static class TruNavDatabase
     {
         public const string SwitchDatabase = "Table";
@@ -89,18 +89,18 @@ namespace FenvoBex.TruNav.Common
         public const string Open = "Open";
     }
 
-    /// <summary>Parts of duplicate-title error messages, read by DataAdapter.14.cs and DataAdapter.23.cs.</summary>
+    /// <summary>Parts of duplicate-title error messages, read by DataAdapter.NetworkSwitchDevices.cs and DataAdapter.WebSites.cs.</summary>
     internal static class ExceptionTitle
     {
         public const string DuplicateTitle = "UNIQUE constraint failed";
         public const string DuplicateCatalogTitle = "Duplicate title";
-        // Read by DataAdapter.23.cs in a remote client's fault text: a folder title taken at the top level shows the
+        // Read by DataAdapter.WebSites.cs in a remote client's fault text: a folder title taken at the top level shows the
         // server's exception type, one taken inside a folder its message.
         public const string DuplicateTitleInRootFolder = "DuplicateTitleException";
         public const string DuplicateTitleInFolder = "An item with this title already exists here.";
     }
 
-    /// <summary>Parts of error messages, read by DataAdapter.16.cs.</summary>
+    /// <summary>Parts of error messages, read by DataAdapter.IntrusionPanelFoldersAndLastActivity.cs.</summary>
     internal static class ErrorTag
     {
         public const string DuplicateTitleException = "DuplicateTitleException";

@@ -1,7 +1,7 @@
 namespace FenvoBex.TruNav.Common
 {
     /// <summary>
-    /// SQL texts and parameter names read by DataAdapter.20.cs: the permission walk over folders
+    /// SQL texts and parameter names read by DataAdapter.NotificationPermissionsAndPtzSequences.cs: the permission walk over folders
     /// (a right given on a folder holds for what is below it) and the PTZ sequences. Plain texts
     /// run on SQLite; names starting with SqlServer are SQL Server stored procedures.
     /// </summary>

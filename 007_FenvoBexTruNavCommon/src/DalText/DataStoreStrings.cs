@@ -1,7 +1,7 @@
 namespace FenvoBex.TruNav.Common
 {
     /// <summary>
-    /// Table and column names of the group data sets read by DataAdapter.13.cs. NetworkSwitchDeviceTableName
+    /// Table and column names of the group data sets read by DataAdapter.GroupsAndNetworkSwitches.cs. NetworkSwitchDeviceTableName
     /// is the source name of a query's first result set.
     /// </summary>
     internal static class DataStoreStrings

@@ -1,7 +1,7 @@
 namespace FenvoBex.TruNav.Common
 {
     /// <summary>
-    /// SQL texts, parameter names and result-set names read by DataAdapter.23.cs. Plain texts run on
+    /// SQL texts, parameter names and result-set names read by DataAdapter.WebSites.cs. Plain texts run on
     /// SQLite; names ending in SqlServer are SQL Server stored procedures or texts. Values always
     /// go in as parameters.
     /// </summary>

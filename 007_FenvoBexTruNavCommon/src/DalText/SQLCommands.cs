@@ -1,7 +1,7 @@
 namespace FenvoBex.TruNav.Common
 {
     /// <summary>
-    /// SQL Server texts of the intrusion-panel folders, read by DataAdapter.16.cs; values go in as parameters.
+    /// SQL Server texts of the intrusion-panel folders, read by DataAdapter.IntrusionPanelFoldersAndLastActivity.cs; values go in as parameters.
     /// </summary>
     internal static class SQLCommands
     {

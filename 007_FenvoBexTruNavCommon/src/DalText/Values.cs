@@ -1,7 +1,7 @@
 namespace FenvoBex.TruNav.Common
 {
     /// <summary>
-    /// Result-set source names and messages read by DataAdapter.20.cs.
+    /// Result-set source names and messages read by DataAdapter.NotificationPermissionsAndPtzSequences.cs.
     /// </summary>
     internal static class Values
     {
