@@ -39,10 +39,10 @@ namespace CalroVan
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				for (int num = 0; num < count; num++)
+				for (int index = 0; index < count; index++)
 				{
-					_IVWTimeLineEvents_SinkHelper iVWTimeLineEvents_SinkHelper = (_IVWTimeLineEvents_SinkHelper)m_aEventSinkHelpers[num];
-					m_ConnectionPoint.Unadvise(iVWTimeLineEvents_SinkHelper.m_dwCookie);
+					_IVWTimeLineEvents_SinkHelper sinkHelper = (_IVWTimeLineEvents_SinkHelper)m_aEventSinkHelpers[index];
+					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 				}
 				Marshal.ReleaseComObject(m_ConnectionPoint);
 			}

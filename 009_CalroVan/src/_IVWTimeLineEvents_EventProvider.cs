@@ -43,7 +43,7 @@ namespace CalroVan
 				91
 			});
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-			m_ConnectionPoint = (IConnectionPoint)(object)ppCP;
+			m_ConnectionPoint = ppCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -57,13 +57,13 @@ namespace CalroVan
 				{
 					Init();
 				}
-				_IVWTimeLineEvents_SinkHelper iVWTimeLineEvents_SinkHelper = new _IVWTimeLineEvents_SinkHelper();
+				_IVWTimeLineEvents_SinkHelper sinkHelper = new _IVWTimeLineEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise((object)iVWTimeLineEvents_SinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				// The cookie lets Unadvise detach this exact helper later.
-				iVWTimeLineEvents_SinkHelper.m_dwCookie = pdwCookie;
-				iVWTimeLineEvents_SinkHelper.m_LeftMarkerReachedDelegate = eventSink;
-				m_aEventSinkHelpers.Add((object)iVWTimeLineEvents_SinkHelper);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_LeftMarkerReachedDelegate = eventSink;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -76,19 +76,19 @@ namespace CalroVan
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							_IVWTimeLineEvents_SinkHelper iVWTimeLineEvents_SinkHelper = (_IVWTimeLineEvents_SinkHelper)m_aEventSinkHelpers[num];
+							_IVWTimeLineEvents_SinkHelper sinkHelper = (_IVWTimeLineEvents_SinkHelper)m_aEventSinkHelpers[index];
 							// Each helper carries one delegate, so helpers for the other event are
 							// skipped, and only the first match is removed: a handler added twice
 							// needs two removes.
-							if (iVWTimeLineEvents_SinkHelper.m_LeftMarkerReachedDelegate != null && iVWTimeLineEvents_SinkHelper.m_LeftMarkerReachedDelegate.Equals(eventSink))
+							if (sinkHelper.m_LeftMarkerReachedDelegate != null && sinkHelper.m_LeftMarkerReachedDelegate.Equals(eventSink))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(iVWTimeLineEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								// count was read before RemoveAt, so count <= 1 means the list is
 								// now empty; the connection point is then released and both fields
 								// nulled so the next add calls Init again.
@@ -100,9 +100,9 @@ namespace CalroVan
 								}
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
@@ -116,12 +116,12 @@ namespace CalroVan
 				{
 					Init();
 				}
-				_IVWTimeLineEvents_SinkHelper iVWTimeLineEvents_SinkHelper = new _IVWTimeLineEvents_SinkHelper();
+				_IVWTimeLineEvents_SinkHelper sinkHelper = new _IVWTimeLineEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise((object)iVWTimeLineEvents_SinkHelper, out pdwCookie);
-				iVWTimeLineEvents_SinkHelper.m_dwCookie = pdwCookie;
-				iVWTimeLineEvents_SinkHelper.m_RightMarkerReachedDelegate = eventSink;
-				m_aEventSinkHelpers.Add((object)iVWTimeLineEvents_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_RightMarkerReachedDelegate = eventSink;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -132,16 +132,16 @@ namespace CalroVan
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							_IVWTimeLineEvents_SinkHelper iVWTimeLineEvents_SinkHelper = (_IVWTimeLineEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (iVWTimeLineEvents_SinkHelper.m_RightMarkerReachedDelegate != null && iVWTimeLineEvents_SinkHelper.m_RightMarkerReachedDelegate.Equals(eventSink))
+							_IVWTimeLineEvents_SinkHelper sinkHelper = (_IVWTimeLineEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_RightMarkerReachedDelegate != null && sinkHelper.m_RightMarkerReachedDelegate.Equals(eventSink))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(iVWTimeLineEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -150,9 +150,9 @@ namespace CalroVan
 								}
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
