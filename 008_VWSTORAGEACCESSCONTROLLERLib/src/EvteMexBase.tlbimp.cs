@@ -28,15 +28,15 @@ namespace VWSTORAGEACCESSCONTROLLERLib
 					{
 						Init();
 					}
-					_IVWStorageAccessCtrlEvents_SinkHelper iVWStorageAccessCtrlEvents_SinkHelper = new _IVWStorageAccessCtrlEvents_SinkHelper();
+					_IVWStorageAccessCtrlEvents_SinkHelper sinkHelper = new _IVWStorageAccessCtrlEvents_SinkHelper();
 					int pdwCookie = 0;
 					// Each subscriber gets its own sink and Advise call. The cookie is kept so
 					// that exact sink can be unadvised later. If Advise throws, nothing is added
 					// to the list.
-					m_ConnectionPoint.Advise(iVWStorageAccessCtrlEvents_SinkHelper, out pdwCookie);
-					iVWStorageAccessCtrlEvents_SinkHelper.m_dwCookie = pdwCookie;
-					iVWStorageAccessCtrlEvents_SinkHelper.m_LinkUpDelegate = value;
-					m_aEventSinkHelpers.Add(iVWStorageAccessCtrlEvents_SinkHelper);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+					sinkHelper.m_dwCookie = pdwCookie;
+					sinkHelper.m_LinkUpDelegate = value;
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 			}
 			remove
@@ -50,11 +50,11 @@ namespace VWSTORAGEACCESSCONTROLLERLib
 						int count = m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							_IVWStorageAccessCtrlEvents_SinkHelper iVWStorageAccessCtrlEvents_SinkHelper = (_IVWStorageAccessCtrlEvents_SinkHelper)m_aEventSinkHelpers[i];
-							if (iVWStorageAccessCtrlEvents_SinkHelper.m_LinkUpDelegate != null && iVWStorageAccessCtrlEvents_SinkHelper.m_LinkUpDelegate.Equals(value))
+							_IVWStorageAccessCtrlEvents_SinkHelper sinkHelper = (_IVWStorageAccessCtrlEvents_SinkHelper)m_aEventSinkHelpers[i];
+							if (sinkHelper.m_LinkUpDelegate != null && sinkHelper.m_LinkUpDelegate.Equals(value))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
-								m_ConnectionPoint.Unadvise(iVWStorageAccessCtrlEvents_SinkHelper.m_dwCookie);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								// Count was read before RemoveAt, so 1 here means the sink just
 								// removed was the last one of either event. Releasing the
 								// connection point and nulling both fields makes the next add run
@@ -85,12 +85,12 @@ namespace VWSTORAGEACCESSCONTROLLERLib
 					{
 						Init();
 					}
-					_IVWStorageAccessCtrlEvents_SinkHelper iVWStorageAccessCtrlEvents_SinkHelper = new _IVWStorageAccessCtrlEvents_SinkHelper();
+					_IVWStorageAccessCtrlEvents_SinkHelper sinkHelper = new _IVWStorageAccessCtrlEvents_SinkHelper();
 					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(iVWStorageAccessCtrlEvents_SinkHelper, out pdwCookie);
-					iVWStorageAccessCtrlEvents_SinkHelper.m_dwCookie = pdwCookie;
-					iVWStorageAccessCtrlEvents_SinkHelper.m_LinkDownDelegate = value;
-					m_aEventSinkHelpers.Add(iVWStorageAccessCtrlEvents_SinkHelper);
+					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+					sinkHelper.m_dwCookie = pdwCookie;
+					sinkHelper.m_LinkDownDelegate = value;
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 			}
 			remove
@@ -102,11 +102,11 @@ namespace VWSTORAGEACCESSCONTROLLERLib
 						int count = m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							_IVWStorageAccessCtrlEvents_SinkHelper iVWStorageAccessCtrlEvents_SinkHelper = (_IVWStorageAccessCtrlEvents_SinkHelper)m_aEventSinkHelpers[i];
-							if (iVWStorageAccessCtrlEvents_SinkHelper.m_LinkDownDelegate != null && iVWStorageAccessCtrlEvents_SinkHelper.m_LinkDownDelegate.Equals(value))
+							_IVWStorageAccessCtrlEvents_SinkHelper sinkHelper = (_IVWStorageAccessCtrlEvents_SinkHelper)m_aEventSinkHelpers[i];
+							if (sinkHelper.m_LinkDownDelegate != null && sinkHelper.m_LinkDownDelegate.Equals(value))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
-								m_ConnectionPoint.Unadvise(iVWStorageAccessCtrlEvents_SinkHelper.m_dwCookie);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count == 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -120,10 +120,10 @@ namespace VWSTORAGEACCESSCONTROLLERLib
 				}
 			}
 		}
-		public _IVWStorageAccessCtrlEvents_EventProvider(object obj)
+		public _IVWStorageAccessCtrlEvents_EventProvider(object connectionPointContainer)
 		{
-			// Throws InvalidCastException if obj is not a connection point container.
-			m_ConnectionPointContainer = (IConnectionPointContainer)obj;
+			// Throws InvalidCastException if the object is not a connection point container.
+			m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
 		}
 		public void Dispose()
 		{
