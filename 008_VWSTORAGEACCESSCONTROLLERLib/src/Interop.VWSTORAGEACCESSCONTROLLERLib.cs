@@ -19,7 +19,7 @@ namespace VWSTORAGEACCESSCONTROLLERLib
     /// ExtractString/ExtractInteger. The tree holds no type library for this server: the members
     /// are those the device layer calls, and the GUIDs and DispIds are this build's own.
     /// </summary>
-    [ComImport, Guid("5AA346EE-FDF2-4D8E-9DDE-FCE932D81A81"), TypeLibType((short)4160)]
+    [ComImport, Guid("5AA346EE-FDF2-4D8E-9DDE-FCE932D81A81"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IVWStorageAccessCtrl
     {
         [DispId(1)]

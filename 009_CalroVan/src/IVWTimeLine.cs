@@ -1,13 +1,12 @@
 namespace CalroVan
 {
     /// <summary>
-    /// COM interface to the timeline control. TypeLibType 4160 is FDispatchable (4096) plus FDual
-    /// (64). No InterfaceType attribute is given, so the runtime treats the interface as dual and
-    /// calls through vtable slots in declaration order. Members must therefore not be reordered,
-    /// inserted or removed, whatever their DispIds say.
+    /// COM interface to the timeline control. No InterfaceType attribute is given, so the runtime
+    /// treats the interface as dual and calls through vtable slots in declaration order. Members
+    /// must therefore not be reordered, inserted or removed, whatever their DispIds say.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.Guid("AE9FBA2C-2AAC-45BE-986E-EDA5B313201C")]
     public interface IVWTimeLine
     {

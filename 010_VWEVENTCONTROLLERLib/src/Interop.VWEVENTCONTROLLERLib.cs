@@ -10,7 +10,7 @@ namespace VWEVENTCONTROLLERLib
     /// server: the members are those the device layer uses, and the GUIDs and DispIds are this
     /// build's own.
     /// </summary>
-    [ComImport, Guid("AE41577B-DF7B-49B6-A5F2-DFCD45D95CB4"), TypeLibType((short)4160)]
+    [ComImport, Guid("AE41577B-DF7B-49B6-A5F2-DFCD45D95CB4"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IVWEventCtrl
     {
         [DispId(1)]

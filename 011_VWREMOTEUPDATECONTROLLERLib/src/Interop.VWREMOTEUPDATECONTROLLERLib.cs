@@ -9,7 +9,7 @@ namespace VWREMOTEUPDATECONTROLLERLib
     /// holds no type library for this server: the members are those the device layer uses, and
     /// the GUIDs and DispIds are this build's own.
     /// </summary>
-    [ComImport, Guid("CC61CBA2-DC52-41F0-B438-30C6A0C83A99"), TypeLibType((short)4160)]
+    [ComImport, Guid("CC61CBA2-DC52-41F0-B438-30C6A0C83A99"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IVWRUClient
     {
         [DispId(1)]
