@@ -60,24 +60,24 @@ namespace FenvoBex.TruNav.Common
         public void RefreshUserGroupMembers(List<Group> groups, User user)
         {
             List<Group> userGroups = new List<Group>();
-            string index = string.Format("UserId = {0}", (object)user.Id);
+            string memberSelect = string.Format("UserId = {0}", user.Id);
             // Collects every group the user currently belongs to, LDAP-sourced or not, from the
             // in-memory membership table.
-            foreach (DataStore.UserGroupMemberRow member in (DataStore.UserGroupMemberRow[])this.DataStore.UserGroupMember.Select(index))
+            foreach (DataStore.UserGroupMemberRow member in (DataStore.UserGroupMemberRow[])this.DataStore.UserGroupMember.Select(memberSelect))
             {
                 // Find returns null when the membership points at a group id not present in
                 // Groups; such entries are skipped.
-                Group group1 = this.Groups.Find((Predicate<Group>)(x => x.Id == member.UserGroupId));
-                if (group1 != null)
-                    userGroups.Add(group1);
+                Group group = this.Groups.Find(x => x.Id == member.UserGroupId);
+                if (group != null)
+                    userGroups.Add(group);
             }
             List<Group> saveGroups = new List<Group>();
             // Only memberships with IsLdapUser = 0 are gathered here, so the set differs from
             // userGroups whenever the user also has LDAP-sourced memberships.
-            string updateSelect = string.Format("UserId = {0} AND IsLdapUser = 0", (object)user.Id);
+            string updateSelect = string.Format("UserId = {0} AND IsLdapUser = 0", user.Id);
             foreach (DataStore.UserGroupMemberRow updateMember in (DataStore.UserGroupMemberRow[])this.DataStore.UserGroupMember.Select(updateSelect))
             {
-                Group group = this.Groups.Find((Predicate<Group>)(x => x.Id == updateMember.UserGroupId));
+                Group group = this.Groups.Find(x => x.Id == updateMember.UserGroupId);
                 if (group != null)
                     saveGroups.Add(group);
             }
@@ -90,13 +90,13 @@ namespace FenvoBex.TruNav.Common
                 // When this branch runs, every group in saveGroups is removed below, and only those
                 // still in the incoming list are re-added.
                 groupsToRemove = saveGroups;
-                groupsToAdd = saveGroups.FindAll((Predicate<Group>)(g => groups.Exists((Predicate<Group>)(x => x.Id == g.Id))));
+                groupsToAdd = saveGroups.FindAll(g => groups.Exists(x => x.Id == g.Id));
             }
             // A current membership whose group is absent from the incoming list is scheduled for
             // removal.
             foreach (Group grp in userGroups)
             {
-                if (groups.Find((Predicate<Group>)(x => x.Id == grp.Id)) == null)
+                if (groups.Find(x => x.Id == grp.Id) == null)
                 {
                     groupsToRemove.Add(grp);
                 }
@@ -106,7 +106,7 @@ namespace FenvoBex.TruNav.Common
             // incoming list from being added twice.
             foreach (Group grp in groups)
             {
-                if (userGroups.Find((Predicate<Group>)(x => x.Id == grp.Id)) == null && !groupsToAdd.Exists((Predicate<Group>)(x => x.Id == grp.Id)))
+                if (userGroups.Find(x => x.Id == grp.Id) == null && !groupsToAdd.Exists(x => x.Id == grp.Id))
                 {
                     groupsToAdd.Add(grp);
                 }
