@@ -941,8 +941,8 @@ namespace FenvoBex.TruNav.Common
                 string speakerEncrypted = Encrypter.Decrypt(_webService.SpeakersPopulate(GetNewAccessToken(), CoordinatorDataStore.Id));
 
                 DataSet dataSet = new DataSet();
-                StringReader stringReader4 = new StringReader(speakerEncrypted);
-                dataSet.ReadXml(stringReader4);
+                StringReader stringReader = new StringReader(speakerEncrypted);
+                dataSet.ReadXml(stringReader);
 
                 return dataSet;
             }
@@ -992,8 +992,8 @@ namespace FenvoBex.TruNav.Common
                 string accessControlPanelsEncrypted = Encrypter.Decrypt(_webService.AccessControlPanelsPopulate(GetNewAccessToken(), CoordinatorDataStore.Id));
 
                 DataSet dataSet = new DataSet();
-                StringReader stringReader4 = new StringReader(accessControlPanelsEncrypted);
-                dataSet.ReadXml(stringReader4);
+                StringReader stringReader = new StringReader(accessControlPanelsEncrypted);
+                dataSet.ReadXml(stringReader);
 
                 return dataSet;
             }
@@ -1376,8 +1376,8 @@ namespace FenvoBex.TruNav.Common
                 string decodersEncrypted = Encrypter.Decrypt(_webService.DecodersPopulate(GetNewAccessToken(), CoordinatorDataStore.Id, userId));
 
                 DataSet dataSet = new DataSet();
-                StringReader stringReader4 = new StringReader(decodersEncrypted);
-                dataSet.ReadXml(stringReader4);
+                StringReader stringReader = new StringReader(decodersEncrypted);
+                dataSet.ReadXml(stringReader);
 
                 return dataSet;
             }
@@ -1432,8 +1432,8 @@ namespace FenvoBex.TruNav.Common
                 string devicesEncrypted = Encrypter.Decrypt(_webService.DevicesAndCamerasPopulate(GetNewAccessToken(), CoordinatorDataStore.Id, userId));
 
                 DataSet dataSet = new DataSet();
-                StringReader stringReader4 = new StringReader(devicesEncrypted);
-                dataSet.ReadXml(stringReader4);
+                StringReader stringReader = new StringReader(devicesEncrypted);
+                dataSet.ReadXml(stringReader);
 
                 return dataSet;
             }
@@ -1676,8 +1676,8 @@ namespace FenvoBex.TruNav.Common
                 string intrusionDetectionPanelsEncrypted = Encrypter.Decrypt(_webService.IntrusionDetectionPanelsPopulate(GetNewAccessToken(), CoordinatorDataStore.Id));
 
                 DataSet dataSet = new DataSet();
-                StringReader stringReader4 = new StringReader(intrusionDetectionPanelsEncrypted);
-                dataSet.ReadXml(stringReader4);
+                StringReader stringReader = new StringReader(intrusionDetectionPanelsEncrypted);
+                dataSet.ReadXml(stringReader);
 
                 return dataSet;
             }
@@ -3028,8 +3028,8 @@ namespace FenvoBex.TruNav.Common
                 string networkSwitchDevicesEncrypted = Encrypter.Decrypt(_webService.NetworkSwitchDevicesPopulate(GetNewAccessToken(), CoordinatorDataStore.Id));
 
                 DataSet dataSet = new DataSet();
-                StringReader stringReader4 = new StringReader(networkSwitchDevicesEncrypted);
-                dataSet.ReadXml(stringReader4);
+                StringReader stringReader = new StringReader(networkSwitchDevicesEncrypted);
+                dataSet.ReadXml(stringReader);
 
                 return dataSet;
             }
