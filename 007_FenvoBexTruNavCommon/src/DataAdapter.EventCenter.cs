@@ -462,8 +462,8 @@ namespace FenvoBex.TruNav.Common
 
             command.CommandText = Sql.EventCenterPopulateAccessibleAcps;
 
-            string[] tableList2 = new[] { QP.AckedByUserName, _dataStore.AccessControlPanel.TableName };
-            ds = SqliteDataSetGet(command, tableList2);
+            string[] acpTableList = new[] { QP.AckedByUserName, _dataStore.AccessControlPanel.TableName };
+            ds = SqliteDataSetGet(command, acpTableList);
 
             foreach (DataRow dr in ds.Tables[_dataStore.AccessControlPanel.TableName].Rows)
             {
@@ -491,8 +491,8 @@ namespace FenvoBex.TruNav.Common
 
             command.CommandText = Sql.EventCenterPopulateAccessibleIps;
 
-            string[] tableList3 = new[] { QP.AckedByUserName, _dataStore.IntrusionPanel.TableName };
-            ds = SqliteDataSetGet(command, tableList3);
+            string[] intrusionPanelTableList = new[] { QP.AckedByUserName, _dataStore.IntrusionPanel.TableName };
+            ds = SqliteDataSetGet(command, intrusionPanelTableList);
 
             foreach (DataRow dr in ds.Tables[_dataStore.IntrusionPanel.TableName].Rows)
             {
@@ -519,8 +519,8 @@ namespace FenvoBex.TruNav.Common
 
             command.CommandText = Sql.EventCenterPopulateAccessibleNetworkSwitches;
 
-            string[] tableList4 = new[] { QP.AckedByUserName, _dataStore.NetworkSwitchDevice.TableName };
-            ds = SqliteDataSetGet(command, tableList4);
+            string[] networkSwitchTableList = new[] { QP.AckedByUserName, _dataStore.NetworkSwitchDevice.TableName };
+            ds = SqliteDataSetGet(command, networkSwitchTableList);
 
             foreach (DataRow dr in ds.Tables[_dataStore.NetworkSwitchDevice.TableName].Rows)
             {
@@ -547,8 +547,8 @@ namespace FenvoBex.TruNav.Common
 
             command.CommandText = Sql.EventCenterPopulateAccessibleDecoders;
 
-            string[] tableList5 = new[] { QP.AckedByUserName, _dataStore.Decoder.TableName };
-            ds = SqliteDataSetGet(command, tableList5);
+            string[] decoderTableList = new[] { QP.AckedByUserName, _dataStore.Decoder.TableName };
+            ds = SqliteDataSetGet(command, decoderTableList);
 
             foreach (DataRow dr in ds.Tables[_dataStore.Decoder.TableName].Rows)
             {
