@@ -1059,10 +1059,10 @@ namespace FenvoBex.TruNav.Common
             var userTable = (DataStore.User.Clone() as DataStore.UserDataTable);
             DataRow[] rows;
             DataStore.UserGroupMemberDataTable userGroupMemberTable;
-            DataRow[] rows1;
+            DataRow[] memberRows;
             DataStore.UserRightDirectoryDataTable rightsDirectoryTable;
             DataStore.UserRightPermissionDataTable rightsPermissionTable;
-            DataRow[] rows2;
+            DataRow[] directoryRows;
 
             rows = (DataStore.User.Select(DataStore.User.UserIdColumn.ColumnName + " = " + user.Id));
             if (rows == null)
@@ -1076,11 +1076,11 @@ namespace FenvoBex.TruNav.Common
             }
 
             userGroupMemberTable = (DataStore.UserGroupMember.Clone() as DataStore.UserGroupMemberDataTable);
-            rows1 = (DataStore.UserGroupMember.Select(DataStore.UserGroupMember.UserIdColumn.ColumnName + " = " + user.Id));
-            if (rows1 != null)
-                if (rows1.Length != 0)
+            memberRows = (DataStore.UserGroupMember.Select(DataStore.UserGroupMember.UserIdColumn.ColumnName + " = " + user.Id));
+            if (memberRows != null)
+                if (memberRows.Length != 0)
                 {
-                    foreach (var row in rows1)
+                    foreach (var row in memberRows)
                     {
                         userGroupMemberTable.ImportRow(row);
                     }
@@ -1088,20 +1088,20 @@ namespace FenvoBex.TruNav.Common
 
             rightsDirectoryTable = (DataStore.UserRightDirectory.Clone() as DataStore.UserRightDirectoryDataTable);
             rightsPermissionTable = (DataStore.UserRightPermission.Clone() as DataStore.UserRightPermissionDataTable);
-            rows2 = (DataStore.UserRightDirectory.Select(DataStore.UserRightDirectory.UserIdColumn.ColumnName + " = " + user.Id));
-            if (rows2 != null)
-                if (rows2.Length != 0)
+            directoryRows = (DataStore.UserRightDirectory.Select(DataStore.UserRightDirectory.UserIdColumn.ColumnName + " = " + user.Id));
+            if (directoryRows != null)
+                if (directoryRows.Length != 0)
                 {
-                    foreach (var row in rows2)
+                    foreach (var row in directoryRows)
                     {
                         rightsDirectoryTable.ImportRow(row);
 
                         // Permissions are matched by directory DataId only, so permission rows
                         // from other owners with the same DataId are included as well.
-                        var rows3 = DataStore.UserRightPermission.Select(DataStore.UserRightPermission.DataIdColumn.ColumnName + " = " + row[DataStore.UserRightDirectory.DataIdColumn]);
-                        if (rows3 != null)
-                            if (rows3.Length != 0)
-                                foreach (var userPermissionRow in rows3)
+                        var permissionRows = DataStore.UserRightPermission.Select(DataStore.UserRightPermission.DataIdColumn.ColumnName + " = " + row[DataStore.UserRightDirectory.DataIdColumn]);
+                        if (permissionRows != null)
+                            if (permissionRows.Length != 0)
+                                foreach (var userPermissionRow in permissionRows)
                                     rightsPermissionTable.ImportRow(userPermissionRow);
                     }
                 }
