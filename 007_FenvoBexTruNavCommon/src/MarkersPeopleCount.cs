@@ -74,11 +74,11 @@ namespace FenvoBex.TruNav.Common
                 return;
             }
 
-            var xml0 = ToXml();
+            var currentXml = ToXml();
             var xml = pcMarkers.ToXml();
             // Serialized forms are compared so that an identical import keeps the existing marker
             // controls rather than disposing and rebuilding them.
-            if (xml0.Equals(xml)) // unchanged!
+            if (currentXml.Equals(xml)) // unchanged!
                 return;
 
             // With no resolver and DTDs prohibited, the XML is parsed without loading any external
