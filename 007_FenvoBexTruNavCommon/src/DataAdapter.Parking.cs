@@ -94,7 +94,7 @@ namespace FenvoBex.TruNav.Common
 					command,
 					"@ParkingZoneId",
 					SqlDbType.Int,
-					(object)row.ParkingZoneId);
+					row.ParkingZoneId);
 				SqlServerParameterAdd(
 					command,
 					"@EntryCameraId",
@@ -257,7 +257,7 @@ namespace FenvoBex.TruNav.Common
 					command,
 					"@ParkingZoneId",
 					SqlDbType.Int,
-					(object)row.ParkingZoneId);
+					row.ParkingZoneId);
 				SqlServerParameterAdd(
 					command,
 					"@EntryCameraId",
@@ -302,7 +302,7 @@ namespace FenvoBex.TruNav.Common
 					command,
 					"@ParkingManagementId",
 					SqlDbType.Int,
-					(object)row.ParkingManagementId);
+					row.ParkingManagementId);
 				command.ExecuteScalar();
 			}
 			catch (SqlException ex)
@@ -619,18 +619,18 @@ namespace FenvoBex.TruNav.Common
 				int id = 0;
 				connection = SqlServerConnectionOpen(ConnectionString);
 				var command = new SqlCommand(Consts.ParkingZoneAddSqlServer, connection);
-				SqlServerParameterAdd(command, "@Title", SqlDbType.NVarChar, (object)row.Title);
-				SqlServerParameterAdd(command, "@MaxAllowedCount", SqlDbType.Int, (object)row.MaxAllowedCount);
-				SqlServerParameterAdd(command, "@EmailEnabled", SqlDbType.Bit, (object)row.EmailEnabled);
-				SqlServerParameterAdd(command, "@EmailIds", SqlDbType.VarChar, (object)row.EmailIds);
+				SqlServerParameterAdd(command, "@Title", SqlDbType.NVarChar, row.Title);
+				SqlServerParameterAdd(command, "@MaxAllowedCount", SqlDbType.Int, row.MaxAllowedCount);
+				SqlServerParameterAdd(command, "@EmailEnabled", SqlDbType.Bit, row.EmailEnabled);
+				SqlServerParameterAdd(command, "@EmailIds", SqlDbType.VarChar, row.EmailIds);
 
 				// RLM
-				SqlServerParameterAdd(command, "@_RlmUserName", SqlDbType.NVarChar, (object)row._RlmUserName);
-				SqlServerParameterAdd(command, "@_RlmDateTime", SqlDbType.DateTime, (object)row._RlmDateTime);
+				SqlServerParameterAdd(command, "@_RlmUserName", SqlDbType.NVarChar, row._RlmUserName);
+				SqlServerParameterAdd(command, "@_RlmDateTime", SqlDbType.DateTime, row._RlmDateTime);
 				// Unlike SQLite, occupied slots are taken from the row, while remaining is still
 				// set to MaxAllowedCount.
-				SqlServerParameterAdd(command, "@OccupiedVehicleSlots", SqlDbType.Int, (object)row.OccupiedVehicleSlots);
-				SqlServerParameterAdd(command, "@RemainingVehicleSlots", SqlDbType.Int, (object)row.MaxAllowedCount);
+				SqlServerParameterAdd(command, "@OccupiedVehicleSlots", SqlDbType.Int, row.OccupiedVehicleSlots);
+				SqlServerParameterAdd(command, "@RemainingVehicleSlots", SqlDbType.Int, row.MaxAllowedCount);
 
 				// The cast requires the statement to return an int; a null or other numeric type
 				// throws InvalidCastException or NullReferenceException, which is not caught as
@@ -728,18 +728,18 @@ namespace FenvoBex.TruNav.Common
 			{
 				connection = SqlServerConnectionOpen(ConnectionString);
 				var command = new SqlCommand(Consts.ParkingZoneUpdateSqlServer, connection);
-				SqlServerParameterAdd(command, "@Title", SqlDbType.NVarChar, (object)row.Title);
-				SqlServerParameterAdd(command, "@MaxAllowedCount", SqlDbType.Int, (object)row.MaxAllowedCount);
-				SqlServerParameterAdd(command, "@EmailEnabled", SqlDbType.Bit, (object)row.EmailEnabled);
-				SqlServerParameterAdd(command, "@EmailIds", SqlDbType.VarChar, (object)row.EmailIds);
-				SqlServerParameterAdd(command, "@OccupiedVehicleSlots", SqlDbType.Int, (object)row.OccupiedVehicleSlots);
-				SqlServerParameterAdd(command, "@RemainingVehicleSlots", SqlDbType.Int, (object)row.RemainingVehicleSlots);
+				SqlServerParameterAdd(command, "@Title", SqlDbType.NVarChar, row.Title);
+				SqlServerParameterAdd(command, "@MaxAllowedCount", SqlDbType.Int, row.MaxAllowedCount);
+				SqlServerParameterAdd(command, "@EmailEnabled", SqlDbType.Bit, row.EmailEnabled);
+				SqlServerParameterAdd(command, "@EmailIds", SqlDbType.VarChar, row.EmailIds);
+				SqlServerParameterAdd(command, "@OccupiedVehicleSlots", SqlDbType.Int, row.OccupiedVehicleSlots);
+				SqlServerParameterAdd(command, "@RemainingVehicleSlots", SqlDbType.Int, row.RemainingVehicleSlots);
 
 				// RLM
-				SqlServerParameterAdd(command, "@_RlmUserName", SqlDbType.NVarChar, (object)row._RlmUserName);
-				SqlServerParameterAdd(command, "@_RlmDateTime", SqlDbType.DateTime, (object)row._RlmDateTime);
+				SqlServerParameterAdd(command, "@_RlmUserName", SqlDbType.NVarChar, row._RlmUserName);
+				SqlServerParameterAdd(command, "@_RlmDateTime", SqlDbType.DateTime, row._RlmDateTime);
 
-				SqlServerParameterAdd(command, "@ParkingZoneId", SqlDbType.Int, (object)row.ParkingZoneId);
+				SqlServerParameterAdd(command, "@ParkingZoneId", SqlDbType.Int, row.ParkingZoneId);
 				command.ExecuteScalar();
 			}
 			catch (SqlException ex)
