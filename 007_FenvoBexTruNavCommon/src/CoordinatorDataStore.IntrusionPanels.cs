@@ -554,20 +554,20 @@ namespace FenvoBex.TruNav.Common
 
         public bool IntrusionPanelTitleExists(IntrusionPanel panel, string newDevicetitle)
         {
-            foreach (IntrusionPanel panel2 in this.IntrusionPanels)
+            foreach (IntrusionPanel other in this.IntrusionPanels)
             {
                 // The panel being edited is skipped so that its own current title does not count
                 // as a clash. Pass null to check against all panels.
                 if (panel != null)
                 {
-                    if (panel.Id == panel2.Id)
+                    if (panel.Id == other.Id)
                     {
                         continue;
                     }
                 }
                 // The comparison ignores case and surrounding spaces. For example, " Lobby "
                 // clashes with "lobby".
-                if (string.Compare(newDevicetitle.Trim(), panel2.Title.Trim(), true) == 0)
+                if (string.Compare(newDevicetitle.Trim(), other.Title.Trim(), true) == 0)
                 {
                     return true;
                 }
