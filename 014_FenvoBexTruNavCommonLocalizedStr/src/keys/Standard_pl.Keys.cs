@@ -1,4 +1,4 @@
-// Key table Standard_pl, read by Standard_pl.6.Designer.cs.
+// Key table Standard_pl, read by Standard_pl.XFormsSymDec16ContrastToOct.Designer.cs.
 // The designer properties there take their resource key names from this table's accessors instead of
 // writing them out. The table and its store (the key text) are in no file of the tree; like h.cb and h.gw
 // it is declared here with exactly the accessors the slices call, and no slot holds text: a slot reads as the

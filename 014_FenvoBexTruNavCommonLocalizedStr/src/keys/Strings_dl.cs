@@ -1,4 +1,4 @@
-// Key table Strings_dl, read by Standard_pl.4.Designer.cs.
+// Key table Strings_dl, read by Standard_pl.ServerConfigItemToXForms.Designer.cs.
 // The designer properties there take their resource key names from this table's accessors instead of
 // writing them out. The table and its store (the key text) are in no file of the tree; like h.cb and h.gw
 // it is declared here with exactly the accessors the slices call, and no slot holds text: a slot reads as the
