@@ -1,4 +1,4 @@
-// Key table ResourceKeys, read by Text_en.5.Designer.cs, Standard_de.ServerConfigItemToXForms.Designer.cs, Standard_de.XFormsVsr4DefaultToYymmdd.Designer.cs, Text.lt.3.Designer.cs, Text_lt.cs, Standard_ru.cs and Text_sk.8.Designer.cs.
+// Key table ResourceKeys, read by Text_en.FormSearchToFormSettings.Designer.cs, Standard_de.ServerConfigItemToXForms.Designer.cs, Standard_de.XFormsVsr4DefaultToYymmdd.Designer.cs, Text_lt.FormServerFirmwareUploadToFormTestEmail.Designer.cs, Text_lt.cs, Standard_ru.cs and Text_sk.FormNetworkDeviceStatisticsToFormServerFirmwareUpload.Designer.cs.
 // The designer properties there take their resource key names from this table's accessors instead of
 // writing them out. The table and its store (the key text) are in no file of the tree; like h.cb and h.gw
 // it is declared here with exactly the accessors the slices call, and no slot holds text: a slot reads as the

@@ -1,4 +1,4 @@
-// Key table FenvoBex.TruNav.Common.Resources.Text_en, read by Text_en.7.Designer.cs.
+// Key table FenvoBex.TruNav.Common.Resources.Text_en, read by Text_en.NavigatorToPermissionCodeEnum.Designer.cs.
 // The designer properties there take their resource key names from this table's accessors instead of
 // writing them out. The table and its store (the key text) are in no file of the tree; like h.cb and h.gw
 // it is declared here with exactly the accessors the slices call, and no slot holds text: a slot reads as the

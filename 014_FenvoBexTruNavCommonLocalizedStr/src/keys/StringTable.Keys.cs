@@ -1,4 +1,4 @@
-// Key table StringTable.Keys, read by Text_en.8.Designer.cs, Standard_ru.XFormsVsr4DefaultToYymmdd.Designer.cs and Text_sk.11/.13.Designer.cs.
+// Key table StringTable.Keys, read by Text_en.PermissionCodeEnumToTaskPanel.Designer.cs, Standard_ru.XFormsVsr4DefaultToYymmdd.Designer.cs, Text_sk.LogicalEventsToNavigator.Designer.cs and Text_sk.TimelineControlsToWebsiteCaption.Designer.cs.
 // The designer properties there take their resource key names from this table's accessors instead of
 // writing them out. The table and its store (the key text) are in no file of the tree; like h.cb and h.gw
 // it is declared here with exactly the accessors the slices call, and no slot holds text: a slot reads as the
