@@ -1,7 +1,7 @@
 namespace a {
     partial class b {
         // Accessors called by the Standard_ru and Text_sk slices but declared in no file of the table;
-        // slots continue after the last one b.3.cs declares (2923, ending at offset 134891).
+        // slots continue after the last one b.Slots1186To2923.cs declares (2923, ending at offset 134891).
         public static string edg() => f[2924] ?? g(2924, 134891, 50);
         public static string edh() => f[2925] ?? g(2925, 134941, 50);
         public static string edi() => f[2926] ?? g(2926, 134991, 50);
