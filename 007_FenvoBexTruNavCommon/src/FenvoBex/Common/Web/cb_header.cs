@@ -115,7 +115,7 @@ namespace FenvoBex.TruNav.Common
         MomentarilyUnlocked,
         Unlocked,
         LockedOut,
-        // States the client's door event handling names (CoordinatorNavigator_AccessPanel).
+        // States the client's door event handling names (CoordinatorNavigator.AccessPanels).
         Unknown,
         Closed
     }

@@ -253,7 +253,7 @@ namespace FenvoBex.TruNav.Client
     }
 
     /// <summary>
-    /// The intrusion panel's configuration page opened as a website (CoordinatorNavigator_boschProperty).
+    /// The intrusion panel's configuration page opened as a website (CoordinatorNavigator.IntrusionPanels).
     /// </summary>
     public static class StringConstants
     {
@@ -318,7 +318,7 @@ namespace FenvoBex.TruNav.Client
     }
 
     /// <summary>
-    /// Audit texts of access control (CoordinatorNavigator_AccessPanel).
+    /// Audit texts of access control (CoordinatorNavigator.AccessPanels).
     /// </summary>
     public static class ClientText
     {
