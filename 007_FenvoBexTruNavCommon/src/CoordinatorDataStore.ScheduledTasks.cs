@@ -407,9 +407,9 @@ namespace FenvoBex.TruNav.Common
                 document.Load(reader);
             }
 
-            scheduledTask.BulkConfigurationData = document.DocumentElement.SelectSingleNode("config_data").Value;
+            scheduledTask.BulkConfigurationData = document.DocumentElement.SelectSingleNode("config_data").InnerText;
 
-            int deviceId = int.Parse(document.DocumentElement.SelectSingleNode("device_id").Value);
+            int deviceId = int.Parse(document.DocumentElement.SelectSingleNode("device_id").InnerText);
             scheduledTask.Device = GetDevice(deviceId);
 
             return scheduledTask;
@@ -698,7 +698,7 @@ namespace FenvoBex.TruNav.Common
                 document.Load(reader);
             }
 
-            document.DocumentElement.Attributes["config_data"].Value = scheduledTask.BulkConfigurationData;
+            document.DocumentElement.SelectSingleNode("config_data").InnerText = scheduledTask.BulkConfigurationData;
             scheduledTask.ParametersXml = document.OuterXml;
             row.ParametersXml = scheduledTask.ParametersXml;
         }

@@ -150,6 +150,24 @@ namespace FenvoBex.TruNav.Tests.Data
         }
 
         [Fact]
+        public void BulkConfigurationTask_IsSavedAndReadBack()
+        {
+            var store = OpenAs(1, "operator");
+            Assert.Empty(store.Devices);
+            var recorder = new Device { Title = "Recorder 1", Address = "127.0.0.1", Port = 8000, Type = DeviceType.Dvr,
+                FirmwareVersion = "1.0", UserName = "viewer", Password = "pw" };
+            store.DeviceAdd(recorder);
+            var task = new ScheduledTaskBulkConfiguration { Device = recorder, BulkConfigurationData = "<Settings Brightness=\"5\" />",
+                ScheduledTime = DateTime.Now };
+            store.ScheduledTaskAdd(task);
+
+            // Another client reads the task back with its device and its configuration.
+            var read = Assert.IsType<ScheduledTaskBulkConfiguration>(Reload().ScheduledTaskById(task.Id));
+            Assert.Equal(recorder.Id, read.Device.Id);
+            Assert.Equal("<Settings Brightness=\"5\" />", read.BulkConfigurationData);
+        }
+
+        [Fact]
         public void TopLevelDecoderFolder_IsAddedAndRenamed()
         {
             var store = OpenAs(1, "operator");
