@@ -191,7 +191,7 @@ namespace FenvoBex.TruNav.Common
                     result = UserAuthenticateRemote(userName, passwordHash, out userId);
                     break;
                 case DatabaseType.RemoteOffline:
-                    result = UserAuthenticateRemoteOffline(userName, passwordHash);
+                    result = UserAuthenticateRemoteOffline(userName, passwordHash, out userId);
                     break;
             }
 
@@ -718,8 +718,9 @@ namespace FenvoBex.TruNav.Common
         #endregion
 
         #region Login Remote Offline
-        private AuthenticationResult UserAuthenticateRemoteOffline(string userName, string passwordEnc)
+        private AuthenticationResult UserAuthenticateRemoteOffline(string userName, string passwordEnc, out Int32 userId)
         {
+            userId = -1;
             string passwordHashNonSalted = Decrypt(passwordEnc);
             string dataRowSelectFormat = TruNavSettings.Localizer.GetString("UserNameUniqueIdentifier");
             string whereClause = string.Format(dataRowSelectFormat, (userName ?? string.Empty).Replace("'", "''"));
@@ -742,6 +743,10 @@ namespace FenvoBex.TruNav.Common
             {
                 passwordSalt = SaltFromHash256Get(passwordHashFromWebService);
                 passwordHashNonSalted = HashSha256GetWithSalt(passwordHashNonSalted, passwordSalt);
+            }
+            if (passwordHashFromWebService == passwordHashNonSalted)
+            {
+                userId = ((DataStore.UserRow)rows[0]).UserId;
             }
             return
               ((passwordHashFromWebService == passwordHashNonSalted)

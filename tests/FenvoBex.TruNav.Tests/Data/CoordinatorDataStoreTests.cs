@@ -209,6 +209,23 @@ namespace FenvoBex.TruNav.Tests.Data
         }
 
         [Fact]
+        public void UserAuthenticate_WithTheServerOffline_GivesTheUsersId()
+        {
+            // With the server offline the users come from the copy the client keeps.
+            var store = Open(_database);
+            store.DataAdapter.DatabaseType = DatabaseType.RemoteOffline;
+            var user = store.DataStore.User.NewUserRow();
+            user.UserId = 7;
+            user.UserName = store.Encrypt(CoordinatorDataStore.UsersKey, "operator");
+            user.PasswordHash = store.DataAdapter.HashSha256GetWithSalt("secret");
+            store.DataStore.User.AddUserRow(user);
+
+            int userId;
+            store.UserAuthenticate("operator", "secret", out userId);
+            Assert.Equal(7, userId);
+        }
+
+        [Fact]
         public void Query_OnMissingDatabase_ReportsTheOpenError()
         {
             // A path that is not a database file is refused before anything is created.
