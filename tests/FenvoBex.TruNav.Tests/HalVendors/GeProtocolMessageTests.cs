@@ -46,5 +46,15 @@ namespace FenvoBex.TruNav.Tests.HalVendors
             Assert.Equal(block, data.Skip(1).ToArray());
             Assert.Throws<System.ArgumentException>(() => driver.RemoveMessageHeader(new byte[] { 0xFF, 0xFF, 3, 2, 0, 0, 0, 9 }));
         }
+
+        [Fact]
+        public void TheMv3WebClientSignsInWithTheDevicesOwnAccount()
+        {
+            var http = new LegacyMv3DriverHttp(new EvsaNia.Device { Address = "127.0.0.1", UserName = "operator", Password = "secret" });
+            using (var client = http.CreateWebClient("http://127.0.0.1/", "wifi.ssi", false))
+            {
+                Assert.Equal("operator:secret", client.Headers["Credentials"]);
+            }
+        }
     }
 }

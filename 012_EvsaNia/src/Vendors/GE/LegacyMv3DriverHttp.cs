@@ -24,8 +24,8 @@ namespace EvsaNia.Vendors.GE
 
         public System.Net.WebClient CreateWebClient(string baseUrl, string ssiPage, bool isPostMethod)
         {
-            string UserName = "admin";
-            string Password = "admin";
+            string UserName = Device.UserName;
+            string Password = Device.Password;
 
             System.Net.NetworkCredential ssiCredential = new System.Net.NetworkCredential(UserName, Password);
             ssiCredential.Domain = baseUrl;
@@ -233,7 +233,7 @@ namespace EvsaNia.Vendors.GE
         {
             bool result = true;
 
-            string userInfo = "admin:admin";
+            string userInfo = Device.UserName + ":" + Device.Password;
             string encodedUserInfo = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(userInfo), Base64FormattingOptions.None);
             
             string isWifiEnable = state.StateAlarmServerSettings.WifiEnable ? "WIFI=YES&" : "";
@@ -302,7 +302,7 @@ namespace EvsaNia.Vendors.GE
 
             bool result = true;
 
-            string userInfo = "admin:admin";
+            string userInfo = Device.UserName + ":" + Device.Password;
             string encodedUserInfo = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(userInfo), Base64FormattingOptions.None);
             
             string postData = 
