@@ -363,7 +363,7 @@ namespace EvsaNia
 
             if (xElement.Element("MotionJPeg") != null)
             {
-                capabilities.SupportPtz = bool.Parse(xElement.Element("MotionJPeg").Value);
+                capabilities.MotionJPeg = bool.Parse(xElement.Element("MotionJPeg").Value);
             }
             if (xElement.Element("IsMegaPixel") != null)
             {

@@ -36,5 +36,14 @@ namespace FenvoBex.TruNav.Tests.Hal
             Assert.Equal(sdkPresent, factory.IsDriverInstalled(DeviceType.Tvr11));
             Assert.False(factory.IsDriverInstalled(DeviceType.TvCamera));
         }
+
+        [Fact]
+        public void ACameraModelKeepsBothItsPtzAndItsMotionJpegCapability()
+        {
+            var model = DeviceDriver.GetCameraModelInfo(System.Xml.Linq.XElement.Parse(
+                "<Camera><Model>M1</Model><Capabilities><SupportPtz>false</SupportPtz><MotionJPeg>true</MotionJPeg></Capabilities></Camera>"));
+            Assert.False(model.Capabilities.SupportPtz);
+            Assert.True(model.Capabilities.MotionJPeg);
+        }
     }
 }
