@@ -814,7 +814,7 @@ namespace EvsaNia.Vendors.Caldaro
             resolutionCombo.Items.Clear();
             // Models are matched with Contains, so the first catalog entry whose model text
             // contains the display model wins.
-            CameraModelInfo info = _cameraInfoList.Find(cameraInfo => cameraInfo.Name.Contains(model));
+            CameraModelInfo info = _cameraInfoList.Find(cameraInfo => cameraInfo != null && cameraInfo.Name.Contains(model));
             if (info == null)
             {
                 return;
@@ -839,7 +839,7 @@ namespace EvsaNia.Vendors.Caldaro
             }
 
             framerateCombo.Items.Clear();
-            CameraModelInfo info = _cameraInfoList.Find(cameraInfo => cameraInfo.Name.Contains(model));
+            CameraModelInfo info = _cameraInfoList.Find(cameraInfo => cameraInfo != null && cameraInfo.Name.Contains(model));
             if (info == null)
             {
                 return;
@@ -866,7 +866,7 @@ namespace EvsaNia.Vendors.Caldaro
             string frameRateString = frameRate.ToString(CultureInfo.InvariantCulture.NumberFormat).Replace(".0", string.Empty);
 
             bitrateCombo.Items.Clear();
-            CameraModelInfo info = _cameraInfoList.Find(cameraInfo => cameraInfo.Name.Contains(model));
+            CameraModelInfo info = _cameraInfoList.Find(cameraInfo => cameraInfo != null && cameraInfo.Name.Contains(model));
             if (info == null)
             {
                 return;
