@@ -121,5 +121,28 @@ namespace FenvoBex.TruNav.Tests.Hal
                 }
             });
         }
+
+        private class Tvr11WithoutDeviceConfiguration : Tvr11Driver
+        {
+            public Tvr11WithoutDeviceConfiguration(Device device) : base(device) { }
+            protected override DeviceConfig GetConfigurationForDevice() { return null; }
+        }
+
+        [Fact]
+        public void ARecorderThatGivesNoDeviceConfigurationStillConnects()
+        {
+            var driver = new Tvr11WithoutDeviceConfiguration(Recorder(DeviceType.Tvr11));
+            driver.Initialize();
+            try
+            {
+                driver.ConnectSync();
+
+                Assert.True(driver.IsConnected);
+            }
+            finally
+            {
+                driver.Shutdown();
+            }
+        }
     }
 }

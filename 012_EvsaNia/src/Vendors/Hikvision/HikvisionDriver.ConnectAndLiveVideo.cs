@@ -144,9 +144,12 @@ namespace EvsaNia.Vendors.Hikvision
 					}
 				}
 
-				// deviceConfig is dereferenced here without the null check used above.
-				_maxInputAlarms = deviceConfig.InputAlarmCount;
-				_maxOutputAlarms = deviceConfig.OutputAlarmCount;
+				// Without a device configuration the default alarm counts stay, as the null check above allows.
+				if (deviceConfig != null)
+				{
+					_maxInputAlarms = deviceConfig.InputAlarmCount;
+					_maxOutputAlarms = deviceConfig.OutputAlarmCount;
+				}
 				string macAddress = GetMacAddress();
 				Device.MacAddress = Utility.FormatMacAddress(macAddress);
 
