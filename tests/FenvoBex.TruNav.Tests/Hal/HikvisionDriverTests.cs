@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using EvsaNia;
 using EvsaNia.Vendors.Hikvision;
@@ -142,6 +146,41 @@ namespace FenvoBex.TruNav.Tests.Hal
             finally
             {
                 driver.Shutdown();
+            }
+        }
+
+        /// <summary>A face picture update sends the new picture along with the person's details.</summary>
+        [Fact]
+        public void AFacePictureUpdateSendsTheNewPicture()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            try
+            {
+                using var connections = new HttpConnectionPool(port);
+                var device = new Device { Type = DeviceType.Tvr11, Address = "127.0.0.1", HttpPort = port, UserName = "admin", Password = "admin12345" };
+                var driver = (HikvisionNetraDriver)new DeviceDriverFactory().CreateDeviceDriverFor(device);
+                var received = new MemoryStream();
+                var answered = listener.GetContextAsync().ContinueWith(t =>
+                {
+                    t.Result.Request.InputStream.CopyTo(received);
+                    byte[] reply = Encoding.UTF8.GetBytes("<ResponseStatus><statusCode>1</statusCode></ResponseStatus>");
+                    t.Result.Response.OutputStream.Write(reply, 0, reply.Length);
+                    t.Result.Response.Close();
+                });
+
+                Assert.True(driver.DeviceFacePictureUpdate(device, "1", "7", new byte[] { 0xFF, 0xD8, 0x2A, 0xFF, 0xD9 }, "Ann"));
+                answered.Wait();
+                Assert.Contains("\u00FF\u00D8*\u00FF\u00D9", Encoding.GetEncoding(28591).GetString(received.ToArray()));
+            }
+            finally
+            {
+                listener.Close();
             }
         }
     }

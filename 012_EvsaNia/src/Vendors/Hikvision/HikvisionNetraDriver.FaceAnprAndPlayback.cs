@@ -221,7 +221,7 @@ namespace EvsaNia.Vendors.Hikvision
             try
             {
                 // For face picture update, we need to send the complete face data
-                // This includes the face attribute information in XML format
+                // This includes the face attribute information in XML format and the new picture
                 string xmlBody = $@"<?xml version=""1.0"" encoding=""UTF-8""?>
                 <FaceAppendData>
 	            <name>{personName}</name>
@@ -232,7 +232,16 @@ namespace EvsaNia.Vendors.Hikvision
                 <certificateNumber>{idNumber}</certificateNumber>
                 </FaceAppendData>";
 
-                var response = SendHttpCommand(device, uri, false, xmlBody, "PUT");
+                string boundary = "----WebKitFormBoundary" + DateTime.Now.Ticks.ToString("x");
+                byte[] requestHeader = Encoding.UTF8.GetBytes(string.Format("--{0}\r\nContent-Disposition: form-data; name=\"FaceAppendData\"\r\nContent-Type: text/xml\r\n\r\n{1}\r\n--{0}\r\n" +
+                    "Content-Disposition: form-data; name=\"importImage\"; filename=\"{2}.jpg\"\r\nContent-Type: image/jpeg\r\n\r\n", boundary, xmlBody, personName.Replace("\"", "")));
+                byte[] requestFooter = Encoding.UTF8.GetBytes(string.Format("\r\n--{0}--\r\n", boundary));
+                byte[] combinedData = new byte[requestHeader.Length + imageData.Length + requestFooter.Length];
+                Buffer.BlockCopy(requestHeader, 0, combinedData, 0, requestHeader.Length);
+                Buffer.BlockCopy(imageData, 0, combinedData, requestHeader.Length, imageData.Length);
+                Buffer.BlockCopy(requestFooter, 0, combinedData, requestHeader.Length + imageData.Length, requestFooter.Length);
+
+                var response = SendHttpCommandMultipart(device, uri, combinedData, boundary, "PUT");
 
                 if (string.IsNullOrEmpty(response))
                 {
