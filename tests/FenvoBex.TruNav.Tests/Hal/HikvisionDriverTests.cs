@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using EvsaNia;
 using EvsaNia.Vendors.Hikvision;
@@ -181,6 +183,34 @@ namespace FenvoBex.TruNav.Tests.Hal
             finally
             {
                 listener.Close();
+            }
+        }
+
+        /// <summary>A second start of the web API notifications while the first still waits keeps the first.</summary>
+        [Fact]
+        public void StartingWebApiNotificationsAgainWhileTheFirstStartWaitsKeepsIt()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int closedPort = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            using var connections = new HttpConnectionPool(closedPort);
+            var driver = new HikvisionCameraDriver(new Device { Type = DeviceType.TvCamera, Address = "127.0.0.1", HttpPort = closedPort, UserName = "admin", Password = "admin12345" });
+            MethodInfo start = typeof(HikvisionCameraDriver).GetMethod("NotificationsForWebApiThreadStart", BindingFlags.Instance | BindingFlags.NonPublic);
+            FieldInfo workerField = typeof(HikvisionCameraDriver).GetField("_notificationWorkerForIsapi", BindingFlags.Instance | BindingFlags.NonPublic);
+            start.Invoke(driver, null);
+            var worker = (BackgroundWorker)workerField.GetValue(driver);
+            try
+            {
+                start.Invoke(driver, null);
+
+                Assert.Same(worker, workerField.GetValue(driver));
+            }
+            finally
+            {
+                while (worker.IsBusy)
+                    Thread.Sleep(50);
+                typeof(HikvisionDriver).GetMethod("NotificationsIsapiUnsubscribe", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(driver, null);
             }
         }
     }

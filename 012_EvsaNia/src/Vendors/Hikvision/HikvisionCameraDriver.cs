@@ -1096,6 +1096,7 @@ namespace EvsaNia.Vendors.Hikvision
             }
 
             _notificationWorkerForIsapi = new BackgroundWorker();
+            _notificationWorkerForIsapi.WorkerSupportsCancellation = true;
             _notificationWorkerForIsapi.DoWork += new DoWorkEventHandler(NotificationWorkerForIsapi_DoWork);
             _notificationWorkerForIsapi.RunWorkerAsync();
         }
