@@ -683,8 +683,9 @@ namespace FenvoBex.TruNav.WebService
 
         #region Diagnostics
         [WebMethod]
-        public int DiagnosticsAdd(DataTable table)
+        public int DiagnosticsAdd(WebServiceToken token, DataTable table)
         {
+            ValidateAccessToken(token);
             try
             {
                 DiagnosticDataTable copyOfdiagnosticsdatatable = _coordinatorDataStore.DataStore.Diagnostic.Clone() as DiagnosticDataTable;

@@ -131,6 +131,15 @@ namespace FenvoBex.TruNav.Tests.WebService
         }
 
         [Fact]
+        public void DiagnosticsAdd_WithAWrongTokenIsRefused()
+        {
+            var dataStore = new DataStore();
+            Exception refused = Assert.ThrowsAny<Exception>(() => _service.DiagnosticsAdd(new WebServiceToken { AccessToken = "wrong" },
+                Row(dataStore.Diagnostic, "DeviceId", 5)));
+            Assert.Contains("Invalid access token", refused.Message);
+        }
+
+        [Fact]
         public void LeaseDevice_AddedIsFoundByDeviceAndDeletedByClient()
         {
             var dataStore = new DataStore();
