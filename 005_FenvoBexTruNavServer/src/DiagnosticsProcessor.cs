@@ -279,7 +279,7 @@ namespace FenvoBex.TruNav.Server
 				// The map is cleared per block, so WaitUntilDecoderPingsDone waits only on this
 				// block's events. A device listed twice in the store would make Add throw, and the
 				// catch drops the rest of the block.
-				_threadsWaitingForDecoderPingResponse.Clear();
+				lock (_threadsWaitingForDecoderPingResponse) { _threadsWaitingForDecoderPingResponse.Clear(); }
 
 				for (int i = startingIndex; i < startingIndex + DevicesToPollInParallel && i < devices.Length; i++)
 				{
@@ -294,7 +294,7 @@ namespace FenvoBex.TruNav.Server
 		private void PingDecoder(Decoder device)
 		{
 			ManualResetEvent _resetEvent = new ManualResetEvent(false);
-			_threadsWaitingForDecoderPingResponse.Add(device, _resetEvent);
+			lock (_threadsWaitingForDecoderPingResponse) { _threadsWaitingForDecoderPingResponse.Add(device, _resetEvent); }
 			ThreadPool.QueueUserWorkItem(ThreadPoolDecoderPing_Worker, device);
 		}
 		/// <summary>
@@ -331,10 +331,13 @@ namespace FenvoBex.TruNav.Server
 			}
 			finally
 			{
-				if (_threadsWaitingForDecoderPingResponse.ContainsKey(device) &&
-					!_threadsWaitingForDecoderPingResponse[device].SafeWaitHandle.IsClosed)
+				lock (_threadsWaitingForDecoderPingResponse)
 				{
-					_threadsWaitingForDecoderPingResponse[device].Set();
+					if (_threadsWaitingForDecoderPingResponse.ContainsKey(device) &&
+						!_threadsWaitingForDecoderPingResponse[device].SafeWaitHandle.IsClosed)
+					{
+						_threadsWaitingForDecoderPingResponse[device].Set();
+					}
 				}
 			}
 		}
@@ -391,10 +394,13 @@ namespace FenvoBex.TruNav.Server
 			// not all of them finished, so workers still running then find a closed handle and
 			// skip Set.
 			bool allDone = WaitHandle.WaitAll(events, MaxResponseTime);
-			foreach (ManualResetEvent evenet in _threadsWaitingForDecoderPingResponse.Values)
+			lock (_threadsWaitingForDecoderPingResponse)
 			{
-				evenet.Close();
-				evenet.Dispose();
+				foreach (ManualResetEvent evenet in _threadsWaitingForDecoderPingResponse.Values)
+				{
+					evenet.Close();
+					evenet.Dispose();
+				}
 			}
 			if (allDone) return;
 			CoordinatorLogging.LogWarning(CoordinatorText.GetText(TextId.Diagnostics_NotAllRequestsCompleted));
@@ -474,7 +480,7 @@ namespace FenvoBex.TruNav.Server
 		{
 			try
 			{
-				_threadsWaitingForSpeakerPingResponse.Clear();
+				lock (_threadsWaitingForSpeakerPingResponse) { _threadsWaitingForSpeakerPingResponse.Clear(); }
 
 				for (int i = startingIndex; i < startingIndex + DevicesToPollInParallel && i < devices.Length; i++)
 				{
@@ -489,7 +495,7 @@ namespace FenvoBex.TruNav.Server
 		private void PingSpeaker(Speaker device)
 		{
 			ManualResetEvent _resetEvent = new ManualResetEvent(false);
-			_threadsWaitingForSpeakerPingResponse.Add(device, _resetEvent);
+			lock (_threadsWaitingForSpeakerPingResponse) { _threadsWaitingForSpeakerPingResponse.Add(device, _resetEvent); }
 			ThreadPool.QueueUserWorkItem(ThreadPoolSpeakerPing_Worker, device);
 		}
 		/// <summary>
@@ -524,10 +530,13 @@ namespace FenvoBex.TruNav.Server
 			}
 			finally
 			{
-				if (_threadsWaitingForSpeakerPingResponse.ContainsKey(device) &&
-					!_threadsWaitingForSpeakerPingResponse[device].SafeWaitHandle.IsClosed)
+				lock (_threadsWaitingForSpeakerPingResponse)
 				{
-					_threadsWaitingForSpeakerPingResponse[device].Set();
+					if (_threadsWaitingForSpeakerPingResponse.ContainsKey(device) &&
+						!_threadsWaitingForSpeakerPingResponse[device].SafeWaitHandle.IsClosed)
+					{
+						_threadsWaitingForSpeakerPingResponse[device].Set();
+					}
 				}
 			}
 		}
@@ -581,10 +590,13 @@ namespace FenvoBex.TruNav.Server
 			ManualResetEvent[] events = new ManualResetEvent[_threadsWaitingForSpeakerPingResponse.Values.Count];
 			_threadsWaitingForSpeakerPingResponse.Values.CopyTo(events, 0);
 			bool allDone = WaitHandle.WaitAll(events, MaxResponseTime);
-			foreach (ManualResetEvent evenet in _threadsWaitingForSpeakerPingResponse.Values)
+			lock (_threadsWaitingForSpeakerPingResponse)
 			{
-				evenet.Close();
-				evenet.Dispose();
+				foreach (ManualResetEvent evenet in _threadsWaitingForSpeakerPingResponse.Values)
+				{
+					evenet.Close();
+					evenet.Dispose();
+				}
 			}
 			if (allDone) return;
 			CoordinatorLogging.LogWarning(CoordinatorText.GetText(TextId.Diagnostics_NotAllRequestsCompleted));
@@ -664,7 +676,7 @@ namespace FenvoBex.TruNav.Server
 		{
 			try
 			{
-				_threadsWaitingForAccessControlPingResponse.Clear();
+				lock (_threadsWaitingForAccessControlPingResponse) { _threadsWaitingForAccessControlPingResponse.Clear(); }
 
 				for (int i = startingIndex; i < startingIndex + DevicesToPollInParallel && i < devices.Length; i++)
 				{
@@ -679,7 +691,7 @@ namespace FenvoBex.TruNav.Server
 		private void PingAccessControlDevice(AccessControlPanel device)
 		{
 			ManualResetEvent _resetEvent = new ManualResetEvent(false);
-			_threadsWaitingForAccessControlPingResponse.Add(device, _resetEvent);
+			lock (_threadsWaitingForAccessControlPingResponse) { _threadsWaitingForAccessControlPingResponse.Add(device, _resetEvent); }
 			ThreadPool.QueueUserWorkItem(ThreadPoolAccessControlPing_Worker, device);
 		}
 		/// <summary>
@@ -714,10 +726,13 @@ namespace FenvoBex.TruNav.Server
 			}
 			finally
 			{
-				if (_threadsWaitingForAccessControlPingResponse.ContainsKey(device) &&
-					!_threadsWaitingForAccessControlPingResponse[device].SafeWaitHandle.IsClosed)
+				lock (_threadsWaitingForAccessControlPingResponse)
 				{
-					_threadsWaitingForAccessControlPingResponse[device].Set();
+					if (_threadsWaitingForAccessControlPingResponse.ContainsKey(device) &&
+						!_threadsWaitingForAccessControlPingResponse[device].SafeWaitHandle.IsClosed)
+					{
+						_threadsWaitingForAccessControlPingResponse[device].Set();
+					}
 				}
 			}
 		}
@@ -894,10 +909,13 @@ namespace FenvoBex.TruNav.Server
 			ManualResetEvent[] events = new ManualResetEvent[_threadsWaitingForAccessControlPingResponse.Values.Count];
 			_threadsWaitingForAccessControlPingResponse.Values.CopyTo(events, 0);
 			bool allDone = WaitHandle.WaitAll(events, MaxResponseTime);
-			foreach (ManualResetEvent evenet in _threadsWaitingForAccessControlPingResponse.Values)
+			lock (_threadsWaitingForAccessControlPingResponse)
 			{
-				evenet.Close();
-				evenet.Dispose();
+				foreach (ManualResetEvent evenet in _threadsWaitingForAccessControlPingResponse.Values)
+				{
+					evenet.Close();
+					evenet.Dispose();
+				}
 			}
 			if (allDone) return;
 			CoordinatorLogging.LogWarning(CoordinatorText.GetText(TextId.Diagnostics_NotAllRequestsCompleted));
@@ -977,7 +995,7 @@ namespace FenvoBex.TruNav.Server
 		{
 			try
 			{
-				_threadsWaitingForIntrusionPanelPingResponse.Clear();
+				lock (_threadsWaitingForIntrusionPanelPingResponse) { _threadsWaitingForIntrusionPanelPingResponse.Clear(); }
 
 				for (int i = startingIndex; i < startingIndex + DevicesToPollInParallel && i < devices.Length; i++)
 				{
@@ -992,7 +1010,7 @@ namespace FenvoBex.TruNav.Server
 		private void PingIntrusionPanel(IntrusionPanel device)
 		{
 			ManualResetEvent _resetEvent = new ManualResetEvent(false);
-			_threadsWaitingForIntrusionPanelPingResponse.Add(device, _resetEvent);
+			lock (_threadsWaitingForIntrusionPanelPingResponse) { _threadsWaitingForIntrusionPanelPingResponse.Add(device, _resetEvent); }
 			ThreadPool.QueueUserWorkItem(ThreadPoolIntrusionPanelPing_Worker, device);
 		}
 		/// <summary>
@@ -1027,10 +1045,13 @@ namespace FenvoBex.TruNav.Server
 			}
 			finally
 			{
-				if (_threadsWaitingForIntrusionPanelPingResponse.ContainsKey(device) &&
-					!_threadsWaitingForIntrusionPanelPingResponse[device].SafeWaitHandle.IsClosed)
+				lock (_threadsWaitingForIntrusionPanelPingResponse)
 				{
-					_threadsWaitingForIntrusionPanelPingResponse[device].Set();
+					if (_threadsWaitingForIntrusionPanelPingResponse.ContainsKey(device) &&
+						!_threadsWaitingForIntrusionPanelPingResponse[device].SafeWaitHandle.IsClosed)
+					{
+						_threadsWaitingForIntrusionPanelPingResponse[device].Set();
+					}
 				}
 			}
 		}
@@ -1095,10 +1116,13 @@ namespace FenvoBex.TruNav.Server
 			ManualResetEvent[] events = new ManualResetEvent[_threadsWaitingForIntrusionPanelPingResponse.Values.Count];
 			_threadsWaitingForIntrusionPanelPingResponse.Values.CopyTo(events, 0);
 			bool allDone = WaitHandle.WaitAll(events, MaxResponseTime);
-			foreach (ManualResetEvent evenet in _threadsWaitingForIntrusionPanelPingResponse.Values)
+			lock (_threadsWaitingForIntrusionPanelPingResponse)
 			{
-				evenet.Close();
-				evenet.Dispose();
+				foreach (ManualResetEvent evenet in _threadsWaitingForIntrusionPanelPingResponse.Values)
+				{
+					evenet.Close();
+					evenet.Dispose();
+				}
 			}
 			if (allDone) return;
 			CoordinatorLogging.LogWarning(CoordinatorText.GetText(TextId.Diagnostics_NotAllRequestsCompleted));
@@ -1181,7 +1205,7 @@ namespace FenvoBex.TruNav.Server
 		{
 			try
 			{
-				_threadsWaitingForSwitchPingResponse.Clear();
+				lock (_threadsWaitingForSwitchPingResponse) { _threadsWaitingForSwitchPingResponse.Clear(); }
 
 				for (int i = startingIndex; i < startingIndex + DevicesToPollInParallel && i < devices.Length; i++)
 				{
@@ -1196,7 +1220,7 @@ namespace FenvoBex.TruNav.Server
 		private void PingNetworkSwitchDevice(NetworkSwitchDevice device)
 		{
 			ManualResetEvent _resetEvent = new ManualResetEvent(false);
-			_threadsWaitingForSwitchPingResponse.Add(device, _resetEvent);
+			lock (_threadsWaitingForSwitchPingResponse) { _threadsWaitingForSwitchPingResponse.Add(device, _resetEvent); }
 			ThreadPool.QueueUserWorkItem(ThreadPoolSwitchPing_Worker, device);
 		}
 		/// <summary>
@@ -1231,10 +1255,13 @@ namespace FenvoBex.TruNav.Server
 			}
 			finally
 			{
-				if (_threadsWaitingForSwitchPingResponse.ContainsKey(device) &&
-					!_threadsWaitingForSwitchPingResponse[device].SafeWaitHandle.IsClosed)
+				lock (_threadsWaitingForSwitchPingResponse)
 				{
-					_threadsWaitingForSwitchPingResponse[device].Set();
+					if (_threadsWaitingForSwitchPingResponse.ContainsKey(device) &&
+						!_threadsWaitingForSwitchPingResponse[device].SafeWaitHandle.IsClosed)
+					{
+						_threadsWaitingForSwitchPingResponse[device].Set();
+					}
 				}
 			}
 		}
@@ -1320,10 +1347,13 @@ namespace FenvoBex.TruNav.Server
 			ManualResetEvent[] events = new ManualResetEvent[_threadsWaitingForSwitchPingResponse.Values.Count];
 			_threadsWaitingForSwitchPingResponse.Values.CopyTo(events, 0);
 			bool allDone = WaitHandle.WaitAll(events, MaxResponseTime);
-			foreach (ManualResetEvent evenet in _threadsWaitingForSwitchPingResponse.Values)
+			lock (_threadsWaitingForSwitchPingResponse)
 			{
-				evenet.Close();
-				evenet.Dispose();
+				foreach (ManualResetEvent evenet in _threadsWaitingForSwitchPingResponse.Values)
+				{
+					evenet.Close();
+					evenet.Dispose();
+				}
 			}
 			if (allDone) return;
 			CoordinatorLogging.LogWarning(CoordinatorText.GetText(TextId.Diagnostics_NotAllRequestsCompleted));
@@ -1434,7 +1464,7 @@ namespace FenvoBex.TruNav.Server
 		{
 			try
 			{
-				_threadsWaitingForPingResponse.Clear();
+				lock (_threadsWaitingForPingResponse) { _threadsWaitingForPingResponse.Clear(); }
 
 				for (int i = startingIndex; i < startingIndex + DevicesToPollInParallel && i < devices.Length; i++)
 				{
@@ -1450,7 +1480,7 @@ namespace FenvoBex.TruNav.Server
 		private void PingDevice(Device device)
 		{
 			ManualResetEvent _resetEvent = new ManualResetEvent(false);
-			_threadsWaitingForPingResponse.Add(device, _resetEvent);
+			lock (_threadsWaitingForPingResponse) { _threadsWaitingForPingResponse.Add(device, _resetEvent); }
 			ThreadPool.QueueUserWorkItem(ThreadPoolPing_Worker, device);
 		}
 		/// <summary>
@@ -1498,10 +1528,13 @@ namespace FenvoBex.TruNav.Server
 			}
 			finally
 			{
-				if (_threadsWaitingForPingResponse.ContainsKey(device) &&
-					!_threadsWaitingForPingResponse[device].SafeWaitHandle.IsClosed)
+				lock (_threadsWaitingForPingResponse)
 				{
-					_threadsWaitingForPingResponse[device].Set();
+					if (_threadsWaitingForPingResponse.ContainsKey(device) &&
+						!_threadsWaitingForPingResponse[device].SafeWaitHandle.IsClosed)
+					{
+						_threadsWaitingForPingResponse[device].Set();
+					}
 				}
 			}
 		}
@@ -1563,10 +1596,13 @@ namespace FenvoBex.TruNav.Server
 			ManualResetEvent[] events = new ManualResetEvent[_threadsWaitingForPingResponse.Values.Count];
 			_threadsWaitingForPingResponse.Values.CopyTo(events, 0);
 			bool allDone = WaitHandle.WaitAll(events, MaxResponseTime);
-			foreach (ManualResetEvent evenet in _threadsWaitingForPingResponse.Values)
+			lock (_threadsWaitingForPingResponse)
 			{
-				evenet.Close();
-				evenet.Dispose();
+				foreach (ManualResetEvent evenet in _threadsWaitingForPingResponse.Values)
+				{
+					evenet.Close();
+					evenet.Dispose();
+				}
 			}
 			if (allDone) return;
 			CoordinatorLogging.LogWarning(CoordinatorText.GetText(TextId.Diagnostics_NotAllRequestsCompleted));
