@@ -114,6 +114,7 @@ namespace FenvoBex.TruNav.Server
 		private PollingScheduler _pollingSchedulerDiagnostics;
 		private CoordinatorHal _coordinatorHal;
 		private System.Timers.Timer _devicePingTimer = new System.Timers.Timer();
+		private bool _devicePingStopped;
 		private HalDispatcher _dispatcher;
 
 		public Thread diagnosticDispatcherThread;
@@ -146,13 +147,14 @@ namespace FenvoBex.TruNav.Server
 			_devicePingTimer.Stop();
 
 			_pollingSchedulerDiagnostics.InitializeAndStart();
+			_devicePingStopped = false;
 			_devicePingTimer.Start();
 		}
 
 		public void Pause()
 		{
 			_pollingSchedulerDiagnostics.Stop();
-			_devicePingTimer.Stop();
+			lock (_devicePingTimer) { _devicePingStopped = true; _devicePingTimer.Stop(); }
 			FirePollingStatusChanged(false);
 		}
 
@@ -171,7 +173,7 @@ namespace FenvoBex.TruNav.Server
 			}
 			if (_devicePingTimer != null)
 			{
-				_devicePingTimer.Stop();
+				lock (_devicePingTimer) { _devicePingStopped = true; _devicePingTimer.Stop(); }
 			}
 		}
 
@@ -1398,8 +1400,8 @@ namespace FenvoBex.TruNav.Server
 			{
 				// Restarting in finally keeps the ping loop alive even when a pass throws; without
 				// it a single failure would stop all status monitoring until Start is called
-				// again.
-				_devicePingTimer.Start();
+				// again. A Pause or Stop during the pass keeps it stopped until Start or Resume.
+				lock (_devicePingTimer) { if (!_devicePingStopped) _devicePingTimer.Start(); }
 			}
 		}
 
