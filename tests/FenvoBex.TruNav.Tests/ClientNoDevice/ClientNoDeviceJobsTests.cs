@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Data.SQLite;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using EvsaNia;
 using FenvoBex.TruNav.Client;
@@ -336,6 +338,51 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
                 navigator.ShowBreadCrumbs(folderNode);
             }
             Assert.Equal(21, folderNode.ImageIndex);
+        }
+
+        /// <summary>
+        /// The bookmarks loaded in the background after login join the client's bookmark map on the thread that
+        /// started the load, where the user adds, reads and deletes them, and not on the worker's thread.
+        /// </summary>
+        [Fact]
+        public void BookmarksLoadedAfterLogin_JoinTheMapOnTheStartingThread()
+        {
+            var camera = new Camera { Id = 7, Title = "Camera 1" };
+            var device = new Device { Title = "Recorder 4" };
+            device.Cameras.Add(camera);
+            Builder.CoordinatorDataStore.Devices.Add(device);
+            typeof(CoordinatorDataStore).GetField("_bookmarks", BindingFlags.Instance | BindingFlags.NonPublic)
+                .SetValue(Builder.CoordinatorDataStore, new List<BookmarkInfo> { new BookmarkInfo { CameraId = 7, Title = "Door" } });
+            var live = new PermissionList(false, DirectoryNodeType.Camera);
+            live.SetPermission(PermissionCodeEnum.WatchLiveVideo, AuthorizationCodeEnum.Allowed);
+            var permissions = new EffectivePermissionTree(new PermissionTree(false), 0, null, null, null, Builder.CoordinatorDataStore);
+            permissions.EffectiveTree.SetPermissionList(DirectoryNodeType.Camera, 7, live);
+            Builder.CoordinatorPermissions.CurrentUserPermissions = permissions;
+            // The client's coordinator without the event hooks of its constructor.
+            var bookmarks = (CoordinatorBookmarks)FormatterServices.GetUninitializedObject(typeof(CoordinatorBookmarks));
+            typeof(CoordinatorBookmarks).GetField("_bookmarks", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(bookmarks, new Dictionary<Camera, List<BookmarkInfo>>());
+
+            var uiThread = new QueuedContext();
+            var previous = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(uiThread);
+            try { bookmarks.LoadAllBookMarks(); }
+            finally { System.Threading.SynchronizationContext.SetSynchronizationContext(previous); }
+            Action completed;
+            Assert.True(uiThread.Posted.TryTake(out completed, 10000));
+            Assert.Empty(bookmarks.Bookmarks);
+            completed();
+            Assert.Equal("Door", bookmarks.Bookmarks[camera].Single().Title);
+        }
+
+        /// <summary>A UI thread whose posted callbacks wait until the test runs them.</summary>
+        private class QueuedContext : System.Threading.SynchronizationContext
+        {
+            public readonly BlockingCollection<Action> Posted = new BlockingCollection<Action>();
+
+            public override void Post(System.Threading.SendOrPostCallback d, object state)
+            {
+                Posted.Add(() => d(state));
+            }
         }
     }
 }

@@ -732,10 +732,12 @@ namespace FenvoBex.TruNav.Client
         {
             // The using block disposes the worker right after RunWorkerAsync returns, while
             // GetAllBookMarks may still be running. The work itself is not awaited, so Bookmarks
-            // can be empty or partly filled when this method returns.
+            // can still be empty when this method returns; AllBookMarksLoaded adds the loaded
+            // bookmarks on the thread that started the load.
             using (var _allBookMarksStorageSync = new System.ComponentModel.BackgroundWorker())
             {
                 _allBookMarksStorageSync.DoWork += GetAllBookMarks;
+                _allBookMarksStorageSync.RunWorkerCompleted += AllBookMarksLoaded;
                 _allBookMarksStorageSync.RunWorkerAsync();
             }
         }
@@ -865,12 +867,14 @@ namespace FenvoBex.TruNav.Client
 
 
         /// <summary>
-        /// Runs on a BackgroundWorker thread and fills _bookmarks directly, without locking. The
-        /// load only happens when the map is empty, so a second call after bookmarks exist adds
-        /// nothing.
+        /// Runs on a BackgroundWorker thread and fills a map of its own, passed on as the result;
+        /// _bookmarks is left to the thread that started the load. The load only happens when
+        /// the map is empty, so a second call after bookmarks exist adds nothing.
         /// </summary>
         public void GetAllBookMarks(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
+            var loaded = new Dictionary<Camera, List<BookmarkInfo>>();
+            e.Result = loaded;
             if (_bookmarks.Count == 0)
             {
                 foreach (var bookmark in Builder.CoordinatorDataStore.BookmarksDoGet().ToArray())
@@ -882,18 +886,41 @@ namespace FenvoBex.TruNav.Client
                         var camera = Builder.CoordinatorDataStore.CameraGet(bookmark.CameraId);
                         if (camera != null)
                         {
-                            if (_bookmarks.ContainsKey(camera))
+                            if (loaded.ContainsKey(camera))
                             {
-                                _bookmarks[camera].Add(bookmark);
+                                loaded[camera].Add(bookmark);
                             }
                             else
                             {
                                 var bookmarks = new List<BookmarkInfo>();
                                 bookmarks.Add(bookmark);
-                                _bookmarks.Add(camera, bookmarks);
+                                loaded.Add(camera, bookmarks);
                             }
                         }
                     }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Raised on the thread that started the load, so the loaded bookmarks join _bookmarks
+        /// there, next to the adds, reads and deletes of the UI.
+        /// </summary>
+        private void AllBookMarksLoaded(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                return;
+            }
+            foreach (var cameraBookmarks in (Dictionary<Camera, List<BookmarkInfo>>)e.Result)
+            {
+                if (_bookmarks.ContainsKey(cameraBookmarks.Key))
+                {
+                    _bookmarks[cameraBookmarks.Key].AddRange(cameraBookmarks.Value);
+                }
+                else
+                {
+                    _bookmarks.Add(cameraBookmarks.Key, cameraBookmarks.Value);
                 }
             }
         }
