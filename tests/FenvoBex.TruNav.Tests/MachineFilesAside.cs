@@ -7,7 +7,8 @@ namespace FenvoBex.TruNav.Tests
     /// <summary>
     /// Takes the machine's own files of the given names out of the product's settings folder, so that a test
     /// starts as on a new machine whatever a user's setup or server left there; its cleanup removes what the
-    /// test left under those names and puts the machine's files back, byte for byte.
+    /// test left under those names and puts the machine's files back, byte for byte. A name may lie in a
+    /// subfolder (Player/standaloneplayer.exe).
     /// </summary>
     internal sealed class MachineFilesAside : IDisposable
     {
@@ -26,6 +27,7 @@ namespace FenvoBex.TruNav.Tests
                 var path = Path.Combine(SettingsMachine.Folder, name);
                 if (File.Exists(path))
                 {
+                    Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(_aside, name)));
                     File.Copy(path, Path.Combine(_aside, name));
                     File.Delete(path);
                 }

@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Data.SQLite;
+using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -372,6 +373,30 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
             Assert.Empty(bookmarks.Bookmarks);
             completed();
             Assert.Equal("Door", bookmarks.Bookmarks[camera].Single().Title);
+        }
+
+        /// <summary>
+        /// A player downloaded while the installed one was in use waits in the player's Temp folder; at the next
+        /// start the client installs it when it is a new version, newer than the installed one.
+        /// </summary>
+        [Fact]
+        public void DownloadedPlayerOfANewVersion_IsInstalledAtTheNextStart()
+        {
+            string older = typeof(ClientNoDeviceJobsTests).Assembly.Location, newer = typeof(FactAttribute).Assembly.Location;
+            Assert.NotEqual(FileVersionInfo.GetVersionInfo(older).FileVersion, FileVersionInfo.GetVersionInfo(newer).FileVersion);
+            using (new MachineFilesAside(Path.Combine("Player", "standaloneplayer.exe"), Path.Combine("Player", "Temp", "standaloneplayer.exe")))
+            {
+                Directory.CreateDirectory(SettingsMachine.PlayerTempFolderPath);
+                File.Copy(older, SettingsMachine.PlayerFilePath);
+                File.SetLastWriteTimeUtc(SettingsMachine.PlayerFilePath, DateTime.UtcNow.AddDays(-2));
+                File.Copy(newer, SettingsMachine.PlayerTempFilePath);
+                File.SetLastWriteTimeUtc(SettingsMachine.PlayerTempFilePath, DateTime.UtcNow.AddDays(-1));
+
+                typeof(CoordinatorCloudUpdates).GetMethod("CopyPlayer", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+
+                Assert.Equal(FileVersionInfo.GetVersionInfo(newer).FileVersion, FileVersionInfo.GetVersionInfo(SettingsMachine.PlayerFilePath).FileVersion);
+                Assert.False(Directory.Exists(SettingsMachine.PlayerTempFolderPath));
+            }
         }
 
         /// <summary>A UI thread whose posted callbacks wait until the test runs them.</summary>

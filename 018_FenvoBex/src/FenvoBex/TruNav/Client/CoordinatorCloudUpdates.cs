@@ -73,7 +73,7 @@ namespace FenvoBex.TruNav.Client
                 {
                     if (File.Exists(SettingsMachine.PlayerFilePath))
                     {
-                        if (!IsFileSameVersion(fileCloudTemp, fileCloud))
+                        if (IsFileSameVersion(fileCloudTemp, fileCloud))
                         {
                             CoordinatorLogging.LogError(new Exception("new player version was not copied, please contact Technical Services"));
                             return;
