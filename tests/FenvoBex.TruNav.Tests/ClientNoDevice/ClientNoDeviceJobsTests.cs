@@ -399,6 +399,31 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
             }
         }
 
+        /// <summary>
+        /// A plain press on a node of a multi-selection keeps the selection, so the group can be dragged; the
+        /// release without a drag then selects that node alone.
+        /// </summary>
+        [Fact]
+        public void TreeMultiSelection_PlainPressOnASelectedNode_KeepsTheGroupUntilRelease()
+        {
+            using (var form = new Form())
+            {
+                var tree = new TreeViewMultiSelect { Dock = DockStyle.Fill };
+                form.Controls.Add(tree);
+                TreeNode first = tree.Nodes.Add("Camera 1"), second = tree.Nodes.Add("Camera 2");
+                first.Tag = new Camera();
+                second.Tag = new Camera();
+                form.Show();
+                tree.SelectedNodes = new List<TreeNode> { first, second };
+                Point onFirst = new Point(first.Bounds.X + 5, first.Bounds.Y + first.Bounds.Height / 2);
+
+                Call(tree, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, onFirst.X, onFirst.Y, 0));
+                Assert.Equal(new[] { first, second }, tree.SelectedNodes);
+                Call(tree, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, onFirst.X, onFirst.Y, 0));
+                Assert.Equal(new[] { first }, tree.SelectedNodes);
+            }
+        }
+
         /// <summary>A UI thread whose posted callbacks wait until the test runs them.</summary>
         private class QueuedContext : System.Threading.SynchronizationContext
         {

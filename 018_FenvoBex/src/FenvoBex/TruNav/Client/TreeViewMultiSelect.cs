@@ -173,9 +173,9 @@ namespace FenvoBex.TruNav.Client
                         {
                             return;
                         }
-                    }
 
-                    SelectNode(node);
+                        SelectNode(node);
+                    }
                 }
 
                 base.OnMouseDown(e);
