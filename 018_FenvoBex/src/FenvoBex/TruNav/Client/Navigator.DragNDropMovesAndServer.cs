@@ -1103,7 +1103,7 @@ namespace FenvoBex.TruNav.Client
 
          Point pt = PointToClient(new Point(e.X, e.Y));
          TreeNode targetNode = treeView.GetNodeAt(pt);
-         if(IsParkingZoneNode(targetNode))
+         if(IsParkingZoneViewNode(targetNode))
          {
             // Move our zone to be under the parent instead of the zone node
             targetNode = targetNode.Parent;
