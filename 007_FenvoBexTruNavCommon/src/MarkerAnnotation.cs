@@ -128,12 +128,9 @@ namespace FenvoBex.TruNav.Common
                 }
 
                 // Builds the font from the normalized size so repeated zooms never compound
-                // rounding; e.g. normalized 10 at magnification 1.5 gives 15pt. The temporary font
-                // is disposed after SetFont hands it to the control.
-                using (var newFont = new Font(Font.Name, NormalizedFontSize * Magnification, Font.Style))
-                {
-                    SetFont(newFont);
-                }
+                // rounding; e.g. normalized 10 at magnification 1.5 gives 15pt. The control keeps
+                // the new font for its painting and measuring.
+                SetFont(new Font(Font.Name, NormalizedFontSize * Magnification, Font.Style));
             }
         }
 

@@ -76,5 +76,22 @@ namespace FenvoBex.TruNav.Tests.Common
 
             Assert.Equal("Core & <edge>", Assert.IsType<MarkerNetworkSwitch>(Assert.Single(loaded.Markers)).Text);
         }
+
+        [Fact]
+        public void AnnotationFromXml_IsZoomedAndMeasuredWithTheZoomedFont()
+        {
+            CoordinatorText.Initialize("en");
+            var map = new Map { Id = 5 };
+            map.Markers.Add(new MarkerAnnotation { Text = "Exit", NormalizedCenter = new PointF(10f, 20f) });
+            var loaded = new Map { Id = 5 };
+            loaded.CreateMarkersFromXml(map.ToXml());
+            var annotation = Assert.IsType<MarkerAnnotation>(Assert.Single(loaded.Markers));
+
+            // Zooming in rebuilds the font from the normalized size; the next text is measured with it.
+            annotation.Magnification = 2;
+            annotation.Text = "Emergency exit";
+
+            Assert.Equal(2 * annotation.NormalizedFontSize, annotation.Font.Size);
+        }
     }
 }
