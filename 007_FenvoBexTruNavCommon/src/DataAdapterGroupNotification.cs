@@ -166,9 +166,8 @@ namespace FenvoBex.TruNav.Common
             }
             catch (Exception)
             {
-                // The service's actual error is discarded, and every failure is shown to the
-                // caller as a duplicate title.
-                throw new DuplicateTitleException();
+                // The service's own error reaches the caller, as with update and delete.
+                throw;
             }
         }
 

@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using System.ServiceModel;
 using EvsaNia;
 using FenvoBex.TruNav.Common;
 using Xunit;
@@ -236,6 +237,19 @@ namespace FenvoBex.TruNav.Tests.Data
             Assert.Equal("The local database could not be opened.", error.Message);
             Assert.Contains("missing", error.InnerException.Message);
             Assert.False(File.Exists(Path.Combine(_folder, "missing")));
+        }
+
+        [Fact]
+        public void GroupNotificationAdd_OnAServerThatCannotBeReached_ReportsTheConnectionError()
+        {
+            // A client in remote mode whose server address has nothing listening.
+            var store = OpenAs(1, "operator");
+            store.DataAdapter.DatabaseType = DatabaseType.Remote;
+            store.DataAdapter.WebServiceUri = "https://127.0.0.1:9/TruNavWebService.svc";
+            store.DataAdapter.LoadWebServiceToken();
+
+            var error = Record.Exception(() => store.GroupNotificationAdd(new GroupNotification { Title = "Night shift", Settings = "" }));
+            Assert.IsAssignableFrom<CommunicationException>(error);
         }
     }
 }
