@@ -315,9 +315,9 @@ namespace FenvoBex.TruNav.Common
             if (this.Orientation != Direction.Custom)
                 return;
 
-            // Resets to green index 2 before drawing, so the rotation is applied to that image
-            // whatever the camera state, and the previous rotated bitmap is never rotated again.
-            this.pictureBox.Image = imageListGreen.Images[2];
+            // Resets to index 2 of the state's list, as UpdateImage picks it, before drawing, so the
+            // rotation is applied to that image and the previous rotated bitmap is never rotated again.
+            this.pictureBox.Image = (State == CameraState.Functional ? imageListGreen : State == CameraState.Open ? imageListGray : imageListRed).Images[2];
             this.SetCursorPosition(rotationAngle);
 
             // Zero-size bitmaps would throw, which can happen during layout.

@@ -1,4 +1,7 @@
 using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
 using FenvoBex.TruNav.Common;
 using Xunit;
 
@@ -92,6 +95,28 @@ namespace FenvoBex.TruNav.Tests.Common
             annotation.Text = "Emergency exit";
 
             Assert.Equal(2 * annotation.NormalizedFontSize, annotation.Font.Size);
+        }
+
+        [Fact]
+        public void CameraBrickFromXml_TurnedToACustomAngle_ShowsTheImageOfItsState()
+        {
+            CoordinatorText.Initialize("en");
+            var brick = new MarkerCameraBrick { Id = 3, NormalizedCenter = new PointF(10f, 20f), Orientation = MarkerCameraBrick.Direction.Custom };
+            brick.CameraCustomeOrientationAngle = 90f;
+            var xml = new XmlDocument();
+            xml.LoadXml(brick.ToXml());
+
+            // Each new marker loads the image lists afresh; the closed camera's list here holds red images.
+            var loaded = new MarkerCameraBrick();
+            var redList = (ImageList)typeof(MarkerCameraBrick).GetField("imageListRed", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            var red = new Bitmap(16, 16);
+            using (var graphics = Graphics.FromImage(red))
+                graphics.Clear(Color.Red);
+            redList.Images[2] = red;
+            loaded.FromXml(xml.DocumentElement);
+
+            Assert.Equal(MarkerCamera.CameraState.Close, loaded.State);
+            Assert.Equal(Color.Red.ToArgb(), ((Bitmap)loaded.pictureBox.Image).GetPixel(32, 32).ToArgb());
         }
     }
 }
