@@ -128,6 +128,46 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
             Assert.Equal(new[] { "'Title', 'Message'", "'Door 1', 'Open'" }, File.ReadAllLines(file));
         }
 
+        /// <summary>
+        /// A device delete the user answers No to keeps the device's recurring export task, even
+        /// when the user had agreed to remove its tasks.
+        /// </summary>
+        [Fact]
+        public void DeviceDelete_AnsweredNo_KeepsTheDevicesRecurringExportTask()
+        {
+            var recorder = new Device { Title = "Recorder 4", Address = "127.0.0.1", Port = 8004, Type = DeviceType.Dvr, FirmwareVersion = "1.0" };
+            var camera = new Camera { Title = "Door", Number = 1, Slot = 1, Device = recorder, Parent = recorder };
+            recorder.Cameras.Add(camera);
+            Builder.CoordinatorDataStore.DeviceAdd(recorder);
+            Builder.CoordinatorDataStore.ScheduledTaskAdd(new ScheduledTaskVideoExport { Type = ScheduledTaskTypeEnum.VideoExportRecurring, Video = new Video(camera), IsScheduledDays = true, Days = "Monday",
+                StartTime = DateTime.Now, EndTime = DateTime.Now.AddDays(7) });
+            CoordinatorTasks tasks = Builder.CoordinatorTasks;
+            Builder.CoordinatorTasks = new CoordinatorTasks();
+            string deletePrompt = FenvoBex.TruNav.Common.CoordinatorText.GetText(FenvoBex.TruNav.Common.TextId.PromptDeleteDevice);
+            var navigator = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(CoordinatorNavigator));
+            bool deleted;
+            using (var answer = new Timer { Interval = 200 })
+            {
+                // Yes to the task prompts, No to the delete confirmation.
+                answer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        bool isDeletePrompt = box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Any(f => f.FieldType == typeof(string) && deletePrompt.Equals(f.GetValue(box)));
+                        box.DialogResult = isDeletePrompt ? DialogResult.No : DialogResult.Yes;
+                    }
+                };
+                answer.Start();
+                deleted = (bool)Call(navigator, "DeviceDelete", recorder, true);
+            }
+
+            List<int> kept = Builder.CoordinatorTasks.HasRecurringVideoExportTasks(recorder.Id);
+            Builder.CoordinatorTasks = tasks;
+            Assert.False(deleted);
+            Assert.Single(kept);
+        }
+
         /// <summary>The server's password rule (medium: four kinds of character) is applied as the login states it.</summary>
         [Fact]
         public void PasswordComplexity_Medium_NeedsLowerUpperDigitAndSpecial()

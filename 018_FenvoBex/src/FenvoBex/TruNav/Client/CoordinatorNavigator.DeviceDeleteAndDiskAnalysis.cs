@@ -50,11 +50,6 @@ namespace FenvoBex.TruNav.Client
     /// <returns></returns>
     private bool DeviceDelete(Device device, bool doPromptUser = true)
     {
-      // Tasks are checked and removed before the user confirms the delete, so a later "No" or a
-      // recording camera leaves the device in place with its tasks already gone.
-      if (!UserApprovesRemovingScheduledTasks(device))
-        return false;
-
       if (doPromptUser)
       {
         string deviceName = device is EvsaNia.CameraPanoramic ? CoordinatorText.GetText(TextId.CameraTypeName) : CoordinatorText.GetText(TextId.DeviceTypeName);
@@ -68,6 +63,11 @@ namespace FenvoBex.TruNav.Client
 
       //Don't allow removing a device while cameras are recording.
       if (!DeviceCheckRecordingStatus(device))
+        return false;
+
+      // Tasks are checked and removed only after the delete is confirmed and no camera is
+      // recording, so a "No" or a recording camera leaves the device with its tasks.
+      if (!UserApprovesRemovingScheduledTasks(device))
         return false;
 
       try
