@@ -168,6 +168,14 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
             Assert.Single(kept);
         }
 
+        /// <summary>A door an access control panel reports as locked is shown locked on the map.</summary>
+        [Fact]
+        public void DoorLockedNotification_GivesTheLockedDoorState()
+        {
+            var viewer = (CoordinatorViewer)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(CoordinatorViewer));
+            Assert.Equal(AccessControlDoorState.Locked, viewer.GetAccessControlDoorState(NotificationType.AccessControlDoorAccessAccessLocked));
+        }
+
         /// <summary>The server's password rule (medium: four kinds of character) is applied as the login states it.</summary>
         [Fact]
         public void PasswordComplexity_Medium_NeedsLowerUpperDigitAndSpecial()

@@ -602,13 +602,13 @@ namespace FenvoBex.TruNav.Client
                 case NotificationType.AccessControlDoorHeldOpen:
                     return AccessControlDoorState.HeldOpen;
                 case NotificationType.AccessControlDoorHeldOpenRelock:
+                case NotificationType.AccessControlDoorAccessAccessLocked:
                     return AccessControlDoorState.Locked;
                 case NotificationType.AccessControlDoorAccessGranted:
                     return AccessControlDoorState.MomentarilyUnlocked;
                 case NotificationType.AccessControlDoorAccessAllowedByInput:
                 case NotificationType.AccessControlDoorAccessGrantedTimedOpen:
                 case NotificationType.AccessControlDoorAccessUnlocked:
-                case NotificationType.AccessControlDoorAccessAccessLocked:
                     return AccessControlDoorState.Unlocked;
                 case NotificationType.AccessControlDoorAccessGrantedTimedAccess:
                     return AccessControlDoorState.Unlocked;
