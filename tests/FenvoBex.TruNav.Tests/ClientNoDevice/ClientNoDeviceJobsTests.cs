@@ -176,6 +176,43 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
             Assert.Equal(AccessControlDoorState.Locked, viewer.GetAccessControlDoorState(NotificationType.AccessControlDoorAccessAccessLocked));
         }
 
+        /// <summary>A view whose tiles hold only cameras is saved as a camera sequence.</summary>
+        [Fact]
+        public void CustomViewSave_CameraSequenceOfVideoTiles_IsSaved()
+        {
+            CoordinatorHal hal = Builder.CoordinatorHal;
+            Builder.CoordinatorHal = new CoordinatorHal();
+            using (var tabbed = new TabbedViewerControl())
+            using (var answer = new Timer { Interval = 200 })
+            {
+                var coordinator = new CoordinatorViewer(tabbed);
+                Viewer viewer = tabbed.Viewers[0];
+                var recorder = new Device { Title = "Recorder 5", Type = DeviceType.Tvr45HD };
+                viewer.Tiles[0].Content = new VideoPlayer { Video = new Video(new Camera { Id = 7, Title = "Door", Device = recorder }) };
+                var save = (FormCustomViewSave)typeof(CoordinatorViewer).GetField("_formCustomViewSave", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(coordinator);
+                save.Title = "Lobby";
+                save.IsCameraSequence = true;
+                // OK to the save dialog and to any message.
+                answer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                        open.DialogResult = DialogResult.OK;
+                };
+                answer.Start();
+                try
+                {
+                    coordinator.Viewer_CustomViewSave(viewer);
+                }
+                catch (NullReferenceException)
+                {
+                    // There is no main window here for the status line written after the save.
+                }
+            }
+            Builder.CoordinatorHal.Dispose();
+            Builder.CoordinatorHal = hal;
+            Assert.Contains(Builder.CoordinatorDataStore.CustomViews, v => v.Title == "Lobby" && v.Settings.IsCameraSquence);
+        }
+
         /// <summary>The server's password rule (medium: four kinds of character) is applied as the login states it.</summary>
         [Fact]
         public void PasswordComplexity_Medium_NeedsLowerUpperDigitAndSpecial()

@@ -208,10 +208,10 @@ namespace FenvoBex.TruNav.Client
                     {
                         MessageBox.Show(CoordinatorText.GetText(TextId.SequencingCanNotBePerformedOnSelectedTiles), CoordinatorText.GetText(TextId.MixedTilesType));
                     }
-                    else if (!_isMapContentAvailable)
+                    else if (_isMapContentAvailable)
                     {
-                        // A sequence with no map tiles stops the save here. Only a sequence that
-                        // has some map tile goes on.
+                        // A sequence whose tiles are all maps stops the save here. A sequence of
+                        // video tiles goes on.
                         MessageBox.Show(CoordinatorText.GetText(TextId.CameraSequenceWithMapTileIsNotAllowed), CoordinatorText.GetText(TextId.InfoText));
                         return;
                     }
