@@ -213,6 +213,18 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
             Assert.Contains(Builder.CoordinatorDataStore.CustomViews, v => v.Title == "Lobby" && v.Settings.IsCameraSquence);
         }
 
+        /// <summary>Dewarp ticked for an IP camera that has no camera info yet is kept on the camera when saved.</summary>
+        [Fact]
+        public void IpCameraSave_DewarpOnACameraWithoutInfo_IsKept()
+        {
+            var camera = new Camera { Title = "Lobby" };
+            new CameraIPPropertiesState(camera) { IsDewarp = true, MountType = DewarpMountType.Wall }.CopyTo(camera);
+
+            var info = Assert.IsType<CameraInfo>(camera.Tag);
+            Assert.True(info.Settings.IsDewarp);
+            Assert.Equal(DewarpMountType.Wall, info.Settings.MountType);
+        }
+
         /// <summary>The server's password rule (medium: four kinds of character) is applied as the login states it.</summary>
         [Fact]
         public void PasswordComplexity_Medium_NeedsLowerUpperDigitAndSpecial()

@@ -62,6 +62,7 @@ namespace FenvoBex.TruNav.Client
             if (cameraInfo == null)
             {
                 cameraInfo = new CameraInfo();
+                camera.Tag = cameraInfo;
             }
             if (cameraInfo.Settings == null)
             {
