@@ -128,6 +128,25 @@ namespace FenvoBex.TruNav.Tests.Hal
             });
         }
 
+        /// <summary>An IP camera whose compression settings did not change is saved without a reported failure.</summary>
+        [Fact]
+        public void AnIpCameraSavedWithItsCompressionUnchangedCountsAsSaved()
+        {
+            WithDriver(Recorder(DeviceType.Tvr45HD), driver =>
+            {
+                driver.ConnectSync();
+                FieldInfo current = typeof(HikvisionDriver).GetField("_currentDeviceState", BindingFlags.Instance | BindingFlags.NonPublic);
+                FieldInfo initial = typeof(HikvisionDriver).GetField("_initialDeviceState", BindingFlags.Instance | BindingFlags.NonPublic);
+                current.SetValue(driver, new HikvisionStateDevice((HikvisionDriver)driver, 1));
+                initial.SetValue(driver, new HikvisionStateDevice((HikvisionDriver)driver, 1));
+                var camera = new ConfigurationCameraInterop { Enabled = true, IsIPCamera = true, ManufacturerType = (int)HikvisionCameraManufacturer.LegendIP, PictureConfig = new NET_DVR_PICCFG_V31() };
+
+                object saved = typeof(HikvisionNetraGarnofenDriver).GetMethod("SetCameraConfig", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(driver, new object[] { camera, false });
+
+                Assert.True((bool)saved);
+            });
+        }
+
         private class Tvr11WithoutDeviceConfiguration : Tvr11Driver
         {
             public Tvr11WithoutDeviceConfiguration(Device device) : base(device) { }

@@ -179,7 +179,7 @@ namespace EvsaNia.Vendors.Hikvision
 
 		protected override bool SetCameraConfig(ConfigurationCameraInterop cameraConfig, bool isBulk)
 		{
-			bool configSucceded = false;
+			bool configSucceded = true;
 			int channelIndex = DeviceChannelIndex(cameraConfig.ChannelNumber);
 
 			// Camera state entries are matched on a zero-based camera index, which is why one is
@@ -255,8 +255,7 @@ namespace EvsaNia.Vendors.Hikvision
 			}
 
 			// Only a failed compression write makes the result false, and only for IP cameras. If
-			// compression is unchanged, configSucceded stays false, so an unchanged IP camera also
-			// returns false.
+			// compression is unchanged, nothing is written and configSucceded stays true.
 			if (!configSucceded && cameraConfig.IsIPCamera)
 			{
 				return configSucceded;
