@@ -1228,6 +1228,11 @@ namespace EvsaNia.Vendors.Caldaro
                             recordingRowInfo.CodecType = ConfigUtilities.GetNameAttributeFromEnum(videoInput.PrimaryStream.CodecType);
                             if (videoInput.PrimaryStream.DecimatedStreamList == null)
                             {
+                                // Not shown without a decimated stream. Its row is dropped, so
+                                // the next recording fills a fresh row and none is left empty.
+                                dataGridViewStreamDetail.Rows.RemoveAt(rowIndex);
+                                _recordingRowInfo[rowIndex] = new CameraRecordingRowInfo(rowIndex);
+                                _recordingRowInfo.Remove(dataGridViewStreamDetail.Rows.Count);
                                 continue;
                             }
 
@@ -1265,6 +1270,11 @@ namespace EvsaNia.Vendors.Caldaro
                             {
                                 if (videoInput.PrimaryStream.DecimatedStreamList == null)
                                 {
+                                    // Not shown without a decimated stream. Its row is dropped, so
+                                    // the next recording fills a fresh row and none is left empty.
+                                    dataGridViewStreamDetail.Rows.RemoveAt(rowIndex);
+                                    _recordingRowInfo[rowIndex] = new CameraRecordingRowInfo(rowIndex);
+                                    _recordingRowInfo.Remove(dataGridViewStreamDetail.Rows.Count);
                                     continue;
                                 }
 
@@ -1320,6 +1330,11 @@ namespace EvsaNia.Vendors.Caldaro
 							{
                                 if (videoInput.PrimaryStream.DecimatedStreamList == null)
                                 {
+                                    // Not shown without a decimated stream. Its row is dropped, so
+                                    // the next recording fills a fresh row and none is left empty.
+                                    dataGridViewStreamDetail.Rows.RemoveAt(rowIndex);
+                                    _recordingRowInfo[rowIndex] = new CameraRecordingRowInfo(rowIndex);
+                                    _recordingRowInfo.Remove(dataGridViewStreamDetail.Rows.Count);
                                     continue;
                                 }
 
