@@ -1228,11 +1228,7 @@ namespace EvsaNia.Vendors.Caldaro
                             recordingRowInfo.CodecType = ConfigUtilities.GetNameAttributeFromEnum(videoInput.PrimaryStream.CodecType);
                             if (videoInput.PrimaryStream.DecimatedStreamList == null)
                             {
-                                // Not shown without a decimated stream. Its row is dropped, so
-                                // the next recording fills a fresh row and none is left empty.
-                                dataGridViewStreamDetail.Rows.RemoveAt(rowIndex);
-                                _recordingRowInfo[rowIndex] = new CameraRecordingRowInfo(rowIndex);
-                                _recordingRowInfo.Remove(dataGridViewStreamDetail.Rows.Count);
+                                DropSkippedRow(rowIndex);
                                 continue;
                             }
 
@@ -1270,11 +1266,7 @@ namespace EvsaNia.Vendors.Caldaro
                             {
                                 if (videoInput.PrimaryStream.DecimatedStreamList == null)
                                 {
-                                    // Not shown without a decimated stream. Its row is dropped, so
-                                    // the next recording fills a fresh row and none is left empty.
-                                    dataGridViewStreamDetail.Rows.RemoveAt(rowIndex);
-                                    _recordingRowInfo[rowIndex] = new CameraRecordingRowInfo(rowIndex);
-                                    _recordingRowInfo.Remove(dataGridViewStreamDetail.Rows.Count);
+                                    DropSkippedRow(rowIndex);
                                     continue;
                                 }
 
@@ -1330,11 +1322,7 @@ namespace EvsaNia.Vendors.Caldaro
 							{
                                 if (videoInput.PrimaryStream.DecimatedStreamList == null)
                                 {
-                                    // Not shown without a decimated stream. Its row is dropped, so
-                                    // the next recording fills a fresh row and none is left empty.
-                                    dataGridViewStreamDetail.Rows.RemoveAt(rowIndex);
-                                    _recordingRowInfo[rowIndex] = new CameraRecordingRowInfo(rowIndex);
-                                    _recordingRowInfo.Remove(dataGridViewStreamDetail.Rows.Count);
+                                    DropSkippedRow(rowIndex);
                                     continue;
                                 }
 
@@ -1407,6 +1395,17 @@ namespace EvsaNia.Vendors.Caldaro
                     rowIndex++;
                 }
             }
+        }
+
+        /// <summary>
+        /// Drops the row made for a recording that is not shown (its decimated stream is missing), so the next
+        /// recording fills a fresh row and none is left empty.
+        /// </summary>
+        private void DropSkippedRow(int rowIndex)
+        {
+            dataGridViewStreamDetail.Rows.RemoveAt(rowIndex);
+            _recordingRowInfo[rowIndex] = new CameraRecordingRowInfo(rowIndex);
+            _recordingRowInfo.Remove(dataGridViewStreamDetail.Rows.Count);
         }
         #endregion
 
