@@ -496,6 +496,21 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
             }
         }
 
+        /// <summary>The client's resolver loads the language pack asked for from the machine's LanguagePack folder.</summary>
+        [Fact]
+        public void LanguagePackAssembly_IsResolvedFromTheLanguagePackFolder()
+        {
+            using (new MachineFilesAside(Path.Combine("LanguagePack", "LanguagePack.dll")))
+            {
+                Directory.CreateDirectory(SettingsMachine.LanguagePackFolderPath);
+                File.Copy(typeof(FactAttribute).Assembly.Location, SettingsMachine.LanguagePackFilePath);
+
+                Assembly pack = CoordinatorCloudUpdates.CurrentDomain_AssemblyResolve(null, new ResolveEventArgs("LanguagePack, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null"));
+
+                Assert.Equal(typeof(FactAttribute).Assembly.GetName().Name, pack?.GetName().Name);
+            }
+        }
+
         /// <summary>
         /// A plain press on a node of a multi-selection keeps the selection, so the group can be dragged; the
         /// release without a drag then selects that node alone.

@@ -548,7 +548,7 @@ namespace FenvoBex.TruNav.Client
         public static Assembly CurrentDomain_AssemblyResolve(object sender, ResolveEventArgs args)
         {
 
-            if (args.Name.Contains("LanguagePack") || args.Name.Contains("Resources"))
+            if (args.Name.Contains("Resources"))
             {
                 return null;
             }
