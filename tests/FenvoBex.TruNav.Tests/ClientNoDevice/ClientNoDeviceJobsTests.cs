@@ -536,6 +536,18 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
             }
         }
 
+        /// <summary>An address-book line with a plain IP address gives the device the port of the port column.</summary>
+        [Fact]
+        public void AddressBookImport_PlainAddress_TakesThePortColumn()
+        {
+            string file = Path.Combine(_folder, "addressbook.csv");
+            File.WriteAllText(file, "Shop,1 Main St,Town,ST,12345,US,192.168.1.20,8000,DVR,4,SN1,Owner,555,,,," + Environment.NewLine);
+            var import = new AddressBookImportWaveReader(file);
+            import.ImportFromFile();
+
+            Assert.Equal(8000, import.DevicesImported.Single().Device.Port);
+        }
+
         /// <summary>A UI thread whose posted callbacks wait until the test runs them.</summary>
         private class QueuedContext : System.Threading.SynchronizationContext
         {

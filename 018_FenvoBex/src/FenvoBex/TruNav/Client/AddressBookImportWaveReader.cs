@@ -102,9 +102,14 @@ namespace FenvoBex.TruNav.Client
                     }
                 }
 
-                // The column after the address is always skipped, even when the address carried no
-                // ":port", so the DevicePort stays 1024 unless it came from an "ip:port" address.
-                WordCount++;  //skip port info, it's processed above
+                // The column after the address holds the port; it is read when the address carried no
+                // ":port" (DevicePort still 1024), and a blank column keeps the default 1024.
+                String portColumn = GetWord(comaDelimiter, WordCount);
+                if (DevicePort == 1024 && !String.IsNullOrEmpty(portColumn) && !int.TryParse(portColumn, out DevicePort))
+                {
+                    Remarks += CoordinatorText.GetText(TextId.Incorrect_PortImported);
+                }
+                WordCount++;
 
                 CoordinatorDeviceType = ConvertDeviceType(GetWord(comaDelimiter, WordCount));
                 if (CoordinatorDeviceType == DeviceType.Unknown)
