@@ -87,6 +87,35 @@ namespace FenvoBex.TruNav.Tests.Hal
             });
         }
 
+        private class TvRecorderWithoutAdvancedNetwork : TvRecorderDriver
+        {
+            public TvRecorderWithoutAdvancedNetwork(Device device) : base(device) { }
+            protected override AdvancedNetworkConfiguration GetNetraAdvancedNetworkConfig() { return null; }
+        }
+
+        /// <summary>A bulk save reaches a recorder that gives no advanced network settings.</summary>
+        [Fact]
+        public void ABulkSaveOnARecorderWithoutAdvancedNetworkSettingsCompletes()
+        {
+            var driver = new TvRecorderWithoutAdvancedNetwork(Recorder(DeviceType.Tvr45HD));
+            driver.Initialize();
+            try
+            {
+                driver.ConnectSync();
+                driver.ConfigurationDeviceBulkRetrieve();
+                var changed = new List<Device>();
+                driver.ConfigurationDeviceChanged += device => changed.Add(device);
+
+                driver.ConfigurationDeviceBulkSet(ConfigUtilities.GetXML(typeof(HikvisionStateDevice), driver.Device.SettingsObject));
+
+                Assert.Single(changed);
+            }
+            finally
+            {
+                driver.Shutdown();
+            }
+        }
+
         /// <summary>An event of the web API alert stream that arrives in two reads is queued whole.</summary>
         [Fact]
         public void AnAlertSplitAcrossTwoReadsIsJoined()

@@ -695,7 +695,7 @@ namespace EvsaNia.Vendors.Hikvision
 			this.SetNetraDeviceConfig();
 
 			// Call Update Telnet configuration
-			if (_configurationDevice.AdvNetConfig.IsDeviceSupportTelnet && _currentDeviceState.StateNetraAdvNet.EnableTelnet.HasValue)
+			if (_configurationDevice.AdvNetConfig != null && _configurationDevice.AdvNetConfig.IsDeviceSupportTelnet && _currentDeviceState.StateNetraAdvNet.EnableTelnet.HasValue)
 			{
 				if (_currentDeviceState.StateNetraAdvNet.EnableTelnet != _initialDeviceState.StateNetraAdvNet.EnableTelnet)
 				{
@@ -704,7 +704,7 @@ namespace EvsaNia.Vendors.Hikvision
 			}
 
 			// Check for RTSP Port Configuration
-			if (_currentDeviceState.StateNetraAdvNet.RtspPort != null)
+			if (_configurationDevice.AdvNetConfig != null && _currentDeviceState.StateNetraAdvNet.RtspPort != null)
 			{
 				if (_currentDeviceState.StateNetraAdvNet.RtspPort != _initialDeviceState.StateNetraAdvNet.RtspPort)
 				{
