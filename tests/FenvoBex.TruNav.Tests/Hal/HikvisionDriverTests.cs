@@ -234,6 +234,39 @@ namespace FenvoBex.TruNav.Tests.Hal
             }
         }
 
+        private class CameraOfAnySerial : HikvisionCameraDriver
+        {
+            public CameraOfAnySerial(Device device) : base(device) { }
+            protected override void ValidateSerialNumber() { }
+        }
+
+        /// <summary>Arming a plate-reading camera again (at connect, then at notifications start) closes the earlier arming.</summary>
+        [Fact]
+        public void ArmingAPlateReadingCameraAgainClosesTheEarlierArming()
+        {
+            var driver = new CameraOfAnySerial(Recorder(DeviceType.TvCamera));
+            driver.Initialize();
+            try
+            {
+                driver.ConnectSync();
+                Camera camera = driver.Device.Cameras[0];
+                camera.Capabilities.SupportAutoNumberPlateRecognition = true;
+                MethodInfo arm = typeof(HikvisionCameraDriver).GetMethod("GuardingChannel", BindingFlags.Instance | BindingFlags.NonPublic);
+                var data = (HikvisionDriver.CameraData)typeof(HikvisionDriver).GetMethod("GetCameraData", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(Camera) }, null).Invoke(driver, new object[] { camera });
+                arm.Invoke(driver, null);
+                int first = data.ArmingChannelHandle;
+
+                arm.Invoke(driver, null);
+
+                Assert.True(HikvisionInterop.NET_DVR_CloseAlarmChan_V30(data.ArmingChannelHandle));
+                Assert.False(HikvisionInterop.NET_DVR_CloseAlarmChan_V30(first));
+            }
+            finally
+            {
+                driver.Shutdown();
+            }
+        }
+
         /// <summary>A second start of the web API notifications while the first still waits keeps the first.</summary>
         [Fact]
         public void StartingWebApiNotificationsAgainWhileTheFirstStartWaitsKeepsIt()

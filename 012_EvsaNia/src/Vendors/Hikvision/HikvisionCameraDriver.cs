@@ -1025,7 +1025,7 @@ namespace EvsaNia.Vendors.Hikvision
             foreach (var camera in Device.Cameras)
             {
                 // Only cameras with thermometry, ANPR or smart calibration get an arming channel.
-                // The unmanaged buffer allocated here is not freed in this method.
+                // An earlier arming of the camera is closed before it is armed again.
                 if (camera.Capabilities.SupportThermometryEvent
                     || camera.Capabilities.SupportAutoNumberPlateRecognition
                     || camera.Capabilities.SupportSmartCalibration)
@@ -1044,7 +1044,12 @@ namespace EvsaNia.Vendors.Hikvision
                         var ptrInBuffer = Marshal.AllocHGlobal(Marshal.SizeOf(alarmParam));
                         Marshal.StructureToPtr(alarmParam, ptrInBuffer, false);
 
+                        if (cameraData.ArmingChannelHandle >= 0)
+                        {
+                            HikvisionInterop.NET_DVR_CloseAlarmChan_V30(cameraData.ArmingChannelHandle);
+                        }
                         cameraData.ArmingChannelHandle = HikvisionInterop.NET_DVR_SetupAlarmChan_V41(_userId, ptrInBuffer);
+                        Marshal.FreeHGlobal(ptrInBuffer);
 
                         if (cameraData.ArmingChannelHandle < 0)
                         {
@@ -1109,9 +1114,9 @@ namespace EvsaNia.Vendors.Hikvision
         }
 
         /// <summary>
-        /// When cameras are listed, only thermometry and ANPR channels are closed.
-        /// Smart-calibration channels armed in GuardingChannel are not matched here. With no
-        /// cameras, every stored handle that is 0 or above is closed.
+        /// When cameras are listed, the thermometry, ANPR and smart-calibration channels armed in
+        /// GuardingChannel are closed. With no cameras, every stored handle that is 0 or above is
+        /// closed. A closed handle is set back to -1, so a later arming does not close it again.
         /// </summary>
         protected override void DisGuardingChannel()
         {
@@ -1120,13 +1125,15 @@ namespace EvsaNia.Vendors.Hikvision
                 foreach (var camera in Device.Cameras)
                 {
                     if (camera.Capabilities.SupportThermometryEvent
-                        || camera.Capabilities.SupportAutoNumberPlateRecognition)
+                        || camera.Capabilities.SupportAutoNumberPlateRecognition
+                        || camera.Capabilities.SupportSmartCalibration)
                     {
                         var cameraData = GetCameraData(camera);
 
                         if (cameraData != null && cameraData.ArmingChannelHandle >= 0)
                         {
                             HikvisionInterop.NET_DVR_CloseAlarmChan_V30(cameraData.ArmingChannelHandle);
+                            cameraData.ArmingChannelHandle = -1;
                         }
                     }
                 }
@@ -1140,6 +1147,7 @@ namespace EvsaNia.Vendors.Hikvision
                         if (cameraData.ArmingChannelHandle >= 0)
                         {
                             HikvisionInterop.NET_DVR_CloseAlarmChan_V30(cameraData.ArmingChannelHandle);
+                            cameraData.ArmingChannelHandle = -1;
                         }
                     }
                 }
