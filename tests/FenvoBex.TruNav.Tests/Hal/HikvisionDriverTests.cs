@@ -176,6 +176,20 @@ namespace FenvoBex.TruNav.Tests.Hal
             });
         }
 
+        /// <summary>A recording resolution label that names no size leaves the camera's size as it was.</summary>
+        [Fact]
+        public void AResolutionLabelWithoutASizeKeepsTheCamerasSize()
+        {
+            DeviceDriver driver = new DeviceDriverFactory().CreateDeviceDriverFor(Recorder(DeviceType.Tvr45HD));
+            var camera = new Camera { ResolutionWidth = 1920, ResolutionHeight = 1080 };
+            MethodInfo size = typeof(HikvisionDriver).GetMethod("GetCameraResolutionSize", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(Camera), typeof(string) }, null);
+
+            size.Invoke(driver, new object[] { camera, "4MP" });
+
+            Assert.Equal(1920, camera.ResolutionWidth);
+            Assert.Equal(1080, camera.ResolutionHeight);
+        }
+
         private class Tvr11WithoutDeviceConfiguration : Tvr11Driver
         {
             public Tvr11WithoutDeviceConfiguration(Device device) : base(device) { }

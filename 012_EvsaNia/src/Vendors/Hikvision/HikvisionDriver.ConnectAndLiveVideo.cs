@@ -690,8 +690,13 @@ namespace EvsaNia.Vendors.Hikvision
 			{
 				// Fallback for labels such as "2048*1536" or "2048*1536(3MP)": width is the text
 				// before '*', height the digits before '(' when it comes after the '*', otherwise
-				// the rest of the string. A label with no '*' makes Substring throw.
+				// the rest of the string. A label with no '*' gives no size, and the camera keeps
+				// the one it had.
 				int nIndex = resolution.IndexOf('*');
+				if (nIndex < 0)
+				{
+					return;
+				}
 				int nLeftBraceIndex = resolution.IndexOf('(');
 				width = Convert.ToInt32(resolution.Substring(0, nIndex));
 				if (nLeftBraceIndex > nIndex + 1)
