@@ -28,7 +28,14 @@ namespace FenvoBex.TruNav.Tests.HalVendors
         /// <summary>Fills the page's rows from the configuration, as loading the page does after reading the recorder's disks.</summary>
         private static Garnofen40DeviceRecording Page(params CaldaRoConfigurationVideoInput[] inputs)
         {
+            return Page(new CameraModelInfo[0], inputs);
+        }
+
+        /// <summary>The same, with the camera models that the page found in its catalogs.</summary>
+        private static Garnofen40DeviceRecording Page(CameraModelInfo[] catalogued, params CaldaRoConfigurationVideoInput[] inputs)
+        {
             var page = new Garnofen40DeviceRecording();
+            Set(page, "_cameraInfoList", new List<CameraModelInfo>(catalogued));
             var cameraData = new Dictionary<Camera, Garnofen40Driver.CameraData>();
             foreach (CaldaRoConfigurationVideoInput input in inputs)
             {
@@ -78,6 +85,29 @@ namespace FenvoBex.TruNav.Tests.HalVendors
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal(ConfigUtilities.GetNameAttributeFromEnum(Garnofen40Enums.StreamType.Primary), grid["camStream", 0].Value);
                 Assert.IsType<DataGridViewComboBoxCell>(grid["camResolution", 0]);
+            }
+        }
+
+        /// <summary>
+        /// A stream stored at a resolution that its camera model does not list (1280x720; the model lists 640x480 only)
+        /// is shown with its stored frame rate and bitrate.
+        /// </summary>
+        [Fact]
+        public void AStreamAtAResolutionItsModelDoesNotListKeepsItsFrameRateAndBitrate()
+        {
+            CaldaRoConfigurationVideoInput input = Input("Door", "10.0.0.5", Continuous(CaldaRoConfigurationVideoInputRecordingContinuousRecordingStream.Primary, 100));
+            string model, type;
+            Garnofen40DriverUtilities.GetCameraDisplayInfo(input.General.IpCamera.Type, input.General.IpCamera.Model, input.General.VideoFormat == CaldaRoConfigurationVideoInputGeneralVideoFormat.PAL_BGHI, out model, out type);
+            var codec = new VideoCodecInfo();
+            codec.Resolutions.Add(new Resolution { Size = "640x480" });
+            var listed = new CameraModelInfo { Name = model };
+            listed.Codecs.Add(codec);
+
+            using (Garnofen40DeviceRecording page = Page(new[] { listed }, input))
+            {
+                DataGridView grid = Grid(page);
+                Assert.Equal("15", grid["camFps", 0].Value);
+                Assert.Equal("2048", grid["camBitrate", 0].Value);
             }
         }
     }

@@ -846,7 +846,12 @@ namespace EvsaNia.Vendors.Caldaro
             }
 
             Resolution size = info.Resolutions.Find(r => r.Size.Equals(res));
-            Codec captureCodec = size.Codecs.Find(c => c.Name.Equals(codec));
+            // A stored resolution or codec that the model does not list leaves the list empty.
+            Codec captureCodec = size == null ? null : size.Codecs.Find(c => c.Name.Equals(codec));
+            if (captureCodec == null)
+            {
+                return;
+            }
             foreach (Framerate framerate in captureCodec.Framerates)
             {
                 framerateCombo.Items.Add(framerate.Value);
@@ -873,7 +878,12 @@ namespace EvsaNia.Vendors.Caldaro
             }
 
             Resolution size = info.Resolutions.Find(r => r.Size.Equals(res));
-            Codec captureCodec = size.Codecs.Find(c => c.Name.Equals(codec));
+            // A stored resolution or codec that the model does not list leaves the list empty.
+            Codec captureCodec = size == null ? null : size.Codecs.Find(c => c.Name.Equals(codec));
+            if (captureCodec == null)
+            {
+                return;
+            }
             Framerate framerate = captureCodec.Framerates.Find(fr => fr.Value.Equals(frameRateString));
             // If the current frame rate is not offered at this resolution and codec, the first
             // listed rate is used, and it is passed back through the ref parameter.
