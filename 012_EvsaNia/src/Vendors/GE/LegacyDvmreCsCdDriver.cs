@@ -303,6 +303,13 @@ namespace EvsaNia.Vendors.GE
                 }
 
                 _geSocketCommandAndControl.SendAndDontWaitForResponse(data);
+
+                // A rejected request leaves the device stream closed, so the show fails.
+                if (_legacyDeviceLiveState == VideoState.Closed)
+                {
+                    FireCommandVideoFailed(video, Command.LiveShow, "The device rejected the live stream.");
+                    return;
+                }
             }
 
             SetVideoState(video, VideoState.Live);
