@@ -31,8 +31,8 @@ namespace FenvoBex.TruNav.Setup.HelperLibrary
         }
 
         /// <summary>
-        /// Cassini is configured before its service is registered; registration failures come back
-        /// as text and are not seen here, so only exceptions make this return false.
+        /// Cassini is configured before its service is registered; a registration that fails comes
+        /// back as text, which is shown and makes this return false, as an exception does.
         /// </summary>
         public bool ConfigureCassini(string serverTargetPath, int port)
         {
@@ -42,7 +42,11 @@ namespace FenvoBex.TruNav.Setup.HelperLibrary
                 ConfigureCassiniHelper.ConfigureCassini(serverTargetPath, port);
 
                 //Register the Cassini service.
-                RegisterDotNetService(serverTargetPath, "CassiniDevService.exe");
+                string registrationText = RegisterDotNetService(serverTargetPath, "CassiniDevService.exe");
+                if (registrationText.Contains("could not be registered") || registrationText.Contains("RegisterDotNetService failed"))
+                {
+                    throw new Exception(registrationText);
+                }
 
                 return true;
             }
