@@ -506,6 +506,12 @@ namespace EvsaNia.Vendors.GE
                         this.subtractMaskForFailedStream = 0;
                         this._geSocketLiveVideoControl.Send(waveletRequest);
                     }
+                    // A rejected request leaves the device stream closed, so the show fails.
+                    if (this._legacyDeviceLiveState == VideoState.Closed)
+                    {
+                        this.FireCommandVideoFailed(video, Command.LiveShow, "The device rejected the live stream.");
+                        return;
+                    }
                 }
                 this.SetVideoState(video, VideoState.Live);
                 this.FireCommandVideoCompleted(video, Command.LiveShow);
