@@ -548,6 +548,28 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
             Assert.Equal(8000, import.DevicesImported.Single().Device.Port);
         }
 
+        /// <summary>A map tile dragged onto a video tile swaps with it, and the viewer still lists the map and the video.</summary>
+        [Fact]
+        public void MapTileDroppedOnAVideoTile_BothStayListedInTheViewer()
+        {
+            using (var tabbed = new TabbedViewerControl())
+            {
+                var coordinator = new CoordinatorViewer(tabbed);
+                Viewer viewer = tabbed.Viewers[0];
+                var map = new MapControl();
+                var player = new VideoPlayer();
+                viewer.Tiles[0].MapControl = map;
+                viewer.Maps.Add(map);
+                viewer.Tiles[1].VideoPlayer = player;
+                viewer.VideoPlayers.Add(player);
+
+                Call(coordinator, "Viewer_MapControlDropped", viewer.Tiles[1], map);
+
+                Assert.Equal(new[] { map }, viewer.Maps);
+                Assert.Equal(new[] { player }, viewer.VideoPlayers);
+            }
+        }
+
         /// <summary>A UI thread whose posted callbacks wait until the test runs them.</summary>
         private class QueuedContext : System.Threading.SynchronizationContext
         {

@@ -116,7 +116,8 @@ namespace FenvoBex.TruNav.Client
 
             // The dragged map leaves its source viewer's list first. Each branch below then adds
             // it and any displaced content to the right lists, so each viewer's lists match its
-            // tiles and the occupied counts stay correct.
+            // tiles and the occupied counts stay correct. Giving a tile one kind of content empties
+            // its other kinds, so after a swap the lists take the controls held in locals.
             sourceTile.Viewer.Maps.Remove(sourceTile.MapControl);
             if (destinationTile.Content == null)
             {
@@ -135,8 +136,8 @@ namespace FenvoBex.TruNav.Client
                 destinationTile.MapControl = mapControl;
                 sourceTile.Website = website;
 
-                sourceTile.Viewer.Websites.Add(destinationTile.Website);
-                destinationTile.Viewer.Maps.Add(sourceTile.MapControl);
+                sourceTile.Viewer.Websites.Add(website);
+                destinationTile.Viewer.Maps.Add(mapControl);
             }
             else if (destinationTile.Content is MapControl)
             {
@@ -159,8 +160,8 @@ namespace FenvoBex.TruNav.Client
                 destinationTile.MapControl = mapControl;
                 sourceTile.VideoPlayer = videoPlayer;
 
-                sourceTile.Viewer.VideoPlayers.Add(destinationTile.VideoPlayer);
-                destinationTile.Viewer.Maps.Add(sourceTile.MapControl);
+                sourceTile.Viewer.VideoPlayers.Add(videoPlayer);
+                destinationTile.Viewer.Maps.Add(mapControl);
             }
             else if (destinationTile.Content is PeopleCountViewControl)
             {
@@ -169,8 +170,8 @@ namespace FenvoBex.TruNav.Client
                 var peopleCounting = destinationTile.PeopleCounting;
                 destinationTile.MapControl = mapControl;
                 sourceTile.PeopleCounting = peopleCounting;
-                sourceTile.Viewer.PeopleCounting.Add(destinationTile.PeopleCounting);
-                destinationTile.Viewer.Maps.Add(sourceTile.MapControl);
+                sourceTile.Viewer.PeopleCounting.Add(peopleCounting);
+                destinationTile.Viewer.Maps.Add(mapControl);
             }
 
             // Content is assigned last because the branches above test the old Content type.
@@ -274,8 +275,8 @@ namespace FenvoBex.TruNav.Client
                 destinationTile.Website = website;
                 sourceTile.MapControl = map;
 
-                sourceTile.Viewer.Maps.Add(destinationTile.MapControl);
-                destinationTile.Viewer.Websites.Add(sourceTile.Website);
+                sourceTile.Viewer.Maps.Add(map);
+                destinationTile.Viewer.Websites.Add(website);
             }
             else if (destinationTile.Content is VideoPlayer)
             {
@@ -285,8 +286,8 @@ namespace FenvoBex.TruNav.Client
                 destinationTile.Website = website;
                 sourceTile.VideoPlayer = video;
 
-                sourceTile.Viewer.VideoPlayers.Add(destinationTile.VideoPlayer);
-                destinationTile.Viewer.Websites.Add(sourceTile.Website);
+                sourceTile.Viewer.VideoPlayers.Add(video);
+                destinationTile.Viewer.Websites.Add(website);
             }
             else if (destinationTile.Content is PeopleCountViewControl)
             {
@@ -295,8 +296,8 @@ namespace FenvoBex.TruNav.Client
                 var peopleCounting = destinationTile.PeopleCounting;
                 destinationTile.Website = website;
                 sourceTile.PeopleCounting = peopleCounting;
-                sourceTile.Viewer.PeopleCounting.Add(destinationTile.PeopleCounting);
-                destinationTile.Viewer.Websites.Add(sourceTile.Website);
+                sourceTile.Viewer.PeopleCounting.Add(peopleCounting);
+                destinationTile.Viewer.Websites.Add(website);
             }
 
             // Content is set after the type tests above, for the same reason as in the map swap.
@@ -600,8 +601,8 @@ namespace FenvoBex.TruNav.Client
                 destinationTile.PeopleCounting = peopleCount;
                 sourceTile.MapControl = map;
 
-                sourceTile.Viewer.Maps.Add(destinationTile.MapControl);
-                destinationTile.Viewer.PeopleCounting.Add(sourceTile.PeopleCounting);
+                sourceTile.Viewer.Maps.Add(map);
+                destinationTile.Viewer.PeopleCounting.Add(peopleCount);
             }
             else if (destinationTile.Content is VideoPlayer)
             {
@@ -611,8 +612,8 @@ namespace FenvoBex.TruNav.Client
                 destinationTile.PeopleCounting = peopleCount;
                 sourceTile.VideoPlayer = videoPlayer;
 
-                sourceTile.Viewer.VideoPlayers.Add(destinationTile.VideoPlayer);
-                destinationTile.Viewer.PeopleCounting.Add(sourceTile.PeopleCounting);
+                sourceTile.Viewer.VideoPlayers.Add(videoPlayer);
+                destinationTile.Viewer.PeopleCounting.Add(peopleCount);
             }
             else if (destinationTile.Content is WebsiteControl)
             {
@@ -622,8 +623,8 @@ namespace FenvoBex.TruNav.Client
                 destinationTile.PeopleCounting = peopleCount;
                 sourceTile.Website = webpage;
 
-                sourceTile.Viewer.Websites.Add(destinationTile.Website);
-                destinationTile.Viewer.PeopleCounting.Add(sourceTile.PeopleCounting);
+                sourceTile.Viewer.Websites.Add(webpage);
+                destinationTile.Viewer.PeopleCounting.Add(peopleCount);
             }
 
             // Content is set only after the type tests above, which need the destination's old
