@@ -570,6 +570,18 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
             }
         }
 
+        /// <summary>The face match search window opens with today's whole day, up to 23:59:59, as its range.</summary>
+        [Fact]
+        public void FaceMatchSearch_Opens_WithTodaysWholeDay()
+        {
+            using (var form = new FormFaceMatchSearch())
+            {
+                var end = (FenvoBex.TruNav.CommonUi.NavDateTimePicker)typeof(FormFaceMatchSearch)
+                    .GetField("dateTimePickerEndDate", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Equal(DateTime.Today.AddDays(1).AddSeconds(-1), end.Value);
+            }
+        }
+
         /// <summary>A UI thread whose posted callbacks wait until the test runs them.</summary>
         private class QueuedContext : System.Threading.SynchronizationContext
         {

@@ -913,7 +913,7 @@ public class FormFaceMatchSearch : NavModalForm
         this.dateTimePickerEndDate.Format = DateTimePickerFormat.Custom;
         this.dateTimePickerEndDate.Location = new System.Drawing.Point(569, 22);
         this.dateTimePickerEndDate.Margin = new Padding(6, 8, 6, 8);
-        this.dateTimePickerEndDate.MaxDate = new DateTime(2050, 12, 31, 0, 0, 0, 0);
+        this.dateTimePickerEndDate.MaxDate = new DateTime(2050, 12, 31, 23, 59, 59, 0);
         this.dateTimePickerEndDate.MinDate = new DateTime(1990, 1, 1, 0, 0, 0, 0);
         this.dateTimePickerEndDate.Name = "";
         this.dateTimePickerEndDate.ShowDate = false;
