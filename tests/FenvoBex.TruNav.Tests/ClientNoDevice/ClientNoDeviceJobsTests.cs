@@ -582,6 +582,28 @@ namespace FenvoBex.TruNav.Tests.ClientNoDevice
             }
         }
 
+        /// <summary>A camera unchecked in the face match search is left out: only the checked cameras' captures are shown and counted.</summary>
+        [Fact]
+        public void FaceMatchSearch_UncheckedCamera_IsLeftOutOfTheResults()
+        {
+            var device = new Device { Title = "Recorder" };
+            device.Cameras.Add(new Camera { Title = "Gate", Slot = 0 });
+            device.Cameras.Add(new Camera { Title = "Hall", Slot = 1 });
+            using (var form = new FormFaceMatchSearch { Device = device })
+            {
+                form.Populate();
+                var cameras = (CheckedListBox)typeof(FormFaceMatchSearch).GetField("checkedListBoxFaceMatchCameras", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                cameras.SetItemChecked(1, false);
+                var result = new EvsaNia.Vendors.Hikvision.FaceDetection.FCSearchResult { MatchList = new EvsaNia.Vendors.Hikvision.FaceDetection.FCMatchList { MatchElements = new List<EvsaNia.Vendors.Hikvision.FaceDetection.FCMatchElement> { new EvsaNia.Vendors.Hikvision.FaceDetection.FCMatchElement { ChannelID = 1 }, new EvsaNia.Vendors.Hikvision.FaceDetection.FCMatchElement { ChannelID = 2 } } } };
+
+                form.LoadFCSearchResults(result);
+
+                var grid = (DataGridView)typeof(FormFaceMatchSearch).GetField("dataGridViewFaceSearchResults", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Equal(new object[] { "Gate" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["ColumnCamera"].Value));
+                Assert.Single(result.MatchList.MatchElements);
+            }
+        }
+
         /// <summary>A UI thread whose posted callbacks wait until the test runs them.</summary>
         private class QueuedContext : System.Threading.SynchronizationContext
         {

@@ -369,6 +369,9 @@ public class FormFaceMatchSearch : NavModalForm
             // The grid is emptied before rows are added, so loading the same result twice does not
             // duplicate rows.
             ClearResultDataview();
+            // The device searches all its cameras, so the captures of cameras unchecked in the list
+            // are dropped here, before the caller counts them.
+            searchResult.MatchList.MatchElements?.RemoveAll(m => Enumerable.Range(0, checkedListBoxFaceMatchCameras.Items.Count).Any(i => !checkedListBoxFaceMatchCameras.GetItemChecked(i) && ((Camera)checkedListBoxFaceMatchCameras.Items[i]).Slot == m.ChannelID - 1));
 
             DataTable dataTableResult = new DataTable();
             dataTableResult.Columns.Add("SnapTime", typeof(DateTime));
