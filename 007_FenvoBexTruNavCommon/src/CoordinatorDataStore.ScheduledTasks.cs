@@ -919,7 +919,7 @@ namespace FenvoBex.TruNav.Common
 
         public bool GetScheduledTaskRowsCount()
         {
-            DataStore.ScheduledTaskRow[] scheduledTaskRows = DataStore.ScheduledTask.Select("scheduledTaskRow.sche") as DataStore.ScheduledTaskRow[];
+            var scheduledTaskRows = DataStore.ScheduledTask.Select();
             if (scheduledTaskRows == null)
                 return false;
             if (scheduledTaskRows.Length == 0)

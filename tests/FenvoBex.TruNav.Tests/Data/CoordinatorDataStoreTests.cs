@@ -169,6 +169,17 @@ namespace FenvoBex.TruNav.Tests.Data
         }
 
         [Fact]
+        public void ScheduledTaskRowsCount_TellsWhetherTheTaskListHasTasks()
+        {
+            // The task list's "remove all" asks this before it prompts the user.
+            var store = OpenAs(1, "operator");
+            Assert.False(store.GetScheduledTaskRowsCount());
+            store.ScheduledTaskAdd(new ScheduledTaskDatabaseBackup { DatabaseFile = "backup.db", ScheduledTime = DateTime.Now });
+
+            Assert.True(store.GetScheduledTaskRowsCount());
+        }
+
+        [Fact]
         public void TopLevelDecoderFolder_IsAddedAndRenamed()
         {
             var store = OpenAs(1, "operator");
