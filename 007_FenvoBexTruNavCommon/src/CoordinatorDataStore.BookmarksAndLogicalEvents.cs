@@ -516,6 +516,9 @@ namespace FenvoBex.TruNav.Common
         {
             lock (DataStore)
             {
+                // The list is loaded before the new row joins the table, so the bookmark is listed
+                // once, as this instance.
+                var bookmarks = Bookmarks;
                 DataStore.BookmarkRow row = GetBookmarkRow(bookMark);
                 // The database assigns the id before the row is added to the cached table, so the
                 // cached row and the BookmarkInfo carry the same id.
@@ -524,7 +527,7 @@ namespace FenvoBex.TruNav.Common
                 // AcceptChanges marks the new row as unchanged, so it is not seen as a pending
                 // insert.
                 DataStore.Bookmark.AcceptChanges();
-                _bookmarks.Add(bookMark);
+                bookmarks.Add(bookMark);
             }
         }
         public void BookmarkUpdate(BookmarkInfo bookMark)

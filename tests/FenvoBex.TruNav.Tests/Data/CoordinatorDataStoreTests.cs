@@ -180,6 +180,16 @@ namespace FenvoBex.TruNav.Tests.Data
         }
 
         [Fact]
+        public void BookmarkAdd_BeforeTheBookmarksWereRead_ListsTheBookmarkOnce()
+        {
+            var store = OpenAs(1, "operator");
+            var bookmark = new BookmarkInfo("Door", "Opened", DateTime.Now) { CameraId = 7 };
+            store.BookmarkAdd(bookmark);
+
+            Assert.Same(bookmark, Assert.Single(store.Bookmarks));
+        }
+
+        [Fact]
         public void TopLevelDecoderFolder_IsAddedAndRenamed()
         {
             var store = OpenAs(1, "operator");
