@@ -257,8 +257,14 @@ namespace FenvoBex.TruNav.Common
             // left as it is.
             if (s.Tables[0].Rows.Count > 0)
             {
-                // WriteXml overwrites any existing file, so entries saved earlier and not yet sent
-                // are replaced by this snapshot.
+                // Entries saved earlier and not yet sent are read in first and this snapshot
+                // follows them, so the file keeps every entry in the order it was made.
+                if (File.Exists(OfflineAuditHistoryFilepath))
+                {
+                    s.Tables[0].Clear();
+                    s.ReadXml(OfflineAuditHistoryFilepath, XmlReadMode.IgnoreSchema);
+                    s.Tables[0].Merge(DataStore.AuditHistoryOffline);
+                }
                 s.WriteXml(OfflineAuditHistoryFilepath);
                 DataStore.AuditHistoryOffline.Rows.Clear();
                 

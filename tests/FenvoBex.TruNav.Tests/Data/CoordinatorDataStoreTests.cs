@@ -248,6 +248,25 @@ namespace FenvoBex.TruNav.Tests.Data
         }
 
         [Fact]
+        public void SaveOfflineAuditHistory_KeepsTheEntriesSavedEarlierAndNotYetSent()
+        {
+            var store = OpenAs(1, "operator");
+            using (new MachineFilesAside(Path.GetFileName(store.OfflineAuditHistoryFilepath)))
+            {
+                Directory.CreateDirectory(SettingsMachine.Folder);
+                // The server was offline at two exits in a row, so the first file was never sent.
+                store.AuditHistoryAddOffline(AuditEvents.Logon, "Login", "First session");
+                store.SaveOfflineAuditHistory();
+                store.AuditHistoryAddOffline(AuditEvents.Logon, "Login", "Second session");
+                store.SaveOfflineAuditHistory();
+
+                var saved = new DataSet();
+                saved.ReadXml(store.OfflineAuditHistoryFilepath);
+                Assert.Equal(new object[] { "First session", "Second session" }, saved.Tables[0].Rows.Cast<DataRow>().Select(r => r["Details"]));
+            }
+        }
+
+        [Fact]
         public void Query_OnMissingDatabase_ReportsTheOpenError()
         {
             // A path that is not a database file is refused before anything is created.
