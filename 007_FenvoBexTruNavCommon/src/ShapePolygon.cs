@@ -90,8 +90,8 @@ namespace FenvoBex.TruNav.Common
         protected override void SetMagnification(float magnification)
         {
             // Invalidating the old region first lets the area the shape is leaving repaint once
-            // the region is replaced.
-            Invalidate(Region);
+            // the region is replaced. A shape without a region yet is invalidated whole.
+            if (Region == null) Invalidate(); else Invalidate(Region);
             _magnification = magnification;
             var tpoints = new List<PointF>();
             foreach (var p in NormalizedVertices)

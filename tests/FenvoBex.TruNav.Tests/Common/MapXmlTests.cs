@@ -98,6 +98,18 @@ namespace FenvoBex.TruNav.Tests.Common
         }
 
         [Fact]
+        public void IntrusionAreaAddedToAMap_GetsItsRectangleAtTheMarker()
+        {
+            // As the map editor adds an intrusion area: the marker goes on the map, then its rectangle.
+            var map = new Panel { Size = new Size(800, 600) };
+            var area = new MarkerIntrusionArea { NormalizedCenter = new PointF(10f, 20f) };
+            map.Controls.Add(area);
+            var shape = area.AddDefaultShapeRectangle();
+
+            Assert.Equal(new Point(10, 20), shape.GetBounds().Location);
+        }
+
+        [Fact]
         public void CameraBrickFromXml_TurnedToACustomAngle_ShowsTheImageOfItsState()
         {
             CoordinatorText.Initialize("en");
