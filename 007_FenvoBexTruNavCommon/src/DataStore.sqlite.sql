@@ -531,7 +531,7 @@ CREATE TABLE IF NOT EXISTS "LogicalViewDecoder" (
     "_Active" INT DEFAULT 1
 );
 CREATE TABLE IF NOT EXISTS "Bookmark" (
-    "BookmarkId" INT,
+    "BookmarkId" INTEGER PRIMARY KEY AUTOINCREMENT,
     "Title" TEXT,
     "Notes" TEXT,
     "CameraId" INT,

@@ -187,6 +187,7 @@ namespace FenvoBex.TruNav.Tests.Data
             store.BookmarkAdd(bookmark);
 
             Assert.Same(bookmark, Assert.Single(store.Bookmarks));
+            Assert.Equal(bookmark.Id, Assert.Single(OpenAs(1, "operator").Bookmarks).Id);
         }
 
         [Fact]
