@@ -727,8 +727,8 @@ namespace FenvoBex.TruNav.Client
                 WebsiteControl website = destinationTile.Website;
                 destinationTile.VideoPlayer = player;
                 sourceTile.Website = website;
-                sourceTile.Viewer.Websites.Add(destinationTile.Website);
-                destinationTile.Viewer.VideoPlayers.Add(sourceTile.VideoPlayer);
+                sourceTile.Viewer.Websites.Add(website);
+                destinationTile.Viewer.VideoPlayers.Add(player);
             }
             else if (destinationTile.Content is VideoPlayer)
             {
@@ -745,8 +745,8 @@ namespace FenvoBex.TruNav.Client
                 MapControl map = destinationTile.MapControl;
                 destinationTile.VideoPlayer = sourceTile.VideoPlayer;
                 sourceTile.MapControl = map;
-                sourceTile.Viewer.Maps.Add(destinationTile.MapControl);
-                destinationTile.Viewer.VideoPlayers.Add(sourceTile.VideoPlayer);
+                sourceTile.Viewer.Maps.Add(map);
+                destinationTile.Viewer.VideoPlayers.Add(player);
             }
             else if (destinationTile.Content is PeopleCountViewControl)
             {
@@ -754,8 +754,8 @@ namespace FenvoBex.TruNav.Client
                 PeopleCountViewControl pCount = destinationTile.PeopleCounting;
                 destinationTile.VideoPlayer = player;
                 sourceTile.PeopleCounting = pCount;
-                sourceTile.Viewer.PeopleCounting.Add(destinationTile.PeopleCounting);
-                destinationTile.Viewer.VideoPlayers.Add(sourceTile.VideoPlayer);
+                sourceTile.Viewer.PeopleCounting.Add(pCount);
+                destinationTile.Viewer.VideoPlayers.Add(player);
             }
             // Content is set last, after each branch has settled the list membership for both
             // tiles.
