@@ -28,7 +28,11 @@ namespace FenvoBex.TruNav.Tests.Hal
 
         private static void WithDriver(Device device, Action<DeviceDriver> use)
         {
-            DeviceDriver driver = new DeviceDriverFactory().CreateDeviceDriverFor(device);
+            WithDriver(new DeviceDriverFactory().CreateDeviceDriverFor(device), use);
+        }
+
+        private static void WithDriver<T>(T driver, Action<T> use) where T : DeviceDriver
+        {
             driver.Initialize();
             try
             {
@@ -97,9 +101,7 @@ namespace FenvoBex.TruNav.Tests.Hal
         [Fact]
         public void ABulkSaveOnARecorderWithoutAdvancedNetworkSettingsCompletes()
         {
-            var driver = new TvRecorderWithoutAdvancedNetwork(Recorder(DeviceType.Tvr45HD));
-            driver.Initialize();
-            try
+            WithDriver(new TvRecorderWithoutAdvancedNetwork(Recorder(DeviceType.Tvr45HD)), driver =>
             {
                 driver.ConnectSync();
                 driver.ConfigurationDeviceBulkRetrieve();
@@ -109,11 +111,7 @@ namespace FenvoBex.TruNav.Tests.Hal
                 driver.ConfigurationDeviceBulkSet(ConfigUtilities.GetXML(typeof(HikvisionStateDevice), driver.Device.SettingsObject));
 
                 Assert.Single(changed);
-            }
-            finally
-            {
-                driver.Shutdown();
-            }
+            });
         }
 
         /// <summary>An event of the web API alert stream that arrives in two reads is queued whole.</summary>
@@ -258,9 +256,7 @@ namespace FenvoBex.TruNav.Tests.Hal
         [Fact]
         public void ArmingAPlateReadingCameraAgainClosesTheEarlierArming()
         {
-            var driver = new CameraOfAnySerial(Recorder(DeviceType.TvCamera));
-            driver.Initialize();
-            try
+            WithDriver(new CameraOfAnySerial(Recorder(DeviceType.TvCamera)), driver =>
             {
                 driver.ConnectSync();
                 Camera camera = driver.Device.Cameras[0];
@@ -274,11 +270,7 @@ namespace FenvoBex.TruNav.Tests.Hal
 
                 Assert.True(HikvisionInterop.NET_DVR_CloseAlarmChan_V30(data.ArmingChannelHandle));
                 Assert.False(HikvisionInterop.NET_DVR_CloseAlarmChan_V30(first));
-            }
-            finally
-            {
-                driver.Shutdown();
-            }
+            });
         }
 
         /// <summary>A second start of the web API notifications while the first still waits keeps the first.</summary>
