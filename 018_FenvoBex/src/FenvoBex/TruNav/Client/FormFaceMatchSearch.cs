@@ -371,7 +371,8 @@ public class FormFaceMatchSearch : NavModalForm
             ClearResultDataview();
             // The device searches all its cameras, so the captures of cameras unchecked in the list
             // are dropped here, before the caller counts them.
-            searchResult.MatchList.MatchElements?.RemoveAll(m => Enumerable.Range(0, checkedListBoxFaceMatchCameras.Items.Count).Any(i => !checkedListBoxFaceMatchCameras.GetItemChecked(i) && ((Camera)checkedListBoxFaceMatchCameras.Items[i]).Slot == m.ChannelID - 1));
+            var uncheckedSlots = checkedListBoxFaceMatchCameras.Items.Cast<Camera>().Where((camera, i) => !checkedListBoxFaceMatchCameras.GetItemChecked(i)).Select(camera => camera.Slot).ToList();
+            searchResult.MatchList.MatchElements?.RemoveAll(m => uncheckedSlots.Contains(m.ChannelID - 1));
 
             DataTable dataTableResult = new DataTable();
             dataTableResult.Columns.Add("SnapTime", typeof(DateTime));
